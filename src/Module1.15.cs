@@ -1,0 +1,858 @@
+using System;
+using System.Runtime.CompilerServices;
+
+internal partial class Module1
+{
+    /// <summary>
+    /// Copy-constructs a gating-group map entry into the storage at _Ptr from entry b. The layout
+    /// is an 8-byte key followed by the value object at offset 8. If copying the value throws, the
+    /// finally block frees the storage, so a caller never gets back half-built memory. On success
+    /// the storage stays with the caller.
+    /// </summary>
+    internal static unsafe void piv(std.aqi* a, std.yi* _Ptr, std.yi* b)
+    {
+        var item = _Ptr;
+        var returnThis = false;
+        try
+        {
+            // A null target means nothing is built and nothing is owned. The flag is set before
+            // returning so the finally block does not try to delete.
+            if (_Ptr == null)
+            {
+                returnThis = true;
+                return;
+            }
+
+            *(long*)_Ptr = *(long*)b;
+            // The key is written first and cannot fail. The value copy at offset 8 is the step
+            // that can throw. When it throws, returnThis is still false, which is what tells the
+            // finally block to release the storage.
+            fwh((Settings.CGatingGroup*)((IntPtr)_Ptr + 8), (Settings.CGatingGroup*)((IntPtr)b + 8));
+            returnThis = true;
+        }
+        finally
+        {
+            // The flag is still false here only when the value copy threw. item holds the same
+            // address as _Ptr, so this frees the entry that was being built.
+            if (!returnThis)
+                delete(item, _Ptr);
+        }
+    }
+
+    internal static unsafe void piw(std.aqj* a, std.yl* _Ptr, std.yl* b)
+    {
+        var item = _Ptr;
+        var returnThis = false;
+        try
+        {
+            if (_Ptr == null)
+            {
+                returnThis = true;
+                return;
+            }
+
+            *(long*)_Ptr = *(long*)b;
+            fvr((Settings.CFader*)((IntPtr)_Ptr + 8), (Settings.CFader*)((IntPtr)b + 8));
+            returnThis = true;
+        }
+        finally
+        {
+            if (!returnThis)
+                delete(item, _Ptr);
+        }
+    }
+
+    /// <summary>
+    /// Follows the same pattern as piv for virtual-reference entries: copy the key, copy the value
+    /// at offset 8, and free the storage if that copy throws. piw and piy through pjd repeat it for
+    /// faders, timed events, presets, macros, line inputs and the two network channel kinds.
+    /// </summary>
+    internal static unsafe void pix(std.aqk* a, std.yo* _Ptr, std.yo* b)
+    {
+        var item = _Ptr;
+        var returnThis = false;
+        try
+        {
+            if (_Ptr == null)
+            {
+                returnThis = true;
+                return;
+            }
+
+            *(long*)_Ptr = *(long*)b;
+            gdu((Settings.CVirtualReference*)((IntPtr)_Ptr + 8), (Settings.CVirtualReference*)((IntPtr)b + 8));
+            returnThis = true;
+        }
+        finally
+        {
+            if (!returnThis)
+                delete(item, _Ptr);
+        }
+    }
+
+    internal static unsafe void piy(std.aql* a, std.yr* _Ptr, std.yr* b)
+    {
+        var item = _Ptr;
+        var returnThis = false;
+        try
+        {
+            if (_Ptr == null)
+            {
+                returnThis = true;
+                return;
+            }
+
+            *(long*)_Ptr = *(long*)b;
+            gdi((Settings.CTimedEvent*)((IntPtr)_Ptr + 8), (Settings.CTimedEvent*)((IntPtr)b + 8));
+            returnThis = true;
+        }
+        finally
+        {
+            if (!returnThis)
+                delete(item, _Ptr);
+        }
+    }
+
+    internal static unsafe void piz(std.aqm* a, std.yu* _Ptr, std.yu* b)
+    {
+        var item = _Ptr;
+        var returnThis = false;
+        try
+        {
+            if (_Ptr == null)
+            {
+                returnThis = true;
+                return;
+            }
+
+            *(long*)_Ptr = *(long*)b;
+            fzu((Settings.CPreset*)((IntPtr)_Ptr + 8), (Settings.CPreset*)((IntPtr)b + 8));
+            returnThis = true;
+        }
+        finally
+        {
+            if (!returnThis)
+                delete(item, _Ptr);
+        }
+    }
+
+    internal static unsafe void pja(std.aqn* a, std.yx* _Ptr, std.yx* b)
+    {
+        var item = _Ptr;
+        var returnThis = false;
+        try
+        {
+            if (_Ptr == null)
+            {
+                returnThis = true;
+                return;
+            }
+
+            *(long*)_Ptr = *(long*)b;
+            fwx((Settings.CMacro*)((IntPtr)_Ptr + 8), (Settings.CMacro*)((IntPtr)b + 8));
+            returnThis = true;
+        }
+        finally
+        {
+            if (!returnThis)
+                delete(item, _Ptr);
+        }
+    }
+
+    internal static unsafe void pjb(std.aqo* a, std.za* _Ptr, std.za* b)
+    {
+        var item = _Ptr;
+        var returnThis = false;
+        try
+        {
+            if (_Ptr == null)
+            {
+                returnThis = true;
+                return;
+            }
+
+            *(long*)_Ptr = *(long*)b;
+            fwp((Settings.CLineInput*)((IntPtr)_Ptr + 8), (Settings.CLineInput*)((IntPtr)b + 8));
+            returnThis = true;
+        }
+        finally
+        {
+            if (!returnThis)
+                delete(item, _Ptr);
+        }
+    }
+
+    internal static unsafe void pjc(std.aqp* a, std.zd* _Ptr, std.zd* b)
+    {
+        var item = _Ptr;
+        var returnThis = false;
+        try
+        {
+            if (_Ptr == null)
+            {
+                returnThis = true;
+                return;
+            }
+
+            *(long*)_Ptr = *(long*)b;
+            fvb((Settings.CEbusReferenceChannel*)((IntPtr)_Ptr + 8), (Settings.CEbusReferenceChannel*)((IntPtr)b + 8));
+            returnThis = true;
+        }
+        finally
+        {
+            if (!returnThis)
+                delete(item, _Ptr);
+        }
+    }
+
+    internal static unsafe void pjd(std.aqq* a, std.zg* _Ptr, std.zg* b)
+    {
+        var item = _Ptr;
+        var returnThis = false;
+        try
+        {
+            if (_Ptr == null)
+            {
+                returnThis = true;
+                return;
+            }
+
+            *(long*)_Ptr = *(long*)b;
+            fut((Settings.CEbusAudioChannel*)((IntPtr)_Ptr + 8), (Settings.CEbusAudioChannel*)((IntPtr)b + 8));
+            returnThis = true;
+        }
+        finally
+        {
+            if (!returnThis)
+                delete(item, _Ptr);
+        }
+    }
+
+    /// <summary>
+    /// Assigns entry A_0 over the existing entry a and returns a so calls can be chained. The key
+    /// is overwritten before the value is copied, and nothing is freed here. If the value copy
+    /// throws, a is left holding the new key.
+    /// </summary>
+    [SpecialName]
+    internal static unsafe std.xk* pjh(std.xk* a, std.xk* A_0)
+    {
+        *(long*)a = *(long*)A_0;
+        ggo((Settings.CBFMic*)((IntPtr)a + 8), (Settings.CBFMic*)((IntPtr)A_0 + 8));
+        return a;
+    }
+
+    /// <summary>
+    /// pji through pjx follow pjh for each remaining part type. The class cast at offset 8 must be
+    /// the value type of that entry, otherwise the wrong copy routine runs over the memory.
+    /// </summary>
+    [SpecialName]
+    internal static unsafe std.xn* pji(std.xn* a, std.xn* A_0)
+    {
+        *(long*)a = *(long*)A_0;
+        gcm((Settings.CVoipProxy*)((IntPtr)a + 8), (Settings.CVoipProxy*)((IntPtr)A_0 + 8));
+        return a;
+    }
+
+    [SpecialName]
+    internal static unsafe std.xq* pjj(std.xq* a, std.xq* A_0)
+    {
+        *(long*)a = *(long*)A_0;
+        gac((Settings.CProcessingChannel*)((IntPtr)a + 8), (Settings.CProcessingChannel*)((IntPtr)A_0 + 8));
+        return a;
+    }
+
+    [SpecialName]
+    internal static unsafe std.xt* pjk(std.xt* a, std.xt* A_0)
+    {
+        *(long*)a = *(long*)A_0;
+        fzm((Settings.CPowerAmp*)((IntPtr)a + 8), (Settings.CPowerAmp*)((IntPtr)A_0 + 8));
+        return a;
+    }
+
+    [SpecialName]
+    internal static unsafe std.xw* pjl(std.xw* a, std.xw* A_0)
+    {
+        *(long*)a = *(long*)A_0;
+        fyw((Settings.CPAVirtualReference*)((IntPtr)a + 8), (Settings.CPAVirtualReference*)((IntPtr)A_0 + 8));
+        return a;
+    }
+
+    [SpecialName]
+    internal static unsafe std.xz* pjm(std.xz* a, std.xz* A_0)
+    {
+        *(long*)a = *(long*)A_0;
+        fyo((Settings.COutput*)((IntPtr)a + 8), (Settings.COutput*)((IntPtr)A_0 + 8));
+        return a;
+    }
+
+    [SpecialName]
+    internal static unsafe std.yc* pjn(std.yc* a, std.yc* A_0)
+    {
+        *(long*)a = *(long*)A_0;
+        fyg((Settings.CMultiChannel*)((IntPtr)a + 8), (Settings.CMultiChannel*)((IntPtr)A_0 + 8));
+        return a;
+    }
+
+    [SpecialName]
+    internal static unsafe std.yf* pjo(std.yf* a, std.yf* A_0)
+    {
+        *(long*)a = *(long*)A_0;
+        fxx((Settings.CMicrophone*)((IntPtr)a + 8), (Settings.CMicrophone*)((IntPtr)A_0 + 8));
+        return a;
+    }
+
+    [SpecialName]
+    internal static unsafe std.yi* pjp(std.yi* a, std.yi* A_0)
+    {
+        *(long*)a = *(long*)A_0;
+        fwh((Settings.CGatingGroup*)((IntPtr)a + 8), (Settings.CGatingGroup*)((IntPtr)A_0 + 8));
+        return a;
+    }
+
+    [SpecialName]
+    internal static unsafe std.yl* pjq(std.yl* a, std.yl* A_0)
+    {
+        *(long*)a = *(long*)A_0;
+        fvr((Settings.CFader*)((IntPtr)a + 8), (Settings.CFader*)((IntPtr)A_0 + 8));
+        return a;
+    }
+
+    [SpecialName]
+    internal static unsafe std.yo* pjr(std.yo* a, std.yo* A_0)
+    {
+        *(long*)a = *(long*)A_0;
+        gdu((Settings.CVirtualReference*)((IntPtr)a + 8), (Settings.CVirtualReference*)((IntPtr)A_0 + 8));
+        return a;
+    }
+
+    [SpecialName]
+    internal static unsafe std.yr* pjs(std.yr* a, std.yr* A_0)
+    {
+        *(long*)a = *(long*)A_0;
+        gdi((Settings.CTimedEvent*)((IntPtr)a + 8), (Settings.CTimedEvent*)((IntPtr)A_0 + 8));
+        return a;
+    }
+
+    [SpecialName]
+    internal static unsafe std.yu* pjt(std.yu* a, std.yu* A_0)
+    {
+        *(long*)a = *(long*)A_0;
+        fzu((Settings.CPreset*)((IntPtr)a + 8), (Settings.CPreset*)((IntPtr)A_0 + 8));
+        return a;
+    }
+
+    [SpecialName]
+    internal static unsafe std.yx* pju(std.yx* a, std.yx* A_0)
+    {
+        *(long*)a = *(long*)A_0;
+        fwx((Settings.CMacro*)((IntPtr)a + 8), (Settings.CMacro*)((IntPtr)A_0 + 8));
+        return a;
+    }
+
+    [SpecialName]
+    internal static unsafe std.za* pjv(std.za* a, std.za* A_0)
+    {
+        *(long*)a = *(long*)A_0;
+        fwp((Settings.CLineInput*)((IntPtr)a + 8), (Settings.CLineInput*)((IntPtr)A_0 + 8));
+        return a;
+    }
+
+    [SpecialName]
+    internal static unsafe std.zd* pjw(std.zd* a, std.zd* A_0)
+    {
+        *(long*)a = *(long*)A_0;
+        fvb((Settings.CEbusReferenceChannel*)((IntPtr)a + 8), (Settings.CEbusReferenceChannel*)((IntPtr)A_0 + 8));
+        return a;
+    }
+
+    [SpecialName]
+    internal static unsafe std.zg* pjx(std.zg* a, std.zg* A_0)
+    {
+        *(long*)a = *(long*)A_0;
+        fut((Settings.CEbusAudioChannel*)((IntPtr)a + 8), (Settings.CEbusAudioChannel*)((IntPtr)A_0 + 8));
+        return a;
+    }
+
+    /// <summary>
+    /// Builds a CT8000 unit map entry in place from a piecewise key tuple. _Val1 holds the key's
+    /// address stored as a 32-bit int, so this depends on pointers being 32 bits wide. The 8-byte
+    /// key is read through that address. The value is not copied from anything in _Val2; it is
+    /// built fresh with only its type id.
+    /// </summary>
+    internal static unsafe std.vw* pjy(std.vw* a, std.piecewise_construct_t __unnamed000, std.atw* _Val1,
+        std.es* _Val2)
+    {
+        *(long*)a = *(long*)*(int*)_Val1;
+        // The unit value starts 8 bytes in, directly after the 8-byte key; every entry type in
+        // this file uses the same split.
+        var unit = (Settings.CUnit_CT8000*)((IntPtr)a + 8);
+        // mfi receives the unit through its CUnit base together with the id that matches the class
+        // cast on the line above. Every unit builder pairs exactly one class with one ETypeId, so
+        // adding a unit family means changing both together. A mismatched pair would tag the
+        // record with another family's id.
+        mfi((Settings.CUnit*)unit, fw.ETypeId.UnitTypeUCC_CT8000);
+        return a;
+    }
+
+    /// <summary>
+    /// Same as pjy for network-audio units. pjz through pkk differ from it only in the unit class
+    /// and the type id passed to mfi.
+    /// </summary>
+    internal static unsafe std.vz* pjz(std.vz* a, std.piecewise_construct_t __unnamed000, std.atw* _Val1,
+        std.es* _Val2)
+    {
+        *(long*)a = *(long*)*(int*)_Val1;
+        var unit = (Settings.CUnit_Dante*)((IntPtr)a + 8);
+        mfi((Settings.CUnit*)unit, fw.ETypeId.UnitTypeUccDante);
+        return a;
+    }
+
+    internal static unsafe std.wc* pka(std.wc* a, std.piecewise_construct_t __unnamed000, std.atw* _Val1,
+        std.es* _Val2)
+    {
+        *(long*)a = *(long*)*(int*)_Val1;
+        var unit = (Settings.CUnit_CobraNet*)((IntPtr)a + 8);
+        mfi((Settings.CUnit*)unit, fw.ETypeId.UnitTypeUCC_CobraNet);
+        return a;
+    }
+
+    internal static unsafe std.wf* pkb(std.wf* a, std.piecewise_construct_t __unnamed000, std.atw* _Val1,
+        std.es* _Val2)
+    {
+        *(long*)a = *(long*)*(int*)_Val1;
+        var unit = (Settings.CUnit_BeamFormer*)((IntPtr)a + 8);
+        mfi((Settings.CUnit*)unit, fw.ETypeId.UnitTypeUCC_BeamFormer);
+        return a;
+    }
+
+    internal static unsafe std.wi* pkc(std.wi* a, std.piecewise_construct_t __unnamed000, std.atw* _Val1,
+        std.es* _Val2)
+    {
+        *(long*)a = *(long*)*(int*)_Val1;
+        var unit = (Settings.CUnit_VH20*)((IntPtr)a + 8);
+        mfi((Settings.CUnit*)unit, fw.ETypeId.UnitTypeCCM_VH20);
+        return a;
+    }
+
+    internal static unsafe std.wl* pkd(std.wl* a, std.piecewise_construct_t __unnamed000, std.atw* _Val1,
+        std.es* _Val2)
+    {
+        *(long*)a = *(long*)*(int*)_Val1;
+        var unit = (Settings.CUnit_TH20*)((IntPtr)a + 8);
+        mfi((Settings.CUnit*)unit, fw.ETypeId.UnitTypeCCM_TH20);
+        return a;
+    }
+
+    internal static unsafe std.wo* pke(std.wo* a, std.piecewise_construct_t __unnamed000, std.atw* _Val1,
+        std.es* _Val2)
+    {
+        *(long*)a = *(long*)*(int*)_Val1;
+        var unit = (Settings.CUnit_SR1212A*)((IntPtr)a + 8);
+        mfi((Settings.CUnit*)unit, fw.ETypeId.UnitTypeCCS_SR1212_A);
+        return a;
+    }
+
+    internal static unsafe std.wr* pkf(std.wr* a, std.piecewise_construct_t __unnamed000, std.atw* _Val1,
+        std.es* _Val2)
+    {
+        *(long*)a = *(long*)*(int*)_Val1;
+        var unit = (Settings.CUnit_SR1212*)((IntPtr)a + 8);
+        mfi((Settings.CUnit*)unit, fw.ETypeId.UnitTypeCCS_SR1212);
+        return a;
+    }
+
+    internal static unsafe std.wu* pkg(std.wu* a, std.piecewise_construct_t __unnamed000, std.atw* _Val1,
+        std.es* _Val2)
+    {
+        *(long*)a = *(long*)*(int*)_Val1;
+        var unit = (Settings.CUnit_8i*)((IntPtr)a + 8);
+        mfi((Settings.CUnit*)unit, fw.ETypeId.UnitType8i);
+        return a;
+    }
+
+    internal static unsafe std.wx* pkh(std.wx* a, std.piecewise_construct_t __unnamed000, std.atw* _Val1,
+        std.es* _Val2)
+    {
+        *(long*)a = *(long*)*(int*)_Val1;
+        var unit = (Settings.CUnit_880TA*)((IntPtr)a + 8);
+        mfi((Settings.CUnit*)unit, fw.ETypeId.UnitType880_TA);
+        return a;
+    }
+
+    internal static unsafe std.xa* pki(std.xa* a, std.piecewise_construct_t __unnamed000, std.atw* _Val1,
+        std.es* _Val2)
+    {
+        *(long*)a = *(long*)*(int*)_Val1;
+        var unit = (Settings.CUnit_880T*)((IntPtr)a + 8);
+        mfi((Settings.CUnit*)unit, fw.ETypeId.UnitType880T);
+        return a;
+    }
+
+    internal static unsafe std.xd* pkj(std.xd* a, std.piecewise_construct_t __unnamed000, std.atw* _Val1,
+        std.es* _Val2)
+    {
+        *(long*)a = *(long*)*(int*)_Val1;
+        var unit = (Settings.CUnit_880*)((IntPtr)a + 8);
+        mfi((Settings.CUnit*)unit, fw.ETypeId.UnitType880);
+        return a;
+    }
+
+    internal static unsafe std.xg* pkk(std.xg* a, std.piecewise_construct_t __unnamed000, std.atw* _Val1,
+        std.es* _Val2)
+    {
+        *(long*)a = *(long*)*(int*)_Val1;
+        var unit = (Settings.CUnit_840T*)((IntPtr)a + 8);
+        mfi((Settings.CUnit*)unit, fw.ETypeId.UnitType840T);
+        return a;
+    }
+
+    internal static unsafe std.xk* pkl(std.xk* a, std.piecewise_construct_t __unnamed000, std.atw* _Val1,
+        std.es* _Val2)
+    {
+        *(long*)a = *(long*)*(int*)_Val1;
+        // Parts are created with UnitTypeUnknown and 0 instead of values taken from the caller.
+        // Nothing in the tuples besides the key reaches the value.
+        ggo((Settings.CBFMic*)((IntPtr)a + 8), fw.ETypeId.UnitTypeUnknown, 0);
+        return a;
+    }
+
+    internal static unsafe std.yo* pkm(std.yo* a, std.piecewise_construct_t __unnamed000, std.atw* _Val1,
+        std.es* _Val2)
+    {
+        *(long*)a = *(long*)*(int*)_Val1;
+        gdu((Settings.CVirtualReference*)((IntPtr)a + 8), fw.ETypeId.UnitTypeUnknown, 0);
+        return a;
+    }
+
+    internal static unsafe std.yr* pkn(std.yr* a, std.piecewise_construct_t __unnamed000, std.atw* _Val1,
+        std.es* _Val2)
+    {
+        *(long*)a = *(long*)*(int*)_Val1;
+        // Timed events are built with no arguments beyond their storage. VoIP proxies, presets,
+        // macros and filters are built the same way below.
+        gdi((Settings.CTimedEvent*)((IntPtr)a + 8));
+        return a;
+    }
+
+    internal static unsafe std.xn* pko(std.xn* a, std.piecewise_construct_t __unnamed000, std.atw* _Val1,
+        std.es* _Val2)
+    {
+        *(long*)a = *(long*)*(int*)_Val1;
+        gcm((Settings.CVoipProxy*)((IntPtr)a + 8));
+        return a;
+    }
+
+    internal static unsafe std.xq* pkp(std.xq* a, std.piecewise_construct_t __unnamed000, std.atw* _Val1,
+        std.es* _Val2)
+    {
+        *(long*)a = *(long*)*(int*)_Val1;
+        // Processing channels get a single 0 and no type id. Line inputs, gating groups, faders
+        // and network audio channels are built the same way below.
+        gac((Settings.CProcessingChannel*)((IntPtr)a + 8), 0);
+        return a;
+    }
+
+    internal static unsafe std.yu* pkq(std.yu* a, std.piecewise_construct_t __unnamed000, std.atw* _Val1,
+        std.es* _Val2)
+    {
+        *(long*)a = *(long*)*(int*)_Val1;
+        fzu((Settings.CPreset*)((IntPtr)a + 8));
+        return a;
+    }
+
+    internal static unsafe std.xt* pkr(std.xt* a, std.piecewise_construct_t __unnamed000, std.atw* _Val1,
+        std.es* _Val2)
+    {
+        *(long*)a = *(long*)*(int*)_Val1;
+        fzm((Settings.CPowerAmp*)((IntPtr)a + 8), fw.ETypeId.UnitTypeUnknown, 0);
+        return a;
+    }
+
+    internal static unsafe std.xw* pks(std.xw* a, std.piecewise_construct_t __unnamed000, std.atw* _Val1,
+        std.es* _Val2)
+    {
+        *(long*)a = *(long*)*(int*)_Val1;
+        fyw((Settings.CPAVirtualReference*)((IntPtr)a + 8), fw.ETypeId.UnitTypeUnknown, 0);
+        return a;
+    }
+
+    internal static unsafe std.xz* pkt(std.xz* a, std.piecewise_construct_t __unnamed000, std.atw* _Val1,
+        std.es* _Val2)
+    {
+        *(long*)a = *(long*)*(int*)_Val1;
+        fyo((Settings.COutput*)((IntPtr)a + 8), fw.ETypeId.UnitTypeUnknown, 0);
+        return a;
+    }
+
+    internal static unsafe std.yc* pku(std.yc* a, std.piecewise_construct_t __unnamed000, std.atw* _Val1,
+        std.es* _Val2)
+    {
+        *(long*)a = *(long*)*(int*)_Val1;
+        // Multichannel entries take only the type id, with no second argument.
+        fyg((Settings.CMultiChannel*)((IntPtr)a + 8), fw.ETypeId.UnitTypeUnknown);
+        return a;
+    }
+
+    internal static unsafe std.yf* pkv(std.yf* a, std.piecewise_construct_t __unnamed000, std.atw* _Val1,
+        std.es* _Val2)
+    {
+        *(long*)a = *(long*)*(int*)_Val1;
+        fxx((Settings.CMicrophone*)((IntPtr)a + 8), fw.ETypeId.UnitTypeUnknown, 0);
+        return a;
+    }
+
+    internal static unsafe std.yx* pkw(std.yx* a, std.piecewise_construct_t __unnamed000, std.atw* _Val1,
+        std.es* _Val2)
+    {
+        *(long*)a = *(long*)*(int*)_Val1;
+        fwx((Settings.CMacro*)((IntPtr)a + 8));
+        return a;
+    }
+
+    internal static unsafe std.za* pkx(std.za* a, std.piecewise_construct_t __unnamed000, std.atw* _Val1,
+        std.es* _Val2)
+    {
+        *(long*)a = *(long*)*(int*)_Val1;
+        fwp((Settings.CLineInput*)((IntPtr)a + 8), 0);
+        return a;
+    }
+
+    internal static unsafe std.yi* pky(std.yi* a, std.piecewise_construct_t __unnamed000, std.atw* _Val1,
+        std.es* _Val2)
+    {
+        *(long*)a = *(long*)*(int*)_Val1;
+        fwh((Settings.CGatingGroup*)((IntPtr)a + 8), 0);
+        return a;
+    }
+
+    internal static unsafe std.yl* pkz(std.yl* a, std.piecewise_construct_t __unnamed000, std.atw* _Val1,
+        std.es* _Val2)
+    {
+        *(long*)a = *(long*)*(int*)_Val1;
+        fvr((Settings.CFader*)((IntPtr)a + 8), 0);
+        return a;
+    }
+
+    internal static unsafe std.zd* pla(std.zd* a, std.piecewise_construct_t __unnamed000, std.atw* _Val1,
+        std.es* _Val2)
+    {
+        *(long*)a = *(long*)*(int*)_Val1;
+        // Reference channels take the same UnitTypeUnknown and 0 pair as the other unit-bound
+        // parts.
+        fvb((Settings.CEbusReferenceChannel*)((IntPtr)a + 8), fw.ETypeId.UnitTypeUnknown, 0);
+        return a;
+    }
+
+    internal static unsafe std.zg* plb(std.zg* a, std.piecewise_construct_t __unnamed000, std.atw* _Val1,
+        std.es* _Val2)
+    {
+        *(long*)a = *(long*)*(int*)_Val1;
+        fut((Settings.CEbusAudioChannel*)((IntPtr)a + 8), 0);
+        return a;
+    }
+
+    /// <summary>
+    /// Builds a zo entry by passing the key and value tuples on to pmn together with
+    /// default-constructed uv and uu tag values. pmn does the construction; this method only
+    /// returns a.
+    /// </summary>
+    internal static unsafe std.zo* ple(std.zo* a, std.piecewise_construct_t __unnamed000, std.atz* _Val1, std.es* _Val2)
+    {
+        pmn(a, _Val1, _Val2, default(std.uv), default(std.uu));
+        return a;
+    }
+
+    /// <summary>
+    /// Filter entries copy the key the same way as the other builders, then build the filter value
+    /// with no arguments.
+    /// </summary>
+    internal static unsafe std.aas* plg(std.aas* a, std.piecewise_construct_t __unnamed000, std.atw* _Val1, std.es* _Val2)
+    {
+        *(long*)a = *(long*)*(int*)_Val1;
+        fvz((Settings.CFilter*)((IntPtr)a + 8));
+        return a;
+    }
+
+    /// <summary>
+    /// Overload of the piecewise builders that also receives uv and uu tag values. plh through pmd
+    /// build the same key and value as pjy through pku for the same entry type, so a change to one
+    /// builder needs the same change in its twin.
+    /// </summary>
+    internal static unsafe std.vw* plh(std.vw* a, std.atw* _Val1, std.es* _Val2, std.uv __unnamed002, std.uu __unnamed003)
+    {
+        *(long*)a = *(long*)*(int*)_Val1;
+        var unit = (Settings.CUnit_CT8000*)((IntPtr)a + 8);
+        mfi((Settings.CUnit*)unit, fw.ETypeId.UnitTypeUCC_CT8000);
+        return a;
+    }
+
+    internal static unsafe std.vz* pli(std.vz* a, std.atw* _Val1, std.es* _Val2, std.uv __unnamed002, std.uu __unnamed003)
+    {
+        *(long*)a = *(long*)*(int*)_Val1;
+        var unit = (Settings.CUnit_Dante*)((IntPtr)a + 8);
+        mfi((Settings.CUnit*)unit, fw.ETypeId.UnitTypeUccDante);
+        return a;
+    }
+
+    internal static unsafe std.wc* plj(std.wc* a, std.atw* _Val1, std.es* _Val2, std.uv __unnamed002, std.uu __unnamed003)
+    {
+        *(long*)a = *(long*)*(int*)_Val1;
+        var unit = (Settings.CUnit_CobraNet*)((IntPtr)a + 8);
+        mfi((Settings.CUnit*)unit, fw.ETypeId.UnitTypeUCC_CobraNet);
+        return a;
+    }
+
+    internal static unsafe std.wf* plk(std.wf* a, std.atw* _Val1, std.es* _Val2, std.uv __unnamed002, std.uu __unnamed003)
+    {
+        *(long*)a = *(long*)*(int*)_Val1;
+        var unit = (Settings.CUnit_BeamFormer*)((IntPtr)a + 8);
+        mfi((Settings.CUnit*)unit, fw.ETypeId.UnitTypeUCC_BeamFormer);
+        return a;
+    }
+
+    internal static unsafe std.wi* pll(std.wi* a, std.atw* _Val1, std.es* _Val2, std.uv __unnamed002, std.uu __unnamed003)
+    {
+        *(long*)a = *(long*)*(int*)_Val1;
+        var unit = (Settings.CUnit_VH20*)((IntPtr)a + 8);
+        mfi((Settings.CUnit*)unit, fw.ETypeId.UnitTypeCCM_VH20);
+        return a;
+    }
+
+    internal static unsafe std.wl* plm(std.wl* a, std.atw* _Val1, std.es* _Val2, std.uv __unnamed002, std.uu __unnamed003)
+    {
+        *(long*)a = *(long*)*(int*)_Val1;
+        var unit = (Settings.CUnit_TH20*)((IntPtr)a + 8);
+        mfi((Settings.CUnit*)unit, fw.ETypeId.UnitTypeCCM_TH20);
+        return a;
+    }
+
+    internal static unsafe std.wo* pln(std.wo* a, std.atw* _Val1, std.es* _Val2, std.uv __unnamed002, std.uu __unnamed003)
+    {
+        *(long*)a = *(long*)*(int*)_Val1;
+        var unit = (Settings.CUnit_SR1212A*)((IntPtr)a + 8);
+        mfi((Settings.CUnit*)unit, fw.ETypeId.UnitTypeCCS_SR1212_A);
+        return a;
+    }
+
+    internal static unsafe std.wr* plo(std.wr* a, std.atw* _Val1, std.es* _Val2, std.uv __unnamed002, std.uu __unnamed003)
+    {
+        *(long*)a = *(long*)*(int*)_Val1;
+        var unit = (Settings.CUnit_SR1212*)((IntPtr)a + 8);
+        mfi((Settings.CUnit*)unit, fw.ETypeId.UnitTypeCCS_SR1212);
+        return a;
+    }
+
+    internal static unsafe std.wu* plp(std.wu* a, std.atw* _Val1, std.es* _Val2, std.uv __unnamed002, std.uu __unnamed003)
+    {
+        *(long*)a = *(long*)*(int*)_Val1;
+        var unit = (Settings.CUnit_8i*)((IntPtr)a + 8);
+        mfi((Settings.CUnit*)unit, fw.ETypeId.UnitType8i);
+        return a;
+    }
+
+    internal static unsafe std.wx* plq(std.wx* a, std.atw* _Val1, std.es* _Val2, std.uv __unnamed002, std.uu __unnamed003)
+    {
+        *(long*)a = *(long*)*(int*)_Val1;
+        var unit = (Settings.CUnit_880TA*)((IntPtr)a + 8);
+        mfi((Settings.CUnit*)unit, fw.ETypeId.UnitType880_TA);
+        return a;
+    }
+
+    internal static unsafe std.xa* plr(std.xa* a, std.atw* _Val1, std.es* _Val2, std.uv __unnamed002, std.uu __unnamed003)
+    {
+        *(long*)a = *(long*)*(int*)_Val1;
+        var unit = (Settings.CUnit_880T*)((IntPtr)a + 8);
+        mfi((Settings.CUnit*)unit, fw.ETypeId.UnitType880T);
+        return a;
+    }
+
+    internal static unsafe std.xd* pls(std.xd* a, std.atw* _Val1, std.es* _Val2, std.uv __unnamed002, std.uu __unnamed003)
+    {
+        *(long*)a = *(long*)*(int*)_Val1;
+        var unit = (Settings.CUnit_880*)((IntPtr)a + 8);
+        mfi((Settings.CUnit*)unit, fw.ETypeId.UnitType880);
+        return a;
+    }
+
+    internal static unsafe std.xg* plt(std.xg* a, std.atw* _Val1, std.es* _Val2, std.uv __unnamed002, std.uu __unnamed003)
+    {
+        *(long*)a = *(long*)*(int*)_Val1;
+        var unit = (Settings.CUnit_840T*)((IntPtr)a + 8);
+        mfi((Settings.CUnit*)unit, fw.ETypeId.UnitType840T);
+        return a;
+    }
+
+    /// <summary>
+    /// plu onward mirror pkl onward: the same part classes with the same UnitTypeUnknown and 0
+    /// defaults.
+    /// </summary>
+    internal static unsafe std.xk* plu(std.xk* a, std.atw* _Val1, std.es* _Val2, std.uv __unnamed002, std.uu __unnamed003)
+    {
+        *(long*)a = *(long*)*(int*)_Val1;
+        ggo((Settings.CBFMic*)((IntPtr)a + 8), fw.ETypeId.UnitTypeUnknown, 0);
+        return a;
+    }
+
+    internal static unsafe std.yo* plv(std.yo* a, std.atw* _Val1, std.es* _Val2, std.uv __unnamed002, std.uu __unnamed003)
+    {
+        *(long*)a = *(long*)*(int*)_Val1;
+        gdu((Settings.CVirtualReference*)((IntPtr)a + 8), fw.ETypeId.UnitTypeUnknown, 0);
+        return a;
+    }
+
+    internal static unsafe std.yr* plw(std.yr* a, std.atw* _Val1, std.es* _Val2, std.uv __unnamed002, std.uu __unnamed003)
+    {
+        *(long*)a = *(long*)*(int*)_Val1;
+        gdi((Settings.CTimedEvent*)((IntPtr)a + 8));
+        return a;
+    }
+
+    internal static unsafe std.xn* plx(std.xn* a, std.atw* _Val1, std.es* _Val2, std.uv __unnamed002, std.uu __unnamed003)
+    {
+        *(long*)a = *(long*)*(int*)_Val1;
+        gcm((Settings.CVoipProxy*)((IntPtr)a + 8));
+        return a;
+    }
+
+    internal static unsafe std.xq* ply(std.xq* a, std.atw* _Val1, std.es* _Val2, std.uv __unnamed002, std.uu __unnamed003)
+    {
+        *(long*)a = *(long*)*(int*)_Val1;
+        gac((Settings.CProcessingChannel*)((IntPtr)a + 8), 0);
+        return a;
+    }
+
+    internal static unsafe std.yu* plz(std.yu* a, std.atw* _Val1, std.es* _Val2, std.uv __unnamed002, std.uu __unnamed003)
+    {
+        *(long*)a = *(long*)*(int*)_Val1;
+        fzu((Settings.CPreset*)((IntPtr)a + 8));
+        return a;
+    }
+
+    internal static unsafe std.xt* pma(std.xt* a, std.atw* _Val1, std.es* _Val2, std.uv __unnamed002, std.uu __unnamed003)
+    {
+        *(long*)a = *(long*)*(int*)_Val1;
+        fzm((Settings.CPowerAmp*)((IntPtr)a + 8), fw.ETypeId.UnitTypeUnknown, 0);
+        return a;
+    }
+
+    internal static unsafe std.xw* pmb(std.xw* a, std.atw* _Val1, std.es* _Val2, std.uv __unnamed002, std.uu __unnamed003)
+    {
+        *(long*)a = *(long*)*(int*)_Val1;
+        fyw((Settings.CPAVirtualReference*)((IntPtr)a + 8), fw.ETypeId.UnitTypeUnknown, 0);
+        return a;
+    }
+
+    internal static unsafe std.xz* pmc(std.xz* a, std.atw* _Val1, std.es* _Val2, std.uv __unnamed002, std.uu __unnamed003)
+    {
+        *(long*)a = *(long*)*(int*)_Val1;
+        fyo((Settings.COutput*)((IntPtr)a + 8), fw.ETypeId.UnitTypeUnknown, 0);
+        return a;
+    }
+
+    internal static unsafe std.yc* pmd(std.yc* a, std.atw* _Val1, std.es* _Val2, std.uv __unnamed002, std.uu __unnamed003)
+    {
+        *(long*)a = *(long*)*(int*)_Val1;
+        fyg((Settings.CMultiChannel*)((IntPtr)a + 8), fw.ETypeId.UnitTypeUnknown);
+        return a;
+    }
+}

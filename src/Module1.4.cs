@@ -1,0 +1,1030 @@
+using System;
+using System.Runtime.InteropServices;
+
+internal partial class Module1
+{
+    internal static unsafe uint fjy(vt.CVSimpleStream* a) => (uint)*(int*)((nint)(nint)a + 16);
+
+    internal static unsafe uint fkb(vt.CVSimpleStream* a) => (uint)*(int*)((nint)(nint)a + 20);
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static unsafe bool fkd(vt.CVSimpleStream* a)
+    {
+        if (!Module1.fip(a, 1U))
+            return false;
+        // Example: bit position 35 with byte position 4 gives remainder 3, so the byte position
+        // becomes 5 and the bit position 40. An aligned position such as 40 stays 40.
+        int num = *(int*)((nint)(nint)a + 20) & 7;
+        if (num != 0)
+            *(int*)((nint)(nint)a + 16) = *(int*)((nint)(nint)a + 16) + 1;
+        *(int*)((nint)(nint)a + 20) = *(int*)((nint)(nint)a + 16) << 3;
+        return true;
+    }
+
+    /// <summary>
+    /// Stores at +8 the number of bytes the bits at +20 occupy, rounded up: 35 bits give (35 + 7)
+    /// &gt;&gt;&gt; 3 = 5.
+    /// </summary>
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static unsafe bool fke(vt.CVSimpleStream* a)
+    {
+        *(int*)((nint)(nint)a + 8) = *(int*)((nint)(nint)a + 20) + 7 >>> 3;
+        return true;
+    }
+
+    /// <summary>
+    /// Moves the byte position at +16 back to the byte count last stored at +8 by fke.
+    /// </summary>
+    internal static unsafe void fkf(vt.CVSimpleStream* a) => *(int*)((nint)(nint)a + 16) = *(int*)((nint)(nint)a + 8);
+
+    /// <summary>
+    /// Returns the plain sum of all DataSize bytes, for example {1, 2, 3} gives 6. A zero size
+    /// returns 0 without reading Data.
+    /// </summary>
+    internal static unsafe uint fkg(vt.CVSimpleStream* a, byte* Data, uint DataSize)
+    {
+        if (DataSize == 0U)
+            return 0;
+        uint num1 = 0;
+        uint num2 = 0;
+        uint num3 = 0;
+        uint num4 = 0;
+        if (DataSize >= 2U)
+        {
+            // Pairs are summed while both bytes of a pair exist. With an odd size the last byte is
+            // left for the check below. Size 3 sums bytes 0 and 1 here and byte 2 below.
+            uint num5 = DataSize - 1U;
+            do
+            {
+                num3 = *(byte*)((int)num4 + (nint)(nint)Data + 1 - 1) + num3;
+                num2 = *(byte*)((nint)(nint)Data + 1 + (int)num4) + num2;
+                num4 += 2U;
+            }
+            while (num4 < num5);
+        }
+        if (num4 < DataSize)
+            num1 = (uint) * (byte*)((int)num4 + (nint)(nint)Data);
+        return num2 + num3 + num1;
+    }
+
+    internal static unsafe uint fki(std.ej* a) => (uint)*(int*)((nint)(nint)a + 16);
+
+    /// <summary>
+    /// Writes the end position, which is start plus the size at +16; fkl writes the start.
+    /// </summary>
+    internal static unsafe std.cv* fkk(std.ej* a, std.cv* b)
+    {
+        std.cv* cvPtr1;
+        // A value of 16 or more at +20 means the data is behind the pointer stored at +0.
+        // Otherwise it lies inline from +0 itself.
+        if (16U <= *(uint*)((nint)(nint)a + 20))
+            cvPtr1 = (std.cv*)(*(int*)(nint)a);
+        else
+            cvPtr1 = (std.cv*)a;
+        *(int*)(nint)b = (int)*(int*)((nint)(nint)a + 16) + (int)cvPtr1;
+        return b;
+    }
+
+    internal static unsafe std.cv* fkl(std.ej* a, std.cv* b)
+    {
+        std.cv* cvPtr;
+        if (16U <= *(uint*)((nint)(nint)a + 20))
+            cvPtr = (std.cv*)(*(int*)(nint)a);
+        else
+            cvPtr = (std.cv*)a;
+        *(int*)(nint)b = (int)cvPtr;
+        return b;
+    }
+
+    /// <summary>
+    /// The self check matters: without it, fdb would release a's data and fku would then read the
+    /// released data.
+    /// </summary>
+    internal static unsafe std.ej* fkn(std.ej* a, std.ej* _Right)
+    {
+        if ((nint)a != (nint)_Right)
+        {
+            Module1.fdb(a, true, 0U);
+            Module1.fku(a, _Right);
+        }
+        return a;
+    }
+
+    internal static unsafe std.cx* fko(std.cx* a, sbyte* _Parg, std._Container_base0* _Pstring)
+    {
+        *(int*)(nint)a = (int)_Parg;
+        return a;
+    }
+
+    internal static unsafe sbyte* fkp(std.cv* a) => (sbyte*)(*(int*)(nint)a);
+
+    internal static unsafe std.cv* fkq(std.cv* a, sbyte* _Parg, std._Container_base0* _Pstring)
+    {
+        *(int*)(nint)a = (int)_Parg;
+        return a;
+    }
+
+    internal static unsafe sbyte* fkr(std.hz* a, sbyte* _Val) => _Val;
+
+    internal static unsafe void fks(std.hj* a, std.hz* _Al)
+    {
+    }
+
+    /// <summary>
+    /// Same move as foc for this layout: inline contents are copied with their terminator (size + 1
+    /// bytes), and a separate block changes owner by pointer.
+    /// </summary>
+    internal static unsafe void fku(std.ej* a, std.ej* _Right)
+    {
+        if (*(uint*)((nint)(nint)_Right + 20) < 16U)
+        {
+            uint num;
+            if ((num = (uint)*(int*)((nint)(nint)_Right + 16) + 1U) > 0U)
+                Module1.memmove(a, _Right, num);
+        }
+        else
+        {
+            if ((nint)a != 0)
+                *(int*)(nint)a = *(int*)(nint)_Right;
+            *(int*)(nint)_Right = 0;
+        }
+        *(int*)((nint)(nint)a + 16) = *(int*)((nint)(nint)_Right + 16);
+        *(int*)((nint)(nint)a + 20) = *(int*)((nint)(nint)_Right + 20);
+        Module1.fdb(_Right, false, 0U);
+    }
+
+    internal static unsafe sbyte* fkv(sbyte* _Val) => _Val;
+
+    internal static unsafe sbyte* fkw(std.cx* a) => (sbyte*)(*(int*)(nint)a);
+
+    /// <summary>
+    /// True only when _Ptr points inside the current contents, from the start up to but not
+    /// including start + size. Null gives false.
+    /// </summary>
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static unsafe bool fkx(std.ej* a, sbyte* _Ptr)
+    {
+        if (_Ptr != null)
+        {
+            uint num = *(uint*)((nint)(nint)a + 20);
+            sbyte* numPtr1;
+            if (16U <= num)
+                numPtr1 = (sbyte*)(*(int*)(nint)a);
+            else
+                numPtr1 = (sbyte*)a;
+            if ((nuint)(nint)_Ptr >= (nuint)(nint)numPtr1)
+            {
+                sbyte* numPtr2 = 16U > num ? (sbyte*)a : (sbyte*)(*(int*)(nint)a);
+                if ((nuint)((nint)numPtr2 + *(int*)((nint)(nint)a + 16)) > (nuint)(nint)_Ptr)
+                    return true;
+            }
+        }
+        return false;
+    }
+
+    internal static unsafe std.ic* fer(std.ic* a) => a;
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static unsafe bool fky(std.cx* a, std.cx* _Right) => (*(int*)(nint)a == *(int*)(nint)_Right ? 1 : 0) != 0;
+
+    internal static unsafe void fkz(std.cx* a, std.cx* A_0)
+    {
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static unsafe bool fla(std.hz* _Left, std.hz* _Right) => false;
+
+    internal static unsafe std.ej* flc(std.ej* _Arg) => _Arg;
+
+    internal static unsafe void fld(std.hz* _Left, std.hz* _Right)
+    {
+    }
+
+    internal static unsafe sbyte* flf(sbyte* _Val) => _Val;
+
+    internal static unsafe std.hz* fge(std.hz* a) => a;
+
+    internal static unsafe int flh(std.cx* a, std.cx* _Right) => *(int*)(nint)a - *(int*)(nint)_Right;
+
+    internal static unsafe int fli(std.cv* a, std.cx* _Right) => *(int*)(nint)a - *(int*)(nint)_Right;
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static unsafe bool flj(std.hz* _Left, std.hz* _Right) => true;
+
+    internal static unsafe void fld(std.hz* _Left, std.hz* _Right, std.dj __unnamed002)
+    {
+    }
+
+    internal static unsafe std.hz* flk(std.hz* a, std.hz* _Right) => a;
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static unsafe bool fll(std.ic* A_0, std.ic* A_1) => true;
+
+    /// <summary>
+    /// Returns the error code of _localtime64_s, which is 0 on success.
+    /// </summary>
+    internal static unsafe int flm(tm* _Tm, long* _Time) => Module1._localtime64_s(_Tm, _Time);
+
+    /// <summary>
+    /// Writes _Ch into _Count characters and returns _First. A zero count writes nothing.
+    /// </summary>
+    internal static unsafe char* eyx(char* _First, uint _Count, [MarshalAs(UnmanagedType.U2)] char _Ch)
+    {
+        char* chPtr = _First;
+        if (0U >= _Count)
+            return _First;
+        uint num = _Count;
+        do
+        {
+            *chPtr = _Ch;
+            ++chPtr;
+            --num;
+        }
+        while (num > 0U);
+        return _First;
+    }
+
+    /// <summary>
+    /// Length up to the first zero byte: "abc" gives 3 and an empty string gives 0.
+    /// </summary>
+    internal static unsafe uint fln(sbyte* _First)
+    {
+        if ((int)*_First == 0)
+            return 0;
+        sbyte* numPtr = _First;
+        do
+            ;
+        while ((int)*++numPtr != 0);
+        return (uint)((int)numPtr - (int)_First);
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static unsafe bool flo(sbyte* _Left, sbyte* _Right) => ((int)*_Left == (int)*_Right ? 1 : 0) != 0;
+
+    internal static unsafe sbyte flp(int* _Meta) => (sbyte)*_Meta;
+
+    /// <summary>
+    /// The byte cast makes characters 128–255 come out positive.
+    /// </summary>
+    internal static unsafe int flq(sbyte* _Ch) => (int)(byte)*_Ch;
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static unsafe bool flr(int* _Left, int* _Right) => (*_Left == *_Right ? 1 : 0) != 0;
+
+    /// <summary>
+    /// Maps -1 to 0, so a result that is not -1 never looks like the -1 returned by flt.
+    /// </summary>
+    internal static unsafe int fls(int* _Meta)
+    {
+        int num = *_Meta;
+        return num != -1 ? num : 0;
+    }
+
+    internal static int flt() => -1;
+
+    internal static unsafe std.ios_base* flw(std.ios_base* _Iosbase)
+    {
+        Module1.ppr(_Iosbase, 2048, 3584);
+        return _Iosbase;
+    }
+
+    internal static unsafe std.ios_base* flx(std.ios_base* _Iosbase)
+    {
+        Module1.ppr(_Iosbase, 4);
+        return _Iosbase;
+    }
+
+    internal static unsafe void fly(std.ez* a)
+    {
+        std.ez* a1 = (std.ez*)((nint)(nint)a + 104);
+        Module1.fne(a1);
+        Module1.prc((std.gz*)a1);
+    }
+
+    /// <summary>
+    /// htons and htonl swap between host and network byte order; the same call serves reading and
+    /// writing.
+    /// </summary>
+    internal static unsafe ushort fmb(sbyte* Buf) => Module1.htons(*(ushort*)(nint)Buf);
+
+    internal static unsafe uint fmc(sbyte* Buf) => Module1.htonl(*(uint*)(nint)Buf);
+
+    internal static unsafe void fmd(sbyte* Buf, ushort w) => *(ushort*)(nint)Buf = Module1.htons(w);
+
+    internal static unsafe void fme(sbyte* Buf, uint l) => *(int*)(nint)Buf = (int)Module1.htonl(l);
+
+    internal static unsafe ushort fmb(byte* Buf) => Module1.htons(*(ushort*)(nint)Buf);
+
+    internal static unsafe uint fmc(byte* Buf) => Module1.htonl(*(uint*)(nint)Buf);
+
+    internal static unsafe void fmd(byte* Buf, ushort w) => *(ushort*)(nint)Buf = Module1.htons(w);
+
+    internal static unsafe void fme(byte* Buf, uint l) => *(int*)(nint)Buf = (int)Module1.htonl(l);
+
+    /// <summary>
+    /// Turns a two-byte code at PPtr, read as low byte then high byte, into one byte. For example
+    /// {82, 1} gives 140, {19, 32} gives 150 and {34, 33} gives 153. A zero high byte returns the
+    /// low byte as is.
+    /// </summary>
+    internal static unsafe byte fmf(sbyte* PPtr)
+    {
+        byte num1 = (byte)*PPtr;
+        byte num2 = (byte)*(sbyte*)((nint)(nint)PPtr + 1);
+        if (num2 == (byte)0)
+            return num1;
+        bool useLowTable;
+        // Only high bytes 1, 2, 32 and 33 are mapped. Any other pair, and any pair no table
+        // matches, returns the low byte and drops the high byte.
+        switch (num2 - 1)
+        {
+            case 0:
+            case 1:
+                if (num2 == (byte)1)
+                {
+                    switch (num1 - 82)
+                    {
+                        case 0:
+                            return 140;
+                        case 1:
+                            return 156;
+                        case 14:
+                            return 138;
+                        case 15:
+                            return 154;
+                        case 38:
+                            return 159;
+                        case 64:
+                            return 131;
+                    }
+                }
+                byte num3 = num1;
+                if ((int)num3 == 198)
+                    return 136;
+                if ((int)num3 == 220)
+                    return 152;
+                // High bytes 1 and 2 that miss the cases above still go through the low table and
+                // the final check for 34.
+                useLowTable = true;
+                break;
+            case 31:
+                useLowTable = true;
+                break;
+            // High byte 33 skips the low table, so only a low byte of 34 changes here.
+            case 32:
+                useLowTable = false;
+                break;
+            default:
+                return num1;
+        }
+        if (useLowTable)
+        {
+            switch (num1 - 19)
+            {
+                case 0:
+                    return 150;
+                case 1:
+                    return 151;
+                case 5:
+                    return 145;
+                case 6:
+                    return 146;
+                case 7:
+                    return 130;
+                case 9:
+                    return 147;
+                case 10:
+                    return 148;
+                case 11:
+                    return 132;
+                case 13:
+                    return 134;
+                case 14:
+                    return 135;
+                case 15:
+                    return 149;
+                case 19:
+                    return 133;
+                case 29:
+                    return 137;
+                case 38:
+                    return 139;
+                case 39:
+                    return 155;
+            }
+        }
+        if (num1 == (byte)34)
+            return 153;
+        return num1;
+    }
+
+    /// <summary>
+    /// Inverse of fmf: writes the two-byte code for l1 to PPtr, low byte first. For example 140
+    /// writes {82, 1}, which fmf turns back into 140.
+    /// </summary>
+    internal static unsafe void fmg(sbyte* PPtr, byte l1)
+    {
+        // Values without a case below, including everything outside 130–159, keep this default
+        // pair {11, 0}.
+        byte num1 = 11;
+        byte num2 = 0;
+        switch (l1 - 130)
+        {
+            case 0:
+                num1 = 26;
+                num2 = 32;
+                break;
+            case 1:
+                num1 = 146;
+                num2 = 1;
+                break;
+            case 2:
+                num1 = 30;
+                num2 = 32;
+                break;
+            case 3:
+                num1 = 38;
+                num2 = 32;
+                break;
+            case 4:
+                num1 = 32;
+                num2 = 32;
+                break;
+            case 5:
+                num1 = 33;
+                num2 = 32;
+                break;
+            case 6:
+                num1 = 198;
+                num2 = 2;
+                break;
+            case 7:
+                num1 = 48;
+                num2 = 32;
+                break;
+            case 8:
+                num1 = 96;
+                num2 = 1;
+                break;
+            case 9:
+                num1 = 57;
+                num2 = 32;
+                break;
+            case 10:
+                num1 = 82;
+                num2 = 1;
+                break;
+            case 15:
+                num1 = 24;
+                num2 = 32;
+                break;
+            case 16:
+                num1 = 25;
+                num2 = 32;
+                break;
+            case 17:
+                num1 = 28;
+                num2 = 32;
+                break;
+            case 18:
+                num1 = 29;
+                num2 = 32;
+                break;
+            case 19:
+                num1 = 34;
+                num2 = 32;
+                break;
+            case 20:
+                num1 = 19;
+                num2 = 32;
+                break;
+            case 21:
+                num1 = 20;
+                num2 = 32;
+                break;
+            case 22:
+                num1 = 220;
+                num2 = 2;
+                break;
+            case 23:
+                num1 = 34;
+                num2 = 33;
+                break;
+            case 24:
+                num1 = 97;
+                num2 = 1;
+                break;
+            case 25:
+                num1 = 58;
+                num2 = 32;
+                break;
+            case 26:
+                num1 = 83;
+                num2 = 1;
+                break;
+            case 29:
+                num1 = 120;
+                num2 = 1;
+                break;
+        }
+        *(byte*)PPtr = num1;
+        *(byte*)((nint)(nint)PPtr + 1) = num2;
+    }
+
+    /// <summary>
+    /// Values of hex digit characters: '0'–'9' give 0–9, 'A'–'F' and 'a'–'f' give 10–15, for
+    /// example 'b' (98) - 87 = 11.
+    /// </summary>
+    internal static byte fmh(byte c1)
+    {
+        switch (c1)
+        {
+            case 48:
+            case 49:
+            case 50:
+            case 51:
+            case 52:
+            case 53:
+            case 54:
+            case 55:
+            case 56:
+            case 57:
+                return (byte)((uint)c1 - 48U);
+            default:
+                switch (c1)
+                {
+                    case 65:
+                    case 66:
+                    case 67:
+                    case 68:
+                    case 69:
+                    case 70:
+                        return (byte)((uint)c1 - 55U);
+                    default:
+                        switch (c1)
+                        {
+                            case 97:
+                            case 98:
+                            case 99:
+                            case 100:
+                            case 101:
+                            case 102:
+                                return (byte)((uint)c1 - 87U);
+                            // Any other byte gives 0, the same as '0'.
+                            default:
+                                return 0;
+                        }
+                }
+        }
+    }
+
+    /// <summary>
+    /// Parses up to SrcSize hex characters, stopping at a zero byte, into *Dst. "1F" gives 16 + 15
+    /// = 31. An empty input stores 0.
+    /// </summary>
+    internal static unsafe void fmi(uint* Dst, sbyte* Src, uint SrcSize)
+    {
+        uint num = 0;
+        int exponent = (int)Module1.strnlen(Src, SrcSize) - 1;
+        if (exponent >= 0)
+        {
+            do
+            {
+                // A character that is not a hex digit counts as 0 but still takes a position, so
+                // "1G" gives 16.
+                num += (uint)((int)Module1.fmh((byte)*Src) * (int)Math.Pow(16.0, (double)exponent));
+                ++Src;
+                --exponent;
+            }
+            while (exponent >= 0);
+        }
+        *(int*)Dst = (int)num;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static unsafe bool fmw(std.fa* a) => (*(int*)((nint)(nint)a + 16) == 0 ? 1 : 0) != 0;
+
+    internal static unsafe uint fmx(std.fa* a) => (uint)*(int*)((nint)(nint)a + 16);
+
+    internal static unsafe std.fz* fgf(std.fz* a) => a;
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static unsafe bool fnb(std.fb* a) => (*(int*)((nint)(nint)a + 16) == 0 ? 1 : 0) != 0;
+
+    internal static unsafe uint fnc(std.fb* a) => (uint)*(int*)((nint)(nint)a + 16);
+
+    internal static unsafe std.cx* fkk(std.ej* a, std.cx* b)
+    {
+        std.cx* cxPtr1;
+        if (16U <= *(uint*)((nint)(nint)a + 20))
+            cxPtr1 = (std.cx*)(*(int*)(nint)a);
+        else
+            cxPtr1 = (std.cx*)a;
+        *(int*)(nint)b = (int)*(int*)((nint)(nint)a + 16) + (int)cxPtr1;
+        return b;
+    }
+
+    internal static unsafe std.cx* fkl(std.ej* a, std.cx* b)
+    {
+        std.cx* cxPtr;
+        if (16U <= *(uint*)((nint)(nint)a + 20))
+            cxPtr = (std.cx*)(*(int*)(nint)a);
+        else
+            cxPtr = (std.cx*)a;
+        *(int*)(nint)b = (int)cxPtr;
+        return b;
+    }
+
+    /// <summary>
+    /// Returns the current byte, or -1. The byte goes through a byte cast, so 0xFF comes back as
+    /// 255 and cannot be mistaken for -1.
+    /// </summary>
+    internal static unsafe int fni(std.gu* a)
+    {
+        if (Module1.prn((std.gy*)a) == null)
+            return -1;
+        if ((nuint)(nint)Module1.prn((std.gy*)a) < (nuint)(nint)Module1.prk((std.gy*)a))
+            return (int)(byte)*Module1.prn((std.gy*)a);
+        // Flag 4 at +60 blocks reading. Otherwise the readable end can grow to the mark at +56,
+        // after that mark has been raised to prl if it lagged behind.
+        if ((*(int*)((nint)(nint)a + 60) & 4) == 0 && Module1.prl((std.gy*)a) != null && ((nuint)(nint)Module1.prn((std.gy*)a) < (nuint)(nint)Module1.prl((std.gy*)a) || (nuint)(nint)Module1.prn((std.gy*)a) < *(uint*)((nint)(nint)a + 56)))
+        {
+            if (*(uint*)((nint)(nint)a + 56) < (nuint)(nint)Module1.prl((std.gy*)a))
+                *(int*)((nint)(nint)a + 56) = (int)Module1.prl((std.gy*)a);
+            Module1.pri((std.gy*)a, Module1.pro((std.gy*)a), Module1.prn((std.gy*)a), (sbyte*)(*(int*)((nint)(nint)a + 56)));
+            return (int)(byte)*Module1.prn((std.gy*)a);
+        }
+        return -1;
+    }
+
+    /// <summary>
+    /// Puts _Meta back before the position prn reports. It fails with -1 when there is no earlier
+    /// byte, or when flag 2 is set and _Meta differs from the byte already there.
+    /// </summary>
+    internal static unsafe int fnj(std.gu* a, int _Meta)
+    {
+        if (Module1.prn((std.gy*)a) != null && (nuint)(nint)Module1.prn((std.gy*)a) > (nuint)(nint)Module1.pro((std.gy*)a))
+        {
+            if (-1 != _Meta && (int)(sbyte)_Meta != (int)*((sbyte*)(nint)Module1.prn((std.gy*)a) - 1) && (*(int*)((nint)(nint)a + 60) & 2) != 0)
+                return -1;
+            Module1.prj((std.gy*)a, -1);
+            if (-1 != _Meta)
+                *Module1.prn((std.gy*)a) = (sbyte)_Meta;
+            // A successful put-back of -1 reports 0, so success is never read as the -1 failure
+            // value.
+            return _Meta == -1 ? 0 : _Meta;
+        }
+        return -1;
+    }
+
+    internal static unsafe void fnm(std.hf* a)
+    {
+    }
+
+    internal static unsafe void fnp(std.hk* a)
+    {
+    }
+
+    internal static unsafe void fnq(std.hp* a)
+    {
+    }
+
+    internal static unsafe void fnr(byte* _Left, byte* _Right) => *(sbyte*)(nint)_Left = (sbyte)*(byte*)(nint)_Right;
+
+    internal static unsafe void fns(std.hp._Bxty* a)
+    {
+    }
+
+    internal static unsafe uint* fnu(std.hf* a) => (uint*)((nint)(nint)a + 16);
+
+    internal static unsafe std.hp* fnv(std.hf* a) => (std.hp*)a;
+
+    internal static unsafe std.hv* fnw(std.hf* a) => (std.hv*)a;
+
+    /// <summary>
+    /// When _Built is set and the word at +20 is 16 or more, the data sits in a separate block. The
+    /// first _Newsize bytes are copied back into the inline area before the block is freed. The
+    /// buffer then ends with capacity 15, size _Newsize and a terminating zero. The copy needs
+    /// _Newsize of at most 15.
+    /// </summary>
+    internal static unsafe void fnz(std.fa* a, [MarshalAs(UnmanagedType.U1)] bool _Built, uint _Newsize)
+    {
+        if (_Built && 16U <= *(uint*)((nint)(nint)a + 20))
+        {
+            byte* numPtr1 = (byte*)(*(int*)(nint)a);
+            // This copy reads from the block, so it has to run before ezg frees it.
+            if (0U < _Newsize)
+            {
+                uint num = _Newsize;
+                byte* numPtr2 = numPtr1;
+                int num1 = (int)((nint)a - (nint)numPtr1);
+                do
+                {
+                    *(sbyte*)(num1 + (nint)(nint)numPtr2) = (sbyte)*(byte*)(nint)numPtr2;
+                    --num;
+                    ++numPtr2;
+                }
+                while (num > 0U);
+            }
+            Module1.ezg(numPtr1, *(uint*)((nint)(nint)a + 20) + 1U, 1U);
+        }
+        *(int*)((nint)(nint)a + 20) = 15;
+        *(int*)((nint)(nint)a + 16) = (int)_Newsize;
+        *(sbyte*)((nint)(int)_Newsize + (nint)(nint)a) = (sbyte)0;
+    }
+
+    internal static unsafe std.fz* fob(std.fa* a, std.fz* b) => b;
+
+    /// <summary>
+    /// Takes the contents of _Right. Inline data is copied with its terminator, and a separate
+    /// block is taken by pointer. _Right is then reset to empty, so the block has only one owner.
+    /// </summary>
+    internal static unsafe void foc(std.fa* a, std.fa* _Right)
+    {
+        if (*(uint*)((nint)(nint)_Right + 20) < 16U)
+        {
+            Module1.fok((byte*)a, (byte*)_Right, (uint)*(int*)((nint)(nint)_Right + 16) + 1U);
+        }
+        else
+        {
+            // The source pointer is cleared so that resetting _Right below cannot free the block
+            // now held by a.
+            if ((nint)a != 0)
+                *(int*)(nint)a = *(int*)(nint)_Right;
+            *(int*)(nint)_Right = 0;
+        }
+        *(int*)((nint)(nint)a + 16) = *(int*)((nint)(nint)_Right + 16);
+        *(int*)((nint)(nint)a + 20) = *(int*)((nint)(nint)_Right + 20);
+        Module1.fnz(_Right, false, 0U);
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static unsafe bool fod(std.gw.sentry* a) => (int)*(sbyte*)((nint)(nint)a + 4) != 0;
+
+    internal static unsafe sbyte* ptm(std.hz* a, sbyte* _Val) => _Val;
+
+    internal static unsafe std.ej* fdd(std.ej* a, sbyte* _Ptr)
+    {
+        uint num;
+        if ((int)*_Ptr == 0)
+        {
+            num = 0U;
+        }
+        else
+        {
+            sbyte* numPtr = _Ptr;
+            do
+                ;
+            while ((int)*++numPtr != 0);
+            num = (uint)((int)numPtr - (int)_Ptr);
+        }
+        return Module1.fdd(a, _Ptr, num);
+    }
+
+    /// <summary>
+    /// With flag 1 set, the block starting at pro is freed, measured up to prh or prk. The length
+    /// is taken before pri and prf clear the pointers it depends on.
+    /// </summary>
+    internal static unsafe void fog(std.gu* a)
+    {
+        if ((*(int*)((nint)(nint)a + 60) & 1) != 0)
+        {
+            sbyte* numPtr1 = Module1.prl((std.gy*)a) != null ? Module1.prh((std.gy*)a) : Module1.prk((std.gy*)a);
+            uint num = (uint)((int)numPtr1 - (int)Module1.pro((std.gy*)a));
+            Module1.ezg(Module1.pro((std.gy*)a), num, 1U);
+        }
+        Module1.pri((std.gy*)a, (sbyte*)0, (sbyte*)0, (sbyte*)0);
+        Module1.prf((std.gy*)a, (sbyte*)null, (sbyte*)null);
+        *(int*)((nint)(nint)a + 56) = 0;
+        *(int*)((nint)(nint)a + 60) &= -2;
+    }
+
+    internal static unsafe sbyte* foj(sbyte* _Val) => _Val;
+
+    /// <summary>
+    /// Copies _Count bytes like memmove. When the destination starts inside the source range, it
+    /// copies from the end backwards, so source bytes are not overwritten before they are read.
+    /// </summary>
+    internal static unsafe byte* fok(byte* _First1, byte* _First2, uint _Count)
+    {
+        if ((nuint)(nint)_First2 < (nuint)(nint)_First1)
+        {
+            byte* numPtr1 = (byte*)((int)_Count + (nint)_First2);
+            if ((nuint)(nint)_First1 < (nuint)numPtr1)
+            {
+                byte* numPtr2 = (byte*)((nint)_First1 + (int)_Count);
+                byte* numPtr3 = numPtr1;
+                if (0U < _Count)
+                {
+                    do
+                    {
+                        --numPtr3;
+                        --numPtr2;
+                        *(sbyte*)(nint)numPtr2 = (sbyte)*(byte*)(nint)numPtr3;
+                        --_Count;
+                    }
+                    while (_Count > 0U);
+                }
+                return _First1;
+            }
+        }
+        if (0U < _Count)
+        {
+            int num = (int)((nint)_First1 - (nint)_First2);
+            do
+            {
+                *(byte*)(num + (nint)_First2) = *_First2;
+                --_Count;
+                ++_First2;
+            }
+            while (_Count > 0U);
+        }
+        return _First1;
+    }
+
+    /// <summary>
+    /// Forward copy only. The ranges must not overlap with the destination after the source.
+    /// </summary>
+    internal static unsafe byte* fol(byte* _First1, byte* _First2, uint _Count)
+    {
+        if (0U < _Count)
+        {
+            int num = (int)((nint)_First1 - (nint)_First2);
+            do
+            {
+                *(byte*)(num + (nint)_First2) = *_First2;
+                --_Count;
+                ++_First2;
+            }
+            while (_Count > 0U);
+        }
+        return _First1;
+    }
+
+    internal static unsafe std.hp* fom(std.hk* a) => (std.hp*)a;
+
+    internal static unsafe std.hv* fon(std.hk* a) => (std.hv*)a;
+
+    internal static unsafe void foo(std.hv* a, byte* _Ptr, uint _Count) => Module1.ezg(_Ptr, _Count, 1U);
+
+    internal static unsafe uint* fop(std.hf* a) => (uint*)((nint)(nint)a + 20);
+
+    internal static unsafe uint* ptp(std.hf* a) => (uint*)((nint)(nint)a + 16);
+
+    internal static unsafe std.hp._Bxty* foq(std.hf* a) => (std.hp._Bxty*)a;
+
+    internal static unsafe std.hp* ptq(std.hf* a) => (std.hp*)a;
+
+    internal static unsafe std.hv* pts(std.hf* a) => (std.hv*)a;
+
+    internal static unsafe uint fox(std.fa* a) => 4294967294U;
+
+    /// <summary>
+    /// Fills _Count two-byte characters from index _Off. The inline limit is 8 here, because each
+    /// element takes 2 bytes. _Off 3 starts at byte 6.
+    /// </summary>
+    internal static unsafe void fpb(std.fb* a, uint _Off, uint _Count, [MarshalAs(UnmanagedType.U2)] char _Ch)
+    {
+        if (_Count == 1U)
+        {
+            std.fb* numPtr = 8U <= *(uint*)((nint)(nint)a + 20) ? (std.fb*)(*(int*)(nint)a) : (std.fb*)a;
+            uint num = _Off * 2U;
+            *(char*)((int)num + (nint)(nint)numPtr) = _Ch;
+        }
+        else
+        {
+            std.fb* numPtr1 = 8U <= *(uint*)((nint)(nint)a + 20) ? (std.fb*)(*(int*)(nint)a) : (std.fb*)a;
+            uint num1 = _Count;
+            char* chPtr = (char*)((int)(_Off * 2U) + (nint)(nint)numPtr1);
+            if (0U >= _Count)
+                return;
+            do
+            {
+                *chPtr = _Ch;
+                ++chPtr;
+                --num1;
+            }
+            while (num1 > 0U);
+        }
+    }
+
+    /// <summary>
+    /// Converts mode bits into the state flags at +60. Missing 1 sets 4 and missing 2 sets 2; 8 is
+    /// kept and 4 becomes 16. Mode 1 gives 2, mode 3 gives 0 and mode 2 gives 4.
+    /// </summary>
+    internal static unsafe int fpc(std.gu* a, int _Mode)
+    {
+        int num = 0;
+        int num1 = (_Mode & 1) != 0 ? num : 4;
+        int num2 = num1;
+        if ((_Mode & 2) == 0)
+            num2 = num1 | 2;
+        if ((_Mode & 8) != 0)
+            num2 |= 8;
+        if ((_Mode & 4) != 0)
+            num2 |= 16;
+        return num2;
+    }
+
+    internal static unsafe std.hp* ptu(std.hk* a) => (std.hp*)a;
+
+    internal static unsafe std.hv* ptv(std.hk* a) => (std.hv*)a;
+
+    internal static unsafe uint fpe(std.hv* a, std._Nil A_0) => uint.MaxValue;
+
+    internal static unsafe byte* fpf(std.hv* a, uint _Count) => ((byte*)Module1.ezf(_Count, 1U, true));
+
+    /// <summary>
+    /// Number of bytes available from _Off, capped at _Size. An _Off above the size at +16 wraps
+    /// around to a huge count, so it must not exceed the size.
+    /// </summary>
+    internal static unsafe uint fph(std.fa* a, uint _Off, uint _Size)
+    {
+        uint num = (uint)*(int*)((nint)(nint)a + 16) - _Off;
+        return _Size > num ? num : _Size;
+    }
+
+    internal static unsafe void fpj(std.fz* a, byte* _Ptr, uint _Count) => Module1.ezg(_Ptr, _Count, 1U);
+
+    internal static unsafe uint fpk(std.fz* _Al) => uint.MaxValue;
+
+    internal static unsafe byte* fpl(std.fz* a, uint _Count) => ((byte*)Module1.ezf(_Count, 1U, true));
+
+    internal static unsafe uint fpm(std.fz* a) => uint.MaxValue;
+
+    /// <summary>
+    /// On equal values _Left is returned.
+    /// </summary>
+    internal static unsafe uint* fpr(uint* _Left, uint* _Right) => (uint)*(int*)(nint)_Right < (uint)*(int*)(nint)_Left ? _Right : _Left;
+
+    internal static unsafe std.hv* fpt(std.hv* _Arg) => _Arg;
+
+    internal static unsafe std.fa* fpv(std.fa* _Arg) => _Arg;
+
+    internal static unsafe byte* fpw(byte* _Ptr) => _Ptr;
+
+    internal static unsafe byte** fpx(byte** _Val) => _Val;
+
+    internal static unsafe void fpy(std.hv* a, byte** _Ptr)
+    {
+    }
+
+    /// <summary>
+    /// A null _Ptr is skipped, so nothing is stored.
+    /// </summary>
+    internal static unsafe void fpz(std.hv* a, byte** _Ptr, byte** b)
+    {
+        if (_Ptr == null)
+            return;
+        *_Ptr = *b;
+    }
+
+    internal static unsafe sbyte* fqb(sbyte* _Val) => _Val;
+
+    internal static unsafe std.hp._Bxty* fqd(std.hp._Bxty* a) => a;
+
+    /// <summary>
+    /// fqo gets the range length first, then the input-iterator overload copies the characters.
+    /// </summary>
+    internal static unsafe void fqf(std.fa* a, sbyte* _First, sbyte* _Last, std.forward_iterator_tag __unnamed002)
+    {
+        Module1.fqo(a, (uint)((int)_Last - (int)_First));
+        std.input_iterator_tag inputIterator = default(std.input_iterator_tag);
+        Module1.fqf(a, _First, _Last, inputIterator);
+    }
+
+    internal static unsafe std.hv* fqg(std.hv* _Arg) => _Arg;
+
+    internal static unsafe void fqi(std.fz* _Al, byte** _Ptr)
+    {
+    }
+
+    internal static unsafe byte** fqj(byte** _Arg) => _Arg;
+
+    internal static unsafe void fqk(std.fz* _Al, byte** _Ptr, byte** a)
+    {
+        if (_Ptr == null)
+            return;
+        *_Ptr = *a;
+    }
+
+    internal static unsafe std.fz* fql(std.fz* _Arg) => _Arg;
+
+    internal static unsafe std.hv* fqn(std.hv* a, std.hv* _Right) => a;
+
+    internal static unsafe sbyte* fqp(std.cx* a) => (sbyte*)(*(int*)(nint)a);
+
+    internal static unsafe int fqq(sbyte* _First, sbyte* _Last) => (int)((nint)_Last - (nint)_First);
+
+    internal static unsafe void fqr(std.fz* a, byte** _Ptr)
+    {
+    }
+
+    internal static unsafe void fqs(std.fz* a, byte** _Ptr, byte** b)
+    {
+        if (_Ptr == null)
+            return;
+        *_Ptr = *b;
+    }
+
+    internal static unsafe std.hv* fqt(std.hv* a, std.fz* _Right) => a;
+}

@@ -1,0 +1,738 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Security;
+
+internal partial class Module1
+{
+	[SuppressUnmanagedCodeSecurity]
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal static extern unsafe void delete(void* pointer, uint size);
+
+	[SuppressUnmanagedCodeSecurity]
+	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	internal static extern unsafe void delete(void* pointer);
+
+	internal static unsafe int fqv(sbyte* _First, sbyte* _Last, std.random_access_iterator_tag __unnamed002)
+	{
+		// Byte distance between the two pointers, truncated to int.
+		return (int)((nint)_Last - (nint)_First);
+	}
+
+	internal static unsafe char* wmemset(char* _S, [MarshalAs(UnmanagedType.U2)] char _C, uint _N)
+	{
+		char* _Ans = _S;
+		// A zero count writes nothing and still returns the start.
+		if (0 < _N)
+		{
+			do
+			{
+				*_S = _C;
+				// Steps two bytes, one UTF-16 char, per store.
+				_S = (char*)((nint)_S + 2);
+				--_N;
+			} while (0 < _N);
+		}
+		return _Ans;
+	}
+
+	/// <summary>
+	/// Placement delete releases nothing, matching a placement new that allocated nothing.
+	/// </summary>
+	internal static unsafe void delete(void* pointer, void* placement)
+	{
+	}
+
+	internal static unsafe int fqx(sbyte* _First1, sbyte* _First2, uint _Count)
+	{ /* Returns 1 if [x1,x1+n1) > [x2,x2+n2), 0 if x1 == x2, else -1. */
+		// An empty range compares equal without reading either pointer.
+		if (_Count == 0U)
+			return 0;
+
+		sbyte* _Ptr = _First2;
+
+		// Bytes are compared as unsigned values. _Ptr walks the second range and the same offset
+		// is applied to the first, so both advance together until a byte differs or _Count runs
+		// out.
+		for (byte _Ch1 = *(byte*)_First1, _Ch2 = *(byte*)_First2;
+			_Ch1 >= _Ch2; /* note that this is (uchar) (char) value */
+			_Ch1 = *(byte*)(_First1 + (_Ptr - _First2)), _Ch2 = *(byte*)_Ptr)
+			if (_Ch1 > _Ch2) return 1;
+			else if (--_Count == 0U) return 0;
+			else ++_Ptr;
+
+		return -1;
+	}
+
+	internal static unsafe void fqy(std._Container_base0* container)
+	{
+	}
+
+	internal static unsafe std.es* ezz(std.es* self)
+	{
+		return self;
+	}
+
+	internal static unsafe void frm(std.exception* exception)
+	{
+	}
+
+	/// <summary>
+	/// One-field assignment copying four bytes. The same holds for frx, ftd, ftf and fto.
+	/// </summary>
+	[SpecialName]
+	internal static unsafe boost.serialization.version_type* frw(boost.serialization.version_type* self, boost.serialization.version_type* t_)
+	{
+		*(int*)self = *(int*)t_;
+		return self;
+	}
+
+	[SpecialName]
+	internal static unsafe boost.serialization.collection_size_type* frx(boost.serialization.collection_size_type* self, boost.serialization.collection_size_type* t_)
+	{
+		*(int*)self = *(int*)t_;
+		return self;
+	}
+
+	internal static unsafe boost.numeric.ublas.nonassignable_.nonassignable* fry(boost.numeric.ublas.nonassignable_.nonassignable* self)
+	{
+		return self;
+	}
+
+	internal static unsafe void frz(boost.numeric.ublas.nonassignable_.nonassignable* self)
+	{
+	}
+
+	/// <summary>
+	/// Copies only two bytes. fte also copies two, and ftg copies one.
+	/// </summary>
+	[SpecialName]
+	internal static unsafe boost.archive.library_version_type* ftc(boost.archive.library_version_type* self, boost.archive.library_version_type* t_)
+	{
+		*(ushort*)self = *(ushort*)t_;
+		return self;
+	}
+
+	[SpecialName]
+	internal static unsafe boost.archive.version_type* ftd(boost.archive.version_type* self, boost.archive.version_type* t_)
+	{
+		*(int*)self = *(int*)t_;
+		return self;
+	}
+
+	[SpecialName]
+	internal static unsafe boost.archive.class_id_type* fte(boost.archive.class_id_type* self, boost.archive.class_id_type* t_)
+	{
+		*(short*)self = *(short*)t_;
+		return self;
+	}
+
+	[SpecialName]
+	internal static unsafe boost.archive.object_id_type* ftf(boost.archive.object_id_type* self, boost.archive.object_id_type* t_)
+	{
+		*(int*)self = *(int*)t_;
+		return self;
+	}
+
+	[SpecialName]
+	internal static unsafe boost.archive.tracking_type* ftg(boost.archive.tracking_type* self, boost.archive.tracking_type* t_)
+	{
+		*(byte*)self = *(byte*)t_;
+		return self;
+	}
+
+	[SpecialName]
+	internal static unsafe boost.serialization.item_version_type* fto(boost.serialization.item_version_type* self, boost.serialization.item_version_type* t_)
+	{
+		*(int*)self = *(int*)t_;
+		return self;
+	}
+
+	/// <summary>
+	/// Copies two four-byte fields, at offsets 0 and 4.
+	/// </summary>
+	[SpecialName]
+	internal static unsafe boost.serialization.binary_object* ftp(boost.serialization.binary_object* self, boost.serialization.binary_object* rhs)
+	{
+		*(int*)self = *(int*)rhs;
+		*(int*)((nint)self + 4) = *(int*)((nint)rhs + 4);
+		return self;
+	}
+
+	/// <summary>
+	/// Copies the base part with hcj and the member at offset 24 with ptl.
+	/// </summary>
+	internal static unsafe Settings.hexbinary* fua(Settings.hexbinary* self, Settings.hexbinary* hb)
+	{
+		hcj((std.fa*)self, (std.fa*)hb);
+		ptl((std.ej*)((nint)self + 24), (std.ej*)((nint)hb + 24));
+		return self;
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal static unsafe bool fuh(Settings.CBinCmd1* self)
+	{
+		// The result comes from exv on the body at offset 24.
+		return exv((fw._sBinCmd1*)((nint)self + 24));
+	}
+
+	/// <summary>
+	/// The record copies in this file share one shape. They copy the eight bytes at offset 8, then
+	/// a byte and an int at offsets that vary by record, then the body from offset 24 through its
+	/// own routine, then the members at fixed offsets through hcn or ptl.
+	/// </summary>
+	internal static unsafe Settings.CDataBaseInfo* fum(Settings.CDataBaseInfo* self, Settings.CDataBaseInfo* Data)
+	{
+		*(long*)((nint)self + 8) = *(long*)((nint)Data + 8);
+		*(byte*)((nint)self + 168) = *(byte*)((nint)Data + 168);
+		*(int*)((nint)self + 172) = *(int*)((nint)Data + 172);
+		fuq(self, (fw._SDataBaseInfo*)((nint)Data + 24));
+		hcn((std.fb*)((nint)self + 184), (std.fb*)((nint)Data + 184));
+		hcn((std.fb*)((nint)self + 208), (std.fb*)((nint)Data + 208));
+		hcn((std.fb*)((nint)self + 232), (std.fb*)((nint)Data + 232));
+		hcn((std.fb*)((nint)self + 256), (std.fb*)((nint)Data + 256));
+		return self;
+	}
+
+	internal static unsafe Settings.CEbusAudioChannel* fuv(Settings.CEbusAudioChannel* self, Settings.CEbusAudioChannel* Data)
+	{
+		*(long*)((nint)self + 8) = *(long*)((nint)Data + 8);
+		*(byte*)((nint)self + 96) = *(byte*)((nint)Data + 96);
+		*(int*)((nint)self + 100) = *(int*)((nint)Data + 100);
+		fuz(self, (fw._SEbusAudioChannel*)((nint)Data + 24));
+		hcn((std.fb*)((nint)self + 108), (std.fb*)((nint)Data + 108));
+		hcn((std.fb*)((nint)self + 132), (std.fb*)((nint)Data + 132));
+		return self;
+	}
+
+	internal static unsafe Settings.CEbusReferenceChannel* fvc(Settings.CEbusReferenceChannel* self, Settings.CEbusReferenceChannel* Data)
+	{
+		*(long*)((nint)self + 8) = *(long*)((nint)Data + 8);
+		*(byte*)((nint)self + 64) = *(byte*)((nint)Data + 64);
+		*(int*)((nint)self + 68) = *(int*)((nint)Data + 68);
+		fvg(self, (fw._SEbusReferenceChannel*)((nint)Data + 24));
+		hcn((std.fb*)((nint)self + 76), (std.fb*)((nint)Data + 76));
+		return self;
+	}
+
+	internal static unsafe Settings.CEnetValues* fvl(Settings.CEnetValues* self, Settings.CEnetValues* Data)
+	{
+		*(long*)((nint)self + 8) = *(long*)((nint)Data + 8);
+		*(byte*)((nint)self + 110) = *(byte*)((nint)Data + 110);
+		*(int*)((nint)self + 112) = *(int*)((nint)Data + 112);
+		fvp(self, (fw._SEnetValues*)((nint)Data + 24));
+		ptl((std.ej*)((nint)self + 148), (std.ej*)((nint)Data + 148));
+		return self;
+	}
+
+	internal static unsafe Settings.CFader* fvs(Settings.CFader* self, Settings.CFader* Data)
+	{
+		*(long*)((nint)self + 8) = *(long*)((nint)Data + 8);
+		*(byte*)((nint)self + 69) = *(byte*)((nint)Data + 69);
+		*(int*)((nint)self + 72) = *(int*)((nint)Data + 72);
+		fvw(self, (fw._SFader*)((nint)Data + 24));
+		hcn((std.fb*)((nint)self + 84), (std.fb*)((nint)Data + 84));
+		return self;
+	}
+
+	internal static unsafe Settings.CGatingGroup* fwi(Settings.CGatingGroup* self, Settings.CGatingGroup* Data)
+	{
+		*(long*)((nint)self + 8) = *(long*)((nint)Data + 8);
+		*(byte*)((nint)self + 66) = *(byte*)((nint)Data + 66);
+		*(int*)((nint)self + 68) = *(int*)((nint)Data + 68);
+		fwm(self, (fw._SGatingGroup*)((nint)Data + 24));
+		hcn((std.fb*)((nint)self + 76), (std.fb*)((nint)Data + 76));
+		return self;
+	}
+
+	internal static unsafe Settings.CLineInput* fwq(Settings.CLineInput* self, Settings.CLineInput* Data)
+	{
+		*(long*)((nint)self + 8) = *(long*)((nint)Data + 8);
+		*(byte*)((nint)self + 220) = *(byte*)((nint)Data + 220);
+		*(int*)((nint)self + 224) = *(int*)((nint)Data + 224);
+		fwu(self, (fw._SLineInput*)((nint)Data + 24));
+		hcn((std.fb*)((nint)self + 236), (std.fb*)((nint)Data + 236));
+		// The embedded CDataBaseInfo is copied with fum, so a change to that record's layout
+		// applies here too. It sits at 280 here, 304 in fxy, 272 in fyp and 472 in fzn.
+		fum((Settings.CDataBaseInfo*)((nint)self + 280), (Settings.CDataBaseInfo*)((nint)Data + 280));
+		return self;
+	}
+
+	internal static unsafe Settings.CMacro* fwz(Settings.CMacro* self, Settings.CMacro* Data)
+	{
+		*(long*)((nint)self + 8) = *(long*)((nint)Data + 8);
+		*(int*)((nint)self + 24) = *(int*)((nint)Data + 24);
+		hcn((std.fb*)((nint)self + 28), (std.fb*)((nint)Data + 28));
+		*(short*)((nint)self + 52) = *(short*)((nint)Data + 52);
+		ptl((std.ej*)((nint)self + 56), (std.ej*)((nint)Data + 56));
+		ptl((std.ej*)((nint)self + 80), (std.ej*)((nint)Data + 80));
+		gyd((std.rp*)((nint)self + 104), (std.rp*)((nint)Data + 104));
+		*(byte*)((nint)self + 112) = *(byte*)((nint)Data + 112);
+		return self;
+	}
+
+	/// <summary>
+	/// Fills only the id, the name and the short at 52. The strings at 56 and 80, the member at 104
+	/// and the byte at 112 keep whatever they held.
+	/// </summary>
+	internal static unsafe void fxd(Settings.CMacro* self, fw._SMacro* Data)
+	{
+		*(int*)((nint)self + 24) = *(int*)Data;
+		char* lpszMacroName = (char*)((nint)Data + 4);
+		uint uLen;
+		// The name starts at offset 4 of the record and ends at the first zero character. The
+		// field after it is read from offset 38.
+		if (*(ushort*)lpszMacroName == 0)
+		{
+			uLen = 0U;
+		}
+		else
+		{
+			char* end = lpszMacroName;
+			do
+			{
+				end = (char*)((nint)end + 2);
+			} while (*(short*)end != 0);
+			// Subtracting two char pointers counts characters, not bytes, so "AB" followed by a
+			// zero gives 2. An empty name skips the scan and gives 0.
+			uLen = (uint)(end - lpszMacroName);
+		}
+		fdz((std.fb*)((nint)self + 28), lpszMacroName, uLen);
+		*(short*)((nint)self + 52) = *(short*)((nint)Data + 38);
+	}
+
+	internal static unsafe Settings.CMatrixElement* fxf(Settings.CMatrixElement* self, byte sg, byte sc, byte dg, byte dc, uint r, uint c)
+	{
+		*(int*)self = (int)r;
+		*(int*)((nint)self + 4) = (int)c;
+		*(byte*)((nint)self + 8) = sg;
+		*(byte*)((nint)self + 9) = sc;
+		*(byte*)((nint)self + 10) = dg;
+		*(byte*)((nint)self + 11) = dc;
+		// The key is built from bytes 8 to 11, so they must be stored before this call.
+		fxg(self);
+		*(sbyte*)((nint)self + 12) = 0;
+		*(short*)((nint)self + 13) = 0;
+		return self;
+	}
+
+	internal static unsafe void fxg(Settings.CMatrixElement* self)
+	{
+		*(int*)((nint)self + 16) = ((*(byte*)((nint)self + 8) * 256 + *(byte*)((nint)self + 9)) * 256 + *(byte*)((nint)self + 10)) * 256 + *(byte*)((nint)self + 11);
+	}
+
+	internal static unsafe Settings.CMatrix* fxi(Settings.CMatrix* self, Settings.CMatrix* o)
+	{
+		*(long*)((nint)self + 8) = *(long*)((nint)o + 8);
+		*(byte*)((nint)self + 27) = *(byte*)((nint)o + 27);
+		*(int*)((nint)self + 28) = *(int*)((nint)o + 28);
+		{
+			// Copies the two ints at the start of the matrix at offset 32, then its storage
+			// through hwd.
+			boost.numeric.ublas.uy* rhs = (boost.numeric.ublas.uy*)((nint)o + 32);
+			boost.numeric.ublas.uy* T = (boost.numeric.ublas.uy*)((nint)self + 32);
+			*(int*)T = *(int*)rhs;
+			*(int*)((nint)T + 4) = *(int*)((nint)rhs + 4);
+			hwd((boost.numeric.ublas.aay*)((nint)T + 8), (boost.numeric.ublas.aay*)((nint)rhs + 8));
+		}
+
+		hvw((std.ui*)((nint)self + 64), (std.ui*)((nint)o + 64));
+		return self;
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal static unsafe bool fxk(Settings.CMatrix* self)
+	{
+		// The cell count is inputs (offset 56) times outputs (offset 60), so fxm or fxn must have
+		// set both first. The product is formed as an int before the cast to uint.
+		uint _Un = (uint)(*(int*)((nint)self + 56) * *(int*)((nint)self + 60));
+		// 1431655765 is uint.MaxValue / 3 rounded down, so multiplying by 3 cannot wrap. A larger
+		// cell count saturates at uint.MaxValue instead. For 42 inputs by 46 outputs, 1932 cells
+		// give a count of 5796.
+		uint _Count = (_Un <= 1431655765U) ? _Un * 3U : uint.MaxValue;
+		fw._SMatrixValues* CompressedValues = (fw._SMatrixValues*)pqu(_Count);
+		fxp(self, (uint)*(int*)((nint)self + 56), (uint)*(int*)((nint)self + 60), CompressedValues);
+		// The model code at offset 28 is narrowed to a byte here, so only its low eight bits reach
+		// etw. The buffer is filled, checked and freed, and the matrix itself is not written back.
+		bool _Result = etw(CompressedValues, (byte)*(int*)((nint)self + 28), false);
+		ppo((void*)CompressedValues);
+		return _Result;
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal static unsafe bool fxl(Settings.CMatrix* self)
+	{
+		uint _Un = (uint)(*(int*)((nint)self + 56) * *(int*)((nint)self + 60));
+		uint _Count = (_Un <= 1431655765U) ? _Un * 3U : uint.MaxValue;
+		fw._SMatrixValues* CompressedValues = (fw._SMatrixValues*)pqu(_Count);
+		fxp(self, (uint)*(int*)((nint)self + 56), (uint)*(int*)((nint)self + 60), CompressedValues);
+		bool _Result = etw(CompressedValues, (byte)*(int*)((nint)self + 28), true);
+		// Unlike fxk, this passes true to etw and then writes the buffer back into the matrix
+		// through fxq. That must happen before ppo frees the buffer.
+		fxq(self, (uint)*(int*)((nint)self + 56), (uint)*(int*)((nint)self + 60), CompressedValues);
+		ppo((void*)CompressedValues);
+		return _Result;
+	}
+
+	internal static unsafe void fxm(Settings.CMatrix* self)
+	{
+		int* totalInputs = (int*)((nint)self + 56);
+		int* totalOutputs = (int*)((nint)self + 60);
+		// Maps the model code at offset 28 to the matrix size. Several codes share a size: 1 and
+		// 16 give 42 by 46, 2 and 14 give 21 by 21, and 17 and 22 give 39 by 47. Any code not
+		// listed falls back to 43 by 48, the same as 13.
+		switch (*(int*)((nint)self + 28))
+		{
+			case 1:
+				*totalInputs = 42;
+				*totalOutputs = 46;
+				break;
+
+			case 2:
+				*totalInputs = 21;
+				*totalOutputs = 21;
+				break;
+
+			case 3:
+				*totalInputs = 35;
+				*totalOutputs = 40;
+				break;
+
+			case 10:
+				*totalInputs = 42;
+				*totalOutputs = 30;
+				break;
+
+			case 13:
+				*totalInputs = 43;
+				*totalOutputs = 48;
+				break;
+
+			case 14:
+				*totalInputs = 21;
+				*totalOutputs = 21;
+				break;
+
+			case 16:
+				*totalInputs = 42;
+				*totalOutputs = 46;
+				break;
+
+			case 17:
+				*totalInputs = 39;
+				*totalOutputs = 47;
+				break;
+
+			case 18:
+				*totalInputs = 38;
+				*totalOutputs = 46;
+				break;
+
+			case 22:
+				*totalInputs = 39;
+				*totalOutputs = 47;
+				break;
+
+			case 23:
+				*totalInputs = 19;
+				*totalOutputs = 18;
+				break;
+
+			default:
+				*totalInputs = 43;
+				*totalOutputs = 48;
+				break;
+		}
+	}
+
+	internal static unsafe void fxn(Settings.CMatrix* self)
+	{
+		// The sizes must be set before the matrix at offset 32 is resized to them. The flag at
+		// offset 52 is set only afterwards, and fxo reports it.
+		fxm(self);
+		gxq((boost.numeric.ublas.uy*)((nint)self + 32), (uint)*(int*)((nint)self + 56), (uint)*(int*)((nint)self + 60), false);
+		*(sbyte*)((nint)self + 52) = 1;
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal static unsafe bool fxo(Settings.CMatrix* self)
+	{
+		// True once fxn has run on this matrix.
+		return *(byte*)((nint)self + 52) != 0;
+	}
+
+	internal static unsafe void fxv(boost.numeric.ublas.va* self)
+	{
+	}
+
+	internal static unsafe void fxw(boost.numeric.ublas.vb* self)
+	{
+	}
+
+	internal static unsafe Settings.CMicrophone* fxy(Settings.CMicrophone* self, Settings.CMicrophone* Data)
+	{
+		*(long*)((nint)self + 8) = *(long*)((nint)Data + 8);
+		*(byte*)((nint)self + 249) = *(byte*)((nint)Data + 249);
+		*(int*)((nint)self + 252) = *(int*)((nint)Data + 252);
+		fyc(self, (fw._SMicrophone*)((nint)Data + 24));
+		hcn((std.fb*)((nint)self + 260), (std.fb*)((nint)Data + 260));
+		fum((Settings.CDataBaseInfo*)((nint)self + 304), (Settings.CDataBaseInfo*)((nint)Data + 304));
+		hvf((std.ug*)((nint)self + 676), (std.ug*)((nint)Data + 676));
+		return self;
+	}
+
+	internal static unsafe Settings.COutput* fyp(Settings.COutput* self, Settings.COutput* Data)
+	{
+		*(long*)((nint)self + 8) = *(long*)((nint)Data + 8);
+		*(byte*)((nint)self + 214) = *(byte*)((nint)Data + 214);
+		*(int*)((nint)self + 216) = *(int*)((nint)Data + 216);
+		fyt(self, (fw._SOutput*)((nint)Data + 24));
+		hcn((std.fb*)((nint)self + 228), (std.fb*)((nint)Data + 228));
+		fum((Settings.CDataBaseInfo*)((nint)self + 272), (Settings.CDataBaseInfo*)((nint)Data + 272));
+		return self;
+	}
+
+	internal static unsafe Settings.CPAVirtualReference* fyy(Settings.CPAVirtualReference* self, Settings.CPAVirtualReference* Data)
+	{
+		*(long*)((nint)self + 8) = *(long*)((nint)Data + 8);
+		*(byte*)((nint)self + 63) = *(byte*)((nint)Data + 63);
+		*(int*)((nint)self + 64) = *(int*)((nint)Data + 64);
+		fzc(self, (fw._SVirtualReference*)((nint)Data + 24));
+		hcn((std.fb*)((nint)self + 76), (std.fb*)((nint)Data + 76));
+		return self;
+	}
+
+	internal static unsafe Settings.CPhonebookEntry* fzf(Settings.CPhonebookEntry* self, Settings.CPhonebookEntry* Data)
+	{
+		*(long*)((nint)self + 8) = *(long*)((nint)Data + 8);
+		*(byte*)((nint)self + 104) = *(byte*)((nint)Data + 104);
+		*(int*)((nint)self + 108) = *(int*)((nint)Data + 108);
+		fzj(self, (fw._SPhonebookEntry*)((nint)Data + 24));
+		hcn((std.fb*)((nint)self + 112), (std.fb*)((nint)Data + 112));
+		ptl((std.ej*)((nint)self + 136), (std.ej*)((nint)Data + 136));
+		return self;
+	}
+
+	internal static unsafe Settings.CPowerAmp* fzn(Settings.CPowerAmp* self, Settings.CPowerAmp* Data)
+	{
+		*(long*)((nint)self + 8) = *(long*)((nint)Data + 8);
+		*(byte*)((nint)self + 415) = *(byte*)((nint)Data + 415);
+		*(int*)((nint)self + 416) = *(int*)((nint)Data + 416);
+		fzr(self, (fw._SPowerAmp*)((nint)Data + 24));
+		hcn((std.fb*)((nint)self + 428), (std.fb*)((nint)Data + 428));
+		fum((Settings.CDataBaseInfo*)((nint)self + 472), (Settings.CDataBaseInfo*)((nint)Data + 472));
+		hat((std.rk*)((nint)self + 860), (std.rk*)((nint)Data + 860));
+		hbn((std.rm*)((nint)self + 892), (std.rm*)((nint)Data + 892));
+		hat((std.rk*)((nint)self + 904), (std.rk*)((nint)Data + 904));
+		*(double*)((nint)self + 920) = *(double*)((nint)Data + 920);
+		*(double*)((nint)self + 928) = *(double*)((nint)Data + 928);
+		*(short*)((nint)self + 936) = *(short*)((nint)Data + 936);
+		hvf((std.ug*)((nint)self + 940), (std.ug*)((nint)Data + 940));
+		return self;
+	}
+
+	internal static unsafe Settings.CPreset* fzv(Settings.CPreset* self, Settings.CPreset* Data)
+	{
+		*(long*)((nint)self + 8) = *(long*)((nint)Data + 8);
+		*(int*)((nint)self + 24) = *(int*)((nint)Data + 24);
+		hcn((std.fb*)((nint)self + 28), (std.fb*)((nint)Data + 28));
+		*(short*)((nint)self + 52) = *(short*)((nint)Data + 52);
+		*(ushort*)((nint)self + 54) = *(ushort*)((nint)Data + 54);
+		*(ushort*)((nint)self + 56) = *(ushort*)((nint)Data + 56);
+		*(byte*)((nint)self + 58) = *(byte*)((nint)Data + 58);
+		ptl((std.ej*)((nint)self + 60), (std.ej*)((nint)Data + 60));
+		ptl((std.ej*)((nint)self + 84), (std.ej*)((nint)Data + 84));
+		gyd((std.rp*)((nint)self + 108), (std.rp*)((nint)Data + 108));
+		*(byte*)((nint)self + 116) = *(byte*)((nint)Data + 116);
+		return self;
+	}
+
+	/// <summary>
+	/// Fills only the fields from offset 24 through the string at 60. The string at 84, the member
+	/// at 108 and the byte at 116 keep whatever they held.
+	/// </summary>
+	internal static unsafe void fzz(Settings.CPreset* self, fw._SPreset* Data)
+	{
+		*(int*)((nint)self + 24) = *(int*)Data;
+		char* lpszPresetName = (char*)((nint)Data + 4);
+		uint uLen;
+		if (*(ushort*)lpszPresetName == 0)
+		{
+			uLen = 0U;
+		}
+		else
+		{
+			char* end = lpszPresetName;
+			do
+			{
+				end = (char*)((nint)end + 2);
+			} while (*(short*)end != 0);
+			uLen = (uint)(end - lpszPresetName);
+		}
+		fdz((std.fb*)((nint)self + 28), lpszPresetName, uLen);
+		*(short*)((nint)self + 52) = *(short*)((nint)Data + 38);
+		*(ushort*)((nint)self + 54) = *(ushort*)((nint)Data + 40);
+		*(ushort*)((nint)self + 56) = *(ushort*)((nint)Data + 42);
+		*(byte*)((nint)self + 58) = *(byte*)((nint)Data + 44);
+		// This second text starts at offset 45 and is single-byte, so its length here is in bytes.
+		// It ends at the first zero byte.
+		sbyte* pad1 = (sbyte*)((nint)Data + 45);
+		uint uLen__1;
+		if (*pad1 == 0)
+		{
+			uLen__1 = 0U;
+		}
+		else
+		{
+			sbyte* p = pad1;
+			do
+			{
+				p = (sbyte*)((nint)p + 1);
+			} while (*p != 0);
+			uLen__1 = (uint)(p - pad1);
+		}
+		fdd((std.ej*)((nint)self + 60), pad1, uLen__1);
+	}
+
+	internal static unsafe Settings.CProcessingChannel* gad(Settings.CProcessingChannel* self, Settings.CProcessingChannel* Data)
+	{
+		*(long*)((nint)self + 8) = *(long*)((nint)Data + 8);
+		*(byte*)((nint)self + 82) = *(byte*)((nint)Data + 82);
+		*(int*)((nint)self + 84) = *(int*)((nint)Data + 84);
+		gah(self, (fw._SProcessingChannel*)((nint)Data + 24));
+		hcn((std.fb*)((nint)self + 92), (std.fb*)((nint)Data + 92));
+		*(double*)((nint)self + 144) = *(double*)((nint)Data + 144);
+		*(double*)((nint)self + 152) = *(double*)((nint)Data + 152);
+		*(short*)((nint)self + 160) = *(short*)((nint)Data + 160);
+		hvf((std.ug*)((nint)self + 164), (std.ug*)((nint)Data + 164));
+		return self;
+	}
+
+	internal static unsafe Settings.CSiteWideValues* gau(Settings.CSiteWideValues* self, Settings.CSiteWideValues* Data)
+	{
+		*(long*)((nint)self + 8) = *(long*)((nint)Data + 8);
+		*(int*)((nint)self + 24) = *(int*)((nint)Data + 24);
+		*(int*)((nint)self + 28) = *(int*)((nint)Data + 28);
+		*(int*)((nint)self + 32) = *(int*)((nint)Data + 32);
+		*(int*)((nint)self + 36) = *(int*)((nint)Data + 36);
+		*(int*)((nint)self + 40) = *(int*)((nint)Data + 40);
+		*(int*)((nint)self + 44) = *(int*)((nint)Data + 44);
+		*(int*)((nint)self + 48) = *(int*)((nint)Data + 48);
+		ptl((std.ej*)((nint)self + 52), (std.ej*)((nint)Data + 52));
+		ptl((std.ej*)((nint)self + 76), (std.ej*)((nint)Data + 76));
+		ptl((std.ej*)((nint)self + 100), (std.ej*)((nint)Data + 100));
+		ptl((std.ej*)((nint)self + 124), (std.ej*)((nint)Data + 124));
+		ptl((std.ej*)((nint)self + 148), (std.ej*)((nint)Data + 148));
+		ptl((std.ej*)((nint)self + 172), (std.ej*)((nint)Data + 172));
+		ptl((std.ej*)((nint)self + 196), (std.ej*)((nint)Data + 196));
+		ptl((std.ej*)((nint)self + 220), (std.ej*)((nint)Data + 220));
+		ptl((std.ej*)((nint)self + 244), (std.ej*)((nint)Data + 244));
+		ptl((std.ej*)((nint)self + 268), (std.ej*)((nint)Data + 268));
+		ptl((std.ej*)((nint)self + 292), (std.ej*)((nint)Data + 292));
+		ptl((std.ej*)((nint)self + 316), (std.ej*)((nint)Data + 316));
+		ptl((std.ej*)((nint)self + 340), (std.ej*)((nint)Data + 340));
+		ptl((std.ej*)((nint)self + 364), (std.ej*)((nint)Data + 364));
+		ptl((std.ej*)((nint)self + 388), (std.ej*)((nint)Data + 388));
+		*(int*)((nint)self + 412) = *(int*)((nint)Data + 412);
+		ptl((std.ej*)((nint)self + 416), (std.ej*)((nint)Data + 416));
+		*(byte*)((nint)self + 440) = *(byte*)((nint)Data + 440);
+		*(byte*)((nint)self + 441) = *(byte*)((nint)Data + 441);
+		*(int*)((nint)self + 444) = *(int*)((nint)Data + 444);
+		*(ushort*)((nint)self + 448) = *(ushort*)((nint)Data + 448);
+		ptl((std.ej*)((nint)self + 452), (std.ej*)((nint)Data + 452));
+		ptl((std.ej*)((nint)self + 476), (std.ej*)((nint)Data + 476));
+		ptl((std.ej*)((nint)self + 500), (std.ej*)((nint)Data + 500));
+		ptl((std.ej*)((nint)self + 524), (std.ej*)((nint)Data + 524));
+		{
+			// Repeats the two steps of fua for each of the three hexbinary members at 548, 620 and
+			// 692, 72 bytes apart. A change to fua has to be repeated here.
+			Settings.hexbinary* source = (Settings.hexbinary*)((nint)Data + 548);
+			Settings.hexbinary* target = (Settings.hexbinary*)((nint)self + 548);
+			hcj((std.fa*)target, (std.fa*)source);
+			ptl((std.ej*)((nint)target + 24), (std.ej*)((nint)source + 24));
+		}
+
+		{
+			Settings.hexbinary* source = (Settings.hexbinary*)((nint)Data + 620);
+			Settings.hexbinary* target = (Settings.hexbinary*)((nint)self + 620);
+			hcj((std.fa*)target, (std.fa*)source);
+			ptl((std.ej*)((nint)target + 24), (std.ej*)((nint)source + 24));
+		}
+
+		{
+			Settings.hexbinary* source = (Settings.hexbinary*)((nint)Data + 692);
+			Settings.hexbinary* target = (Settings.hexbinary*)((nint)self + 692);
+			hcj((std.fa*)target, (std.fa*)source);
+			ptl((std.ej*)((nint)target + 24), (std.ej*)((nint)source + 24));
+		}
+
+		*(int*)((nint)self + 764) = *(int*)((nint)Data + 764);
+		*(byte*)((nint)self + 768) = *(byte*)((nint)Data + 768);
+		return self;
+	}
+
+	internal static unsafe Settings.CTelcoRx* gbb(Settings.CTelcoRx* self, Settings.CTelcoRx* Data)
+	{
+		*(long*)((nint)self + 8) = *(long*)((nint)Data + 8);
+		*(byte*)((nint)self + 160) = *(byte*)((nint)Data + 160);
+		*(int*)((nint)self + 164) = *(int*)((nint)Data + 164);
+		gbf(self, (fw._STelcoRx*)((nint)Data + 24));
+		hcn((std.fb*)((nint)self + 172), (std.fb*)((nint)Data + 172));
+		ptl((std.ej*)((nint)self + 248), (std.ej*)((nint)Data + 248));
+		ptl((std.ej*)((nint)self + 276), (std.ej*)((nint)Data + 276));
+		hcn((std.fb*)((nint)self + 356), (std.fb*)((nint)Data + 356));
+		return self;
+	}
+
+	internal static unsafe Settings.CTelcoTx* gbj(Settings.CTelcoTx* self, Settings.CTelcoTx* Data)
+	{
+		*(long*)((nint)self + 8) = *(long*)((nint)Data + 8);
+		*(byte*)((nint)self + 70) = *(byte*)((nint)Data + 70);
+		*(int*)((nint)self + 72) = *(int*)((nint)Data + 72);
+		gbn(self, (fw._STelcoTx*)((nint)Data + 24));
+		hcn((std.fb*)((nint)self + 84), (std.fb*)((nint)Data + 84));
+		return self;
+	}
+
+	internal static unsafe Settings.CVoipRx* gbr(Settings.CVoipRx* self, Settings.CVoipRx* Data)
+	{
+		*(long*)((nint)self + 8) = *(long*)((nint)Data + 8);
+		*(byte*)((nint)self + 246) = *(byte*)((nint)Data + 246);
+		*(int*)((nint)self + 248) = *(int*)((nint)Data + 248);
+		gbv(self, (fw._SVoipRx*)((nint)Data + 24));
+		hcn((std.fb*)((nint)self + 260), (std.fb*)((nint)Data + 260));
+		ptl((std.ej*)((nint)self + 328), (std.ej*)((nint)Data + 328));
+		ptl((std.ej*)((nint)self + 356), (std.ej*)((nint)Data + 356));
+		ptl((std.ej*)((nint)self + 412), (std.ej*)((nint)Data + 412));
+		ptl((std.ej*)((nint)self + 436), (std.ej*)((nint)Data + 436));
+		return self;
+	}
+
+	internal static unsafe Settings.CVoipTx* gbz(Settings.CVoipTx* self, Settings.CVoipTx* Data)
+	{
+		*(long*)((nint)self + 8) = *(long*)((nint)Data + 8);
+		*(byte*)((nint)self + 70) = *(byte*)((nint)Data + 70);
+		*(int*)((nint)self + 72) = *(int*)((nint)Data + 72);
+		gcc(self, (fw._SVoipTx*)((nint)Data + 24));
+		hcn((std.fb*)((nint)self + 84), (std.fb*)((nint)Data + 84));
+		return self;
+	}
+
+	internal static unsafe Settings.CGetTLSChunkType* gcg(Settings.CGetTLSChunkType* self, Settings.CGetTLSChunkType* Data)
+	{
+		*(long*)((nint)self + 8) = *(long*)((nint)Data + 8);
+		*(byte*)((nint)self + 8192) = *(byte*)((nint)Data + 8192);
+		*(int*)((nint)self + 8196) = *(int*)((nint)Data + 8196);
+		gcj(self, (fw._SGetTLSChunkType*)((nint)Data + 24));
+		ptl((std.ej*)((nint)self + 8200), (std.ej*)((nint)Data + 8200));
+		ptl((std.ej*)((nint)self + 8228), (std.ej*)((nint)Data + 8228));
+		return self;
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal static unsafe bool gci(Settings.CGetTLSChunkType* self)
+	{
+		// Always reports true, whatever the record holds.
+		return true;
+	}
+}

@@ -1,0 +1,942 @@
+using System;
+using std;
+using System.Runtime.InteropServices;
+using System.IO;
+
+
+internal partial class Module1
+{
+	/// <summary>
+	/// Copies a dial-plan record member by member. First come the 8-byte value at offset 8, one
+	/// byte and one int. Then the block starting at Data+24 goes through gcy, and seven members go
+	/// through ptl, each at the same offset in both objects. These offsets must stay in step with
+	/// the layout of Settings.CVoipDialPlan.
+	/// </summary>
+	internal static unsafe Settings.CVoipDialPlan* gcx(Settings.CVoipDialPlan* self, Settings.CVoipDialPlan* Data)
+	{
+		*(long*)((nint)self + 8) = *(long*)((nint)Data + 8);
+		*((byte*)self + 217) = *((byte*)Data + 217);
+		*(int*)((nint)self + 220) = *(int*)((nint)Data + 220);
+		gcy(self, (fw._SVoipDialPlan*)((nint)Data + 24));
+		ptl((ej*)((nint)self + 256), (ej*)((nint)Data + 256));
+		ptl((ej*)((nint)self + 292), (ej*)((nint)Data + 292));
+		ptl((ej*)((nint)self + 328), (ej*)((nint)Data + 328));
+		ptl((ej*)((nint)self + 364), (ej*)((nint)Data + 364));
+		ptl((ej*)((nint)self + 400), (ej*)((nint)Data + 400));
+		ptl((ej*)((nint)self + 432), (ej*)((nint)Data + 432));
+		ptl((ej*)((nint)self + 456), (ej*)((nint)Data + 456));
+		return self;
+	}
+
+	/// <summary>
+	/// Same pattern as gcx, with the one member at offset 76 copied through hcn.
+	/// </summary>
+	internal static unsafe Settings.CVirtualReference* gdv(Settings.CVirtualReference* self, Settings.CVirtualReference* Data)
+	{
+		*(long*)((nint)self + 8) = *(long*)((nint)Data + 8);
+		*((byte*)self + 63) = *((byte*)Data + 63);
+		*(int*)((nint)self + 64) = *(int*)((nint)Data + 64);
+		gdz(self, (fw._SVirtualReference*)((nint)Data + 24));
+		hcn((fb*)((nint)self + 76), (fb*)((nint)Data + 76));
+		return self;
+	}
+
+	/// <summary>
+	/// Always reports true, and no value in the record is checked.
+	/// </summary>
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal static unsafe bool gef(Settings.CSysConfigValues* self)
+	{
+		return true;
+	}
+
+	/// <summary>
+	/// Same pattern. The directly copied byte and int sit at 2082 and 2084, after the block at 24
+	/// that gfa handles.
+	/// </summary>
+	internal static unsafe Settings.CBFMicUnit* gew(Settings.CBFMicUnit* self, Settings.CBFMicUnit* Data)
+	{
+		*(long*)((nint)self + 8) = *(long*)((nint)Data + 8);
+		*((byte*)self + 2082) = *((byte*)Data + 2082);
+		*(int*)((nint)self + 2084) = *(int*)((nint)Data + 2084);
+		gfa(self, (fw._SBFMicUnitValues*)((nint)Data + 24));
+		ptl((ej*)((nint)self + 2092), (ej*)((nint)Data + 2092));
+		ptl((ej*)((nint)self + 2128), (ej*)((nint)Data + 2128));
+		ptl((ej*)((nint)self + 2152), (ej*)((nint)Data + 2152));
+		ptl((ej*)((nint)self + 2176), (ej*)((nint)Data + 2176));
+		ptl((ej*)((nint)self + 2200), (ej*)((nint)Data + 2200));
+		return self;
+	}
+
+	/// <summary>
+	/// Same pattern. Members from 700 to 796, spaced 12 bytes apart, go through hbu or hba instead
+	/// of ptl.
+	/// </summary>
+	internal static unsafe Settings.CCobraNetValues* gfe(Settings.CCobraNetValues* self, Settings.CCobraNetValues* Data)
+	{
+		*(long*)((nint)self + 8) = *(long*)((nint)Data + 8);
+		*((byte*)self + 432) = *((byte*)Data + 432);
+		*(int*)((nint)self + 436) = *(int*)((nint)Data + 436);
+		gfi(self, (fw._SCobraNetValues*)((nint)Data + 24));
+		ptl((ej*)((nint)self + 444), (ej*)((nint)Data + 444));
+		ptl((ej*)((nint)self + 468), (ej*)((nint)Data + 468));
+		ptl((ej*)((nint)self + 492), (ej*)((nint)Data + 492));
+		ptl((ej*)((nint)self + 528), (ej*)((nint)Data + 528));
+		ptl((ej*)((nint)self + 552), (ej*)((nint)Data + 552));
+		ptl((ej*)((nint)self + 604), (ej*)((nint)Data + 604));
+		ptl((ej*)((nint)self + 628), (ej*)((nint)Data + 628));
+		ptl((ej*)((nint)self + 652), (ej*)((nint)Data + 652));
+		hbu((rr*)((nint)self + 700), (rr*)((nint)Data + 700));
+		hba((rs*)((nint)self + 712), (rs*)((nint)Data + 712));
+		hbu((rr*)((nint)self + 724), (rr*)((nint)Data + 724));
+		hbu((rr*)((nint)self + 736), (rr*)((nint)Data + 736));
+		hba((rs*)((nint)self + 748), (rs*)((nint)Data + 748));
+		hbu((rr*)((nint)self + 760), (rr*)((nint)Data + 760));
+		hbu((rr*)((nint)self + 772), (rr*)((nint)Data + 772));
+		hbu((rr*)((nint)self + 784), (rr*)((nint)Data + 784));
+		hbu((rr*)((nint)self + 796), (rr*)((nint)Data + 796));
+		ptl((ej*)((nint)self + 808), (ej*)((nint)Data + 808));
+		ptl((ej*)((nint)self + 832), (ej*)((nint)Data + 832));
+		return self;
+	}
+
+	/// <summary>
+	/// Same pattern, with three runs of members copied in loops below.
+	/// </summary>
+	internal static unsafe Settings.CDanteValues* gfm(Settings.CDanteValues* self, Settings.CDanteValues* Data)
+	{
+		*(long*)((nint)self + 8) = *(long*)((nint)Data + 8);
+		*((byte*)self + 807) = *((byte*)Data + 807);
+		*(int*)((nint)self + 808) = *(int*)((nint)Data + 808);
+		gfq(self, (fw._SDanteValues*)((nint)Data + 24));
+		ptl((ej*)((nint)self + 820), (ej*)((nint)Data + 820));
+		ptl((ej*)((nint)self + 844), (ej*)((nint)Data + 844));
+		ptl((ej*)((nint)self + 868), (ej*)((nint)Data + 868));
+		ptl((ej*)((nint)self + 904), (ej*)((nint)Data + 904));
+		ptl((ej*)((nint)self + 928), (ej*)((nint)Data + 928));
+
+		// Byte distance from self to Data. A destination field address plus this offset gives the
+		// matching source field, e.g. self+952 maps to Data+952.
+		int data_offset = (int)(((byte*)Data - (byte*)self));
+
+		uint i = 0;
+		Settings.CDanteValues* valueField = (Settings.CDanteValues*)((nint)self + 952);
+		Settings.CDanteValues* entryField = (Settings.CDanteValues*)((nint)self + 960);
+		// Two interleaved pairs: ints at 952 and 956, and 24-byte members at 960 and 984. The
+		// second member ends at 1008, where the next single copy starts.
+		do
+		{
+			*((int*)valueField) = *(int*)(data_offset + (nint)valueField);
+			ptl((ej*)entryField, (ej*)(data_offset + (nint)entryField));
+
+			valueField = (Settings.CDanteValues*)((nint)valueField + 4);
+			entryField = (Settings.CDanteValues*)((nint)entryField + 24);
+			++i;
+		} while (i < 2);
+		ptl((ej*)((nint)self + 1008), (ej*)((nint)Data + 1008));
+		ptl((ej*)((nint)self + 1032), (ej*)((nint)Data + 1032));
+
+		Settings.CDanteValues* other_source = (Settings.CDanteValues*)((nint)self + 1056);
+		i = 0;
+		// Eight 24-byte members from 1056 to 1224, ending at 1248 where the next run begins.
+		do
+		{
+			ptl((ej*)other_source, (ej*)((nint)other_source + data_offset));
+			other_source = (Settings.CDanteValues*)((nint)other_source + 24);
+			++i;
+		} while (i < 8);
+		Settings.CDanteValues* other_source2 = (Settings.CDanteValues*)((nint)self + 1248);
+		i = 0;
+		// Eight more from 1248, ending at 1440 where the last single copies start.
+		do
+		{
+			ptl((ej*)other_source2, (ej*)((nint)other_source2 + data_offset));
+			other_source2 = (Settings.CDanteValues*)((nint)other_source2 + 24);
+			++i;
+		} while (i < 8);
+		ptl((ej*)((nint)self + 1440), (ej*)((nint)Data + 1440));
+		ptl((ej*)((nint)self + 1464), (ej*)((nint)Data + 1464));
+		return self;
+	}
+
+
+	/// <summary>
+	/// Only the page-module collection at offset 32 is passed to fbk; nothing else in the designer
+	/// is touched.
+	/// </summary>
+	internal static unsafe void gfu(Settings.CWebDesigner* self)
+	{
+		fbk((fw.CXAPPageModCollection*)((nint)self + 32));
+	}
+
+	internal static unsafe void gfv(Settings.CWebDesigner* self)
+	{
+	}
+
+	/// <summary>
+	/// Always reports true without looking at the designer.
+	/// </summary>
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal static unsafe bool gfw(Settings.CWebDesigner* self)
+	{
+		return true;
+	}
+
+	internal static unsafe void ggb(Settings.CSiteRefSel* self)
+	{
+	}
+
+	/// <summary>
+	/// Same pattern. Byte 70 and int 72 are the offsets goq and goo use on zi.
+	/// </summary>
+	internal static unsafe Settings.CUSB_Rx* ggh(Settings.CUSB_Rx* self, Settings.CUSB_Rx* Data)
+	{
+		*(long*)((nint)self + 8) = *(long*)((nint)Data + 8);
+		*((byte*)self + 70) = *((byte*)Data + 70);
+		*(int*)((nint)self + 72) = *(int*)((nint)Data + 72);
+		ggl(self, (fw._SUSB_Rx*)((nint)Data + 24));
+		hcn((fb*)((nint)self + 84), (fb*)((nint)Data + 84));
+		return self;
+	}
+
+	/// <summary>
+	/// Same pattern. Byte 174 and int 176 match the offsets gox and gov use on zj. The six bytes at
+	/// 324 to 329 are copied one by one before the member at 340.
+	/// </summary>
+	internal static unsafe Settings.CBFMic* ggp(Settings.CBFMic* self, Settings.CBFMic* Data)
+	{
+		*(long*)((nint)self + 8) = *(long*)((nint)Data + 8);
+		*((byte*)self + 174) = *((byte*)Data + 174);
+		*(int*)((nint)self + 176) = *(int*)((nint)Data + 176);
+		ggt(self, (fw._SBFMic*)((nint)Data + 24));
+		hcn((fb*)((nint)self + 188), (fb*)((nint)Data + 188));
+		*((byte*)self + 324) = *((byte*)Data + 324);
+		*((byte*)self + 325) = *((byte*)Data + 325);
+		*((byte*)self + 326) = *((byte*)Data + 326);
+		*((byte*)self + 327) = *((byte*)Data + 327);
+		*((byte*)self + 328) = *((byte*)Data + 328);
+		*((byte*)self + 329) = *((byte*)Data + 329);
+		hvf((ug*)((nint)self + 340), (ug*)((nint)Data + 340));
+		return self;
+	}
+
+	/// <summary>
+	/// Same offsets as ggh for the receive side.
+	/// </summary>
+	internal static unsafe Settings.CUSB_Tx* ggx(Settings.CUSB_Tx* self, Settings.CUSB_Tx* Data)
+	{
+		*(long*)((nint)self + 8) = *(long*)((nint)Data + 8);
+		*((byte*)self + 70) = *((byte*)Data + 70);
+		*(int*)((nint)self + 72) = *(int*)((nint)Data + 72);
+		ghb(self, (fw._SUSB_Tx*)((nint)Data + 24));
+		hcn((fb*)((nint)self + 84), (fb*)((nint)Data + 84));
+		return self;
+	}
+
+	/// <summary>
+	/// Rewrites the file in place. Every byte other than 0x00, 0x01, 0x03 and 0x16 is moved toward
+	/// the front in its original order. Everything after the last 0x3E is dropped, and the file is
+	/// cut to the remaining length. Example: 3C 61 00 3E 16 78 compacts to 3C 61 3E 78 16 00, and
+	/// tail clearing leaves 3C 61 3E. The 78 after the last 0x3E is lost too.
+	/// </summary>
+	internal static void ghz(string doc)
+	{
+		try
+		{
+			int ii, littleendian;
+			byte zerobyte;
+
+			FileStream fs;
+			// FileShare.None keeps other readers and writers out while the bytes are rewritten in
+			// place.
+			fs = File.Open(doc, FileMode.Open, FileAccess.ReadWrite, FileShare.None);
+			int filelength = (int)fs.Length;
+			var b = new byte[filelength];
+			fs.Read(b, 0, filelength);
+
+			bool shift = false;
+			ii = 0;
+
+			for (int i = 0; i < filelength; ++i)
+			{
+				zerobyte = b[i];
+
+				switch (zerobyte)
+				{
+					// A control byte at i is overwritten by the next non-control byte after it,
+					// and that byte's old slot becomes 0x00. Later iterations see the zero and
+					// keep pulling the following bytes forward.
+					case 0x00:
+					case 0x01:
+					case 0x03:
+					case 0x16:
+						{
+							shift = true;
+							ii = i + 1;
+
+							// If no non-control byte remains, position i keeps its control byte,
+							// and the tail pass below clears it.
+							while (ii < filelength)
+							{
+								zerobyte = b[ii];
+
+								if (zerobyte == 0x00 || zerobyte == 0x01 || zerobyte == 0x03 || zerobyte == 0x16)
+								{
+									++ii;
+									continue;
+								}
+
+								b[i] = b[ii];
+								b[ii] = 0x00;
+								break;
+							}
+						}
+						break;
+				}
+			}
+
+			// Scans back to the last 0x3E and zeroes every byte after it. Index 0 is never checked
+			// or cleared, so a file with no 0x3E keeps only its first byte. An empty file skips
+			// this loop and is left unchanged.
+			for (littleendian = b.Length - 1; littleendian > 0 && b[littleendian] != 0x3E; --littleendian)
+			{
+				shift = true;
+				b[littleendian] = 0x00;
+			}
+
+			// The file is only rewritten when a control byte was seen or a tail byte was cleared.
+			// Otherwise it is closed as it was.
+			if (shift == true)
+			{
+				int bytes_removed = 0;
+				// Counts trailing zeros, including ones that were already zero in the file. If
+				// every byte ends up zero, the index runs below 0 and the exception lands in the
+				// catch below.
+				for (int i = b.Length - 1; b[i] == 0; --i)
+				{
+					++bytes_removed;
+				}
+
+				fs.Position = 0;
+
+				// Truncating first means no old bytes survive past the new end, since the write
+				// covers only the shortened length.
+				fs.SetLength(b.Length - bytes_removed);
+
+				fs.Write(b, 0, b.Length - bytes_removed);
+
+				fs.Flush();
+			}
+
+			fs.Close();
+
+		}
+		catch (Exception ex)
+		{
+			// Failures, such as a missing or locked file, are only printed to the console, and the
+			// caller gets no signal.
+			Console.WriteLine(ex.Message);
+		}
+	}
+
+
+	/// <summary>
+	/// Positions compare by their first int alone. This returns true when they differ, so equal
+	/// ints count as the same position. The paired helpers below repeat this for each collection
+	/// type.
+	/// </summary>
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal static unsafe bool giv(sq* _Left, sq* _Right)
+	{
+		return *(int*)_Left != *(int*)_Right;
+	}
+
+	/// <summary>
+	/// Converts one position type to another by copying only the first int. Any other bytes of
+	/// result are left as they were.
+	/// </summary>
+	internal static unsafe vv* gix(vx* source, vv* result)
+	{
+		*(int*)result = *(int*)source;
+		return result;
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal static unsafe bool gja(sr* _Left, sr* _Right)
+	{
+		return *(int*)_Left != *(int*)_Right;
+	}
+
+	internal static unsafe vy* gjc(wa* source, vy* result)
+	{
+		*(int*)result = *(int*)source;
+		return result;
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal static unsafe bool gjf(ss* _Left, ss* _Right)
+	{
+		return *(int*)_Left != *(int*)_Right;
+	}
+
+	internal static unsafe wb* gjh(wd* source, wb* result)
+	{
+		*(int*)result = *(int*)source;
+		return result;
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal static unsafe bool gjk(st* _Left, st* _Right)
+	{
+		return *(int*)_Left != *(int*)_Right;
+	}
+
+	internal static unsafe we* gjm(wg* source, we* result)
+	{
+		*(int*)result = *(int*)source;
+		return result;
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal static unsafe bool gjp(su* _Left, su* _Right)
+	{
+		return *(int*)_Left != *(int*)_Right;
+	}
+
+	internal static unsafe wh* gjr(wj* source, wh* result)
+	{
+		*(int*)result = *(int*)source;
+		return result;
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal static unsafe bool gju(sv* _Left, sv* _Right)
+	{
+		return *(int*)_Left != *(int*)_Right;
+	}
+
+	internal static unsafe wk* gjw(wm* source, wk* result)
+	{
+		*(int*)result = *(int*)source;
+		return result;
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal static unsafe bool gjz(sw* _Left, sw* _Right)
+	{
+		return *(int*)_Left != *(int*)_Right;
+	}
+
+	internal static unsafe wn* gkb(wp* source, wn* result)
+	{
+		*(int*)result = *(int*)source;
+		return result;
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal static unsafe bool gke(sx* _Left, sx* _Right)
+	{
+		return *(int*)_Left != *(int*)_Right;
+	}
+
+	internal static unsafe wq* gkg(ws* source, wq* result)
+	{
+		*(int*)result = *(int*)source;
+		return result;
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal static unsafe bool gkj(sy* _Left, sy* _Right)
+	{
+		return *(int*)_Left != *(int*)_Right;
+	}
+
+	internal static unsafe wt* gkl(wv* source, wt* result)
+	{
+		*(int*)result = *(int*)source;
+		return result;
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal static unsafe bool gko(sz* _Left, sz* _Right)
+	{
+		return *(int*)_Left != *(int*)_Right;
+	}
+
+	internal static unsafe ww* gkq(wy* source, ww* result)
+	{
+		*(int*)result = *(int*)source;
+		return result;
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal static unsafe bool gkt(ta* _Left, ta* _Right)
+	{
+		return *(int*)_Left != *(int*)_Right;
+	}
+
+	internal static unsafe wz* gkv(xb* source, wz* result)
+	{
+		*(int*)result = *(int*)source;
+		return result;
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal static unsafe bool gky(tb* _Left, tb* _Right)
+	{
+		return *(int*)_Left != *(int*)_Right;
+	}
+
+	internal static unsafe xc* gla(xe* source, xc* result)
+	{
+		*(int*)result = *(int*)source;
+		return result;
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal static unsafe bool gld(tc* _Left, tc* _Right)
+	{
+		return *(int*)_Left != *(int*)_Right;
+	}
+
+	internal static unsafe xf* glf(xh* source, xf* result)
+	{
+		*(int*)result = *(int*)source;
+		return result;
+	}
+
+	/// <summary>
+	/// Both ints are zeroed before jkj runs, so the call sees a zeroed object. Its return becomes
+	/// the first int, and the second stays zero unless jkj changes it. The matching helpers below
+	/// follow the same order.
+	/// </summary>
+	internal static unsafe vu* glk(vu* self)
+	{
+		*(int*)self = 0;
+		*(int*)((nint)self + 4) = 0;
+		*(int*)self = jkj((abs*)self);
+		return self;
+	}
+
+	internal static unsafe vs* gll(vs* self)
+	{
+		*(int*)self = 0;
+		*(int*)((nint)self + 4) = 0;
+		*(int*)self = jkp((abw*)self);
+		return self;
+	}
+
+	internal static unsafe vr* glm(vr* self)
+	{
+		*(int*)self = 0;
+		*(int*)((nint)self + 4) = 0;
+		*(int*)self = jkv((abz*)self);
+		return self;
+	}
+
+	internal static unsafe vq* gln(vq* self)
+	{
+		*(int*)self = 0;
+		*(int*)((nint)self + 4) = 0;
+		*(int*)self = jlb((acc*)self);
+		return self;
+	}
+
+	internal static unsafe vp* glo(vp* self)
+	{
+		*(int*)self = 0;
+		*(int*)((nint)self + 4) = 0;
+		*(int*)self = jlh((acf*)self);
+		return self;
+	}
+
+	internal static unsafe vo* glp(vo* self)
+	{
+		*(int*)self = 0;
+		*(int*)((nint)self + 4) = 0;
+		*(int*)self = jln((aci*)self);
+		return self;
+	}
+
+	internal static unsafe vn* glq(vn* self)
+	{
+		*(int*)self = 0;
+		*(int*)((nint)self + 4) = 0;
+		*(int*)self = jlt((acl*)self);
+		return self;
+	}
+
+	internal static unsafe vm* glr(vm* self)
+	{
+		*(int*)self = 0;
+		*(int*)((nint)self + 4) = 0;
+		*(int*)self = jlz((aco*)self);
+		return self;
+	}
+
+	internal static unsafe vl* gls(vl* self)
+	{
+		*(int*)self = 0;
+		*(int*)((nint)self + 4) = 0;
+		*(int*)self = jmf((acr*)self);
+		return self;
+	}
+
+	internal static unsafe vk* glt(vk* self)
+	{
+		*(int*)self = 0;
+		*(int*)((nint)self + 4) = 0;
+		*(int*)self = jml((acu*)self);
+		return self;
+	}
+
+	internal static unsafe vj* glu(vj* self)
+	{
+		*(int*)self = 0;
+		*(int*)((nint)self + 4) = 0;
+		*(int*)self = jmr((acx*)self);
+		return self;
+	}
+
+	internal static unsafe vi* glv(vi* self)
+	{
+		*(int*)self = 0;
+		*(int*)((nint)self + 4) = 0;
+		*(int*)self = jmx((ada*)self);
+		return self;
+	}
+
+	internal static unsafe vh* glw(vh* self)
+	{
+		*(int*)self = 0;
+		*(int*)((nint)self + 4) = 0;
+		*(int*)self = jnd((ade*)self);
+		return self;
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal static unsafe bool glx(te* _Left, te* _Right)
+	{
+		return *(int*)_Left != *(int*)_Right;
+	}
+
+	internal static unsafe xj* gly(xl* source, xj* result)
+	{
+		*(int*)result = *(int*)source;
+		return result;
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal static unsafe bool gmb(tf* _Left, tf* _Right)
+	{
+		return *(int*)_Left != *(int*)_Right;
+	}
+
+	internal static unsafe xm* gmc(xo* source, xm* result)
+	{
+		*(int*)result = *(int*)source;
+		return result;
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal static unsafe bool gmf(tg* _Left, tg* _Right)
+	{
+		return *(int*)_Left != *(int*)_Right;
+	}
+
+	internal static unsafe xp* gmg(xr* source, xp* result)
+	{
+		*(int*)result = *(int*)source;
+		return result;
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal static unsafe bool gmj(th* _Left, th* _Right)
+	{
+		return *(int*)_Left != *(int*)_Right;
+	}
+
+	internal static unsafe xs* gmk(xu* source, xs* result)
+	{
+		*(int*)result = *(int*)source;
+		return result;
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal static unsafe bool gmn(ti* _Left, ti* _Right)
+	{
+		return *(int*)_Left != *(int*)_Right;
+	}
+
+	internal static unsafe xv* gmo(xx* source, xv* result)
+	{
+		*(int*)result = *(int*)source;
+		return result;
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal static unsafe bool gmr(tj* _Left, tj* _Right)
+	{
+		return *(int*)_Left != *(int*)_Right;
+	}
+
+	internal static unsafe xy* gms(ya* source, xy* result)
+	{
+		*(int*)result = *(int*)source;
+		return result;
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal static unsafe bool gmv(tk* _Left, tk* _Right)
+	{
+		return *(int*)_Left != *(int*)_Right;
+	}
+
+	internal static unsafe yb* gmw(yd* source, yb* result)
+	{
+		*(int*)result = *(int*)source;
+		return result;
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal static unsafe bool gmz(tl* _Left, tl* _Right)
+	{
+		return *(int*)_Left != *(int*)_Right;
+	}
+
+	internal static unsafe ye* gna(yg* source, ye* result)
+	{
+		*(int*)result = *(int*)source;
+		return result;
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal static unsafe bool gnd(tn* _Left, tn* _Right)
+	{
+		return *(int*)_Left != *(int*)_Right;
+	}
+
+	internal static unsafe yh* gne(yj* source, yh* result)
+	{
+		*(int*)result = *(int*)source;
+		return result;
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal static unsafe bool gnh(to* _Left, to* _Right)
+	{
+		return *(int*)_Left != *(int*)_Right;
+	}
+
+	internal static unsafe yk* gni(ym* source, yk* result)
+	{
+		*(int*)result = *(int*)source;
+		return result;
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal static unsafe bool gnl(tp* _Left, tp* _Right)
+	{
+		return *(int*)_Left != *(int*)_Right;
+	}
+
+	internal static unsafe yn* gnm(yp* source, yn* result)
+	{
+		*(int*)result = *(int*)source;
+		return result;
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal static unsafe bool gnp(tq* _Left, tq* _Right)
+	{
+		return *(int*)_Left != *(int*)_Right;
+	}
+
+	internal static unsafe yq* gnq(ys* source, yq* result)
+	{
+		*(int*)result = *(int*)source;
+		return result;
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal static unsafe bool gnt(tr* _Left, tr* _Right)
+	{
+		return *(int*)_Left != *(int*)_Right;
+	}
+
+	internal static unsafe yt* gnu(yv* source, yt* result)
+	{
+		*(int*)result = *(int*)source;
+		return result;
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal static unsafe bool gnx(ts* _Left, ts* _Right)
+	{
+		return *(int*)_Left != *(int*)_Right;
+	}
+
+	internal static unsafe yw* gny(yy* source, yw* result)
+	{
+		*(int*)result = *(int*)source;
+		return result;
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal static unsafe bool gob(tt* _Left, tt* _Right)
+	{
+		return *(int*)_Left != *(int*)_Right;
+	}
+
+	internal static unsafe yz* goc(zb* source, yz* result)
+	{
+		*(int*)result = *(int*)source;
+		return result;
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal static unsafe bool gof(tu* _Left, tu* _Right)
+	{
+		return *(int*)_Left != *(int*)_Right;
+	}
+
+	internal static unsafe zc* gog(ze* source, zc* result)
+	{
+		*(int*)result = *(int*)source;
+		return result;
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal static unsafe bool goj(tv* _Left, tv* _Right)
+	{
+		return *(int*)_Left != *(int*)_Right;
+	}
+
+	internal static unsafe zf* gok(zh* source, zf* result)
+	{
+		*(int*)result = *(int*)source;
+		return result;
+	}
+
+	internal static unsafe vg* gon(vg* self)
+	{
+		*(int*)self = 0;
+		*(int*)((nint)self + 4) = 0;
+		*(int*)self = jnk((adf*)self);
+		return self;
+	}
+
+	/// <summary>
+	/// The type id is stored as an int at offset 72 and the channel as a byte at 70. zk uses the
+	/// same offsets, while zj uses 176 and 174.
+	/// </summary>
+	internal static unsafe void goo(Settings.zi* self, fw.ETypeId TypeId)
+	{
+		*(int*)((nint)self + 72) = (int)TypeId;
+	}
+
+	internal static unsafe fw.ETypeId gop(Settings.zi* self)
+	{
+		return (fw.ETypeId)(*(int*)((nint)self + 72));
+	}
+
+	internal static unsafe void goq(Settings.zi* self, byte Channel)
+	{
+		*((byte*)self + 70) = Channel;
+	}
+
+	internal static unsafe byte gor(Settings.zi* self)
+	{
+		return *((byte*)self + 70);
+	}
+
+	internal static unsafe void gov(Settings.zj* self, fw.ETypeId TypeId)
+	{
+		*(int*)((nint)self + 176) = (int)TypeId;
+	}
+
+	internal static unsafe fw.ETypeId gow(Settings.zj* self)
+	{
+		return (fw.ETypeId)(*(int*)((nint)self + 176));
+	}
+
+	internal static unsafe void gox(Settings.zj* self, byte Channel)
+	{
+		*((byte*)self + 174) = Channel;
+	}
+
+	internal static unsafe byte goy(Settings.zj* self)
+	{
+		return *((byte*)self + 174);
+	}
+
+	internal static unsafe void gpc(Settings.zk* self, fw.ETypeId TypeId)
+	{
+		*(int*)((nint)self + 72) = (int)TypeId;
+	}
+
+	internal static unsafe fw.ETypeId gpd(Settings.zk* self)
+	{
+		return (fw.ETypeId)(*(int*)((nint)self + 72));
+	}
+
+	internal static unsafe void gpe(Settings.zk* self, byte Channel)
+	{
+		*((byte*)self + 70) = Channel;
+	}
+
+	internal static unsafe byte gpf(Settings.zk* self)
+	{
+		return *((byte*)self + 70);
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal static unsafe bool gpl(tx* _Left, tx* _Right)
+	{
+		return *(int*)_Left != *(int*)_Right;
+	}
+
+	/// <summary>
+	/// Updates self in place through hqq and returns the same pointer.
+	/// </summary>
+	internal static unsafe tx* gpm(tx* self)
+	{
+		hqq((uw*)self);
+		return self;
+	}
+
+	/// <summary>
+	/// The int at offset 4 is reinterpreted as unsigned, so -1 reads as 4294967295.
+	/// </summary>
+	internal static unsafe uint gpn(ty* self)
+	{
+		return (uint)(*(int*)((nint)self + 4));
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal static unsafe bool gpp(tz* _Left, tz* _Right)
+	{
+		return *(int*)_Left != *(int*)_Right;
+	}
+
+	internal static unsafe tz* gpq(tz* self)
+	{
+		hqr((up*)self);
+		return self;
+	}
+
+	internal static unsafe zq* gpr(ua* source, zq* result)
+	{
+		*(int*)result = *(int*)source;
+		return result;
+	}
+
+	internal static unsafe vc* gpu(vc* self)
+	{
+		*(int*)self = 0;
+		*(int*)((nint)self + 4) = 0;
+		*(int*)self = jyh((afs*)self);
+		return self;
+	}
+
+}

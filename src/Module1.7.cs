@@ -1,0 +1,1207 @@
+internal partial class Module1
+{
+    /// <summary>
+    /// Each settings message type keeps a 4-byte type id and a 1-byte channel at its own fixed byte
+    /// offsets. For zr these are 808 and 807. The offsets must match the native layout of that
+    /// exact type, so they cannot be copied between overloads.
+    /// </summary>
+    internal static unsafe void SetTypeId(Settings.zr* message, fw.ETypeId TypeId)
+    {
+        *(int*)((byte*)message + 808) = (int)TypeId;
+    }
+
+    internal static unsafe fw.ETypeId GetTypeId(Settings.zr* message)
+    {
+        return (fw.ETypeId)(*(int*)((byte*)message + 808));
+    }
+
+    internal static unsafe void SetChannel(Settings.zr* message, byte Channel)
+    {
+        *((byte*)message + 807) = Channel;
+    }
+
+    internal static unsafe byte GetChannel(Settings.zr* message)
+    {
+        return *((byte*)message + 807);
+    }
+
+    /// <summary>
+    /// For zs the channel sits at 432 and the type id at 436, so three bytes separate the two
+    /// fields. Writing the id as an int at 432 would overwrite the channel.
+    /// </summary>
+    internal static unsafe void SetTypeId(Settings.zs* message, fw.ETypeId TypeId)
+    {
+        *(int*)((byte*)message + 436) = (int)TypeId;
+    }
+
+    internal static unsafe fw.ETypeId GetTypeId(Settings.zs* message)
+    {
+        return (fw.ETypeId)(*(int*)((byte*)message + 436));
+    }
+
+    internal static unsafe void SetChannel(Settings.zs* message, byte Channel)
+    {
+        *((byte*)message + 432) = Channel;
+    }
+
+    internal static unsafe byte GetChannel(Settings.zs* message)
+    {
+        return *((byte*)message + 432);
+    }
+
+    internal static unsafe void SetTypeId(Settings.zt* message, fw.ETypeId TypeId)
+    {
+        *(int*)((byte*)message + 2084) = (int)TypeId;
+    }
+
+    internal static unsafe fw.ETypeId GetTypeId(Settings.zt* message)
+    {
+        return (fw.ETypeId)(*(int*)((byte*)message + 2084));
+    }
+
+    internal static unsafe void SetChannel(Settings.zt* message, byte Channel)
+    {
+        *((byte*)message + 2082) = Channel;
+    }
+
+    internal static unsafe byte GetChannel(Settings.zt* message)
+    {
+        return *((byte*)message + 2082);
+    }
+
+    /// <summary>
+    /// Iterators hold a single node address in their first 4 bytes. Two iterators are unequal only
+    /// when they point at different nodes; nothing else is compared.
+    /// </summary>
+    internal static unsafe bool NotEquals(std.ub* iterator, std.ub* _Right)
+    {
+        return *(int*)iterator != *(int*)_Right;
+    }
+
+    /// <summary>
+    /// The node is advanced in place and the same iterator is returned, so a caller can chain the
+    /// result like a pre-increment.
+    /// </summary>
+    internal static unsafe std.ub* Increment(std.ub* iterator)
+    {
+        hsa((std.ut*)iterator);
+        return iterator;
+    }
+
+    internal static unsafe std.zu* Dereference(std.ub* iterator)
+    {
+        // The element payload begins 16 bytes into the node, so the returned pointer is the node
+        // address plus 16.
+        return (std.zu*)(*(int*)iterator + 16);
+    }
+
+    /// <summary>
+    /// Only the container's first word is copied into the iterator, and that word is its head node.
+    /// The result buffer is filled and returned for chaining.
+    /// </summary>
+    internal static unsafe std.ub* ToIterator(std.zv* container, std.ub* result)
+    {
+        *(int*)result = *(int*)container;
+        return result;
+    }
+
+    internal static unsafe bool NotEquals(std.uc* iterator, std.uc* _Right)
+    {
+        return *(int*)iterator != *(int*)_Right;
+    }
+
+    internal static unsafe std.uc* Increment(std.uc* iterator)
+    {
+        hrz((std.us*)iterator);
+        return iterator;
+    }
+
+    internal static unsafe std.zw* Dereference(std.uc* iterator)
+    {
+        return (std.zw*)(*(int*)iterator + 16);
+    }
+
+    internal static unsafe std.uc* ToIterator(std.ud* container, std.uc* result)
+    {
+        *(int*)result = *(int*)container;
+        return result;
+    }
+
+    internal static unsafe void SetTypeId(Settings.zx* message, fw.ETypeId TypeId)
+    {
+        *(int*)((byte*)message + 568) = (int)TypeId;
+    }
+
+    internal static unsafe fw.ETypeId GetTypeId(Settings.zx* message)
+    {
+        return (fw.ETypeId)(*(int*)((byte*)message + 568));
+    }
+
+    internal static unsafe void SetChannel(Settings.zx* message, byte Channel)
+    {
+        *((byte*)message + 566) = Channel;
+    }
+
+    internal static unsafe byte GetChannel(Settings.zx* message)
+    {
+        return *((byte*)message + 566);
+    }
+
+    /// <summary>
+    /// Both words are zeroed before the helper runs, so the helper sees an empty container rather
+    /// than leftover memory. Its return value then becomes the first word.
+    /// </summary>
+    internal static unsafe std.se* Construct(std.se* container)
+    {
+        *(int*)container = 0;
+        *(int*)((byte*)container + 4) = 0;
+        *(int*)container = jys((std.aga*)container);
+        return container;
+    }
+
+    /// <summary>
+    /// All copying is done by the helper. The target is assumed to be raw, unconstructed memory.
+    /// </summary>
+    internal static unsafe std.sh* CopyConstruct(std.sh* container, std.sh* _Right)
+    {
+        htc((std.ud*)container, (std.ud*)_Right);
+        return container;
+    }
+
+    internal static unsafe std.sh* Construct(std.sh* container)
+    {
+        *(int*)container = 0;
+        *(int*)((byte*)container + 4) = 0;
+        *(int*)container = jyy((std.agf*)container);
+        return container;
+    }
+
+    internal static unsafe void SetTypeId(Settings.zy* message, fw.ETypeId TypeId)
+    {
+        *(int*)((byte*)message + 32) = (int)TypeId;
+    }
+
+    internal static unsafe fw.ETypeId GetTypeId(Settings.zy* message)
+    {
+        return (fw.ETypeId)(*(int*)((byte*)message + 32));
+    }
+
+    internal static unsafe void SetChannel(Settings.zy* message, byte Channel)
+    {
+        *((byte*)message + 28) = Channel;
+    }
+
+    internal static unsafe byte GetChannel(Settings.zy* message)
+    {
+        return *((byte*)message + 28);
+    }
+
+    internal static unsafe void SetTypeId(Settings.zz* message, fw.ETypeId TypeId)
+    {
+        *(int*)((byte*)message + 68) = (int)TypeId;
+    }
+
+    internal static unsafe fw.ETypeId GetTypeId(Settings.zz* message)
+    {
+        return (fw.ETypeId)(*(int*)((byte*)message + 68));
+    }
+
+    internal static unsafe void SetChannel(Settings.zz* message, byte Channel)
+    {
+        *((byte*)message + 65) = Channel;
+    }
+
+    internal static unsafe byte GetChannel(Settings.zz* message)
+    {
+        return *((byte*)message + 65);
+    }
+
+    internal static unsafe void SetTypeId(Settings.aaa* message, fw.ETypeId TypeId)
+    {
+        *(int*)((byte*)message + 2124) = (int)TypeId;
+    }
+
+    internal static unsafe fw.ETypeId GetTypeId(Settings.aaa* message)
+    {
+        return (fw.ETypeId)(*(int*)((byte*)message + 2124));
+    }
+
+    internal static unsafe void SetChannel(Settings.aaa* message, byte Channel)
+    {
+        *((byte*)message + 2122) = Channel;
+    }
+
+    internal static unsafe byte GetChannel(Settings.aaa* message)
+    {
+        return *((byte*)message + 2122);
+    }
+
+    internal static unsafe void SetTypeId(Settings.aab* message, fw.ETypeId TypeId)
+    {
+        *(int*)((byte*)message + 220) = (int)TypeId;
+    }
+
+    internal static unsafe fw.ETypeId GetTypeId(Settings.aab* message)
+    {
+        return (fw.ETypeId)(*(int*)((byte*)message + 220));
+    }
+
+    internal static unsafe void SetChannel(Settings.aab* message, byte Channel)
+    {
+        *((byte*)message + 217) = Channel;
+    }
+
+    internal static unsafe byte GetChannel(Settings.aab* message)
+    {
+        return *((byte*)message + 217);
+    }
+
+    internal static unsafe bool NotEquals(std.ue* iterator, std.ue* _Right)
+    {
+        return *(int*)iterator != *(int*)_Right;
+    }
+
+    internal static unsafe std.aac* Dereference(std.ue* iterator)
+    {
+        return (std.aac*)(*(int*)iterator + 16);
+    }
+
+    internal static unsafe std.ue* ToIterator(std.aad* container, std.ue* result)
+    {
+        *(int*)result = *(int*)container;
+        return result;
+    }
+
+    internal static unsafe void SetTypeId(Settings.aae* message, fw.ETypeId TypeId)
+    {
+        *(int*)((byte*)message + 868) = (int)TypeId;
+    }
+
+    internal static unsafe fw.ETypeId GetTypeId(Settings.aae* message)
+    {
+        return (fw.ETypeId)(*(int*)((byte*)message + 868));
+    }
+
+    internal static unsafe void SetChannel(Settings.aae* message, byte Channel)
+    {
+        *((byte*)message + 867) = Channel;
+    }
+
+    internal static unsafe byte GetChannel(Settings.aae* message)
+    {
+        return *((byte*)message + 867);
+    }
+
+    internal static unsafe std.sf* Construct(std.sf* container)
+    {
+        *(int*)container = 0;
+        *(int*)((byte*)container + 4) = 0;
+        *(int*)container = jzg((std.agm*)container);
+        return container;
+    }
+
+    /// <summary>
+    /// For aaf the channel is at byte 8192 and the type id at 8196, so both follow an 8192-byte
+    /// region at the start of the message.
+    /// </summary>
+    internal static unsafe void SetTypeId(Settings.aaf* message, fw.ETypeId TypeId)
+    {
+        *(int*)((byte*)message + 8196) = (int)TypeId;
+    }
+
+    internal static unsafe fw.ETypeId GetTypeId(Settings.aaf* message)
+    {
+        return (fw.ETypeId)(*(int*)((byte*)message + 8196));
+    }
+
+    internal static unsafe void SetChannel(Settings.aaf* message, byte Channel)
+    {
+        *((byte*)message + 8192) = Channel;
+    }
+
+    internal static unsafe byte GetChannel(Settings.aaf* message)
+    {
+        return *((byte*)message + 8192);
+    }
+
+    internal static unsafe void SetTypeId(Settings.aag* message, fw.ETypeId TypeId)
+    {
+        *(int*)((byte*)message + 72) = (int)TypeId;
+    }
+
+    internal static unsafe fw.ETypeId GetTypeId(Settings.aag* message)
+    {
+        return (fw.ETypeId)(*(int*)((byte*)message + 72));
+    }
+
+    internal static unsafe void SetChannel(Settings.aag* message, byte Channel)
+    {
+        *((byte*)message + 70) = Channel;
+    }
+
+    internal static unsafe byte GetChannel(Settings.aag* message)
+    {
+        return *((byte*)message + 70);
+    }
+
+    internal static unsafe void SetTypeId(Settings.aah* message, fw.ETypeId TypeId)
+    {
+        *(int*)((byte*)message + 248) = (int)TypeId;
+    }
+
+    internal static unsafe fw.ETypeId GetTypeId(Settings.aah* message)
+    {
+        return (fw.ETypeId)(*(int*)((byte*)message + 248));
+    }
+
+    internal static unsafe void SetChannel(Settings.aah* message, byte Channel)
+    {
+        *((byte*)message + 246) = Channel;
+    }
+
+    internal static unsafe byte GetChannel(Settings.aah* message)
+    {
+        return *((byte*)message + 246);
+    }
+
+    internal static unsafe void SetTypeId(Settings.aai* message, fw.ETypeId TypeId)
+    {
+        *(int*)((byte*)message + 72) = (int)TypeId;
+    }
+
+    internal static unsafe fw.ETypeId GetTypeId(Settings.aai* message)
+    {
+        return (fw.ETypeId)(*(int*)((byte*)message + 72));
+    }
+
+    internal static unsafe void SetChannel(Settings.aai* message, byte Channel)
+    {
+        *((byte*)message + 70) = Channel;
+    }
+
+    internal static unsafe byte GetChannel(Settings.aai* message)
+    {
+        return *((byte*)message + 70);
+    }
+
+    internal static unsafe void SetTypeId(Settings.aaj* message, fw.ETypeId TypeId)
+    {
+        *(int*)((byte*)message + 164) = (int)TypeId;
+    }
+
+    internal static unsafe fw.ETypeId GetTypeId(Settings.aaj* message)
+    {
+        return (fw.ETypeId)(*(int*)((byte*)message + 164));
+    }
+
+    internal static unsafe void SetChannel(Settings.aaj* message, byte Channel)
+    {
+        *((byte*)message + 160) = Channel;
+    }
+
+    internal static unsafe byte GetChannel(Settings.aaj* message)
+    {
+        return *((byte*)message + 160);
+    }
+
+    internal static unsafe void SetTypeId(Settings.aak* message, fw.ETypeId TypeId)
+    {
+        *(int*)((byte*)message + 56) = (int)TypeId;
+    }
+
+    internal static unsafe fw.ETypeId GetTypeId(Settings.aak* message)
+    {
+        return (fw.ETypeId)(*(int*)((byte*)message + 56));
+    }
+
+    internal static unsafe void SetChannel(Settings.aak* message, byte Channel)
+    {
+        *((byte*)message + 54) = Channel;
+    }
+
+    internal static unsafe byte GetChannel(Settings.aak* message)
+    {
+        return *((byte*)message + 54);
+    }
+
+    internal static unsafe void SetTypeId(Settings.aal* message, fw.ETypeId TypeId)
+    {
+        *(int*)((byte*)message + 84) = (int)TypeId;
+    }
+
+    internal static unsafe fw.ETypeId GetTypeId(Settings.aal* message)
+    {
+        return (fw.ETypeId)(*(int*)((byte*)message + 84));
+    }
+
+    internal static unsafe void SetChannel(Settings.aal* message, byte Channel)
+    {
+        *((byte*)message + 82) = Channel;
+    }
+
+    internal static unsafe byte GetChannel(Settings.aal* message)
+    {
+        return *((byte*)message + 82);
+    }
+
+    internal static unsafe void SetTypeId(Settings.aam* message, fw.ETypeId TypeId)
+    {
+        *(int*)((byte*)message + 416) = (int)TypeId;
+    }
+
+    internal static unsafe fw.ETypeId GetTypeId(Settings.aam* message)
+    {
+        return (fw.ETypeId)(*(int*)((byte*)message + 416));
+    }
+
+    internal static unsafe void SetChannel(Settings.aam* message, byte Channel)
+    {
+        *((byte*)message + 415) = Channel;
+    }
+
+    internal static unsafe byte GetChannel(Settings.aam* message)
+    {
+        return *((byte*)message + 415);
+    }
+
+    internal static unsafe void SetTypeId(Settings.aan* message, fw.ETypeId TypeId)
+    {
+        *(int*)((byte*)message + 108) = (int)TypeId;
+    }
+
+    internal static unsafe fw.ETypeId GetTypeId(Settings.aan* message)
+    {
+        return (fw.ETypeId)(*(int*)((byte*)message + 108));
+    }
+
+    internal static unsafe void SetChannel(Settings.aan* message, byte Channel)
+    {
+        *((byte*)message + 104) = Channel;
+    }
+
+    internal static unsafe byte GetChannel(Settings.aan* message)
+    {
+        return *((byte*)message + 104);
+    }
+
+    internal static unsafe void SetTypeId(Settings.aao* message, fw.ETypeId TypeId)
+    {
+        *(int*)((byte*)message + 64) = (int)TypeId;
+    }
+
+    internal static unsafe fw.ETypeId GetTypeId(Settings.aao* message)
+    {
+        return (fw.ETypeId)(*(int*)((byte*)message + 64));
+    }
+
+    internal static unsafe void SetChannel(Settings.aao* message, byte Channel)
+    {
+        *((byte*)message + 63) = Channel;
+    }
+
+    internal static unsafe byte GetChannel(Settings.aao* message)
+    {
+        return *((byte*)message + 63);
+    }
+
+    internal static unsafe void SetTypeId(Settings.aap* message, fw.ETypeId TypeId)
+    {
+        *(int*)((byte*)message + 216) = (int)TypeId;
+    }
+
+    internal static unsafe fw.ETypeId GetTypeId(Settings.aap* message)
+    {
+        return (fw.ETypeId)(*(int*)((byte*)message + 216));
+    }
+
+    internal static unsafe void SetChannel(Settings.aap* message, byte Channel)
+    {
+        *((byte*)message + 214) = Channel;
+    }
+
+    internal static unsafe byte GetChannel(Settings.aap* message)
+    {
+        return *((byte*)message + 214);
+    }
+
+    internal static unsafe void SetTypeId(Settings.aaq* message, fw.ETypeId TypeId)
+    {
+        *(int*)((byte*)message + 44) = (int)TypeId;
+    }
+
+    internal static unsafe fw.ETypeId GetTypeId(Settings.aaq* message)
+    {
+        return (fw.ETypeId)(*(int*)((byte*)message + 44));
+    }
+
+    internal static unsafe void SetChannel(Settings.aaq* message, byte Channel)
+    {
+        *((byte*)message + 40) = Channel;
+    }
+
+    internal static unsafe byte GetChannel(Settings.aaq* message)
+    {
+        return *((byte*)message + 40);
+    }
+
+    internal static unsafe bool NotEquals(std.uf* iterator, std.uf* _Right)
+    {
+        return *(int*)iterator != *(int*)_Right;
+    }
+
+    internal static unsafe std.aar* ToIterator(std.ug* container, std.aar* result)
+    {
+        *(int*)result = *(int*)container;
+        return result;
+    }
+
+    internal static unsafe void SetTypeId(Settings.aat* message, fw.ETypeId TypeId)
+    {
+        *(int*)((byte*)message + 252) = (int)TypeId;
+    }
+
+    internal static unsafe fw.ETypeId GetTypeId(Settings.aat* message)
+    {
+        return (fw.ETypeId)(*(int*)((byte*)message + 252));
+    }
+
+    internal static unsafe void SetChannel(Settings.aat* message, byte Channel)
+    {
+        *((byte*)message + 249) = Channel;
+    }
+
+    internal static unsafe byte GetChannel(Settings.aat* message)
+    {
+        return *((byte*)message + 249);
+    }
+
+    internal static unsafe bool NotEquals(std.uh* iterator, std.uh* _Right)
+    {
+        return *(int*)iterator != *(int*)_Right;
+    }
+
+    internal static unsafe std.uh* Increment(std.uh* iterator)
+    {
+        hvh((std.agy*)iterator);
+        return iterator;
+    }
+
+    internal static unsafe std.aav* ToIterator(std.ui* container, std.aav* result)
+    {
+        *(int*)result = *(int*)container;
+        return result;
+    }
+
+    internal static unsafe void Destroy(boost.numeric.ublas.aaw* value)
+    {
+    }
+
+    internal static unsafe void SetTypeId(Settings.aax* message, fw.ETypeId TypeId)
+    {
+        *(int*)((byte*)message + 28) = (int)TypeId;
+    }
+
+    internal static unsafe fw.ETypeId GetTypeId(Settings.aax* message)
+    {
+        return (fw.ETypeId)(*(int*)((byte*)message + 28));
+    }
+
+    internal static unsafe void SetChannel(Settings.aax* message, byte Channel)
+    {
+        *((byte*)message + 27) = Channel;
+    }
+
+    internal static unsafe byte GetChannel(Settings.aax* message)
+    {
+        return *((byte*)message + 27);
+    }
+
+    /// <summary>
+    /// Row count and column count are copied first. The storage at offset 8 is then copied
+    /// separately by the helper, so the dimensions and the data come from the same source matrix.
+    /// </summary>
+    internal static unsafe boost.numeric.ublas.uy* CopyConstruct(boost.numeric.ublas.uy* matrix, boost.numeric.ublas.uy* other)
+    {
+        *(int*)matrix = *(int*)other;
+        *(int*)((byte*)matrix + 4) = *(int*)((byte*)other + 4);
+        hwd((boost.numeric.ublas.aay*)((byte*)matrix + 8), (boost.numeric.ublas.aay*)((byte*)other + 8));
+        return matrix;
+    }
+
+    /// <summary>
+    /// Elements are 20 bytes each and stored row-major. The index is columns * i + j, added to the
+    /// data pointer at offset 16. With 5 columns, i = 2 and j = 3 gives (5*2+3)*20 = 260 bytes past
+    /// the start. Neither i nor j is range-checked.
+    /// </summary>
+    internal static unsafe Settings.CMatrixElement* ElementAt(boost.numeric.ublas.uy* matrix, uint i, uint j)
+    {
+        return (Settings.CMatrixElement*)((*(int*)((byte*)matrix + 4) * (int)i + (int)j) * 20 + *(int*)((byte*)matrix + 16));
+    }
+
+    internal static unsafe Settings.CMatrixElement* ConstElementAt(boost.numeric.ublas.uy* matrix, uint i, uint j)
+    {
+        return (Settings.CMatrixElement*)((*(int*)((byte*)matrix + 4) * (int)i + (int)j) * 20 + *(int*)((byte*)matrix + 16));
+    }
+
+    /// <summary>
+    /// The column count is the second word, and it is the row stride used by ElementAt.
+    /// </summary>
+    internal static unsafe uint ColumnCount(boost.numeric.ublas.uy* matrix)
+    {
+        return (uint)(*(int*)((byte*)matrix + 4));
+    }
+
+    internal static unsafe uint RowCount(boost.numeric.ublas.uy* matrix)
+    {
+        return (uint)(*(int*)matrix);
+    }
+
+    internal static unsafe std.uz* CopyConstruct(std.uz* container, std.uz* _Right)
+    {
+        hvw((std.ui*)container, (std.ui*)_Right);
+        return container;
+    }
+
+    internal static unsafe bool NotEquals(std.so* iterator, std.so* _Right)
+    {
+        return *(int*)iterator != *(int*)_Right;
+    }
+
+    /// <summary>
+    /// For this iterator type the payload starts 8 bytes into the node, not 16.
+    /// </summary>
+    internal static unsafe std.ej* Dereference(std.so* iterator)
+    {
+        return (std.ej*)(*(int*)iterator + 8);
+    }
+
+    internal static unsafe std.uj* ToIterator(std.rp* container, std.uj* result)
+    {
+        *(int*)result = *(int*)container;
+        return result;
+    }
+
+    /// <summary>
+    /// The container is zeroed first so the helper, called with two zero arguments, sees an empty
+    /// state. Its result becomes the first word.
+    /// </summary>
+    internal static unsafe std.rp* Construct(std.rp* container)
+    {
+        *(int*)container = 0;
+        *(int*)((byte*)container + 4) = 0;
+        *(int*)container = kab((std.ahh*)container, 0, 0);
+        return container;
+    }
+
+    internal static unsafe void SetTypeId(Settings.aaz* message, fw.ETypeId TypeId)
+    {
+        *(int*)((byte*)message + 224) = (int)TypeId;
+    }
+
+    internal static unsafe fw.ETypeId GetTypeId(Settings.aaz* message)
+    {
+        return (fw.ETypeId)(*(int*)((byte*)message + 224));
+    }
+
+    internal static unsafe void SetChannel(Settings.aaz* message, byte Channel)
+    {
+        *((byte*)message + 220) = Channel;
+    }
+
+    internal static unsafe byte GetChannel(Settings.aaz* message)
+    {
+        return *((byte*)message + 220);
+    }
+
+    internal static unsafe void SetTypeId(Settings.aba* message, fw.ETypeId TypeId)
+    {
+        *(int*)((byte*)message + 68) = (int)TypeId;
+    }
+
+    internal static unsafe fw.ETypeId GetTypeId(Settings.aba* message)
+    {
+        return (fw.ETypeId)(*(int*)((byte*)message + 68));
+    }
+
+    internal static unsafe void SetChannel(Settings.aba* message, byte Channel)
+    {
+        *((byte*)message + 66) = Channel;
+    }
+
+    internal static unsafe byte GetChannel(Settings.aba* message)
+    {
+        return *((byte*)message + 66);
+    }
+
+    internal static unsafe std.rn* CopyConstruct(std.rn* container, std.rn* _Right)
+    {
+        hvf((std.ug*)container, (std.ug*)_Right);
+        return container;
+    }
+
+    internal static unsafe std.rn* Construct(std.rn* container)
+    {
+        *(int*)container = 0;
+        *(int*)((byte*)container + 4) = 0;
+        *(int*)container = jzo((std.agx*)container);
+        return container;
+    }
+
+    internal static unsafe void SetTypeId(Settings.abb* message, fw.ETypeId TypeId)
+    {
+        *(int*)((byte*)message + 36) = (int)TypeId;
+    }
+
+    internal static unsafe fw.ETypeId GetTypeId(Settings.abb* message)
+    {
+        return (fw.ETypeId)(*(int*)((byte*)message + 36));
+    }
+
+    internal static unsafe void SetChannel(Settings.abb* message, byte Channel)
+    {
+        *((byte*)message + 34) = Channel;
+    }
+
+    internal static unsafe byte GetChannel(Settings.abb* message)
+    {
+        return *((byte*)message + 34);
+    }
+
+    internal static unsafe void SetTypeId(Settings.abc* message, fw.ETypeId TypeId)
+    {
+        *(int*)((byte*)message + 72) = (int)TypeId;
+    }
+
+    internal static unsafe fw.ETypeId GetTypeId(Settings.abc* message)
+    {
+        return (fw.ETypeId)(*(int*)((byte*)message + 72));
+    }
+
+    internal static unsafe void SetChannel(Settings.abc* message, byte Channel)
+    {
+        *((byte*)message + 69) = Channel;
+    }
+
+    internal static unsafe byte GetChannel(Settings.abc* message)
+    {
+        return *((byte*)message + 69);
+    }
+
+    internal static unsafe void SetTypeId(Settings.abd* message, fw.ETypeId TypeId)
+    {
+        *(int*)((byte*)message + 112) = (int)TypeId;
+    }
+
+    internal static unsafe fw.ETypeId GetTypeId(Settings.abd* message)
+    {
+        return (fw.ETypeId)(*(int*)((byte*)message + 112));
+    }
+
+    internal static unsafe void SetChannel(Settings.abd* message, byte Channel)
+    {
+        *((byte*)message + 110) = Channel;
+    }
+
+    internal static unsafe byte GetChannel(Settings.abd* message)
+    {
+        return *((byte*)message + 110);
+    }
+
+    internal static unsafe void SetTypeId(Settings.abe* message, fw.ETypeId TypeId)
+    {
+        *(int*)((byte*)message + 68) = (int)TypeId;
+    }
+
+    internal static unsafe fw.ETypeId GetTypeId(Settings.abe* message)
+    {
+        return (fw.ETypeId)(*(int*)((byte*)message + 68));
+    }
+
+    internal static unsafe void SetChannel(Settings.abe* message, byte Channel)
+    {
+        *((byte*)message + 64) = Channel;
+    }
+
+    internal static unsafe byte GetChannel(Settings.abe* message)
+    {
+        return *((byte*)message + 64);
+    }
+
+    internal static unsafe void SetTypeId(Settings.abf* message, fw.ETypeId TypeId)
+    {
+        *(int*)((byte*)message + 100) = (int)TypeId;
+    }
+
+    internal static unsafe fw.ETypeId GetTypeId(Settings.abf* message)
+    {
+        return (fw.ETypeId)(*(int*)((byte*)message + 100));
+    }
+
+    internal static unsafe void SetChannel(Settings.abf* message, byte Channel)
+    {
+        *((byte*)message + 96) = Channel;
+    }
+
+    internal static unsafe byte GetChannel(Settings.abf* message)
+    {
+        return *((byte*)message + 96);
+    }
+
+    internal static unsafe void SetTypeId(Settings.abg* message, fw.ETypeId TypeId)
+    {
+        *(int*)((byte*)message + 172) = (int)TypeId;
+    }
+
+    internal static unsafe fw.ETypeId GetTypeId(Settings.abg* message)
+    {
+        return (fw.ETypeId)(*(int*)((byte*)message + 172));
+    }
+
+    internal static unsafe void SetChannel(Settings.abg* message, byte Channel)
+    {
+        *((byte*)message + 168) = Channel;
+    }
+
+    internal static unsafe byte GetChannel(Settings.abg* message)
+    {
+        return *((byte*)message + 168);
+    }
+
+    /// <summary>
+    /// The vector layout is first, last and end-of-storage pointers at offsets 0, 4 and 8. Clear
+    /// moves last back to first and keeps the allocation, so capacity is unchanged and nothing is
+    /// released.
+    /// </summary>
+    internal static unsafe void Clear(std.rk* vector)
+    {
+        *(int*)((byte*)vector + 4) = *(int*)vector;
+    }
+
+    /// <summary>
+    /// There is no bounds check. _Pos is scaled by the 2-byte element size, so _Pos 3 is 6 bytes
+    /// past first.
+    /// </summary>
+    internal static unsafe short* ElementAt(std.rk* vector, uint _Pos)
+    {
+        return (short*)(*(int*)vector) + _Pos;
+    }
+
+    internal static unsafe uint Count(std.rk* vector)
+    {
+        // Byte distance divided by 2 gives the element count. With first at 0x1000 and last at
+        // 0x1008 the count is 4. An empty or freshly constructed vector gives 0.
+        return (uint)(*(int*)((byte*)vector + 4) - *(int*)vector >> 1);
+    }
+
+    internal static unsafe void Destroy(std.rk* vector)
+    {
+        hxa(vector);
+    }
+
+    /// <summary>
+    /// All three pointers start at zero, so a new vector owns no storage and Count returns 0.
+    /// </summary>
+    internal static unsafe std.rk* Construct(std.rk* vector)
+    {
+        *(int*)vector = 0;
+        *(int*)((byte*)vector + 4) = 0;
+        *(int*)((byte*)vector + 8) = 0;
+        return vector;
+    }
+
+    internal static unsafe void Clear(std.rs* vector)
+    {
+        *(int*)((byte*)vector + 4) = *(int*)vector;
+    }
+
+    internal static unsafe ushort* ElementAt(std.rs* vector, uint _Pos)
+    {
+        return (ushort*)(*(int*)vector) + _Pos;
+    }
+
+    internal static unsafe uint Count(std.rs* vector)
+    {
+        // The shift by 1 converts bytes to 2-byte elements, the same as for rk.
+        return (uint)(*(int*)((byte*)vector + 4) - *(int*)vector >> 1);
+    }
+
+    internal static unsafe void Destroy(std.rs* vector)
+    {
+        hxk(vector);
+    }
+
+    internal static unsafe std.rs* Construct(std.rs* vector)
+    {
+        *(int*)vector = 0;
+        *(int*)((byte*)vector + 4) = 0;
+        *(int*)((byte*)vector + 8) = 0;
+        return vector;
+    }
+
+    internal static unsafe void Clear(std.rq* vector)
+    {
+        *(int*)((byte*)vector + 4) = *(int*)vector;
+    }
+
+    internal static unsafe uint* ElementAt(std.rq* vector, uint _Pos)
+    {
+        return (uint*)(*(int*)vector) + _Pos;
+    }
+
+    internal static unsafe void Destroy(std.rq* vector)
+    {
+        hxs(vector);
+    }
+
+    internal static unsafe std.rq* Construct(std.rq* vector)
+    {
+        *(int*)vector = 0;
+        *(int*)((byte*)vector + 4) = 0;
+        *(int*)((byte*)vector + 8) = 0;
+        return vector;
+    }
+
+    internal static unsafe void Clear(std.rm* vector)
+    {
+        *(int*)((byte*)vector + 4) = *(int*)vector;
+    }
+
+    internal static unsafe int* ElementAt(std.rm* vector, uint _Pos)
+    {
+        return (int*)(*(int*)vector) + _Pos;
+    }
+
+    internal static unsafe uint Count(std.rm* vector)
+    {
+        // The shift by 2 converts bytes to 4-byte ints. A 12-byte span gives 3.
+        return (uint)(*(int*)((byte*)vector + 4) - *(int*)vector >> 2);
+    }
+
+    internal static unsafe void Destroy(std.rm* vector)
+    {
+        hyb(vector);
+    }
+
+    internal static unsafe std.rm* Construct(std.rm* vector)
+    {
+        *(int*)vector = 0;
+        *(int*)((byte*)vector + 4) = 0;
+        *(int*)((byte*)vector + 8) = 0;
+        return vector;
+    }
+
+    internal static unsafe void Clear(std.rr* vector)
+    {
+        *(int*)((byte*)vector + 4) = *(int*)vector;
+    }
+
+    internal static unsafe byte* ElementAt(std.rr* vector, uint _Pos)
+    {
+        return (byte*)(*(int*)vector) + _Pos;
+    }
+
+    internal static unsafe uint Count(std.rr* vector)
+    {
+        // Elements are single bytes, so the byte distance is already the count.
+        return (uint)(*(int*)((byte*)vector + 4) - *(int*)vector);
+    }
+
+    internal static unsafe void Destroy(std.rr* vector)
+    {
+        hyj(vector);
+    }
+
+    internal static unsafe std.rr* Construct(std.rr* vector)
+    {
+        *(int*)vector = 0;
+        *(int*)((byte*)vector + 4) = 0;
+        *(int*)((byte*)vector + 8) = 0;
+        return vector;
+    }
+
+    internal static unsafe uint Count(std.abi* container)
+    {
+        // The element count is stored directly in the second word rather than derived from
+        // pointers.
+        return (uint)(*(int*)((byte*)container + 4));
+    }
+
+    /// <summary>
+    /// The target is emptied first. Then count elements are copied from _Right's data word with a
+    /// step of 1. The count is read from _Right at call time.
+    /// </summary>
+    internal static unsafe std.abi* Assign(std.abi* container, std.abi* _Right)
+    {
+        hyq(container, false);
+        hyr(container, (uint)(*(int*)((byte*)_Right + 4)), *(int*)_Right, 1u);
+        return container;
+    }
+
+    /// <summary>
+    /// The stored address is returned as is. After Construct it is null.
+    /// </summary>
+    internal static unsafe boost.exception_detail.error_info_container* GetPointer(boost.exception_detail.fy* pointer)
+    {
+        return (boost.exception_detail.error_info_container*)(*(int*)pointer);
+    }
+
+    /// <summary>
+    /// Only the raw address held by other is handed to the helper. The helper decides how the two
+    /// pointers share the target.
+    /// </summary>
+    internal static unsafe boost.exception_detail.fy* CopyConstruct(boost.exception_detail.fy* pointer, boost.exception_detail.fy* other)
+    {
+        hzb(pointer, *(int*)other);
+        return pointer;
+    }
+
+    internal static unsafe boost.exception_detail.fy* Construct(boost.exception_detail.fy* pointer)
+    {
+        *(int*)pointer = 0;
+        return pointer;
+    }
+
+    /// <summary>
+    /// Text layout: length at offset 16 and capacity at offset 20. With capacity below 16 the
+    /// characters live inline at offset 0; otherwise offset 0 holds a heap pointer.
+    /// </summary>
+    internal static unsafe void PushBack(std.fa* text, byte _Ch)
+    {
+        int* size = (int*)((byte*)text + 16);
+        int* capacity = (int*)((byte*)text + 20);
+        // When the buffer is full it is grown to at least one more character before writing.
+        if (*size == *capacity)
+        {
+            foa(text, (uint)*size + 1u, false);
+        }
+        // The buffer is chosen only after any growth, because growing can move the text from the
+        // inline area to the heap. A pointer taken earlier could refer to the old storage.
+        byte* buffer = (uint)*capacity >= 16u ? (byte*)(*(int*)text) : (byte*)text;
+        buffer[*size] = _Ch;
+        *size += 1;
+        // A zero terminator is always written just past the new last character, so the text stays
+        // terminated after every append.
+        buffer[*size] = 0;
+    }
+
+    internal static unsafe std.cw* End(std.fa* text, std.cw* result)
+    {
+        // Same inline-or-heap rule as PushBack. The end is the buffer start plus the length, so it
+        // points at the terminator.
+        byte* buffer = *(uint*)((byte*)text + 20) >= 16u ? (byte*)(*(int*)text) : (byte*)text;
+        *(int*)result = (int)(buffer + *(int*)((byte*)text + 16));
+        return result;
+    }
+
+    internal static unsafe std.cw* Begin(std.fa* text, std.cw* result)
+    {
+        byte* buffer = *(uint*)((byte*)text + 20) >= 16u ? (byte*)(*(int*)text) : (byte*)text;
+        *(int*)result = (int)buffer;
+        return result;
+    }
+
+    internal static unsafe std.fa* Assign(std.fa* text, std.fa* _Right)
+    {
+        // Assigning a text to itself returns early without copying.
+        if (text != _Right)
+        {
+            // Position 0 with uint.MaxValue as the count takes _Right from its start to its end,
+            // whatever its length.
+            foy(text, _Right, 0u, uint.MaxValue);
+        }
+        return text;
+    }
+
+    internal static unsafe std.fa* MoveAssign(std.fa* text, std.fa* _Right)
+    {
+        // A self-move is skipped. Otherwise the target's own contents would be discarded before
+        // being taken from itself.
+        if (text != _Right)
+        {
+            // The target's current contents are handled by the first helper before the second
+            // takes over _Right, so this order must be kept.
+            fnz(text, true, 0u);
+            foc(text, _Right);
+        }
+        return text;
+    }
+
+    internal static unsafe std.fb* Append(std.fb* text, char* _Ptr)
+    {
+        // The length is found by scanning to the first '\0', which is not counted. "abc" gives 3
+        // and an empty string gives 0. _Ptr must be non-null and terminated.
+        char* end = _Ptr;
+        while (*end != '\0')
+        {
+            end++;
+        }
+        uint length = (uint)(end - _Ptr);
+        return hcm(text, _Ptr, length);
+    }
+
+    internal static unsafe std.fb* Assign(std.fb* text, char* _Ptr)
+    {
+        char* end = _Ptr;
+        while (*end != '\0')
+        {
+            end++;
+        }
+        uint length = (uint)(end - _Ptr);
+        // Replaces the contents with exactly length characters from _Ptr. The terminator itself is
+        // not passed as data.
+        return fdz(text, _Ptr, length);
+    }
+
+    internal static unsafe std.fb* Assign(std.fb* text, std.fb* _Right)
+    {
+        if (text != _Right)
+        {
+            fdz(text, _Right, 0u, uint.MaxValue);
+        }
+        return text;
+    }
+
+    /// <summary>
+    /// The text is empty exactly when the length word at offset 16 is zero. Capacity is not
+    /// consulted.
+    /// </summary>
+    internal static unsafe bool IsEmpty(std.ej* text)
+    {
+        return *(int*)((byte*)text + 16) == 0;
+    }
+
+    internal static unsafe uint Length(std.ej* text)
+    {
+        return (uint)(*(int*)((byte*)text + 16));
+    }
+
+    internal static unsafe void PushBack(std.ej* text, sbyte _Ch)
+    {
+        int* size = (int*)((byte*)text + 16);
+        int* capacity = (int*)((byte*)text + 20);
+        if (*size == *capacity)
+        {
+            // Growth must happen before the buffer is chosen below, for the same inline-or-heap
+            // reason as the byte version.
+            fdc(text, (uint)*size + 1u, false);
+        }
+        sbyte* buffer = (uint)*capacity >= 16u ? (sbyte*)(*(int*)text) : (sbyte*)text;
+        buffer[*size] = _Ch;
+        *size += 1;
+        // The terminator keeps the text terminated after each push.
+        buffer[*size] = 0;
+    }
+
+    internal static unsafe std.ej* Assign(std.ej* text, std.ej* _Right)
+    {
+        // There is no self-check here. Whole-range assignment of the same object is left to the
+        // helper.
+        return hcu(text, _Right, 0u, uint.MaxValue);
+    }
+
+    internal static unsafe std.ej* CopyAssign(std.ej* text, std.ej* _Right)
+    {
+        // This behaves identically to Assign: the full range of _Right from position 0 is copied.
+        return hcu(text, _Right, 0u, uint.MaxValue);
+    }
+}
