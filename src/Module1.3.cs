@@ -125,7 +125,7 @@ SwapPowerAmp(fw._SPowerAmp* Val)
 
         for (int i = 0, loopTo1 = 10 - 1; i <= loopTo1; i++)
             Val->GainPol[i] = (short)htons((ushort)Val->GainPol[i]);
-        evp(&Val->DatabaseInfo);
+        HtonDataBaseInfo(&Val->DatabaseInfo);
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]

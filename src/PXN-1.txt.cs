@@ -10,8 +10,8 @@ internal partial class Module1
     internal static unsafe void HtonVoipRx(fw._SVoipRx* Val)
     {
         byte* p = (byte*)Val;
-        // The text field is bounded but never byte-swapped.
-        CheckLenString((char*)(p + 4), 16u);
+        // The name is swapped too, unit by unit up to its terminator.
+        eta((char*)(p + 4), 16u);
         //'Quote C byte order as Network byte order is defined as big-endian 
         *(int*)p = (int)htonl((uint)*(int*)p);
         *(short*)(p + 39) = (short)htons((ushort)*(short*)(p + 39));
@@ -26,7 +26,7 @@ internal partial class Module1
 
     /// <summary>
     /// Returns true only when the length at offset 0 is at least 46, the text at 4 passes
-    /// CheckString, the flag at 38 is 0 or 1, the levels at 39, 41 and 43 each lie in -6500..2000
+    /// esc, the flag at 38 is 0 or 1, the levels at 39, 41 and 43 each lie in -6500..2000
     /// with the third not above the second, and the flag at 45 is 0 or 1. ErrorCode only separates
     /// pass from fail, and a later failing check overwrites an earlier code.
     /// </summary>
@@ -39,7 +39,7 @@ internal partial class Module1
         {
             ErrorCode = 1;
         }
-        if (!CheckString((char*)(p + 4)))
+        if (!esc((char*)(p + 4)))
         {
             ErrorCode = 2;
         }
@@ -70,7 +70,7 @@ internal partial class Module1
     internal static unsafe void HtonVoipTx(fw._SVoipTx* Val)
     {
         byte* p = (byte*)Val;
-        CheckLenString((char*)(p + 4), 16u);
+        eta((char*)(p + 4), 16u);
         //'Quote C byte order as Network byte order is defined as big-endian 
         *(int*)p = (int)htonl((uint)*(int*)p);
         *(short*)(p + 39) = (short)htons((ushort)*(short*)(p + 39));
@@ -359,16 +359,17 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Swaps nothing; it only bounds the four text fields at 2, 36, 70 and 104. The line input,
-    /// microphone and output records embed this block at offset 45 and convert it through here.
+    /// Swaps the four wide text fields at 2, 36, 70 and 104, each up to its terminator. The line
+    /// input, microphone and output records embed this block at offset 45 and convert it through
+    /// here.
     /// </summary>
     internal static unsafe void HtonDataBaseInfo(fw._SDataBaseInfo* Val)
     {
         byte* p = (byte*)Val;
-        CheckLenString((char*)(p + 2), 16u);
-        CheckLenString((char*)(p + 36), 16u);
-        CheckLenString((char*)(p + 70), 16u);
-        CheckLenString((char*)(p + 104), 19u);
+        eta((char*)(p + 2), 16u);
+        eta((char*)(p + 36), 16u);
+        eta((char*)(p + 70), 16u);
+        eta((char*)(p + 104), 19u);
     }
 
     /// <summary>
@@ -424,7 +425,7 @@ internal partial class Module1
         {
             ErrorCode = 3;
         }
-        if (!CheckString((char*)(p + 4)))
+        if (!esc((char*)(p + 4)))
         {
             ErrorCode = 4;
         }
@@ -450,7 +451,7 @@ internal partial class Module1
     internal static unsafe void HtonLineInput(fw._SLineInput* Val)
     {
         byte* p = (byte*)Val;
-        CheckLenString((char*)(p + 4), 16u);
+        eta((char*)(p + 4), 16u);
         //'Quote C byte order as Network byte order is defined as big-endian 
         *(int*)p = (int)htonl((uint)*(int*)p);
         *(short*)(p + 39) = (short)htons((ushort)*(short*)(p + 39));
@@ -481,7 +482,7 @@ internal partial class Module1
         {
             ErrorCode = 3;
         }
-        if (!CheckString((char*)(p + 4)))
+        if (!esc((char*)(p + 4)))
         {
             ErrorCode = 4;
         }
@@ -675,7 +676,7 @@ internal partial class Module1
     internal static unsafe void HtonMicrophone(fw._SMicrophone* Val)
     {
         byte* p = (byte*)Val;
-        CheckLenString((char*)(p + 4), 16u);
+        eta((char*)(p + 4), 16u);
         //'Quote C byte order as Network byte order is defined as big-endian 
         *(int*)p = (int)htonl((uint)*(int*)p);
         *(short*)(p + 39) = (short)htons((ushort)*(short*)(p + 39));
@@ -705,7 +706,7 @@ internal partial class Module1
         {
             ErrorCode = 1;
         }
-        if (!CheckString((char*)(p + 4)))
+        if (!esc((char*)(p + 4)))
         {
             ErrorCode = 3;
         }
@@ -731,7 +732,7 @@ internal partial class Module1
     internal static unsafe void HtonOutput(fw._SOutput* Val)
     {
         byte* p = (byte*)Val;
-        CheckLenString((char*)(p + 4), 16u);
+        eta((char*)(p + 4), 16u);
         //'Quote C byte order as Network byte order is defined as big-endian 
         *(int*)p = (int)htonl((uint)*(int*)p);
         *(short*)(p + 39) = (short)htons((ushort)*(short*)(p + 39));
@@ -753,7 +754,7 @@ internal partial class Module1
         {
             ErrorCode = 1;
         }
-        if (!CheckString((char*)(p + 4)))
+        if (!esc((char*)(p + 4)))
         {
             ErrorCode = 2;
         }
@@ -779,7 +780,7 @@ internal partial class Module1
     internal static unsafe void HtonUsbRx(fw._SUSB_Rx* Val)
     {
         byte* p = (byte*)Val;
-        CheckLenString((char*)(p + 4), 16u);
+        eta((char*)(p + 4), 16u);
         //'Quote C byte order as Network byte order is defined as big-endian 
         *(int*)p = (int)htonl((uint)*(int*)p);
         *(short*)(p + 40) = (short)htons((ushort)*(short*)(p + 40));
@@ -799,7 +800,7 @@ internal partial class Module1
         {
             ErrorCode = 1;
         }
-        if (!CheckString((char*)(p + 4)))
+        if (!esc((char*)(p + 4)))
         {
             ErrorCode = 2;
         }
@@ -825,11 +826,38 @@ internal partial class Module1
     internal static unsafe void HtonUsbTx(fw._SUSB_Tx* Val)
     {
         byte* p = (byte*)Val;
-        CheckLenString((char*)(p + 4), 16u);
+        eta((char*)(p + 4), 16u);
         //'Quote C byte order as Network byte order is defined as big-endian 
         *(int*)p = (int)htonl((uint)*(int*)p);
         *(short*)(p + 39) = (short)htons((ushort)*(short*)(p + 39));
         *(short*)(p + 41) = (short)htons((ushort)*(short*)(p + 41));
         *(short*)(p + 43) = (short)htons((ushort)*(short*)(p + 43));
+    }
+
+    /// <summary>
+    /// The dial plan's digit string: at most 15 characters, each a digit. An empty string passes.
+    /// </summary>
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static unsafe bool CheckDigitString(sbyte* Val)
+    {
+        int i = 0;
+        while (Val[i] != 0)
+        {
+            if (i >= 15 || Val[i] < 48 || Val[i] > 57)
+            {
+                return false;
+            }
+            i += 1;
+        }
+        return true;
+    }
+
+    /// <summary>
+    /// A dialling prefix: at most 15 characters of a dial string as esh takes it.
+    /// </summary>
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static unsafe bool CheckPrefixString(sbyte* Val)
+    {
+        return psu(Val, 16) != null && esh(Val);
     }
 }

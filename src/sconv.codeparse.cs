@@ -230,6 +230,24 @@ internal partial class Module1
         return true;
     }
 
+    /// <summary>
+    /// Checks an address as the record holds it, in network order: 0.x.x.x, loopback 127.x.x.x and
+    /// 224.0.0.0 upwards fail, so 0 fails too. With a mask (network order too), the host part may
+    /// be neither all zeros nor all ones; a mask of 0 skips that test.
+    /// </summary>
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static bool esf(UInt32 IpAddr, Int32 Subnet)
+    {
+        UInt32 HostAddr = htonl(IpAddr);
+        UInt32 First = HostAddr >> 24;
+        if ((First == 0) || (First == 127) || (First >= 224))
+        {
+            return false;
+        }
+        UInt32 HostPart = HostAddr & ~htonl(unchecked((UInt32)Subnet));
+        return (Subnet == 0) || ((HostPart != 0) && (HostPart != ~htonl(unchecked((UInt32)Subnet))));
+    }
+
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static bool esg(UInt32 Subnet)
     {
@@ -237,14 +255,13 @@ internal partial class Module1
         Int32 iErr = 0;
         Boolean b = false;
         iErr = 0;
-        // Bits are tested in host order, starting at 0x10000000 and moving down one bit per step.
-        // Once a clear bit has been seen, any later set bit marks the mask invalid. Shifts of 29
-        // or more test no bit, so those steps count as clear.
+        // Bits are tested in host order, from bit 31 down one bit per step. Once a clear bit has
+        // been seen, any later set bit marks the mask invalid.
         Int32 HostBit = unchecked((Int32)(htonl(Subnet)));
         i = 0;
         do
         {
-            if (((268435456 >> i & HostBit) == 0))
+            if (((0x80000000u >> i & unchecked((UInt32)HostBit)) == 0))
             {
                 b = true;
             }
@@ -874,6 +891,15 @@ internal partial class Module1
         {
             return false;
         }
+    }
+
+    /// <summary>
+    /// Looks for the terminator of Val within Count bytes: its address, or null when there is none.
+    /// </summary>
+    internal static unsafe SByte* psu(SByte* Val, Int32 Count)
+    {
+        Int32 i = new ReadOnlySpan<SByte>(Val, Count).IndexOf((SByte)0);
+        return ((i < 0) ? (null) : (Val + i));
     }
 
     internal static unsafe void eth(fw._SSiteWideValues* Val)
