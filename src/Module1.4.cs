@@ -104,7 +104,7 @@ internal partial class Module1
     {
         if ((nint)a != (nint)_Right)
         {
-            Module1.fdb(a, true, 0U);
+            Module1.fnz((std.fa*)a, true, 0U);
             Module1.fku(a, _Right);
         }
         return a;
@@ -150,7 +150,7 @@ internal partial class Module1
         }
         *(int*)((nint)(nint)a + 16) = *(int*)((nint)(nint)_Right + 16);
         *(int*)((nint)(nint)a + 20) = *(int*)((nint)(nint)_Right + 20);
-        Module1.fdb(_Right, false, 0U);
+        Module1.fnz((std.fa*)_Right, false, 0U);
     }
 
     internal static unsafe sbyte* fkv(sbyte* _Val) => _Val;
@@ -423,9 +423,9 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void fmg(sbyte* PPtr, byte l1)
     {
-        // Values without a case below, including everything outside 130–159, keep this default
-        // pair {11, 0}.
-        byte num1 = 11;
+        // Values without a case below, including everything outside 130–159, keep the pair
+        // {l1, 0}, which fmf reads back as l1.
+        byte num1 = l1;
         byte num2 = 0;
         switch (l1 - 130)
         {
@@ -1027,4 +1027,123 @@ internal partial class Module1
     }
 
     internal static unsafe std.hv* fqt(std.hv* a, std.fz* _Right) => a;
+
+    /// <summary>
+    /// The module's allocation of _Count elements of _Sz bytes; a zero count gives null.
+    /// </summary>
+    internal static unsafe void* ezf(uint _Count, uint _Sz, [MarshalAs(UnmanagedType.U1)] bool _Try_aligned_allocation)
+    {
+        if (_Count == 0U)
+            return null;
+        if (uint.MaxValue / _Sz < _Count)
+            throw new OutOfMemoryException();
+        return LowHeap.Allocate(_Count * _Sz);
+    }
+
+    internal static unsafe void ezg(void* _Ptr, uint _Count, uint _Sz) => LowHeap.Release(_Ptr);
+
+    /// <summary>
+    /// True when count more bits fit: the bit position at +20 plus count stays within the byte
+    /// count at +8.
+    /// </summary>
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static unsafe bool fip(vt.CVSimpleStream* a, uint count) => (ulong)*(uint*)((nint)a + 20) + count <= (ulong)*(uint*)((nint)a + 8) * 8UL;
+
+    internal static unsafe sbyte* pro(std.gy* a) => (sbyte*)(*(int*)((nint)a + 4));
+
+    internal static unsafe sbyte* prn(std.gy* a) => (sbyte*)(*(int*)((nint)a + 8));
+
+    internal static unsafe sbyte* prk(std.gy* a) => (sbyte*)(*(int*)((nint)a + 12));
+
+    internal static unsafe sbyte* prl(std.gy* a) => (sbyte*)(*(int*)((nint)a + 20));
+
+    internal static unsafe sbyte* prh(std.gy* a) => (sbyte*)(*(int*)((nint)a + 24));
+
+    internal static unsafe void pri(std.gy* a, sbyte* _First, sbyte* _Next, sbyte* _Last)
+    {
+        *(int*)((nint)a + 4) = (int)_First;
+        *(int*)((nint)a + 8) = (int)_Next;
+        *(int*)((nint)a + 12) = (int)_Last;
+    }
+
+    internal static unsafe void prj(std.gy* a, int _Off) => *(int*)((nint)a + 8) += _Off;
+
+    internal static unsafe void prf(std.gy* a, sbyte* _First, sbyte* _Last)
+    {
+        *(int*)((nint)a + 16) = (int)_First;
+        *(int*)((nint)a + 20) = (int)_First;
+        *(int*)((nint)a + 24) = (int)_Last;
+    }
+
+    /// <summary>
+    /// The string buffer's teardown: its block goes back through fog.
+    /// </summary>
+    internal static unsafe void fne(std.ez* a) => Module1.fog((std.gu*)a);
+
+    /// <summary>
+    /// The stream buffer's teardown: both areas are left empty.
+    /// </summary>
+    internal static unsafe void prc(std.gz* a)
+    {
+        Module1.pri((std.gy*)a, null, null, null);
+        Module1.prf((std.gy*)a, null, null);
+    }
+
+    /// <summary>
+    /// Sets the format flags at +16 that _Mask covers to those of _Newfmtflags; returns the old flags.
+    /// </summary>
+    internal static unsafe int ppr(std.ios_base* a, int _Newfmtflags, int _Mask)
+    {
+        int old = *(int*)((nint)a + 16);
+        *(int*)((nint)a + 16) = old & ~_Mask | _Newfmtflags & _Mask;
+        return old;
+    }
+
+    internal static unsafe int ppr(std.ios_base* a, int _Newfmtflags) => Module1.ppr(a, _Newfmtflags, _Newfmtflags);
+
+    internal static unsafe std.ej* fdd(std.ej* a, sbyte* _Ptr, uint _Count) => (std.ej*)StringReplace(a, _Ptr, _Count, 0U, 1U);
+
+    internal static unsafe void fqo(std.fa* a, uint _Newcap) => StringReserve(a, _Newcap, 1U);
+
+    internal static unsafe void fqf(std.fa* a, sbyte* _First, sbyte* _Last, std.input_iterator_tag __unnamed002)
+    {
+        for (; _First != _Last; ++_First)
+            StringReplace(a, _First, 1U, (uint)*(int*)((nint)a + 16), 1U);
+    }
+
+    // The narrow (_Width 1) and wide (_Width 2) strings share one layout: characters inline while
+    // the capacity at +20 is below 16 bytes' worth, else behind the block pointer at +0.
+    private static unsafe byte* StringChars(void* a, uint _Width) => *(uint*)((nint)a + 20) >= 16U / _Width ? (byte*)(*(int*)a) : (byte*)a;
+
+    /// <summary>
+    /// Makes room for _Newsize characters and a terminator, keeping the contents; a grown block
+    /// has at least half as much room again.
+    /// </summary>
+    private static unsafe void StringReserve(void* a, uint _Newsize, uint _Width)
+    {
+        uint capacity = *(uint*)((nint)a + 20);
+        if (_Newsize <= capacity)
+            return;
+        uint newCapacity = Math.Max(_Newsize | (16U / _Width - 1U), capacity + capacity / 2U);
+        byte* block = (byte*)Module1.ezf(newCapacity + 1U, _Width, true);
+        Module1.memmove(block, StringChars(a, _Width), (*(uint*)((nint)a + 16) + 1U) * _Width);
+        if (capacity >= 16U / _Width)
+            Module1.ezg(StringChars(a, _Width), capacity + 1U, _Width);
+        *(int*)a = (int)block;
+        *(uint*)((nint)a + 20) = newCapacity;
+    }
+
+    /// <summary>
+    /// Puts _Count characters from _Ptr at position _At, which ends the string: _At 0 assigns and
+    /// _At at the size appends.
+    /// </summary>
+    private static unsafe void* StringReplace(void* a, void* _Ptr, uint _Count, uint _At, uint _Width)
+    {
+        StringReserve(a, _At + _Count, _Width);
+        byte* chars = StringChars(a, _Width);
+        Module1.memmove(chars + _At * _Width, _Ptr, _Count * _Width);
+        new Span<byte>(chars + (_At + _Count) * _Width, (int)_Width).Clear();
+        *(uint*)((nint)a + 16) = _At + _Count;
+        return a;
+    }
 }

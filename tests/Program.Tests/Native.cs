@@ -1,6 +1,9 @@
 using System;
 using System.Runtime.InteropServices;
 
+// The tests count the module's heap, so they run one at a time.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 // Zeroed native blocks for the records the tests build, freed when the test ends.
 internal sealed unsafe class Native : IDisposable
 {

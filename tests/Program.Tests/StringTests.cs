@@ -1,0 +1,94 @@
+using System;
+using System.Text;
+using Xunit;
+
+public unsafe class StringTests
+{
+    private static std.ej* NewString()
+    {
+        var s = (std.ej*)Module1.ezf(1, 24, true);
+        Module1.fnz((std.fa*)s, false, 0);
+        return s;
+    }
+
+    private static string Text(std.ej* s)
+    {
+        std.cx first, last;
+        Module1.fkl(s, &first);
+        Module1.fkk(s, &last);
+        return Encoding.ASCII.GetString((byte*)*(int*)&first, Module1.flh(&last, &first));
+    }
+
+    [Fact]
+    public void AssignAppendAndMoveAcrossTheInlineLimit()
+    {
+        var a = NewString();
+        var b = NewString();
+        fixed (byte* shortText = "short\0"u8, longText = "a text well past fifteen\0"u8)
+        {
+            Module1.fdd(a, (sbyte*)shortText);
+            Assert.Equal("short", Text(a));
+            Assert.Equal(15, *(int*)((byte*)a + 20));
+            Module1.fqf((std.fa*)a, (sbyte*)longText, (sbyte*)longText + 7, default(std.forward_iterator_tag));
+            Assert.Equal("shorta text ", Text(a));
+            Module1.fdd(a, (sbyte*)longText);
+            Assert.Equal(24u, Module1.fki(a));
+            Assert.True(*(uint*)((byte*)a + 20) >= 24);
+            Assert.True(Module1.fkx(a, (sbyte*)*(int*)a + 23));
+            Assert.False(Module1.fkx(a, (sbyte*)*(int*)a + 24));
+            int block = *(int*)a;
+            Module1.fkn(b, a);
+            Assert.Equal(block, *(int*)b);
+            Assert.Equal("a text well past fifteen", Text(b));
+            Assert.True(Module1.fmw((std.fa*)a));
+            Module1.fdd(a, (sbyte*)shortText);
+            Module1.fkn(b, a);
+            Assert.Equal("short", Text(b));
+            Assert.Equal(15, *(int*)((byte*)b + 20));
+        }
+        Module1.fnz((std.fa*)a, true, 0);
+        Module1.fnz((std.fa*)b, true, 0);
+        Module1.ezg(a, 1, 24);
+        Module1.ezg(b, 1, 24);
+    }
+
+    [Fact]
+    public void ShrinkKeepsTheHeadAndGivesTheBlockBack()
+    {
+        var a = NewString();
+        fixed (byte* longText = "0123456789abcdefghij\0"u8)
+            Module1.fdd(a, (sbyte*)longText);
+        long before = LowHeap.InUse;
+        Module1.fnz((std.fa*)a, true, 4);
+        Assert.Equal("0123", Text(a));
+        Assert.True(LowHeap.InUse < before);
+        Module1.ezg(a, 1, 24);
+    }
+
+    [Fact]
+    public void WideFillWritesFromTheOffset()
+    {
+        var w = (std.fb*)Module1.ezf(1, 24, true);
+        new Span<byte>(w, 24).Clear();
+        *(int*)((byte*)w + 20) = 7;
+        Module1.fpb(w, 1, 3, 'x');
+        Module1.fpb(w, 5, 1, 'y');
+        Assert.Equal("\0xxx\0y", new string((char*)w, 0, 6));
+        char* chars = (char*)Module1.ezf(4, 2, true);
+        Module1.eyx(chars, 4, 'z');
+        Assert.Equal("zzzz", new string(chars, 0, 4));
+        Module1.ezg(chars, 4, 2);
+        Module1.ezg(w, 1, 24);
+    }
+
+    [Fact]
+    public void ReleasedBlocksAreReusedBelowTwoGigabytes()
+    {
+        void* first = Module1.ezf(3, 40, true);
+        Assert.True((ulong)first < 0x80000000UL);
+        Module1.ezg(first, 3, 40);
+        void* again = Module1.ezf(120, 1, true);
+        Assert.Equal((nint)first, (nint)again);
+        Module1.ezg(again, 120, 1);
+    }
+}
