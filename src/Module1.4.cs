@@ -1134,6 +1134,15 @@ internal partial class Module1
     }
 
     /// <summary>
+    /// Assigns _Count characters of _Right from _Roff, as many as it has.
+    /// </summary>
+    private static unsafe void* StringAssign(void* a, void* _Right, uint _Roff, uint _Count, uint _Width)
+    {
+        uint count = Math.Min(_Count, *(uint*)((nint)_Right + 16) - _Roff);
+        return StringReplace(a, StringChars(_Right, _Width) + _Roff * _Width, count, 0U, _Width);
+    }
+
+    /// <summary>
     /// Puts _Count characters from _Ptr at position _At, which ends the string: _At 0 assigns and
     /// _At at the size appends.
     /// </summary>

@@ -6,12 +6,12 @@ using System.Security;
 internal partial class Module1
 {
 	[SuppressUnmanagedCodeSecurity]
-	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
-	internal static extern unsafe void delete(void* pointer, uint size);
+	[MethodImpl(MethodImplOptions.PreserveSig)]
+	internal static unsafe void delete(void* pointer, uint size) => LowHeap.Release(pointer);
 
 	[SuppressUnmanagedCodeSecurity]
-	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
-	internal static extern unsafe void delete(void* pointer);
+	[MethodImpl(MethodImplOptions.PreserveSig)]
+	internal static unsafe void delete(void* pointer) => LowHeap.Release(pointer);
 
 	internal static unsafe int fqv(sbyte* _First, sbyte* _Last, std.random_access_iterator_tag __unnamed002)
 	{
@@ -735,4 +735,156 @@ internal partial class Module1
 		// Always reports true, whatever the record holds.
 		return true;
 	}
+
+	internal static unsafe std.ej* ptl(std.ej* self, std.ej* _Right) => self == _Right ? self : (std.ej*)StringAssign(self, _Right, 0U, uint.MaxValue, 1U);
+
+	internal static unsafe std.fb* hcn(std.fb* self, std.fb* _Right) => self == _Right ? self : (std.fb*)StringAssign(self, _Right, 0U, uint.MaxValue, 2U);
+
+	/// <summary>
+	/// The byte string that is the base part of a hexbinary.
+	/// </summary>
+	internal static unsafe std.fa* hcj(std.fa* self, std.fa* _Right) => self == _Right ? self : (std.fa*)StringAssign(self, _Right, 0U, uint.MaxValue, 1U);
+
+	internal static unsafe std.fb* fdz(std.fb* self, char* _Ptr, uint _Count) => (std.fb*)StringReplace(self, _Ptr, _Count, 0U, 2U);
+
+	/// <summary>
+	/// A binary command record is good when its header checksum is the one it carries.
+	/// </summary>
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal static unsafe bool exv(fw._sBinCmd1* Cmd) => CalcBinCmdChecksum(Cmd) == Cmd->CheckSum;
+
+	// Each record body copies the fw record into the object at +24.
+	internal static unsafe void fuq(Settings.CDataBaseInfo* self, fw._SDataBaseInfo* Data) => *(fw._SDataBaseInfo*)((nint)self + 24) = *Data;
+
+	internal static unsafe void fuz(Settings.CEbusAudioChannel* self, fw._SEbusAudioChannel* Data) => *(fw._SEbusAudioChannel*)((nint)self + 24) = *Data;
+
+	internal static unsafe void fvg(Settings.CEbusReferenceChannel* self, fw._SEbusReferenceChannel* Data) => *(fw._SEbusReferenceChannel*)((nint)self + 24) = *Data;
+
+	internal static unsafe void fvp(Settings.CEnetValues* self, fw._SEnetValues* Data) => *(fw._SEnetValues*)((nint)self + 24) = *Data;
+
+	internal static unsafe void fvw(Settings.CFader* self, fw._SFader* Data) => *(fw._SFader*)((nint)self + 24) = *Data;
+
+	internal static unsafe void fwm(Settings.CGatingGroup* self, fw._SGatingGroup* Data) => *(fw._SGatingGroup*)((nint)self + 24) = *Data;
+
+	internal static unsafe void fwu(Settings.CLineInput* self, fw._SLineInput* Data) => *(fw._SLineInput*)((nint)self + 24) = *Data;
+
+	internal static unsafe void fyc(Settings.CMicrophone* self, fw._SMicrophone* Data) => *(fw._SMicrophone*)((nint)self + 24) = *Data;
+
+	internal static unsafe void fyt(Settings.COutput* self, fw._SOutput* Data) => *(fw._SOutput*)((nint)self + 24) = *Data;
+
+	internal static unsafe void fzc(Settings.CPAVirtualReference* self, fw._SVirtualReference* Data) => *(fw._SVirtualReference*)((nint)self + 24) = *Data;
+
+	internal static unsafe void fzj(Settings.CPhonebookEntry* self, fw._SPhonebookEntry* Data) => *(fw._SPhonebookEntry*)((nint)self + 24) = *Data;
+
+	internal static unsafe void fzr(Settings.CPowerAmp* self, fw._SPowerAmp* Data) => *(fw._SPowerAmp*)((nint)self + 24) = *Data;
+
+	internal static unsafe void gah(Settings.CProcessingChannel* self, fw._SProcessingChannel* Data) => *(fw._SProcessingChannel*)((nint)self + 24) = *Data;
+
+	internal static unsafe void gbf(Settings.CTelcoRx* self, fw._STelcoRx* Data) => *(fw._STelcoRx*)((nint)self + 24) = *Data;
+
+	internal static unsafe void gbn(Settings.CTelcoTx* self, fw._STelcoTx* Data) => *(fw._STelcoTx*)((nint)self + 24) = *Data;
+
+	internal static unsafe void gbv(Settings.CVoipRx* self, fw._SVoipRx* Data) => *(fw._SVoipRx*)((nint)self + 24) = *Data;
+
+	internal static unsafe void gcc(Settings.CVoipTx* self, fw._SVoipTx* Data) => *(fw._SVoipTx*)((nint)self + 24) = *Data;
+
+	internal static unsafe void gcj(Settings.CGetTLSChunkType* self, fw._SGetTLSChunkType* Data) => *(fw._SGetTLSChunkType*)((nint)self + 24) = *Data;
+
+	internal static unsafe std.rk* hat(std.rk* self, std.rk* _Right) => (std.rk*)VectorAssign(self, _Right, 2U);
+
+	internal static unsafe std.rm* hbn(std.rm* self, std.rm* _Right) => (std.rm*)VectorAssign(self, _Right, 4U);
+
+	/// <summary>
+	/// The filter map: 88-byte nodes holding a ulong key and a CFilter.
+	/// </summary>
+	internal static unsafe std.ug* hvf(std.ug* self, std.ug* _Right) => (std.ug*)TreeAssign(self, _Right, 88U, 72U, null, null);
+
+	/// <summary>
+	/// The matrix element map: 40-byte nodes holding a uint key and a CMatrixElement.
+	/// </summary>
+	internal static unsafe std.ui* hvw(std.ui* self, std.ui* _Right) => (std.ui*)TreeAssign(self, _Right, 40U, 24U, null, null);
+
+	/// <summary>
+	/// A list of strings: 32-byte nodes with the string at +8.
+	/// </summary>
+	internal static unsafe std.rp* gyd(std.rp* self, std.rp* _Right) => (std.rp*)ListAssign(self, _Right, 32U, &CopyString, &DestroyString);
+
+	private static unsafe void CopyString(byte* self, byte* _Right)
+	{
+		fnz((std.fa*)self, false, 0U);
+		ptl((std.ej*)self, (std.ej*)_Right);
+	}
+
+	private static unsafe void DestroyString(byte* self) => fnz((std.fa*)self, true, 0U);
+
+	/// <summary>
+	/// The matrix storage: its count at 4 and its 20-byte elements at 8, copied whole.
+	/// </summary>
+	internal static unsafe boost.numeric.ublas.aay* hwd(boost.numeric.ublas.aay* self, boost.numeric.ublas.aay* _Right)
+	{
+		if (self == _Right)
+			return self;
+		uint count = *(uint*)((nint)_Right + 4);
+		if (count != *(uint*)((nint)self + 4))
+		{
+			ezg((void*)*(int*)((nint)self + 8), *(uint*)((nint)self + 4), 20U);
+			*(int*)((nint)self + 8) = (int)ezf(count, 20U, true);
+			*(uint*)((nint)self + 4) = count;
+		}
+		memmove((void*)*(int*)((nint)self + 8), (void*)*(int*)((nint)_Right + 8), count * 20U);
+		return self;
+	}
+
+	/// <summary>
+	/// Resizes the matrix to _Size1 rows of _Size2 columns; new storage starts zeroed, and with
+	/// _Preserve the elements both sizes share keep their values.
+	/// </summary>
+	internal static unsafe void gxq(boost.numeric.ublas.uy* self, uint _Size1, uint _Size2, [MarshalAs(UnmanagedType.U1)] bool _Preserve)
+	{
+		uint count = _Size1 * _Size2;
+		byte* data = (byte*)ezf(count, 20U, true);
+		new Span<byte>(data, (int)(count * 20U)).Clear();
+		byte* old = (byte*)*(int*)((nint)self + 16);
+		uint oldRows = *(uint*)self;
+		uint oldColumns = *(uint*)((nint)self + 4);
+		for (uint i = 0; _Preserve && i < Math.Min(_Size1, oldRows); i++)
+			memmove(data + i * _Size2 * 20U, old + i * oldColumns * 20U, Math.Min(_Size2, oldColumns) * 20U);
+		ezg(old, *(uint*)((nint)self + 12), 20U);
+		*(int*)((nint)self + 16) = (int)data;
+		*(uint*)((nint)self + 12) = count;
+		*(uint*)self = _Size1;
+		*(uint*)((nint)self + 4) = _Size2;
+	}
+
+	/// <summary>
+	/// Packs the level code and level of each element, row by row, _Inputs rows of _Outputs.
+	/// </summary>
+	internal static unsafe void fxp(Settings.CMatrix* self, uint _Inputs, uint _Outputs, fw._SMatrixValues* Values)
+	{
+		boost.numeric.ublas.uy* matrix = (boost.numeric.ublas.uy*)((nint)self + 32);
+		for (uint i = 0; i < _Inputs; i++)
+			for (uint j = 0; j < _Outputs; j++)
+				Values[i * _Outputs + j] = *(fw._SMatrixValues*)(MatrixElement(matrix, i, j) + 12);
+	}
+
+	// Element (i, j) of a matrix, row by row: the columns at 4 are the row stride, the data at 16.
+	private static unsafe byte* MatrixElement(boost.numeric.ublas.uy* matrix, uint i, uint j) => (byte*)*(int*)((nint)matrix + 16) + (*(uint*)((nint)matrix + 4) * i + j) * 20U;
+
+	/// <summary>
+	/// The reverse of fxp: writes the packed values back into the elements.
+	/// </summary>
+	internal static unsafe void fxq(Settings.CMatrix* self, uint _Inputs, uint _Outputs, fw._SMatrixValues* Values)
+	{
+		boost.numeric.ublas.uy* matrix = (boost.numeric.ublas.uy*)((nint)self + 32);
+		for (uint i = 0; i < _Inputs; i++)
+			for (uint j = 0; j < _Outputs; j++)
+				*(fw._SMatrixValues*)(MatrixElement(matrix, i, j) + 12) = Values[i * _Outputs + j];
+	}
+
+	/// <summary>
+	/// The scratch buffer of _Count bytes that fxk and fxl fill, and its release.
+	/// </summary>
+	internal static unsafe void* pqu(uint _Count) => ezf(_Count, 1U, true);
+
+	internal static unsafe void ppo(void* _Ptr) => delete(_Ptr);
 }

@@ -939,4 +939,216 @@ internal partial class Module1
 		return self;
 	}
 
+	// Each record body copies the fw record into the object at +24.
+	internal static unsafe void gcy(Settings.CVoipDialPlan* self, fw._SVoipDialPlan* Data) => *(fw._SVoipDialPlan*)((nint)self + 24) = *Data;
+
+	internal static unsafe void gdz(Settings.CVirtualReference* self, fw._SVirtualReference* Data) => *(fw._SVirtualReference*)((nint)self + 24) = *Data;
+
+	internal static unsafe void gfa(Settings.CBFMicUnit* self, fw._SBFMicUnitValues* Data) => *(fw._SBFMicUnitValues*)((nint)self + 24) = *Data;
+
+	internal static unsafe void gfi(Settings.CCobraNetValues* self, fw._SCobraNetValues* Data) => *(fw._SCobraNetValues*)((nint)self + 24) = *Data;
+
+	internal static unsafe void gfq(Settings.CDanteValues* self, fw._SDanteValues* Data) => *(fw._SDanteValues*)((nint)self + 24) = *Data;
+
+	internal static unsafe void ggl(Settings.CUSB_Rx* self, fw._SUSB_Rx* Data) => *(fw._SUSB_Rx*)((nint)self + 24) = *Data;
+
+	internal static unsafe void ggt(Settings.CBFMic* self, fw._SBFMic* Data) => *(fw._SBFMic*)((nint)self + 24) = *Data;
+
+	internal static unsafe void ghb(Settings.CUSB_Tx* self, fw._SUSB_Tx* Data) => *(fw._SUSB_Tx*)((nint)self + 24) = *Data;
+
+	internal static unsafe rs* hba(rs* self, rs* _Right) => (rs*)VectorAssign(self, _Right, 2U);
+
+	internal static unsafe rr* hbu(rr* self, rr* _Right) => (rr*)VectorAssign(self, _Right, 1U);
+
+	/// <summary>
+	/// Empties the designer's page-modifier collection and gives its storage back.
+	/// </summary>
+	internal static unsafe void fbk(fw.CXAPPageModCollection* self)
+	{
+		int* v = (int*)self;
+		ezg((void*)v[0], (uint)(v[2] - v[0]) / 4U, 4U);
+		v[0] = v[1] = v[2] = 0;
+	}
+
+	internal static unsafe void hqq(uw* self) => TreeNext(self);
+
+	internal static unsafe void hqr(up* self) => TreeNext(self);
+
+	internal static unsafe int jkj(abs* self) => TreeHead(11824U);
+
+	internal static unsafe int jkp(abw* self) => TreeHead(11824U);
+
+	internal static unsafe int jkv(abz* self) => TreeHead(11824U);
+
+	internal static unsafe int jlb(acc* self) => TreeHead(11824U);
+
+	internal static unsafe int jlh(acf* self) => TreeHead(11824U);
+
+	internal static unsafe int jln(aci* self) => TreeHead(11824U);
+
+	internal static unsafe int jlt(acl* self) => TreeHead(11824U);
+
+	internal static unsafe int jlz(aco* self) => TreeHead(11824U);
+
+	internal static unsafe int jmf(acr* self) => TreeHead(11824U);
+
+	internal static unsafe int jml(acu* self) => TreeHead(11824U);
+
+	internal static unsafe int jmr(acx* self) => TreeHead(11824U);
+
+	internal static unsafe int jmx(ada* self) => TreeHead(11824U);
+
+	internal static unsafe int jnd(ade* self) => TreeHead(11824U);
+
+	internal static unsafe int jnk(adf* self) => TreeHead(72U);
+
+	internal static unsafe int jyh(afs* self) => TreeHead(48U);
+
+	/// <summary>
+	/// Makes the vector at self (first, last, end at 0, 4, 8) an equal, separate copy of _Right.
+	/// </summary>
+	private static unsafe void* VectorAssign(void* self, void* _Right, uint _Elemsize)
+	{
+		int* v = (int*)self;
+		int* r = (int*)_Right;
+		uint bytes = (uint)(r[1] - r[0]);
+		if (self == _Right)
+			return self;
+		if (bytes > (uint)(v[2] - v[0]))
+		{
+			ezg((void*)v[0], (uint)(v[2] - v[0]) / _Elemsize, _Elemsize);
+			v[0] = (int)ezf(bytes / _Elemsize, _Elemsize, true);
+			v[2] = v[0] + (int)bytes;
+		}
+		memmove((void*)v[0], (void*)r[0], bytes);
+		v[1] = v[0] + (int)bytes;
+		return self;
+	}
+
+	// Trees: a node holds left, parent and right at 0, 4 and 8, its colour at 12 (1 black), isnil
+	// at 13 and its value from 16. The head node is nil; its parent is the root, its left and right
+	// the first and the last node.
+	private static unsafe int TreeHead(uint _Nodesize)
+	{
+		int* head = (int*)ezf(1U, _Nodesize, true);
+		head[0] = head[1] = head[2] = (int)head;
+		*((byte*)head + 12) = 1;
+		*((byte*)head + 13) = 1;
+		return (int)head;
+	}
+
+	private static unsafe byte* TreeLink(byte* node, int _Offset) => (byte*)*(int*)(node + _Offset);
+
+	/// <summary>
+	/// Steps the iterator at self to the next node in order; the head stays where it is.
+	/// </summary>
+	private static unsafe void TreeNext(void* self)
+	{
+		byte* node = (byte*)*(int*)self;
+		if (node[13] != 0)
+			return;
+		if (TreeLink(node, 8)[13] == 0)
+		{
+			for (node = TreeLink(node, 8); TreeLink(node, 0)[13] == 0; node = TreeLink(node, 0))
+			{
+			}
+		}
+		else
+		{
+			byte* parent;
+			while ((parent = TreeLink(node, 4))[13] == 0 && node == TreeLink(parent, 8))
+				node = parent;
+			node = parent;
+		}
+		*(int*)self = (int)node;
+	}
+
+	/// <summary>
+	/// Frees node and everything below it, each value through _Destroy when there is one.
+	/// </summary>
+	private static unsafe void TreeErase(byte* node, uint _Nodesize, delegate*<byte*, void> _Destroy)
+	{
+		while (node[13] == 0)
+		{
+			TreeErase(TreeLink(node, 8), _Nodesize, _Destroy);
+			byte* left = TreeLink(node, 0);
+			if (_Destroy != null)
+				_Destroy(node + 16);
+			ezg(node, 1U, _Nodesize);
+			node = left;
+		}
+	}
+
+	private static unsafe byte* TreeCopy(byte* node, byte* parent, byte* head, uint _Nodesize, uint _Valuesize, delegate*<byte*, byte*, void> _Copy)
+	{
+		if (node[13] != 0)
+			return head;
+		byte* copy = (byte*)ezf(1U, _Nodesize, true);
+		*(int*)(copy + 4) = (int)parent;
+		*(short*)(copy + 12) = *(byte*)(node + 12);
+		if (_Copy != null)
+			_Copy(copy + 16, node + 16);
+		else
+			memmove(copy + 16, node + 16, _Valuesize);
+		*(int*)copy = (int)TreeCopy(TreeLink(node, 0), copy, head, _Nodesize, _Valuesize, _Copy);
+		*(int*)(copy + 8) = (int)TreeCopy(TreeLink(node, 8), copy, head, _Nodesize, _Valuesize, _Copy);
+		return copy;
+	}
+
+	/// <summary>
+	/// Makes the tree at self an equal, separate copy of _Right, node for node: its own nodes are
+	/// freed first (a tree not yet built gets its head), and each value is copied through _Copy,
+	/// or byte for byte when there is none.
+	/// </summary>
+	private static unsafe void* TreeAssign(void* self, void* _Right, uint _Nodesize, uint _Valuesize, delegate*<byte*, byte*, void> _Copy, delegate*<byte*, void> _Destroy)
+	{
+		if (self == _Right)
+			return self;
+		if (*(int*)self == 0)
+			*(int*)self = TreeHead(_Nodesize);
+		byte* head = (byte*)*(int*)self;
+		TreeErase(TreeLink(head, 4), _Nodesize, _Destroy);
+		byte* root = TreeCopy(TreeLink((byte*)*(int*)_Right, 4), head, head, _Nodesize, _Valuesize, _Copy);
+		byte* first = root;
+		byte* last = root;
+		while (first[13] == 0 && TreeLink(first, 0)[13] == 0)
+			first = TreeLink(first, 0);
+		while (last[13] == 0 && TreeLink(last, 8)[13] == 0)
+			last = TreeLink(last, 8);
+		*(int*)head = (int)first;
+		*(int*)(head + 4) = (int)root;
+		*(int*)(head + 8) = (int)last;
+		*(int*)((nint)self + 4) = *(int*)((nint)_Right + 4);
+		return self;
+	}
+
+	/// <summary>
+	/// Makes the list at self (head node at 0, size at 4; a node holds next and previous at 0 and 4,
+	/// its value from 8) an equal, separate copy of _Right, each value copied through _Copy.
+	/// </summary>
+	private static unsafe void* ListAssign(void* self, void* _Right, uint _Nodesize, delegate*<byte*, byte*, void> _Copy, delegate*<byte*, void> _Destroy)
+	{
+		if (self == _Right)
+			return self;
+		byte* head = (byte*)*(int*)self;
+		for (byte* node = TreeLink(head, 0), next; node != head; node = next)
+		{
+			next = TreeLink(node, 0);
+			_Destroy(node + 8);
+			ezg(node, 1U, _Nodesize);
+		}
+		*(int*)head = *(int*)(head + 4) = (int)head;
+		byte* rightHead = (byte*)*(int*)_Right;
+		for (byte* node = TreeLink(rightHead, 0); node != rightHead; node = TreeLink(node, 0))
+		{
+			byte* copy = (byte*)ezf(1U, _Nodesize, true);
+			_Copy(copy + 8, node + 8);
+			*(int*)copy = (int)head;
+			*(int*)(copy + 4) = *(int*)(head + 4);
+			*(int*)TreeLink(head, 4) = (int)copy;
+			*(int*)(head + 4) = (int)copy;
+		}
+		*(int*)((nint)self + 4) = *(int*)((nint)_Right + 4);
+		return self;
+	}
 }

@@ -258,7 +258,7 @@ namespace fw
     [StructLayout(LayoutKind.Sequential, Pack = 1, Size = 190)] internal struct _SOutput { }
     [StructLayout(LayoutKind.Sequential, Pack = 1, Size = 46)] internal struct _SUSB_Rx { }
     [StructLayout(LayoutKind.Sequential, Pack = 1, Size = 46)] internal struct _SUSB_Tx { }
-    [StructLayout(LayoutKind.Sequential, Pack = 1, Size = 22)] internal struct _SEnetValues { }
+    [StructLayout(LayoutKind.Sequential, Pack = 1, Size = 86)] internal struct _SEnetValues { }
     [StructLayout(LayoutKind.Sequential, Pack = 1, Size = 150)] internal struct _SBFMic { }
     [StructLayout(LayoutKind.Sequential, Pack = 1, Size = 2058)] internal struct _SBFMicUnitValues { }
     [StructLayout(LayoutKind.Sequential, Pack = 1, Size = 408)] internal struct _SCobraNetValues { }
@@ -266,4 +266,27 @@ namespace fw
     [StructLayout(LayoutKind.Sequential, Pack = 1, Size = 451)] internal struct _SUnitValues { }
     [StructLayout(LayoutKind.Sequential, Pack = 1, Size = 962)] internal struct _SSiteWideValues { }
     [StructLayout(LayoutKind.Sequential, Pack = 1, Size = 1024)] internal struct _SSnmpContactInfo { }
+    [StructLayout(LayoutKind.Sequential, Pack = 1, Size = 8168)] internal struct _SGetTLSChunkType { }
+
+    // The unit types, as the matrix and record checks number them.
+    internal enum ETypeId
+    {
+        UnitTypeUnknown = 0,
+        UnitType880 = 1,
+        UnitTypeCCM_TH20 = 2,
+        UnitType840T = 3,
+        UnitType8i = 10,
+        UnitType880T = 13,
+        UnitTypeCCM_VH20 = 14,
+        UnitType880_TA = 16,
+        UnitTypeCCS_SR1212 = 17,
+        UnitTypeCCS_SR1212_A = 18,
+        UnitTypeUCC_CobraNet = 19,
+        UnitTypeUCC_CT8000 = 20,
+        UnitTypeUccDante = 22,
+        UnitTypeUCC_BeamFormer = 23,
+    }
+
+    // A designer's page modifiers: a vector of their addresses (first, last, end at 0, 4, 8).
+    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct CXAPPageModCollection { }
 }

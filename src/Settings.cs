@@ -1,0 +1,53 @@
+using System.Runtime.InteropServices;
+
+// The settings objects. A record object keeps an 8-byte value at +8, its fw record at +24, the
+// channel byte right after the record and the type id in the next int, then its strings and
+// containers. Each is declared with its 32-bit size: map nodes hold it at +24 behind a 16-byte
+// node and an 8-byte key, and a unit holds its blocks at fixed offsets.
+namespace Settings
+{
+    [StructLayout(LayoutKind.Sequential, Size = 280)] internal struct CDataBaseInfo { }
+    [StructLayout(LayoutKind.Sequential, Size = 160)] internal struct CEbusAudioChannel { }
+    [StructLayout(LayoutKind.Sequential, Size = 112)] internal struct CEbusReferenceChannel { }
+    [StructLayout(LayoutKind.Sequential, Size = 176)] internal struct CEnetValues { }
+    [StructLayout(LayoutKind.Sequential, Size = 128)] internal struct CFader { }
+    [StructLayout(LayoutKind.Sequential, Size = 64)] internal struct CFilter { }
+    [StructLayout(LayoutKind.Sequential, Size = 120)] internal struct CGatingGroup { }
+    [StructLayout(LayoutKind.Sequential, Size = 568)] internal struct CLineInput { }
+    [StructLayout(LayoutKind.Sequential, Size = 120)] internal struct CMacro { }
+    [StructLayout(LayoutKind.Sequential, Size = 72)] internal struct CMatrix { }
+    [StructLayout(LayoutKind.Sequential, Size = 20)] internal struct CMatrixElement { }
+    [StructLayout(LayoutKind.Sequential, Size = 688)] internal struct CMicrophone { }
+    [StructLayout(LayoutKind.Sequential, Size = 552)] internal struct COutput { }
+    [StructLayout(LayoutKind.Sequential, Size = 104)] internal struct CPAVirtualReference { }
+    [StructLayout(LayoutKind.Sequential, Size = 160)] internal struct CPhonebookEntry { }
+    [StructLayout(LayoutKind.Sequential, Size = 952)] internal struct CPowerAmp { }
+    [StructLayout(LayoutKind.Sequential, Size = 120)] internal struct CPreset { }
+    [StructLayout(LayoutKind.Sequential, Size = 176)] internal struct CProcessingChannel { }
+    [StructLayout(LayoutKind.Sequential, Size = 776)] internal struct CSiteWideValues { }
+    [StructLayout(LayoutKind.Sequential, Size = 384)] internal struct CTelcoRx { }
+    [StructLayout(LayoutKind.Sequential, Size = 128)] internal struct CTelcoTx { }
+    [StructLayout(LayoutKind.Sequential, Size = 464)] internal struct CVoipRx { }
+    [StructLayout(LayoutKind.Sequential, Size = 128)] internal struct CVoipTx { }
+    [StructLayout(LayoutKind.Sequential, Size = 8256)] internal struct CGetTLSChunkType { }
+    [StructLayout(LayoutKind.Sequential, Size = 40)] internal struct CBinCmd1 { }
+    [StructLayout(LayoutKind.Sequential, Size = 480)] internal struct CVoipDialPlan { }
+    [StructLayout(LayoutKind.Sequential, Size = 104)] internal struct CVirtualReference { }
+    [StructLayout(LayoutKind.Sequential, Size = 2264)] internal struct CBFMicUnit { }
+    [StructLayout(LayoutKind.Sequential, Size = 856)] internal struct CCobraNetValues { }
+    [StructLayout(LayoutKind.Sequential, Size = 1504)] internal struct CDanteValues { }
+    [StructLayout(LayoutKind.Sequential, Size = 128)] internal struct CUSB_Rx { }
+    [StructLayout(LayoutKind.Sequential, Size = 128)] internal struct CUSB_Tx { }
+    [StructLayout(LayoutKind.Sequential, Size = 352)] internal struct CBFMic { }
+    [StructLayout(LayoutKind.Sequential, Size = 48)] internal struct CWebDesigner { }
+    internal struct CSysConfigValues { }
+    internal struct CSiteRefSel { }
+
+    // A byte string at 0 and a string at 24, 72 bytes apart where the site values hold three.
+    [StructLayout(LayoutKind.Sequential, Size = 72)] internal struct hexbinary { }
+
+    // Messages carrying a channel and a type id.
+    [StructLayout(LayoutKind.Sequential, Size = 76)] internal struct zi { }
+    [StructLayout(LayoutKind.Sequential, Size = 180)] internal struct zj { }
+    [StructLayout(LayoutKind.Sequential, Size = 76)] internal struct zk { }
+}
