@@ -1188,4 +1188,9 @@ internal partial class Module1
     internal static unsafe void knd(std.hv* A_0, std.hv* A_1, std.dk A_2)
     {
     }
+
+    /// <summary>
+    /// The head node of a new matrix element map (40-byte nodes).
+    /// </summary>
+    internal static unsafe int jzv(std.ahc* tree) => TreeHead(40u);
 }

@@ -1402,4 +1402,28 @@ internal partial class Module1
 	{
 		return obj;
 	}
+
+	// Lower bounds of the short- and int-keyed maps, by their comparers lkw and llc.
+	internal unsafe static int lte(zv* tree, short* _Keyval) => TreeLowerBound(tree, _Keyval, (delegate*<void*, void*, void*, bool>)(delegate*<agb*, short*, short*, bool>)&lkw);
+
+	internal unsafe static int ltf(ud* tree, short* _Keyval) => TreeLowerBound(tree, _Keyval, (delegate*<void*, void*, void*, bool>)(delegate*<agb*, short*, short*, bool>)&lkw);
+
+	internal unsafe static int ltg(aad* tree, int* _Keyval) => TreeLowerBound(tree, _Keyval, (delegate*<void*, void*, void*, bool>)(delegate*<agn*, int*, int*, bool>)&llc);
+
+	/// <summary>
+	/// The serialization wrapper's base holds nothing to set up.
+	/// </summary>
+	internal unsafe static void lle(boost.att* obj)
+	{
+	}
+
+	/// <summary>
+	/// Copies [_First, _Last) to _Dest element by element, front to back; returns the end written.
+	/// </summary>
+	internal unsafe static Settings.CMatrixElement* lyz(Settings.CMatrixElement* _First, Settings.CMatrixElement* _Last, Settings.CMatrixElement* _Dest, _General_ptr_iterator_tag __unnamed003)
+	{
+		for (; _First != _Last; ++_First, ++_Dest)
+			*_Dest = *_First;
+		return _Dest;
+	}
 }

@@ -864,11 +864,8 @@ internal partial class Module1
 		boost.numeric.ublas.uy* matrix = (boost.numeric.ublas.uy*)((nint)self + 32);
 		for (uint i = 0; i < _Inputs; i++)
 			for (uint j = 0; j < _Outputs; j++)
-				Values[i * _Outputs + j] = *(fw._SMatrixValues*)(MatrixElement(matrix, i, j) + 12);
+				Values[i * _Outputs + j] = *(fw._SMatrixValues*)((byte*)ElementAt(matrix, i, j) + 12);
 	}
-
-	// Element (i, j) of a matrix, row by row: the columns at 4 are the row stride, the data at 16.
-	private static unsafe byte* MatrixElement(boost.numeric.ublas.uy* matrix, uint i, uint j) => (byte*)*(int*)((nint)matrix + 16) + (*(uint*)((nint)matrix + 4) * i + j) * 20U;
 
 	/// <summary>
 	/// The reverse of fxp: writes the packed values back into the elements.
@@ -878,7 +875,7 @@ internal partial class Module1
 		boost.numeric.ublas.uy* matrix = (boost.numeric.ublas.uy*)((nint)self + 32);
 		for (uint i = 0; i < _Inputs; i++)
 			for (uint j = 0; j < _Outputs; j++)
-				*(fw._SMatrixValues*)(MatrixElement(matrix, i, j) + 12) = Values[i * _Outputs + j];
+				*(fw._SMatrixValues*)((byte*)ElementAt(matrix, i, j) + 12) = Values[i * _Outputs + j];
 	}
 
 	/// <summary>

@@ -1151,4 +1151,26 @@ internal partial class Module1
 		*(int*)((nint)self + 4) = *(int*)((nint)_Right + 4);
 		return self;
 	}
+
+	/// <summary>
+	/// The first node whose key (at +16) _Isless does not put before _Keyval, or the head when
+	/// there is none: a lower bound.
+	/// </summary>
+	private static unsafe int TreeLowerBound(void* tree, void* _Keyval, delegate*<void*, void*, void*, bool> _Isless)
+	{
+		byte* where = (byte*)*(int*)tree;
+		for (byte* node = TreeLink(where, 4); node[13] == 0;)
+		{
+			if (_Isless(tree, node + 16, _Keyval))
+			{
+				node = TreeLink(node, 8);
+			}
+			else
+			{
+				where = node;
+				node = TreeLink(node, 0);
+			}
+		}
+		return (int)where;
+	}
 }

@@ -1027,12 +1027,14 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// The target is emptied first. Then count elements are copied from _Right's data word with a
-    /// step of 1. The count is read from _Right at call time.
+    /// Unless _Right is the target itself, the target is emptied and its storage freed first. Then
+    /// count elements are copied from _Right's data word with a step of 1.
     /// </summary>
     internal static unsafe std.abi* Assign(std.abi* container, std.abi* _Right)
     {
-        hyq(container, false);
+        if (container == _Right)
+            return container;
+        hyq(container, true);
         hyr(container, (uint)(*(int*)((byte*)_Right + 4)), *(int*)_Right, 1u);
         return container;
     }
@@ -1204,4 +1206,113 @@ internal partial class Module1
         // This behaves identically to Assign: the full range of _Right from position 0 is copied.
         return hcu(text, _Right, 0u, uint.MaxValue);
     }
+
+    // String helpers the texts above call: room, substring assignment and appending.
+    internal static unsafe void foa(std.fa* text, uint _Newsize, bool _Trim) => StringGrow(text, _Newsize, _Trim);
+
+    internal static unsafe void fdc(std.ej* text, uint _Newsize, bool _Trim) => StringGrow(text, _Newsize, _Trim);
+
+    private static unsafe void StringGrow(void* text, uint _Newsize, bool _Trim)
+    {
+        if (_Trim && _Newsize < 16u)
+            fnz((std.fa*)text, true, System.Math.Min(_Newsize, *(uint*)((byte*)text + 16)));
+        else
+            StringReserve(text, _Newsize, 1u);
+    }
+
+    internal static unsafe std.fa* foy(std.fa* text, std.fa* _Right, uint _Roff, uint _Count) => (std.fa*)StringAssign(text, _Right, _Roff, _Count, 1u);
+
+    internal static unsafe std.ej* hcu(std.ej* text, std.ej* _Right, uint _Roff, uint _Count) => (std.ej*)StringAssign(text, _Right, _Roff, _Count, 1u);
+
+    internal static unsafe std.fb* fdz(std.fb* text, std.fb* _Right, uint _Roff, uint _Count) => (std.fb*)StringAssign(text, _Right, _Roff, _Count, 2u);
+
+    internal static unsafe std.fb* hcm(std.fb* text, char* _Ptr, uint _Count) => (std.fb*)StringReplace(text, _Ptr, _Count, *(uint*)((byte*)text + 16), 2u);
+
+    // Iterator steps of the short-keyed maps and of the matrix element map.
+    internal static unsafe void hsa(std.ut* iterator) => TreeNext(iterator);
+
+    internal static unsafe void hrz(std.us* iterator) => TreeNext(iterator);
+
+    internal static unsafe void hvh(std.agy* iterator) => TreeNext(iterator);
+
+    // Head nodes of new maps, by node size: short keys (44), short keys to system values (80), int
+    // keys (44), ulong keys to filters (88).
+    internal static unsafe int jys(std.aga* tree) => TreeHead(44u);
+
+    internal static unsafe int jyy(std.agf* tree) => TreeHead(80u);
+
+    internal static unsafe int jzg(std.agm* tree) => TreeHead(44u);
+
+    internal static unsafe int jzo(std.agx* tree) => TreeHead(88u);
+
+    /// <summary>
+    /// A new 32-byte list node linked to _Next and _Prev, or to itself when they are 0: the head of
+    /// a new list.
+    /// </summary>
+    internal static unsafe int kab(std.ahh* list, int _Next, int _Prev)
+    {
+        int* node = (int*)ezf(1u, 32u, true);
+        node[0] = _Next != 0 ? _Next : (int)node;
+        node[1] = _Prev != 0 ? _Prev : (int)node;
+        return (int)node;
+    }
+
+    /// <summary>
+    /// Copy-constructs the map of short keys to system values (80-byte nodes) into raw memory.
+    /// </summary>
+    internal static unsafe void htc(std.ud* container, std.ud* _Right)
+    {
+        *(int*)container = 0;
+        TreeAssign(container, _Right, 80u, 64u, null, null);
+    }
+
+    // Vector teardown: the storage is freed and the three words cleared.
+    internal static unsafe void hxa(std.rk* vector) => VectorFree(vector, 2u);
+
+    internal static unsafe void hxk(std.rs* vector) => VectorFree(vector, 2u);
+
+    internal static unsafe void hxs(std.rq* vector) => VectorFree(vector, 4u);
+
+    internal static unsafe void hyb(std.rm* vector) => VectorFree(vector, 4u);
+
+    internal static unsafe void hyj(std.rr* vector) => VectorFree(vector, 1u);
+
+    private static unsafe void VectorFree(void* vector, uint _Elemsize)
+    {
+        int* v = (int*)vector;
+        ezg((void*)v[0], (uint)(v[2] - v[0]) / _Elemsize, _Elemsize);
+        v[0] = v[1] = v[2] = 0;
+    }
+
+    /// <summary>
+    /// Empties the buffer of 4-byte values; with _Constructed its storage is freed.
+    /// </summary>
+    internal static unsafe void hyq(std.abi* container, bool _Constructed)
+    {
+        if (_Constructed)
+            ezg((void*)*(int*)container, *(uint*)((byte*)container + 4), 4u);
+        *(int*)container = 0;
+        *(int*)((byte*)container + 4) = 0;
+    }
+
+    /// <summary>
+    /// Grows the buffer to _Newsize values: those it held are kept, the rest are taken from _Ptr a
+    /// step of _Inc apart, or zeroed when _Ptr is 0.
+    /// </summary>
+    internal static unsafe void hyr(std.abi* container, uint _Newsize, int _Ptr, uint _Inc)
+    {
+        int* data = (int*)ezf(_Newsize, 4u, true);
+        int* old = (int*)*(int*)container;
+        uint kept = System.Math.Min(*(uint*)((byte*)container + 4), _Newsize);
+        for (uint i = 0; i < _Newsize; i++)
+            data[i] = i < kept ? old[i] : _Ptr != 0 ? ((int*)_Ptr)[(i - kept) * _Inc] : 0;
+        ezg(old, *(uint*)((byte*)container + 4), 4u);
+        *(int*)container = (int)data;
+        *(uint*)((byte*)container + 4) = _Newsize;
+    }
+
+    /// <summary>
+    /// Takes the address of the error info container; nothing here creates one to count.
+    /// </summary>
+    internal static unsafe void hzb(boost.exception_detail.fy* pointer, int _Px) => *(int*)pointer = _Px;
 }

@@ -16,10 +16,10 @@ internal partial class Module1
             {
                 // The right subtree, linked at offset 8, is emptied first while this node is still
                 // allocated and its link can still be read.
-                jsn(self, *(std.aed**)((int)ind + 8));
+                jsn(self, (std.aed*)*(int*)((int)ind + 8));
                 // The left link at offset 0 is read before the node is released. Reading it after
                 // ezg would touch freed storage.
-                ind = *(std.aed**)ind;
+                ind = (std.aed*)*(int*)ind;
                 // The payload starts at offset 16 and the CMicrophone sits 8 bytes into it, at
                 // offset 24. It is torn down before its storage goes.
                 fye((Settings.CMicrophone*)((int)_Rootnode + 16 + 8));
@@ -119,8 +119,8 @@ internal partial class Module1
         {
             do
             {
-                jta(self, *(std.aeg**)((int)ind + 8));
-                ind = *(std.aeg**)ind;
+                jta(self, (std.aeg*)*(int*)((int)ind + 8));
+                ind = (std.aeg*)*(int*)ind;
                 // Unlike jsn, the payload is passed from offset 16 itself, with no extra 8-byte
                 // shift.
                 lup((std.yi*)((int)_Rootnode + 16), 0u);
@@ -194,8 +194,8 @@ internal partial class Module1
         {
             do
             {
-                jtn(self, *(std.aej**)((int)ind + 8));
-                ind = *(std.aej**)ind;
+                jtn(self, (std.aej*)*(int*)((int)ind + 8));
+                ind = (std.aej*)*(int*)ind;
                 luq((std.yl*)((int)_Rootnode + 16), 0u);
                 ezg(_Rootnode, 1u, 152u);
                 _Rootnode = ind;
@@ -264,8 +264,8 @@ internal partial class Module1
         {
             do
             {
-                jua(self, *(std.aem**)((int)ind + 8));
-                ind = *(std.aem**)ind;
+                jua(self, (std.aem*)*(int*)((int)ind + 8));
+                ind = (std.aem*)*(int*)ind;
                 lur((std.yo*)((int)_Rootnode + 16), 0u);
                 ezg(_Rootnode, 1u, 128u);
                 _Rootnode = ind;
@@ -385,8 +385,8 @@ internal partial class Module1
         {
             do
             {
-                jva(self, *(std.aes**)((int)ind + 8));
-                ind = *(std.aes**)ind;
+                jva(self, (std.aes*)*(int*)((int)ind + 8));
+                ind = (std.aes*)*(int*)ind;
                 gab((Settings.CPreset*)((int)_Rootnode + 16 + 8));
                 ezg(_Rootnode, 1u, 144u);
                 _Rootnode = ind;
@@ -455,8 +455,8 @@ internal partial class Module1
         {
             do
             {
-                jvn(self, *(std.aev**)((int)ind + 8));
-                ind = *(std.aev**)ind;
+                jvn(self, (std.aev*)*(int*)((int)ind + 8));
+                ind = (std.aev*)*(int*)ind;
                 fwy((Settings.CMacro*)((int)_Rootnode + 16 + 8));
                 ezg(_Rootnode, 1u, 144u);
                 _Rootnode = ind;
@@ -529,8 +529,8 @@ internal partial class Module1
         {
             do
             {
-                jwa(self, *(std.aey**)((int)ind + 8));
-                ind = *(std.aey**)ind;
+                jwa(self, (std.aey*)*(int*)((int)ind + 8));
+                ind = (std.aey*)*(int*)ind;
                 fww((Settings.CLineInput*)((int)_Rootnode + 16 + 8));
                 ezg(_Rootnode, 1u, 592u);
                 _Rootnode = ind;
@@ -599,8 +599,8 @@ internal partial class Module1
         {
             do
             {
-                jwn(self, *(std.afb**)((int)ind + 8));
-                ind = *(std.afb**)ind;
+                jwn(self, (std.afb*)*(int*)((int)ind + 8));
+                ind = (std.afb*)*(int*)ind;
                 luw((std.zd*)((int)_Rootnode + 16), 0u);
                 ezg(_Rootnode, 1u, 136u);
                 _Rootnode = ind;
@@ -669,8 +669,8 @@ internal partial class Module1
         {
             do
             {
-                jxa(self, *(std.afe**)((int)ind + 8));
-                ind = *(std.afe**)ind;
+                jxa(self, (std.afe*)*(int*)((int)ind + 8));
+                ind = (std.afe*)*(int*)ind;
                 lux((std.zg*)((int)_Rootnode + 16), 0u);
                 ezg(_Rootnode, 1u, 184u);
                 _Rootnode = ind;
@@ -791,8 +791,8 @@ internal partial class Module1
         {
             do
             {
-                jxu(self, *(std.amm**)((int)ind + 8));
-                ind = *(std.amm**)ind;
+                jxu(self, (std.amm*)*(int*)((int)ind + 8));
+                ind = (std.amm*)*(int*)ind;
                 ezg(_Rootnode, 1u, 24u);
                 _Rootnode = ind;
             }
@@ -1392,5 +1392,263 @@ internal partial class Module1
     internal static unsafe std.acv* keu(std.aoo* self, uint _Count)
     {
         return (std.acv*)ezf(_Count, 11824u, true);
+    }
+
+    // The destructors the teardown walks call: each gives back what its object holds. Strings are
+    // left empty and inline, vectors and maps empty with their storage freed.
+    internal static unsafe void fye(Settings.CMicrophone* self)
+    {
+        StringFree((byte*)self + 260, 2u);
+        DataBaseInfoFree((byte*)self + 304);
+        FilterMapFree((byte*)self + 676);
+    }
+
+    internal static unsafe void fww(Settings.CLineInput* self)
+    {
+        StringFree((byte*)self + 236, 2u);
+        DataBaseInfoFree((byte*)self + 280);
+    }
+
+    internal static unsafe void fwy(Settings.CMacro* self)
+    {
+        StringFree((byte*)self + 28, 2u);
+        StringFree((byte*)self + 56, 1u);
+        StringFree((byte*)self + 80, 1u);
+        ListFree((byte*)self + 104, 32u, &DestroyString);
+    }
+
+    internal static unsafe void gab(Settings.CPreset* self)
+    {
+        StringFree((byte*)self + 28, 2u);
+        StringFree((byte*)self + 60, 1u);
+        StringFree((byte*)self + 84, 1u);
+        ListFree((byte*)self + 108, 32u, &DestroyString);
+    }
+
+    internal static unsafe void fyv(Settings.COutput* self)
+    {
+        StringFree((byte*)self + 228, 2u);
+        DataBaseInfoFree((byte*)self + 272);
+    }
+
+    internal static unsafe void fzt(Settings.CPowerAmp* self)
+    {
+        StringFree((byte*)self + 428, 2u);
+        DataBaseInfoFree((byte*)self + 472);
+        hxa((std.rk*)((byte*)self + 860));
+        hyb((std.rm*)((byte*)self + 892));
+        hxa((std.rk*)((byte*)self + 904));
+        FilterMapFree((byte*)self + 940);
+    }
+
+    internal static unsafe void gaj(Settings.CProcessingChannel* self)
+    {
+        StringFree((byte*)self + 92, 2u);
+        FilterMapFree((byte*)self + 164);
+    }
+
+    internal static unsafe void ggv(Settings.CBFMic* self)
+    {
+        StringFree((byte*)self + 188, 2u);
+        FilterMapFree((byte*)self + 340);
+    }
+
+    /// <summary>
+    /// A proxy's record and values sit inside it, so there is nothing of its own to give back.
+    /// </summary>
+    internal static unsafe void gcs(Settings.CVoipProxy* self)
+    {
+    }
+
+    // Map entries hold a ulong key and their object at +8; the string-keyed ones a key string at 0.
+    // A set bit 0 of the flags also frees the entry itself.
+    internal static unsafe void lul(std.xw* entry, uint flags) => EntryFree(entry, flags, 112u, 84, -1);
+
+    internal static unsafe void lup(std.yi* entry, uint flags) => EntryFree(entry, flags, 128u, 84, -1);
+
+    internal static unsafe void luq(std.yl* entry, uint flags) => EntryFree(entry, flags, 136u, 92, -1);
+
+    internal static unsafe void lur(std.yo* entry, uint flags) => EntryFree(entry, flags, 112u, 84, -1);
+
+    internal static unsafe void luw(std.zd* entry, uint flags) => EntryFree(entry, flags, 120u, 84, -1);
+
+    internal static unsafe void lux(std.zg* entry, uint flags) => EntryFree(entry, flags, 168u, 116, 140);
+
+    internal static unsafe void luy(std.zo* entry, uint flags)
+    {
+        StringFree(entry, 1u);
+        StringFree((byte*)entry + 24, 1u);
+        if ((flags & 1u) != 0)
+            ezg(entry, 1u, 48u);
+    }
+
+    internal static unsafe void lwm(std.zp* entry) => StringFree(entry, 1u);
+
+    /// <summary>
+    /// A new iterator of the object-type set points at no node.
+    /// </summary>
+    internal static unsafe void kae(std.apx* self) => *(int*)self = 0;
+
+    private static unsafe void EntryFree(void* entry, uint flags, uint _Size, int _Name, int _Name2)
+    {
+        StringFree((byte*)entry + _Name, 2u);
+        if (_Name2 >= 0)
+            StringFree((byte*)entry + _Name2, 2u);
+        if ((flags & 1u) != 0)
+            ezg(entry, 1u, _Size);
+    }
+
+    /// <summary>
+    /// Frees the block of a narrow (_Width 1) or wide (_Width 2) string and leaves it empty inline.
+    /// </summary>
+    private static unsafe void StringFree(void* text, uint _Width)
+    {
+        uint capacity = *(uint*)((byte*)text + 20);
+        if (capacity >= 16u / _Width)
+            ezg((void*)*(int*)text, capacity + 1u, _Width);
+        *(uint*)((byte*)text + 20) = 16u / _Width - 1u;
+        *(uint*)((byte*)text + 16) = 0u;
+        *(short*)text = 0;
+    }
+
+    private static unsafe void DataBaseInfoFree(byte* info)
+    {
+        for (int i = 184; i <= 256; i += 24)
+            StringFree(info + i, 2u);
+    }
+
+    private static unsafe void FilterMapFree(byte* map) => TreeFree(map, 88u, null);
+
+    /// <summary>
+    /// Frees every node of the tree at self, each value through _Destroy when there is one, and its
+    /// head; a tree never built (head 0) holds nothing.
+    /// </summary>
+    private static unsafe void TreeFree(void* self, uint _Nodesize, delegate*<byte*, void> _Destroy)
+    {
+        byte* head = (byte*)*(int*)self;
+        if (head == null)
+            return;
+        TreeErase(TreeLink(head, 4), _Nodesize, _Destroy);
+        HeadFree(self, _Nodesize);
+    }
+
+    /// <summary>
+    /// Frees the head of the container at self, whose nodes are gone, and leaves it unbuilt.
+    /// </summary>
+    private static unsafe void HeadFree(void* self, uint _Nodesize)
+    {
+        ezg((void*)*(int*)self, 1u, _Nodesize);
+        *(int*)self = 0;
+        *(int*)((byte*)self + 4) = 0;
+    }
+
+    /// <summary>
+    /// Frees every node of the list at self, each value through _Destroy, and its head.
+    /// </summary>
+    private static unsafe void ListFree(void* self, uint _Nodesize, delegate*<byte*, void> _Destroy)
+    {
+        byte* head = (byte*)*(int*)self;
+        if (head == null)
+            return;
+        for (byte* node = TreeLink(head, 0), next; node != head; node = next)
+        {
+            next = TreeLink(node, 0);
+            _Destroy(node + 8);
+            ezg(node, 1u, _Nodesize);
+        }
+        HeadFree(self, _Nodesize);
+    }
+
+    /// <summary>
+    /// A unit's destructor, through which every model is released: each block's strings, vectors,
+    /// maps and lists give back what they hold, at the offsets the unit copy mgb uses. The unit's
+    /// own storage stays.
+    /// </summary>
+    internal static unsafe void ghx(Settings.CUnit* unit)
+    {
+        byte* u = (byte*)unit;
+        ListFree(u + 912 + 848, 32u, &DestroyString);
+        ezg((void*)*(int*)(u + 1824), *(uint*)(u + 1820), 20u);
+        *(int*)(u + 1824) = 0;
+        *(int*)(u + 1820) = 0;
+        TreeFree(u + 1840, 40u, null);
+        if (*(int*)(u + 3176) != 0)
+            jxa((std.zh*)(u + 3176), (std.afe*)TreeLink((byte*)*(int*)(u + 3176), 4));
+        HeadFree(u + 3176, 184u);
+        if (*(int*)(u + 3184) != 0)
+            jwn((std.ze*)(u + 3184), (std.afb*)TreeLink((byte*)*(int*)(u + 3184), 4));
+        HeadFree(u + 3184, 136u);
+        if (*(int*)(u + 3192) != 0)
+            jwa((std.zb*)(u + 3192), (std.aey*)TreeLink((byte*)*(int*)(u + 3192), 4));
+        HeadFree(u + 3192, 592u);
+        if (*(int*)(u + 3200) != 0)
+            jvn((std.yy*)(u + 3200), (std.aev*)TreeLink((byte*)*(int*)(u + 3200), 4));
+        HeadFree(u + 3200, 144u);
+        if (*(int*)(u + 3208) != 0)
+            jva((std.yv*)(u + 3208), (std.aes*)TreeLink((byte*)*(int*)(u + 3208), 4));
+        HeadFree(u + 3208, 144u);
+        TreeFree(u + 3216, 136u, null);
+        if (*(int*)(u + 3224) != 0)
+            jua((std.yp*)(u + 3224), (std.aem*)TreeLink((byte*)*(int*)(u + 3224), 4));
+        HeadFree(u + 3224, 128u);
+        StringsFree(u + 3232, 2u, 172, 356);
+        StringsFree(u + 3232, 1u, 248, 276);
+        StringsFree(u + 3616, 2u, 84);
+        if (*(int*)(u + 3744) != 0)
+            jtn((std.ym*)(u + 3744), (std.aej*)TreeLink((byte*)*(int*)(u + 3744), 4));
+        HeadFree(u + 3744, 152u);
+        if (*(int*)(u + 3752) != 0)
+            jta((std.yj*)(u + 3752), (std.aeg*)TreeLink((byte*)*(int*)(u + 3752), 4));
+        HeadFree(u + 3752, 144u);
+        if (*(int*)(u + 3760) != 0)
+            jsn((std.yg*)(u + 3760), (std.aed*)TreeLink((byte*)*(int*)(u + 3760), 4));
+        HeadFree(u + 3760, 712u);
+        TreeFree(u + 3768, 72u, null);
+        TreeFree(u + 3776, 576u, &DestroyOutputEntry);
+        TreeFree(u + 3784, 128u, &DestroyReferenceEntry);
+        ListFree(u + 3792, 168u, &DestroyPhonebookEntry);
+        TreeFree(u + 3800, 976u, &DestroyPowerAmpEntry);
+        TreeFree(u + 3808, 200u, &DestroyProcessingEntry);
+        TreeFree(u + 3816, 58952u, &DestroyProxyEntry);
+        StringsFree(u + 6088, 2u, 260);
+        StringsFree(u + 6088, 1u, 328, 356, 412, 436);
+        StringsFree(u + 6552, 2u, 84);
+        StringsFree(u + 6680, 1u, 256, 292, 328, 364, 400, 432, 456);
+        TreeFree(u + 7160, 376u, &DestroyBeamFormingEntry);
+        StringsFree(u + 7168, 1u, 2092, 2128, 2152, 2176, 2200);
+        StringsFree(u + 9432, 1u, 444, 468, 492, 528, 552, 604, 628, 652, 808, 832);
+        foreach (int at in new[] { 700, 724, 736, 760, 772, 784, 796 })
+            hyj((std.rr*)(u + 9432 + at));
+        hxk((std.rs*)(u + 9432 + 712));
+        hxk((std.rs*)(u + 9432 + 748));
+        StringsFree(u + 10288, 1u, 820, 844, 868, 904, 928, 960, 984, 1008, 1032, 1440, 1464);
+        for (int at = 1056; at < 1440; at += 24)
+            StringsFree(u + 10288, 1u, at);
+    }
+
+    private static unsafe void StringsFree(byte* block, uint _Width, params int[] _Offsets)
+    {
+        foreach (int at in _Offsets)
+            StringFree(block + at, _Width);
+    }
+
+    // Entries of the unit's maps and lists: the object sits 8 bytes into a map entry, the
+    // phonebook entry is the list node's value.
+    private static unsafe void DestroyOutputEntry(byte* entry) => fyv((Settings.COutput*)(entry + 8));
+
+    private static unsafe void DestroyReferenceEntry(byte* entry) => lul((std.xw*)entry, 0u);
+
+    private static unsafe void DestroyPowerAmpEntry(byte* entry) => fzt((Settings.CPowerAmp*)(entry + 8));
+
+    private static unsafe void DestroyProcessingEntry(byte* entry) => gaj((Settings.CProcessingChannel*)(entry + 8));
+
+    private static unsafe void DestroyProxyEntry(byte* entry) => gcs((Settings.CVoipProxy*)(entry + 8));
+
+    private static unsafe void DestroyBeamFormingEntry(byte* entry) => ggv((Settings.CBFMic*)(entry + 8));
+
+    private static unsafe void DestroyPhonebookEntry(byte* entry)
+    {
+        StringFree(entry + 112, 2u);
+        StringFree(entry + 136, 1u);
     }
 }

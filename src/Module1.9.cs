@@ -66,19 +66,19 @@ internal partial class Module1
 
 	internal static unsafe std.arx* LowerBound(std.se* map, std.arx* result, short* _Keyval)
 	{
-		// kzo writes into the caller's result storage, and the same pointer is returned so the
+		// lkh writes into the caller's result storage, and the same pointer is returned so the
 		// call can be used inline. The caller owns that storage.
-		kzo(map, result, _Keyval);
+		lkh((std.zv*)map, (std.afx*)result, _Keyval);
 		return result;
 	}
 	internal static unsafe std.ary* LowerBound(std.sh* map, std.ary* result, short* _Keyval)
 	{
-		kzp(map, result, _Keyval);
+		lkm((std.ud*)map, (std.agc*)result, _Keyval);
 		return result;
 	}
 	internal static unsafe std.arz* LowerBound(std.sf* map, std.arz* result, int* _Keyval)
 	{
-		kzq(map, result, _Keyval);
+		lkr((std.aad*)map, (std.agj*)result, _Keyval);
 		return result;
 	}
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -1054,5 +1054,19 @@ internal partial class Module1
 	}
 	internal static unsafe void PropagateOnMove(std.anc* _Left, std.anc* _Right)
 	{
+	}
+
+	/// <summary>
+	/// Compares two strings as unsigned bytes, then by length: negative, zero or positive.
+	/// </summary>
+	internal static unsafe int hco(std.ej* _Left, std.ej* _Right) => StringCompare(_Left, (sbyte*)StringChars(_Right, 1u), *(uint*)((byte*)_Right + 16));
+
+	internal static unsafe int hco(std.ej* _Left, sbyte* _Right) => StringCompare(_Left, _Right, fln(_Right));
+
+	private static unsafe int StringCompare(std.ej* _Left, sbyte* _Right, uint _Count)
+	{
+		uint count = *(uint*)((byte*)_Left + 16);
+		int result = fqx((sbyte*)StringChars(_Left, 1u), _Right, count < _Count ? count : _Count);
+		return result != 0 ? result : count < _Count ? -1 : count > _Count ? 1 : 0;
 	}
 }

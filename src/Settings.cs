@@ -40,6 +40,7 @@ namespace Settings
     [StructLayout(LayoutKind.Sequential, Size = 128)] internal struct CUSB_Tx { }
     [StructLayout(LayoutKind.Sequential, Size = 352)] internal struct CBFMic { }
     [StructLayout(LayoutKind.Sequential, Size = 48)] internal struct CWebDesigner { }
+    [StructLayout(LayoutKind.Sequential, Size = 58928)] internal struct CVoipProxy { }
     internal struct CSysConfigValues { }
     internal struct CSiteRefSel { }
 
@@ -50,4 +51,63 @@ namespace Settings
     [StructLayout(LayoutKind.Sequential, Size = 76)] internal struct zi { }
     [StructLayout(LayoutKind.Sequential, Size = 180)] internal struct zj { }
     [StructLayout(LayoutKind.Sequential, Size = 76)] internal struct zk { }
+
+    // More messages: only their channel and type id offsets are read.
+    internal struct zr { }
+    internal struct zs { }
+    internal struct zt { }
+    internal struct zx { }
+    internal struct zy { }
+    internal struct zz { }
+    internal struct aaa { }
+    internal struct aab { }
+    internal struct aae { }
+    internal struct aaf { }
+    internal struct aag { }
+    internal struct aai { }
+    internal struct aah { }
+    internal struct aaj { }
+    internal struct aak { }
+    internal struct aal { }
+    internal struct aam { }
+    internal struct aan { }
+    internal struct aao { }
+    internal struct aap { }
+    internal struct aaq { }
+    internal struct aat { }
+    internal struct aax { }
+    internal struct aaz { }
+    internal struct aba { }
+    internal struct abb { }
+    internal struct abc { }
+    internal struct abd { }
+    internal struct abe { }
+    internal struct abf { }
+    internal struct abg { }
+
+    // A unit: its GPIO block at 0 (the GPIO commands at 912, their list of strings at 1760), its
+    // matrix at 1776, signal generator at 1848, unit values at 1960, its maps and lists of parts
+    // from 3176, its telephone, voice-over-IP, beam-forming, CobraNet and Dante blocks, and its
+    // type id at 11792. The models add nothing to it.
+    [StructLayout(LayoutKind.Sequential, Size = 11800)] internal struct CUnit { }
+    [StructLayout(LayoutKind.Sequential, Size = 1776)] internal struct CGPIO { }
+    [StructLayout(LayoutKind.Sequential, Size = 856)] internal struct CGPIOCommands { }
+    [StructLayout(LayoutKind.Sequential, Size = 112)] internal struct CSignalGenerator { }
+    [StructLayout(LayoutKind.Sequential, Size = 1216)] internal struct CUnitValues { }
+    [StructLayout(LayoutKind.Sequential, Size = 2264)] internal struct CVoipCommon { }
+    [StructLayout(LayoutKind.Sequential, Size = 112)] internal struct CTimedEvent { }
+    [StructLayout(LayoutKind.Sequential, Size = 48)] internal struct CMultiChannel { }
+    [StructLayout(LayoutKind.Sequential, Size = 11800)] internal struct CUnit_840T { }
+    [StructLayout(LayoutKind.Sequential, Size = 11800)] internal struct CUnit_880 { }
+    [StructLayout(LayoutKind.Sequential, Size = 11800)] internal struct CUnit_880T { }
+    [StructLayout(LayoutKind.Sequential, Size = 11800)] internal struct CUnit_880TA { }
+    [StructLayout(LayoutKind.Sequential, Size = 11800)] internal struct CUnit_8i { }
+    [StructLayout(LayoutKind.Sequential, Size = 11800)] internal struct CUnit_SR1212 { }
+    [StructLayout(LayoutKind.Sequential, Size = 11800)] internal struct CUnit_SR1212A { }
+    [StructLayout(LayoutKind.Sequential, Size = 11800)] internal struct CUnit_TH20 { }
+    [StructLayout(LayoutKind.Sequential, Size = 11800)] internal struct CUnit_VH20 { }
+    [StructLayout(LayoutKind.Sequential, Size = 11800)] internal struct CUnit_BeamFormer { }
+    [StructLayout(LayoutKind.Sequential, Size = 11800)] internal struct CUnit_CobraNet { }
+    [StructLayout(LayoutKind.Sequential, Size = 11800)] internal struct CUnit_Dante { }
+    [StructLayout(LayoutKind.Sequential, Size = 11800)] internal struct CUnit_CT8000 { }
 }

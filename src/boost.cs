@@ -2,6 +2,14 @@ using System.Runtime.InteropServices;
 
 namespace boost
 {
+    // A serialization singleton and its wrapper.
+    internal struct ats { }
+
+    internal struct att
+    {
+        internal struct wrapper { }
+    }
+
     namespace serialization
     {
         [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct version_type { }
@@ -19,6 +27,14 @@ namespace boost
         [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct tracking_type { }
     }
 
+    namespace exception_detail
+    {
+        internal struct error_info_container { }
+
+        // A counted pointer to an error_info_container: the address at 0.
+        [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct fy { }
+    }
+
     namespace numeric.ublas
     {
         namespace nonassignable_
@@ -27,6 +43,7 @@ namespace boost
         }
 
         internal struct va { }
+        internal struct aaw { }
         internal struct vb { }
 
         // A matrix of CMatrixElement: rows at 0, columns at 4, its storage aay at 8.

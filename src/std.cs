@@ -190,4 +190,351 @@ namespace std
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct ade { }
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct adf { }
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct afs { }
+
+    // Trees of the settings messages' maps: short keys (se, zv, sh, ud), int keys (sf, aad), ulong
+    // keys to filters (rn), uint keys to matrix elements (uz).
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct se { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct zv { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct sh { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct ud { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct sf { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct aad { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct rn { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct uz { }
+    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct rq { }
+
+    // Map entries: a short key and 24 bytes (zu), a short key and the system values at 8 (zw), an
+    // int key and 24 bytes (aac).
+    [StructLayout(LayoutKind.Sequential, Size = 28)] internal struct zu { }
+    [StructLayout(LayoutKind.Sequential, Size = 64)] internal struct zw { }
+    [StructLayout(LayoutKind.Sequential, Size = 28)] internal struct aac { }
+
+    // A buffer of 4-byte values: data at 0, count at 4.
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct abi { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct aar { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct aav { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct cw { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct so { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct ub { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct uc { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct ue { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct uf { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct uh { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct uj { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct ut { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct us { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct agy { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct aga { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct agf { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct agm { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct agx { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct ahh { }
+    [StructLayout(LayoutKind.Sequential, Size = 11824)] internal struct abq { }
+    [StructLayout(LayoutKind.Sequential, Size = 11824)] internal struct abu { }
+    [StructLayout(LayoutKind.Sequential, Size = 11824)] internal struct abx { }
+    [StructLayout(LayoutKind.Sequential, Size = 11824)] internal struct aca { }
+    [StructLayout(LayoutKind.Sequential, Size = 11824)] internal struct acd { }
+    [StructLayout(LayoutKind.Sequential, Size = 11824)] internal struct acg { }
+    [StructLayout(LayoutKind.Sequential, Size = 11824)] internal struct acj { }
+    [StructLayout(LayoutKind.Sequential, Size = 11824)] internal struct acm { }
+    [StructLayout(LayoutKind.Sequential, Size = 11824)] internal struct acp { }
+    [StructLayout(LayoutKind.Sequential, Size = 11824)] internal struct acs { }
+    [StructLayout(LayoutKind.Sequential, Size = 11824)] internal struct acv { }
+    [StructLayout(LayoutKind.Sequential, Size = 11824)] internal struct acy { }
+    [StructLayout(LayoutKind.Sequential, Size = 11824)] internal struct adb { }
+    [StructLayout(LayoutKind.Sequential, Size = 72)] internal struct adg { }
+    [StructLayout(LayoutKind.Sequential, Size = 376)] internal struct adh { }
+    [StructLayout(LayoutKind.Sequential, Size = 58952)] internal struct adk { }
+    [StructLayout(LayoutKind.Sequential, Size = 200)] internal struct adn { }
+    [StructLayout(LayoutKind.Sequential, Size = 976)] internal struct adq { }
+    [StructLayout(LayoutKind.Sequential, Size = 128)] internal struct adu { }
+    internal struct adx { }
+    internal struct aea { }
+    [StructLayout(LayoutKind.Sequential, Size = 712)] internal struct aed { }
+    [StructLayout(LayoutKind.Sequential, Size = 144)] internal struct aeg { }
+    internal struct aeh { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct aei { }
+    [StructLayout(LayoutKind.Sequential, Size = 152)] internal struct aej { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct aek { }
+    internal struct ael { }
+    [StructLayout(LayoutKind.Sequential, Size = 128)] internal struct aem { }
+    internal struct aen { }
+    internal struct aeo { }
+    [StructLayout(LayoutKind.Sequential, Size = 136)] internal struct aep { }
+    internal struct aeq { }
+    internal struct aer { }
+    [StructLayout(LayoutKind.Sequential, Size = 144)] internal struct aes { }
+    internal struct aet { }
+    internal struct aeu { }
+    [StructLayout(LayoutKind.Sequential, Size = 144)] internal struct aev { }
+    internal struct aew { }
+    internal struct aex { }
+    [StructLayout(LayoutKind.Sequential, Size = 592)] internal struct aey { }
+    internal struct aez { }
+    internal struct afa { }
+    [StructLayout(LayoutKind.Sequential, Size = 136)] internal struct afb { }
+    internal struct afc { }
+    internal struct afd { }
+    [StructLayout(LayoutKind.Sequential, Size = 184)] internal struct afe { }
+    internal struct aff { }
+    internal struct afg { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct afi { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct afj { }
+    [StructLayout(LayoutKind.Sequential, Size = 64)] internal struct afm { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct afn { }
+    [StructLayout(LayoutKind.Sequential, Size = 48)] internal struct afq { }
+    [StructLayout(LayoutKind.Sequential, Size = 44)] internal struct afy { }
+    [StructLayout(LayoutKind.Sequential, Size = 80)] internal struct agd { }
+    [StructLayout(LayoutKind.Sequential, Size = 44)] internal struct agk { }
+    [StructLayout(LayoutKind.Sequential, Size = 88)] internal struct agu { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct agv { }
+    internal struct agw { }
+    [StructLayout(LayoutKind.Sequential, Size = 40)] internal struct agz { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct aha { }
+    internal struct ahb { }
+    [StructLayout(LayoutKind.Sequential, Size = 32)] internal struct ahf { }
+    internal struct ahi { }
+    internal struct aix { }
+    internal struct aja { }
+    internal struct ajd { }
+    internal struct ajg { }
+    internal struct ajj { }
+    internal struct ajm { }
+    internal struct ajp { }
+    internal struct ajs { }
+    internal struct ajv { }
+    internal struct ajy { }
+    internal struct akb { }
+    internal struct ake { }
+    internal struct akh { }
+    internal struct aki { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct akj { }
+    internal struct all { }
+    internal struct alu { }
+    internal struct alv { }
+    internal struct alw { }
+    internal struct alx { }
+    internal struct aly { }
+    internal struct alz { }
+    internal struct ama { }
+    internal struct amb { }
+    internal struct amc { }
+    internal struct amd { }
+    internal struct ame { }
+    internal struct amf { }
+    internal struct amg { }
+    internal struct amh { }
+    internal struct ami { }
+    internal struct amj { }
+    internal struct amk { }
+    internal struct aml { }
+    [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct amm { }
+    internal struct amo { }
+    internal struct amp { }
+    internal struct ams { }
+    internal struct amz { }
+    internal struct anc { }
+    internal struct ani { }
+    internal struct ann { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct anq { }
+    internal struct anu { }
+    internal struct any { }
+    internal struct anz { }
+    internal struct aoa { }
+    internal struct aoe { }
+    internal struct aof { }
+    internal struct aog { }
+    internal struct aoh { }
+    internal struct aoi { }
+    internal struct aoj { }
+    internal struct aok { }
+    internal struct aol { }
+    internal struct aom { }
+    internal struct aon { }
+    internal struct aoo { }
+    internal struct ape { }
+    internal struct apf { }
+    internal struct apg { }
+    internal struct aph { }
+    internal struct api { }
+    internal struct apj { }
+    internal struct apk { }
+    internal struct apl { }
+    internal struct apm { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct apn { }
+    internal struct apo { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct apw { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct apx { }
+    internal struct aqi { }
+    internal struct aqj { }
+    internal struct aqk { }
+    internal struct aql { }
+    internal struct aqm { }
+    internal struct aqn { }
+    internal struct aqo { }
+    internal struct aqp { }
+    internal struct aqq { }
+    internal struct aqr { }
+    internal struct aqs { }
+    internal struct aqt { }
+    internal struct aqu { }
+    internal struct aqv { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct tw { }
+    internal struct ur { }
+    [StructLayout(LayoutKind.Sequential, Size = 128)] internal struct yi { }
+    [StructLayout(LayoutKind.Sequential, Size = 136)] internal struct yl { }
+    [StructLayout(LayoutKind.Sequential, Size = 112)] internal struct yo { }
+    [StructLayout(LayoutKind.Sequential, Size = 120)] internal struct yr { }
+    [StructLayout(LayoutKind.Sequential, Size = 128)] internal struct yu { }
+    [StructLayout(LayoutKind.Sequential, Size = 128)] internal struct yx { }
+    [StructLayout(LayoutKind.Sequential, Size = 576)] internal struct za { }
+    [StructLayout(LayoutKind.Sequential, Size = 120)] internal struct zd { }
+    [StructLayout(LayoutKind.Sequential, Size = 168)] internal struct zg { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct zl { }
+    [StructLayout(LayoutKind.Sequential, Size = 48)] internal struct zo { }
+    [StructLayout(LayoutKind.Sequential, Size = 32)] internal struct zp { }
+    [StructLayout(LayoutKind.Sequential, Size = 112)] internal struct xw { }
+    internal struct _One_then_variadic_args_t { }
+    internal struct _Zero_then_variadic_args_t { }
+    [StructLayout(LayoutKind.Sequential, Size = 72)] internal struct aas { }
+    [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct aau { }
+    internal struct abt { }
+    internal struct afp { }
+    internal struct aft { }
+    internal struct agb { }
+    internal struct agg { }
+    internal struct ago { }
+    internal struct agr { }
+    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct agt { }
+    internal struct aiv { }
+    internal struct aiy { }
+    internal struct ajb { }
+    internal struct aje { }
+    internal struct ajh { }
+    internal struct ajk { }
+    internal struct ajn { }
+    internal struct ajq { }
+    internal struct ajt { }
+    internal struct ajw { }
+    internal struct ajz { }
+    internal struct akc { }
+    internal struct akf { }
+    internal struct akk { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct amq { }
+    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct amt { }
+    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct amv { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct amx { }
+    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct ane { }
+    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct anj { }
+    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct anl { }
+    internal struct ans { }
+    internal struct anw { }
+    internal struct aop { }
+    internal struct aoq { }
+    internal struct aor { }
+    internal struct aot { }
+    internal struct aou { }
+    internal struct aov { }
+    internal struct aow { }
+    internal struct aox { }
+    internal struct aoy { }
+    internal struct apa { }
+    internal struct apb { }
+    internal struct apc { }
+    internal struct apd { }
+    internal struct app { }
+    internal struct apq { }
+    internal struct apr { }
+    internal struct aps { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct arx { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct ary { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct arz { }
+    internal struct dk { }
+    internal struct hx { }
+    [StructLayout(LayoutKind.Sequential, Size = 11808)] internal struct vw { }
+    [StructLayout(LayoutKind.Sequential, Size = 11808)] internal struct vz { }
+    [StructLayout(LayoutKind.Sequential, Size = 11808)] internal struct wc { }
+    [StructLayout(LayoutKind.Sequential, Size = 11808)] internal struct wf { }
+    [StructLayout(LayoutKind.Sequential, Size = 11808)] internal struct wi { }
+    [StructLayout(LayoutKind.Sequential, Size = 11808)] internal struct wl { }
+    [StructLayout(LayoutKind.Sequential, Size = 11808)] internal struct wo { }
+    [StructLayout(LayoutKind.Sequential, Size = 11808)] internal struct wr { }
+    [StructLayout(LayoutKind.Sequential, Size = 11808)] internal struct wu { }
+    [StructLayout(LayoutKind.Sequential, Size = 11808)] internal struct wx { }
+    [StructLayout(LayoutKind.Sequential, Size = 11808)] internal struct xa { }
+    [StructLayout(LayoutKind.Sequential, Size = 11808)] internal struct xd { }
+    [StructLayout(LayoutKind.Sequential, Size = 11808)] internal struct xg { }
+    internal struct _General_ptr_iterator_tag { }
+    internal struct _Really_trivial_ptr_iterator_tag { }
+    internal struct _Trivially_copyable_ptr_iterator_tag { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct abr { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct abv { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct aby { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct acb { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct ace { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct ach { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct ack { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct acn { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct acq { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct act { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct acw { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct acz { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct adc { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct afr { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct afx { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct afz { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct agc { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct age { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct agj { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct agl { }
+    internal struct agn { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct ahc { }
+    internal struct ahd { }
+    internal struct ahe { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct ahg { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct aiw { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct aiz { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct ajc { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct ajf { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct aji { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct ajl { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct ajo { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct ajr { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct aju { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct ajx { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct aka { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct akd { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct akg { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct amr { }
+    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct amu { }
+    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct amw { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct amy { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct ana { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct anb { }
+    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct anf { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct ang { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct anh { }
+    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct ank { }
+    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct ano { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct anp { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct anx { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct aos { }
+    internal struct apy { }
+    internal struct apz { }
+    internal struct aqa { }
+    internal struct aqb { }
+    internal struct aqd { }
+    internal struct aqe { }
+    internal struct aqf { }
+    internal struct aqg { }
+    internal struct aqh { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct ii { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct sn { }
+    [StructLayout(LayoutKind.Sequential, Size = 360)] internal struct xk { }
+    [StructLayout(LayoutKind.Sequential, Size = 58936)] internal struct xn { }
+    [StructLayout(LayoutKind.Sequential, Size = 184)] internal struct xq { }
+    [StructLayout(LayoutKind.Sequential, Size = 960)] internal struct xt { }
+    [StructLayout(LayoutKind.Sequential, Size = 560)] internal struct xz { }
+    internal struct yc { }
+    [StructLayout(LayoutKind.Sequential, Size = 696)] internal struct yf { }
 }
