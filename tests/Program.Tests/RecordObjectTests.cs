@@ -5,20 +5,9 @@ using Xunit;
 
 public unsafe class RecordObjectTests
 {
-    // Zeroed module memory: an empty string, vector or matrix storage as it is.
-    private static byte* Block(uint size)
-    {
-        var p = (byte*)Module1.ezf(1, size, true);
-        new Span<byte>(p, (int)size).Clear();
-        return p;
-    }
+    private static byte* Block(uint size) => Native.Block(size);
 
-    private static void EmptyList(byte* list)
-    {
-        byte* head = Block(32);
-        *(int*)head = *(int*)(head + 4) = (int)head;
-        *(int*)list = (int)head;
-    }
+    private static void EmptyList(byte* list) => *(int*)list = (int)Native.Head(32);
 
     private static string Wide(byte* s) => new string(*(uint*)(s + 20) >= 8 ? (char*)*(int*)s : (char*)s, 0, *(int*)(s + 16));
 
@@ -66,21 +55,15 @@ public unsafe class RecordObjectTests
     {
         byte* a = Block(952);
         byte* b = Block(952);
-        *(int*)(a + 940) = Module1.jyh(null);
         // Two levels in the short vector at 860, a filter under key 5 in the map at 940.
         short* levels = (short*)Module1.ezf(2, 2, true);
         levels[0] = -100; levels[1] = 200;
         *(int*)(a + 860) = (int)levels;
         *(int*)(a + 864) = *(int*)(a + 868) = (int)(levels + 2);
-        byte* head = (byte*)*(int*)(a + 940);
         byte* node = Block(88);
-        *(int*)node = *(int*)(node + 8) = (int)head;
-        *(int*)(node + 4) = (int)head;
-        node[12] = 1;
         *(long*)(node + 16) = 5;
         *(int*)(node + 16 + 8 + 24) = 2000;
-        *(int*)head = *(int*)(head + 4) = *(int*)(head + 8) = (int)node;
-        *(int*)(a + 944) = 1;
+        Native.Tree(a + 940, 88, (nint)node);
         *(int*)(a + 24) = 391;
         Module1.fzn((Settings.CPowerAmp*)b, (Settings.CPowerAmp*)a);
         Assert.Equal(391, *(int*)(b + 24));
@@ -120,8 +103,7 @@ public unsafe class RecordObjectTests
         Assert.Equal(1, *((byte*)element + 12));
 
         byte* copy = Block(72);
-        *(int*)(copy + 64) = Module1.jyh(null);
-        *(int*)(m + 64) = Module1.jyh(null);
+        *(int*)(m + 64) = (int)Native.Head(40);
         Module1.fxi((Settings.CMatrix*)copy, (Settings.CMatrix*)m);
         Assert.Equal((42, 46, 1), (*(int*)(copy + 32), *(int*)(copy + 36), *(int*)(copy + 28)));
         Assert.NotEqual(*(int*)(m + 48), *(int*)(copy + 48));
