@@ -349,84 +349,83 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Each of these wrappers passes its class's fixed type code to mfi. Note that CUnit_880,
-	/// CUnit_880T and CUnit_880TA map to UTH20, UTH20T and UTH20TA.
+	/// Each of these wrappers passes its class's fixed type code to mfi.
 	/// </summary>
 	internal static unsafe CUnit_840T* mfn(CUnit_840T* unit)
 	{
-		mfi((CUnit*)unit, ETypeId.Unit840T);
+		mfi((CUnit*)unit, ETypeId.UnitType840T);
 		return unit;
 	}
 
 	internal static unsafe CUnit_880* mfo(CUnit_880* unit)
 	{
-		mfi((CUnit*)unit, ETypeId.UTH20);
+		mfi((CUnit*)unit, ETypeId.UnitType880);
 		return unit;
 	}
 
 	internal static unsafe CUnit_880T* mfp(CUnit_880T* unit)
 	{
-		mfi((CUnit*)unit, ETypeId.UTH20T);
+		mfi((CUnit*)unit, ETypeId.UnitType880T);
 		return unit;
 	}
 
 	internal static unsafe CUnit_880TA* mfq(CUnit_880TA* unit)
 	{
-		mfi((CUnit*)unit, ETypeId.UTH20TA);
+		mfi((CUnit*)unit, ETypeId.UnitType880_TA);
 		return unit;
 	}
 
 	internal static unsafe CUnit_8i* mfr(CUnit_8i* unit)
 	{
-		mfi((CUnit*)unit, ETypeId.Unit8i);
+		mfi((CUnit*)unit, ETypeId.UnitType8i);
 		return unit;
 	}
 
 	internal static unsafe CUnit_SR1212* mfs(CUnit_SR1212* unit)
 	{
-		mfi((CUnit*)unit, ETypeId.SR1212);
+		mfi((CUnit*)unit, ETypeId.UnitTypeCCS_SR1212);
 		return unit;
 	}
 
 	internal static unsafe CUnit_SR1212A* mft(CUnit_SR1212A* unit)
 	{
-		mfi((CUnit*)unit, ETypeId.SR1212A);
+		mfi((CUnit*)unit, ETypeId.UnitTypeCCS_SR1212_A);
 		return unit;
 	}
 
 	internal static unsafe CUnit_TH20* mfu(CUnit_TH20* unit)
 	{
-		mfi((CUnit*)unit, ETypeId.TH20);
+		mfi((CUnit*)unit, ETypeId.UnitTypeCCM_TH20);
 		return unit;
 	}
 
 	internal static unsafe CUnit_VH20* mfv(CUnit_VH20* unit)
 	{
-		mfi((CUnit*)unit, ETypeId.VH20);
+		mfi((CUnit*)unit, ETypeId.UnitTypeCCM_VH20);
 		return unit;
 	}
 
 	internal static unsafe CUnit_BeamFormer* mfw(CUnit_BeamFormer* unit)
 	{
-		mfi((CUnit*)unit, ETypeId.BeamFormer);
+		mfi((CUnit*)unit, ETypeId.UnitTypeUCC_BeamFormer);
 		return unit;
 	}
 
 	internal static unsafe CUnit_CobraNet* mfx(CUnit_CobraNet* unit)
 	{
-		mfi((CUnit*)unit, ETypeId.CobraNet);
+		mfi((CUnit*)unit, ETypeId.UnitTypeUCC_CobraNet);
 		return unit;
 	}
 
 	internal static unsafe CUnit_Dante* mfy(CUnit_Dante* unit)
 	{
-		mfi((CUnit*)unit, ETypeId.Dante);
+		mfi((CUnit*)unit, ETypeId.UnitTypeUccDante);
 		return unit;
 	}
 
 	internal static unsafe CUnit_CT8000* mfz(CUnit_CT8000* unit)
 	{
-		mfi((CUnit*)unit, ETypeId.CT8000);
+		mfi((CUnit*)unit, ETypeId.UnitTypeUCC_CT8000);
 		return unit;
 	}
 
@@ -1168,5 +1167,310 @@ internal partial class Module1
 	{
 		mqp(container, result, _Where, _Count, _Val);
 		return result;
+	}
+
+	/// <summary>
+	/// A unit's constructor: every block in place and empty at the offsets mgb copies, its maps and
+	/// lists with their heads, then its type code stamped through mfk.
+	/// </summary>
+	internal static unsafe void mfi(CUnit* unit, ETypeId TypeId)
+	{
+		byte* u = (byte*)unit;
+		new System.Span<byte>(u, 11800).Clear();
+		Construct((rp*)(u + 912 + 848));
+		gxw((uz*)(u + 1776 + 64));
+		mkv((ri*)(u + 3176));
+		mks((rj*)(u + 3184));
+		mkj((rt*)(u + 3192));
+		mkg((ru*)(u + 3200));
+		mjo((sb*)(u + 3208));
+		mjf((sj*)(u + 3216));
+		mjc((sk*)(u + 3224));
+		mkp((rl*)(u + 3744));
+		mkm((ro*)(u + 3752));
+		mkd((rv*)(u + 3760));
+		mka((rw*)(u + 3768));
+		mjx((rx*)(u + 3776));
+		mju((ry*)(u + 3784));
+		mlb((rz*)(u + 3792));
+		mjr((sa*)(u + 3800));
+		mjl((sd*)(u + 3808));
+		mji((sl*)(u + 3816));
+		miz((si*)(u + 7160));
+		mfk(unit, TypeId);
+	}
+
+	/// <summary>
+	/// The GPIO block's copy: its values and the 2 × 25 commands of its GPIO commands at 912 byte
+	/// for byte, their list of strings at 1760 through gyd.
+	/// </summary>
+	internal static unsafe void mgc(CGPIO* target, CGPIO* source)
+	{
+		BlockCopy(target, source, 8, 1760);
+		gyd((rp*)((byte*)target + 1760), (rp*)((byte*)source + 1760));
+		BlockCopy(target, source, 1768, 1776);
+	}
+
+	// The signal generator, unit values and voice-over-IP common blocks keep only plain values.
+	internal static unsafe void gal(CSignalGenerator* target, CSignalGenerator* source) => BlockCopy(target, source, 8, 112);
+
+	internal static unsafe void gel(CUnitValues* target, CUnitValues* source) => BlockCopy(target, source, 8, 1216);
+
+	internal static unsafe void gde(CVoipCommon* target, CVoipCommon* source) => BlockCopy(target, source, 8, 2264);
+
+	private static unsafe void BlockCopy(void* target, void* source, int _From, int _To) => memmove((byte*)target + _From, (byte*)source + _From, (uint)(_To - _From));
+
+	// The copies of the unit's part maps: each entry, a ulong key and its part at 8, is built
+	// through its pair copy, and the target's own entries are destroyed first.
+	internal static unsafe void mnd(xl* target, xl* _Right) => TreeAssign(target, _Right, 376u, 360u, &CopyXkEntry, &DestroyBeamFormingEntry);
+
+	internal static unsafe void mnh(xo* target, xo* _Right) => TreeAssign(target, _Right, 58952u, 58936u, &CopyXnEntry, &DestroyProxyEntry);
+
+	internal static unsafe void mnl(xr* target, xr* _Right) => TreeAssign(target, _Right, 200u, 184u, &CopyXqEntry, &DestroyProcessingEntry);
+
+	internal static unsafe void mnp(xu* target, xu* _Right) => TreeAssign(target, _Right, 976u, 960u, &CopyXtEntry, &DestroyPowerAmpEntry);
+
+	internal static unsafe void mnv(xx* target, xx* _Right) => TreeAssign(target, _Right, 128u, 112u, &CopyXwEntry, &DestroyReferenceEntry);
+
+	internal static unsafe void mnz(ya* target, ya* _Right) => TreeAssign(target, _Right, 576u, 560u, &CopyXzEntry, &DestroyOutputEntry);
+
+	internal static unsafe void mod(yd* target, yd* _Right) => TreeAssign(target, _Right, 72u, 56u, &CopyYcEntry, null);
+
+	internal static unsafe void moh(yg* target, yg* _Right) => TreeAssign(target, _Right, 712u, 696u, &CopyYfEntry, &DestroyMicrophoneEntry);
+
+	internal static unsafe void mol(yj* target, yj* _Right) => TreeAssign(target, _Right, 144u, 128u, &CopyYiEntry, &DestroyGatingEntry);
+
+	internal static unsafe void mop(ym* target, ym* _Right) => TreeAssign(target, _Right, 152u, 136u, &CopyYlEntry, &DestroyFaderEntry);
+
+	internal static unsafe void mot(yp* target, yp* _Right) => TreeAssign(target, _Right, 128u, 112u, &CopyYoEntry, &DestroyVirtualReferenceEntry);
+
+	internal static unsafe void mox(ys* target, ys* _Right) => TreeAssign(target, _Right, 136u, 120u, &CopyYrEntry, null);
+
+	internal static unsafe void mpb(yv* target, yv* _Right) => TreeAssign(target, _Right, 144u, 128u, &CopyYuEntry, &DestroyPresetEntry);
+
+	internal static unsafe void mpf(yy* target, yy* _Right) => TreeAssign(target, _Right, 144u, 128u, &CopyYxEntry, &DestroyMacroEntry);
+
+	internal static unsafe void mpj(zb* target, zb* _Right) => TreeAssign(target, _Right, 592u, 576u, &CopyZaEntry, &DestroyLineInputEntry);
+
+	internal static unsafe void mpn(ze* target, ze* _Right) => TreeAssign(target, _Right, 136u, 120u, &CopyZdEntry, &DestroyEbusReferenceEntry);
+
+	internal static unsafe void mpr(zh* target, zh* _Right) => TreeAssign(target, _Right, 184u, 168u, &CopyZgEntry, &DestroyEbusAudioEntry);
+
+	// The pair copies as entry copies.
+	private static unsafe void CopyXkEntry(byte* target, byte* source) => pjh((xk*)target, (xk*)source);
+
+	private static unsafe void CopyXnEntry(byte* target, byte* source) => pji((xn*)target, (xn*)source);
+
+	private static unsafe void CopyXqEntry(byte* target, byte* source) => pjj((xq*)target, (xq*)source);
+
+	private static unsafe void CopyXtEntry(byte* target, byte* source) => pjk((xt*)target, (xt*)source);
+
+	private static unsafe void CopyXwEntry(byte* target, byte* source) => pjl((xw*)target, (xw*)source);
+
+	private static unsafe void CopyXzEntry(byte* target, byte* source) => pjm((xz*)target, (xz*)source);
+
+	private static unsafe void CopyYcEntry(byte* target, byte* source) => pjn((yc*)target, (yc*)source);
+
+	private static unsafe void CopyYfEntry(byte* target, byte* source) => pjo((yf*)target, (yf*)source);
+
+	private static unsafe void CopyYiEntry(byte* target, byte* source) => pjp((yi*)target, (yi*)source);
+
+	private static unsafe void CopyYlEntry(byte* target, byte* source) => pjq((yl*)target, (yl*)source);
+
+	private static unsafe void CopyYoEntry(byte* target, byte* source) => pjr((yo*)target, (yo*)source);
+
+	private static unsafe void CopyYrEntry(byte* target, byte* source) => pjs((yr*)target, (yr*)source);
+
+	private static unsafe void CopyYuEntry(byte* target, byte* source) => pjt((yu*)target, (yu*)source);
+
+	private static unsafe void CopyYxEntry(byte* target, byte* source) => pju((yx*)target, (yx*)source);
+
+	private static unsafe void CopyZaEntry(byte* target, byte* source) => pjv((za*)target, (za*)source);
+
+	private static unsafe void CopyZdEntry(byte* target, byte* source) => pjw((zd*)target, (zd*)source);
+
+	private static unsafe void CopyZgEntry(byte* target, byte* source) => pjx((zg*)target, (zg*)source);
+
+	// Entries whose part holds strings or containers; the rest are plain.
+	private static unsafe void DestroyMicrophoneEntry(byte* entry) => fye((CMicrophone*)(entry + 8));
+
+	private static unsafe void DestroyGatingEntry(byte* entry) => lup((yi*)entry, 0u);
+
+	private static unsafe void DestroyFaderEntry(byte* entry) => luq((yl*)entry, 0u);
+
+	private static unsafe void DestroyVirtualReferenceEntry(byte* entry) => lur((yo*)entry, 0u);
+
+	private static unsafe void DestroyPresetEntry(byte* entry) => gab((CPreset*)(entry + 8));
+
+	private static unsafe void DestroyMacroEntry(byte* entry) => fwy((CMacro*)(entry + 8));
+
+	private static unsafe void DestroyLineInputEntry(byte* entry) => fww((CLineInput*)(entry + 8));
+
+	private static unsafe void DestroyEbusReferenceEntry(byte* entry) => luw((zd*)entry, 0u);
+
+	private static unsafe void DestroyEbusAudioEntry(byte* entry) => lux((zg*)entry, 0u);
+
+	/// <summary>
+	/// The object-type set: 24-byte nodes holding a 4-byte key.
+	/// </summary>
+	internal static unsafe void mpu(zl* target, zl* _Right) => TreeAssign(target, _Right, 24u, 8u, null, null);
+
+	/// <summary>
+	/// The unit's phonebook: 168-byte list nodes with the entry at 8, each copied through Construct.
+	/// </summary>
+	internal static unsafe void mla(rz* target, rz* _Right) => ListAssign(target, _Right, 168u, &CopyPhonebookEntry, &DestroyPhonebookEntry);
+
+	private static unsafe void CopyPhonebookEntry(byte* target, byte* source) => Construct((aqd*)null, (CPhonebookEntry*)target, (CPhonebookEntry*)source);
+
+	/// <summary>
+	/// The map of named strings: 64-byte nodes holding a key string and a value string.
+	/// </summary>
+	internal static unsafe void mqb(ty* target, ty* _Right) => TreeAssign(target, _Right, 64u, 48u, &CopyNamedEntry, &DestroyNamedEntry);
+
+	private static unsafe void CopyNamedEntry(byte* target, byte* source) => mcq((aqu*)null, (zo*)target, (zo*)source);
+
+	private static unsafe void DestroyNamedEntry(byte* entry) => luy((zo*)entry, 0u);
+
+	/// <summary>
+	/// Copy-constructs a named entry into raw storage: its key string at 0 and its value at 24.
+	/// </summary>
+	internal static unsafe void mcw(zo* target, zo* source)
+	{
+		new System.Span<byte>(target, 48).Clear();
+		ptl((ej*)target, (ej*)source);
+		ptl((ej*)((byte*)target + 24), (ej*)((byte*)source + 24));
+	}
+
+	// The head nodes of new maps, by their node sizes.
+	internal static unsafe int mwk(adj* tree) => TreeHead(376u);
+
+	internal static unsafe int mwl(adm* tree) => TreeHead(58952u);
+
+	internal static unsafe int mwm(adp* tree) => TreeHead(200u);
+
+	internal static unsafe int mwn(ads* tree) => TreeHead(976u);
+
+	internal static unsafe int mwp(adw* tree) => TreeHead(128u);
+
+	internal static unsafe int mwq(adz* tree) => TreeHead(576u);
+
+	internal static unsafe int mwr(aec* tree) => TreeHead(72u);
+
+	internal static unsafe int mws(aef* tree) => TreeHead(712u);
+
+	internal static unsafe int mwt(aei* tree) => TreeHead(144u);
+
+	internal static unsafe int mwu(ael* tree) => TreeHead(152u);
+
+	internal static unsafe int mwv(aeo* tree) => TreeHead(128u);
+
+	internal static unsafe int mww(aer* tree) => TreeHead(136u);
+
+	internal static unsafe int mwx(aeu* tree) => TreeHead(144u);
+
+	internal static unsafe int mwy(aex* tree) => TreeHead(144u);
+
+	internal static unsafe int mwz(afa* tree) => TreeHead(592u);
+
+	internal static unsafe int mxa(afd* tree) => TreeHead(136u);
+
+	internal static unsafe int mxb(afg* tree) => TreeHead(184u);
+
+	internal static unsafe int mxc(afj* tree) => TreeHead(24u);
+
+	internal static unsafe int jxy(afo* tree) => TreeHead(64u);
+
+	/// <summary>
+	/// The head of a new phonebook list (168-byte nodes).
+	/// </summary>
+	internal static unsafe int mwo(adt* list, int _Next, int _Prev) => ListNode(168u, _Next, _Prev);
+
+	/// <summary>
+	/// Empties the matrix element map, keeping its head.
+	/// </summary>
+	internal static unsafe void gxc(ui* map) => TreeClear(map, 40u, null);
+
+	/// <summary>
+	/// Empties the list of strings, keeping its head.
+	/// </summary>
+	internal static unsafe void gya(rp* list) => ListClear(list, 32u, &DestroyString);
+
+	/// <summary>
+	/// Adds a page modifier's address to the designer's collection.
+	/// </summary>
+	internal static unsafe void fbm(CXAPPageModCollection* collection, CXAPPageModifier* PageModifier)
+	{
+		int modifier = (int)PageModifier;
+		int* v = (int*)collection;
+		VectorInsert(collection, v[1], 1u, &modifier, 4u);
+	}
+
+	/// <summary>
+	/// Inserts _Count copies of *_Val before _Where; result gets the first inserted element.
+	/// </summary>
+	internal static unsafe void mqo(rs* container, axo* result, axk _Where, uint _Count, ushort* _Val) => *(int*)result = VectorInsert(container, *(int*)&_Where, _Count, _Val, 2u);
+
+	internal static unsafe void mqp(rq* container, axq* result, um _Where, uint _Count, uint* _Val) => *(int*)result = VectorInsert(container, *(int*)&_Where, _Count, _Val, 4u);
+
+	/// <summary>
+	/// Inserts _Count elements equal to *_Val at _Where in the vector (first, last, end at 0, 4,
+	/// 8), growing it by half again when it is full; returns the address of the first one.
+	/// </summary>
+	private static unsafe int VectorInsert(void* vector, int _Where, uint _Count, void* _Val, uint _Elemsize)
+	{
+		int* v = (int*)vector;
+		ulong value = 0;
+		memmove(&value, _Val, _Elemsize);
+		uint at = (uint)(_Where - v[0]);
+		uint size = (uint)(v[1] - v[0]);
+		uint capacity = (uint)(v[2] - v[0]);
+		if (size + _Count * _Elemsize > capacity)
+		{
+			uint grown = System.Math.Max(size + _Count * _Elemsize, capacity + capacity / 2u / _Elemsize * _Elemsize);
+			byte* block = (byte*)ezf(grown / _Elemsize, _Elemsize, true);
+			memmove(block, (void*)v[0], size);
+			ezg((void*)v[0], capacity / _Elemsize, _Elemsize);
+			v[0] = (int)block;
+			v[1] = v[0] + (int)size;
+			v[2] = v[0] + (int)grown;
+		}
+		byte* first = (byte*)v[0] + at;
+		memmove(first + _Count * _Elemsize, first, size - at);
+		for (uint i = 0; i < _Count; i++)
+			memmove(first + i * _Elemsize, &value, _Elemsize);
+		v[1] += (int)(_Count * _Elemsize);
+		return (int)first;
+	}
+
+	// A GPIO command: 2 slots of 25 pins, from 1, in the 800 bytes at 48 of the GPIO commands. Its
+	// first word names the slot, the pin, whether the pin is active and the unit type; its checksum
+	// is the header's own.
+	private static unsafe _sBinCmd1* GpioCommand(CGPIOCommands* commands, uint gpioSlot, uint gpioPin) => mld(mlc((vf*)((byte*)commands + 48), gpioSlot - 1u), gpioPin - 1u);
+
+	internal static unsafe void mfa(CGPIOCommands* commands, uint gpioSlot, uint gpioPin, [MarshalAs(UnmanagedType.U1)] bool Active, uint TypeID)
+	{
+		if (gpioSlot - 1u >= 2u || gpioPin - 1u >= 25u)
+			return;
+		_sBinCmd1* command = GpioCommand(commands, gpioSlot, gpioPin);
+		new System.Span<byte>(command, 16).Clear();
+		byte* header = (byte*)command;
+		header[0] = (byte)gpioSlot;
+		header[1] = (byte)gpioPin;
+		header[2] = (byte)(Active ? 1 : 0);
+		header[3] = (byte)TypeID;
+		command->Size = 16;
+		command->CheckSum = CalcBinCmdChecksum(command);
+	}
+
+	/// <summary>
+	/// True when the command of this slot and pin names them and carries its checksum.
+	/// </summary>
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal static unsafe bool mfc(CGPIOCommands* commands, uint gpioSlot, uint gpioPin)
+	{
+		if (gpioSlot - 1u >= 2u || gpioPin - 1u >= 25u)
+			return false;
+		_sBinCmd1* command = GpioCommand(commands, gpioSlot, gpioPin);
+		return ((byte*)command)[0] == gpioSlot && ((byte*)command)[1] == gpioPin && exv(command);
 	}
 }

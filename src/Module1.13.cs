@@ -1421,4 +1421,80 @@ internal partial class Module1
     {
         return true;
     }
+
+    // Lower bounds of the maps: the first node whose key is not below the one asked for, or the
+    // head, by each tree's comparer.
+    internal static unsafe int nzv(std.vx* tree, ulong* _Keyval) => TreeLowerBound(tree, _Keyval, UlongLess);
+
+    internal static unsafe int nzw(std.wa* tree, ulong* _Keyval) => TreeLowerBound(tree, _Keyval, UlongLess);
+
+    internal static unsafe int nzx(std.wd* tree, ulong* _Keyval) => TreeLowerBound(tree, _Keyval, UlongLess);
+
+    internal static unsafe int nzy(std.wg* tree, ulong* _Keyval) => TreeLowerBound(tree, _Keyval, UlongLess);
+
+    internal static unsafe int nzz(std.wj* tree, ulong* _Keyval) => TreeLowerBound(tree, _Keyval, UlongLess);
+
+    internal static unsafe int oaa(std.wm* tree, ulong* _Keyval) => TreeLowerBound(tree, _Keyval, UlongLess);
+
+    internal static unsafe int oab(std.wp* tree, ulong* _Keyval) => TreeLowerBound(tree, _Keyval, UlongLess);
+
+    internal static unsafe int oac(std.ws* tree, ulong* _Keyval) => TreeLowerBound(tree, _Keyval, UlongLess);
+
+    internal static unsafe int oad(std.wv* tree, ulong* _Keyval) => TreeLowerBound(tree, _Keyval, UlongLess);
+
+    internal static unsafe int oae(std.wy* tree, ulong* _Keyval) => TreeLowerBound(tree, _Keyval, UlongLess);
+
+    internal static unsafe int oaf(std.xb* tree, ulong* _Keyval) => TreeLowerBound(tree, _Keyval, UlongLess);
+
+    internal static unsafe int oag(std.xe* tree, ulong* _Keyval) => TreeLowerBound(tree, _Keyval, UlongLess);
+
+    internal static unsafe int oah(std.xh* tree, ulong* _Keyval) => TreeLowerBound(tree, _Keyval, UlongLess);
+
+    internal static unsafe int oai(std.xl* tree, ulong* _Keyval) => TreeLowerBound(tree, _Keyval, UlongLess);
+
+    internal static unsafe int oaj(std.xo* tree, ulong* _Keyval) => TreeLowerBound(tree, _Keyval, UlongLess);
+
+    internal static unsafe int oak(std.xr* tree, ulong* _Keyval) => TreeLowerBound(tree, _Keyval, UlongLess);
+
+    internal static unsafe int oal(std.xu* tree, ulong* _Keyval) => TreeLowerBound(tree, _Keyval, UlongLess);
+
+    internal static unsafe int oam(std.xx* tree, ulong* _Keyval) => TreeLowerBound(tree, _Keyval, UlongLess);
+
+    internal static unsafe int oan(std.ya* tree, ulong* _Keyval) => TreeLowerBound(tree, _Keyval, UlongLess);
+
+    internal static unsafe int oao(std.yd* tree, ulong* _Keyval) => TreeLowerBound(tree, _Keyval, UlongLess);
+
+    internal static unsafe int oap(std.yg* tree, ulong* _Keyval) => TreeLowerBound(tree, _Keyval, UlongLess);
+
+    internal static unsafe int oaq(std.yj* tree, ulong* _Keyval) => TreeLowerBound(tree, _Keyval, UlongLess);
+
+    internal static unsafe int oar(std.ym* tree, ulong* _Keyval) => TreeLowerBound(tree, _Keyval, UlongLess);
+
+    internal static unsafe int oas(std.yp* tree, ulong* _Keyval) => TreeLowerBound(tree, _Keyval, UlongLess);
+
+    internal static unsafe int oat(std.ys* tree, ulong* _Keyval) => TreeLowerBound(tree, _Keyval, UlongLess);
+
+    internal static unsafe int oau(std.yv* tree, ulong* _Keyval) => TreeLowerBound(tree, _Keyval, UlongLess);
+
+    internal static unsafe int oav(std.yy* tree, ulong* _Keyval) => TreeLowerBound(tree, _Keyval, UlongLess);
+
+    internal static unsafe int oaw(std.zb* tree, ulong* _Keyval) => TreeLowerBound(tree, _Keyval, UlongLess);
+
+    internal static unsafe int oax(std.ze* tree, ulong* _Keyval) => TreeLowerBound(tree, _Keyval, UlongLess);
+
+    internal static unsafe int oay(std.zh* tree, ulong* _Keyval) => TreeLowerBound(tree, _Keyval, UlongLess);
+
+    internal static unsafe int obd(std.ug* tree, ulong* _Keyval) => TreeLowerBound(tree, _Keyval, UlongLess);
+
+    internal static unsafe int oaz(std.zl* tree, com.EObjectType* _Keyval) => TreeLowerBound(tree, _Keyval, (delegate*<void*, void*, void*, bool>)(delegate*<std.afk*, com.EObjectType*, com.EObjectType*, bool>)&nps);
+
+    internal static unsafe int oba(std.ty* tree, std.ej* _Keyval) => TreeLowerBound(tree, _Keyval, StringLess);
+
+    internal static unsafe int obb(std.ua* tree, std.ej* _Keyval) => TreeLowerBound(tree, _Keyval, StringLess);
+
+    internal static unsafe int obe(std.ui* tree, uint* _Keyval) => TreeLowerBound(tree, _Keyval, (delegate*<void*, void*, void*, bool>)(delegate*<std.ahd*, uint*, uint*, bool>)&nqg);
+
+    private static unsafe delegate*<void*, void*, void*, bool> UlongLess => (delegate*<void*, void*, void*, bool>)(delegate*<std.abt*, ulong*, ulong*, bool>)&nqf;
+
+    private static unsafe delegate*<void*, void*, void*, bool> StringLess => (delegate*<void*, void*, void*, bool>)(delegate*<std.afp*, std.ej*, std.ej*, bool>)&nqa;
 }

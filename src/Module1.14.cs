@@ -214,7 +214,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe std.atw* Wrap(std.atw* wrapper, ulong* value)
     {
-        *(ulong**)wrapper = value;
+        *(int*)wrapper = (int)value;
         return wrapper;
     }
 
@@ -349,7 +349,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe std.atx* Wrap(std.atx* wrapper, com.EObjectType* value)
     {
-        *(com.EObjectType**)wrapper = value;
+        *(int*)wrapper = (int)value;
         return wrapper;
     }
 
@@ -393,7 +393,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe std.atz* Wrap(std.atz* wrapper, std.ej* value)
     {
-        *(std.ej**)wrapper = value;
+        *(int*)wrapper = (int)value;
         return wrapper;
     }
 
@@ -412,7 +412,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe std.auc* Wrap(std.auc* wrapper, uint* value)
     {
-        *(uint**)wrapper = value;
+        *(int*)wrapper = (int)value;
         return wrapper;
     }
 
@@ -930,5 +930,53 @@ internal partial class Module1
     {
         *(int*)@this = 0;
         return @this;
+    }
+
+    // A new iterator of a unit or part map points at no node.
+    internal static unsafe void opn(std.aii* @this) => *(int*)@this = 0;
+
+    internal static unsafe void opo(std.aij* @this) => *(int*)@this = 0;
+
+    internal static unsafe void opp(std.aik* @this) => *(int*)@this = 0;
+
+    internal static unsafe void opq(std.ail* @this) => *(int*)@this = 0;
+
+    internal static unsafe void opr(std.aim* @this) => *(int*)@this = 0;
+
+    internal static unsafe void ops(std.ain* @this) => *(int*)@this = 0;
+
+    internal static unsafe void opt(std.aio* @this) => *(int*)@this = 0;
+
+    internal static unsafe void opu(std.aip* @this) => *(int*)@this = 0;
+
+    internal static unsafe void opv(std.aiq* @this) => *(int*)@this = 0;
+
+    internal static unsafe void opw(std.air* @this) => *(int*)@this = 0;
+
+    internal static unsafe void opx(std.ais* @this) => *(int*)@this = 0;
+
+    internal static unsafe void opy(std.ait* @this) => *(int*)@this = 0;
+
+    internal static unsafe void opz(std.aiu* @this) => *(int*)@this = 0;
+
+    internal static unsafe void oqa(std.akm* @this) => *(int*)@this = 0;
+
+    internal static unsafe void oqb(std.akn* @this) => *(int*)@this = 0;
+
+    internal static unsafe void oqf(std.akr* @this) => *(int*)@this = 0;
+
+    internal static unsafe void oqm(std.aky* @this) => *(int*)@this = 0;
+
+    internal static unsafe void oqo(std.ala* @this) => *(int*)@this = 0;
+
+    internal static unsafe void oqp(std.alb* @this) => *(int*)@this = 0;
+
+    /// <summary>
+    /// Copy-constructs a phonebook entry into raw storage: built empty, then assigned through fzf.
+    /// </summary>
+    internal static unsafe void fze(Settings.CPhonebookEntry* target, Settings.CPhonebookEntry* source)
+    {
+        new System.Span<byte>(target, 160).Clear();
+        fzf(target, source);
     }
 }

@@ -855,4 +855,123 @@ internal partial class Module1
         fyg((Settings.CMultiChannel*)((IntPtr)a + 8), fw.ETypeId.UnitTypeUnknown);
         return a;
     }
+
+    // The part constructors the entry builders call. Each builds its part on raw storage: zeroed,
+    // its map or list with a head, the channel and type id it is given at its own offsets. A copy
+    // constructor builds the part empty and assigns the source through the part's copy.
+    private static unsafe byte* PartNew(void* part, int _Size, int _ChannelAt, byte Channel, int _TypeAt, fw.ETypeId TypeId)
+    {
+        new Span<byte>(part, _Size).Clear();
+        if (_ChannelAt > 0)
+            ((byte*)part)[_ChannelAt] = Channel;
+        if (_TypeAt > 0)
+            *(int*)((byte*)part + _TypeAt) = (int)TypeId;
+        return (byte*)part;
+    }
+
+    internal static unsafe void fut(Settings.CEbusAudioChannel* self, byte Channel) => PartNew(self, 160, 96, Channel, 0, 0);
+
+    internal static unsafe void fut(Settings.CEbusAudioChannel* self, Settings.CEbusAudioChannel* Data) => fuv((Settings.CEbusAudioChannel*)PartNew(self, 160, 0, 0, 0, 0), Data);
+
+    internal static unsafe void fvb(Settings.CEbusReferenceChannel* self, fw.ETypeId TypeId, byte Channel) => PartNew(self, 112, 64, Channel, 68, TypeId);
+
+    internal static unsafe void fvb(Settings.CEbusReferenceChannel* self, Settings.CEbusReferenceChannel* Data) => fvc((Settings.CEbusReferenceChannel*)PartNew(self, 112, 0, 0, 0, 0), Data);
+
+    internal static unsafe void fvr(Settings.CFader* self, byte Channel) => PartNew(self, 128, 69, Channel, 0, 0);
+
+    internal static unsafe void fvr(Settings.CFader* self, Settings.CFader* Data) => fvs((Settings.CFader*)PartNew(self, 128, 0, 0, 0, 0), Data);
+
+    internal static unsafe void fwh(Settings.CGatingGroup* self, byte Channel) => PartNew(self, 120, 66, Channel, 0, 0);
+
+    internal static unsafe void fwh(Settings.CGatingGroup* self, Settings.CGatingGroup* Data) => fwi((Settings.CGatingGroup*)PartNew(self, 120, 0, 0, 0, 0), Data);
+
+    internal static unsafe void fwp(Settings.CLineInput* self, byte Channel) => PartNew(self, 568, 220, Channel, 0, 0);
+
+    internal static unsafe void fwp(Settings.CLineInput* self, Settings.CLineInput* Data) => fwq((Settings.CLineInput*)PartNew(self, 568, 0, 0, 0, 0), Data);
+
+    internal static unsafe void fwx(Settings.CMacro* self) => Construct((std.rp*)(PartNew(self, 120, 0, 0, 0, 0) + 104));
+
+    internal static unsafe void fwx(Settings.CMacro* self, Settings.CMacro* Data)
+    {
+        fwx(self);
+        fwz(self, Data);
+    }
+
+    internal static unsafe void fxx(Settings.CMicrophone* self, fw.ETypeId TypeId, byte Channel) => Construct((std.rn*)(PartNew(self, 688, 249, Channel, 252, TypeId) + 676));
+
+    internal static unsafe void fxx(Settings.CMicrophone* self, Settings.CMicrophone* Data)
+    {
+        fxx(self, 0, 0);
+        fxy(self, Data);
+    }
+
+    internal static unsafe void fyg(Settings.CMultiChannel* self, fw.ETypeId TypeId) => PartNew(self, 48, 0, 0, 44, TypeId);
+
+    internal static unsafe void fyg(Settings.CMultiChannel* self, Settings.CMultiChannel* Data) => *self = *Data;
+
+    internal static unsafe void fyo(Settings.COutput* self, fw.ETypeId TypeId, byte Channel) => PartNew(self, 552, 214, Channel, 216, TypeId);
+
+    internal static unsafe void fyo(Settings.COutput* self, Settings.COutput* Data) => fyp((Settings.COutput*)PartNew(self, 552, 0, 0, 0, 0), Data);
+
+    internal static unsafe void fyw(Settings.CPAVirtualReference* self, fw.ETypeId TypeId, byte Channel) => PartNew(self, 104, 63, Channel, 64, TypeId);
+
+    internal static unsafe void fyw(Settings.CPAVirtualReference* self, Settings.CPAVirtualReference* Data) => fyy((Settings.CPAVirtualReference*)PartNew(self, 104, 0, 0, 0, 0), Data);
+
+    internal static unsafe void fzm(Settings.CPowerAmp* self, fw.ETypeId TypeId, byte Channel) => Construct((std.rn*)(PartNew(self, 952, 415, Channel, 416, TypeId) + 940));
+
+    internal static unsafe void fzm(Settings.CPowerAmp* self, Settings.CPowerAmp* Data)
+    {
+        fzm(self, 0, 0);
+        fzn(self, Data);
+    }
+
+    internal static unsafe void fzu(Settings.CPreset* self) => Construct((std.rp*)(PartNew(self, 120, 0, 0, 0, 0) + 108));
+
+    internal static unsafe void fzu(Settings.CPreset* self, Settings.CPreset* Data)
+    {
+        fzu(self);
+        fzv(self, Data);
+    }
+
+    internal static unsafe void gac(Settings.CProcessingChannel* self, byte Channel) => Construct((std.rn*)(PartNew(self, 176, 82, Channel, 0, 0) + 164));
+
+    internal static unsafe void gac(Settings.CProcessingChannel* self, Settings.CProcessingChannel* Data)
+    {
+        gac(self, 0);
+        gad(self, Data);
+    }
+
+    internal static unsafe void gdu(Settings.CVirtualReference* self, fw.ETypeId TypeId, byte Channel) => PartNew(self, 104, 63, Channel, 64, TypeId);
+
+    internal static unsafe void gdu(Settings.CVirtualReference* self, Settings.CVirtualReference* Data) => gdv((Settings.CVirtualReference*)PartNew(self, 104, 0, 0, 0, 0), Data);
+
+    internal static unsafe void ggo(Settings.CBFMic* self, fw.ETypeId TypeId, byte Channel) => Construct((std.rn*)(PartNew(self, 352, 174, Channel, 176, TypeId) + 340));
+
+    internal static unsafe void ggo(Settings.CBFMic* self, Settings.CBFMic* Data)
+    {
+        ggo(self, 0, 0);
+        ggp(self, Data);
+    }
+
+    // Parts that keep only plain values: built zeroed, copied whole.
+    internal static unsafe void gcm(Settings.CVoipProxy* self) => PartNew(self, 58928, 0, 0, 0, 0);
+
+    internal static unsafe void gcm(Settings.CVoipProxy* self, Settings.CVoipProxy* Data) => *self = *Data;
+
+    internal static unsafe void gdi(Settings.CTimedEvent* self) => PartNew(self, 112, 0, 0, 0, 0);
+
+    internal static unsafe void gdi(Settings.CTimedEvent* self, Settings.CTimedEvent* Data) => *self = *Data;
+
+    internal static unsafe void fvz(Settings.CFilter* self) => PartNew(self, 64, 0, 0, 0, 0);
+
+    internal static unsafe void fvz(Settings.CFilter* self, Settings.CFilter* Data) => *self = *Data;
+
+    internal static unsafe void gec(Settings.CSysConfigValues* self) => PartNew(self, 56, 0, 0, 0, 0);
+
+    internal static unsafe void gec(Settings.CSysConfigValues* self, Settings.CSysConfigValues* Data) => *self = *Data;
+
+    /// <summary>
+    /// Builds a named entry: its key a copy of the string the key tuple points at, its value empty.
+    /// </summary>
+    internal static unsafe void pmn(std.zo* a, std.atz* _Val1, std.es* _Val2, std.uv _Indices1, std.uu _Indices2) => ptl((std.ej*)PartNew(a, 48, 0, 0, 0, 0), (std.ej*)*(int*)_Val1);
 }

@@ -1106,8 +1106,8 @@ internal partial class Module1
 			return self;
 		if (*(int*)self == 0)
 			*(int*)self = TreeHead(_Nodesize);
+		TreeClear(self, _Nodesize, _Destroy);
 		byte* head = (byte*)*(int*)self;
-		TreeErase(TreeLink(head, 4), _Nodesize, _Destroy);
 		byte* root = TreeCopy(TreeLink((byte*)*(int*)_Right, 4), head, head, _Nodesize, _Valuesize, _Copy);
 		byte* first = root;
 		byte* last = root;
@@ -1123,13 +1123,34 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Makes the list at self (head node at 0, size at 4; a node holds next and previous at 0 and 4,
-	/// its value from 8) an equal, separate copy of _Right, each value copied through _Copy.
+	/// Frees every node of the tree at self, each value through _Destroy, keeping its head.
 	/// </summary>
-	private static unsafe void* ListAssign(void* self, void* _Right, uint _Nodesize, delegate*<byte*, byte*, void> _Copy, delegate*<byte*, void> _Destroy)
+	private static unsafe void TreeClear(void* self, uint _Nodesize, delegate*<byte*, void> _Destroy)
 	{
-		if (self == _Right)
-			return self;
+		byte* head = (byte*)*(int*)self;
+		TreeErase(TreeLink(head, 4), _Nodesize, _Destroy);
+		*(int*)head = *(int*)(head + 4) = *(int*)(head + 8) = (int)head;
+		*(int*)((nint)self + 4) = 0;
+	}
+
+	/// <summary>
+	/// A new list node of _Nodesize bytes linked to _Next and _Prev, or to itself when they are 0:
+	/// the head of a new list.
+	/// </summary>
+	private static unsafe int ListNode(uint _Nodesize, int _Next, int _Prev)
+	{
+		int* node = (int*)ezf(1U, _Nodesize, true);
+		node[0] = _Next != 0 ? _Next : (int)node;
+		node[1] = _Prev != 0 ? _Prev : (int)node;
+		return (int)node;
+	}
+
+	/// <summary>
+	/// Frees every node of the list at self (head node at 0, size at 4; a node holds next and
+	/// previous at 0 and 4, its value from 8), each value through _Destroy, keeping its head.
+	/// </summary>
+	private static unsafe void ListClear(void* self, uint _Nodesize, delegate*<byte*, void> _Destroy)
+	{
 		byte* head = (byte*)*(int*)self;
 		for (byte* node = TreeLink(head, 0), next; node != head; node = next)
 		{
@@ -1138,6 +1159,18 @@ internal partial class Module1
 			ezg(node, 1U, _Nodesize);
 		}
 		*(int*)head = *(int*)(head + 4) = (int)head;
+		*(int*)((nint)self + 4) = 0;
+	}
+
+	/// <summary>
+	/// Makes the list at self an equal, separate copy of _Right, each value copied through _Copy.
+	/// </summary>
+	private static unsafe void* ListAssign(void* self, void* _Right, uint _Nodesize, delegate*<byte*, byte*, void> _Copy, delegate*<byte*, void> _Destroy)
+	{
+		if (self == _Right)
+			return self;
+		ListClear(self, _Nodesize, _Destroy);
+		byte* head = (byte*)*(int*)self;
 		byte* rightHead = (byte*)*(int*)_Right;
 		for (byte* node = TreeLink(rightHead, 0); node != rightHead; node = TreeLink(node, 0))
 		{

@@ -1246,16 +1246,9 @@ internal partial class Module1
     internal static unsafe int jzo(std.agx* tree) => TreeHead(88u);
 
     /// <summary>
-    /// A new 32-byte list node linked to _Next and _Prev, or to itself when they are 0: the head of
-    /// a new list.
+    /// A node of a list of strings (32 bytes): with _Next and _Prev 0, the head of a new list.
     /// </summary>
-    internal static unsafe int kab(std.ahh* list, int _Next, int _Prev)
-    {
-        int* node = (int*)ezf(1u, 32u, true);
-        node[0] = _Next != 0 ? _Next : (int)node;
-        node[1] = _Prev != 0 ? _Prev : (int)node;
-        return (int)node;
-    }
+    internal static unsafe int kab(std.ahh* list, int _Next, int _Prev) => ListNode(32u, _Next, _Prev);
 
     /// <summary>
     /// Copy-constructs the map of short keys to system values (80-byte nodes) into raw memory.

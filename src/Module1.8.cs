@@ -1547,15 +1547,9 @@ internal partial class Module1
     /// </summary>
     private static unsafe void ListFree(void* self, uint _Nodesize, delegate*<byte*, void> _Destroy)
     {
-        byte* head = (byte*)*(int*)self;
-        if (head == null)
+        if (*(int*)self == 0)
             return;
-        for (byte* node = TreeLink(head, 0), next; node != head; node = next)
-        {
-            next = TreeLink(node, 0);
-            _Destroy(node + 8);
-            ezg(node, 1u, _Nodesize);
-        }
+        ListClear(self, _Nodesize, _Destroy);
         HeadFree(self, _Nodesize);
     }
 

@@ -41,7 +41,7 @@ namespace Settings
     [StructLayout(LayoutKind.Sequential, Size = 352)] internal struct CBFMic { }
     [StructLayout(LayoutKind.Sequential, Size = 48)] internal struct CWebDesigner { }
     [StructLayout(LayoutKind.Sequential, Size = 58928)] internal struct CVoipProxy { }
-    internal struct CSysConfigValues { }
+    [StructLayout(LayoutKind.Sequential, Size = 56)] internal struct CSysConfigValues { }
     internal struct CSiteRefSel { }
 
     // A byte string at 0 and a string at 24, 72 bytes apart where the site values hold three.
@@ -110,4 +110,8 @@ namespace Settings
     [StructLayout(LayoutKind.Sequential, Size = 11800)] internal struct CUnit_CobraNet { }
     [StructLayout(LayoutKind.Sequential, Size = 11800)] internal struct CUnit_Dante { }
     [StructLayout(LayoutKind.Sequential, Size = 11800)] internal struct CUnit_CT8000 { }
+
+    // The base every settings object starts with: 24 bytes, two 8-byte values from 8.
+    [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct CSerializeBase { }
+    internal struct abh { }
 }

@@ -289,4 +289,5 @@ namespace fw
 
     // A designer's page modifiers: a vector of their addresses (first, last, end at 0, 4, 8).
     [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct CXAPPageModCollection { }
+    internal struct CXAPPageModifier { }
 }

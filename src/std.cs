@@ -537,4 +537,84 @@ namespace std
     [StructLayout(LayoutKind.Sequential, Size = 560)] internal struct xz { }
     internal struct yc { }
     [StructLayout(LayoutKind.Sequential, Size = 696)] internal struct yf { }
+    internal struct adi { }
+    internal struct adl { }
+    internal struct ado { }
+    internal struct adr { }
+    internal struct adv { }
+    internal struct ady { }
+    internal struct aeb { }
+    internal struct aee { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct afh { }
+    internal struct afk { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct afl { }
+    internal struct afo { }
+    internal struct amn { }
+    internal struct piecewise_construct_t { }
+    internal struct uu { }
+    internal struct uv { }
+    internal struct axk { }
+    internal struct axo { }
+    internal struct axq { }
+    internal struct um { }
+    internal struct aua { }
+    internal struct aub { }
+    internal struct ri { }
+    internal struct rj { }
+    internal struct rl { }
+    internal struct ro { }
+    internal struct rt { }
+    internal struct ru { }
+    internal struct rv { }
+    internal struct rw { }
+    internal struct rx { }
+    internal struct ry { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct rz { }
+    internal struct sa { }
+    internal struct sb { }
+    internal struct sd { }
+    internal struct si { }
+    internal struct sj { }
+    internal struct sk { }
+    internal struct sl { }
+    internal struct vd { }
+    internal struct ve { }
+
+    // The GPIO commands of a unit: 2 slots of 25 commands of 16 bytes (vf of two zn), and a mask
+    // of the 25 pins (zm).
+    [StructLayout(LayoutKind.Sequential, Size = 800)] internal struct vf { }
+    [StructLayout(LayoutKind.Sequential, Size = 400)] internal struct zn { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct zm { }
+    internal struct adj { }
+    internal struct adm { }
+    internal struct adp { }
+    internal struct ads { }
+    internal struct adw { }
+    internal struct adt { }
+    internal struct adz { }
+    internal struct aec { }
+    internal struct aef { }
+    internal struct atw { }
+    internal struct atx { }
+    internal struct atz { }
+    internal struct auc { }
+    internal struct aii { }
+    internal struct aij { }
+    internal struct aik { }
+    internal struct ail { }
+    internal struct aim { }
+    internal struct ain { }
+    internal struct aio { }
+    internal struct aip { }
+    internal struct aiq { }
+    internal struct air { }
+    internal struct ais { }
+    internal struct ait { }
+    internal struct aiu { }
+    internal struct akm { }
+    internal struct akn { }
+    internal struct akr { }
+    internal struct aky { }
+    internal struct ala { }
+    internal struct alb { }
 }
