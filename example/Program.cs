@@ -32,6 +32,23 @@ internal static unsafe class Example
         cmd->DataLength = 400;
         Console.WriteLine($"CalcBinCmdChecksum: 0x{Module1.CalcBinCmdChecksum(cmd):X4}");
 
+        // A unit of type 880 with a microphone name, copied into another unit and released.
+        var unit = (Settings.CUnit_880*)Module1.ezf(1, 11800, true);
+        var copy = (Settings.CUnit_880*)Module1.ezf(1, 11800, true);
+        Module1.mfo(unit);
+        Module1.mfo(copy);
+        fixed (char* line = "Telephone line 1\0")
+            Module1.Assign((std.fb*)((byte*)unit + 3232 + 172), line);
+        Module1.mfb((Settings.CGPIOCommands*)((byte*)unit + 912), true, fw.ETypeId.UnitType880);
+        Module1.mgh(copy, unit);
+        var name = (byte*)copy + 3232 + 172;
+        Console.WriteLine($"Unit copy: type {(fw.ETypeId)(*(int*)((byte*)copy + 11792))}, telephone name \"{new string((char*)*(int*)name, 0, *(int*)(name + 16))}\", GPIO commands good: {Module1.mfc((Settings.CGPIOCommands*)((byte*)copy + 912))}");
+        Module1.ghx((Settings.CUnit*)unit);
+        Module1.ghx((Settings.CUnit*)copy);
+        Module1.ezg(unit, 1, 11800);
+        Module1.ezg(copy, 1, 11800);
+        Console.WriteLine($"Module heap in use after release: {LowHeap.InUse} bytes");
+
         NativeMemory.Free(fader);
         NativeMemory.Free(matrix);
         NativeMemory.Free(cmd);

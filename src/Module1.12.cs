@@ -1292,23 +1292,23 @@ internal partial class Module1
 	private static unsafe void CopyZgEntry(byte* target, byte* source) => pjx((zg*)target, (zg*)source);
 
 	// Entries whose part holds strings or containers; the rest are plain.
-	private static unsafe void DestroyMicrophoneEntry(byte* entry) => fye((CMicrophone*)(entry + 8));
+	private static unsafe void DestroyMicrophoneEntry(byte* entry) => kuf((std.apd*)null, (std.yf*)entry);
 
-	private static unsafe void DestroyGatingEntry(byte* entry) => lup((yi*)entry, 0u);
+	private static unsafe void DestroyGatingEntry(byte* entry) => kuh((std.ape*)null, (std.yi*)entry);
 
-	private static unsafe void DestroyFaderEntry(byte* entry) => luq((yl*)entry, 0u);
+	private static unsafe void DestroyFaderEntry(byte* entry) => kuj((std.apf*)null, (std.yl*)entry);
 
-	private static unsafe void DestroyVirtualReferenceEntry(byte* entry) => lur((yo*)entry, 0u);
+	private static unsafe void DestroyVirtualReferenceEntry(byte* entry) => kul((std.apg*)null, (std.yo*)entry);
 
-	private static unsafe void DestroyPresetEntry(byte* entry) => gab((CPreset*)(entry + 8));
+	private static unsafe void DestroyPresetEntry(byte* entry) => kup((std.api*)null, (std.yu*)entry);
 
-	private static unsafe void DestroyMacroEntry(byte* entry) => fwy((CMacro*)(entry + 8));
+	private static unsafe void DestroyMacroEntry(byte* entry) => kur((std.apj*)null, (std.yx*)entry);
 
-	private static unsafe void DestroyLineInputEntry(byte* entry) => fww((CLineInput*)(entry + 8));
+	private static unsafe void DestroyLineInputEntry(byte* entry) => kut((std.apk*)null, (std.za*)entry);
 
-	private static unsafe void DestroyEbusReferenceEntry(byte* entry) => luw((zd*)entry, 0u);
+	private static unsafe void DestroyEbusReferenceEntry(byte* entry) => kuv((std.apl*)null, (std.zd*)entry);
 
-	private static unsafe void DestroyEbusAudioEntry(byte* entry) => lux((zg*)entry, 0u);
+	private static unsafe void DestroyEbusAudioEntry(byte* entry) => kux((std.apm*)null, (std.zg*)entry);
 
 	/// <summary>
 	/// The object-type set: 24-byte nodes holding a 4-byte key.
@@ -1329,7 +1329,7 @@ internal partial class Module1
 
 	private static unsafe void CopyNamedEntry(byte* target, byte* source) => mcq((aqu*)null, (zo*)target, (zo*)source);
 
-	private static unsafe void DestroyNamedEntry(byte* entry) => luy((zo*)entry, 0u);
+	private static unsafe void DestroyNamedEntry(byte* entry) => kuz((std.amp*)null, (std.zo*)entry);
 
 	/// <summary>
 	/// Copy-constructs a named entry into raw storage: its key string at 0 and its value at 24.

@@ -371,9 +371,9 @@ internal partial class Module1
         {
             if (target != null)
             {
-                fze(target, source);
+                fzf(target, source);
             }
-            // This flag is set only after fze returns, so it stays false only when the copy
+            // This flag is set only after fzf returns, so it stays false only when the copy
             // throws.
             constructed = true;
         }
@@ -971,12 +971,4 @@ internal partial class Module1
 
     internal static unsafe void oqp(std.alb* @this) => *(int*)@this = 0;
 
-    /// <summary>
-    /// Copy-constructs a phonebook entry into raw storage: built empty, then assigned through fzf.
-    /// </summary>
-    internal static unsafe void fze(Settings.CPhonebookEntry* target, Settings.CPhonebookEntry* source)
-    {
-        new System.Span<byte>(target, 160).Clear();
-        fzf(target, source);
-    }
 }

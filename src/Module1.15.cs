@@ -27,7 +27,7 @@ internal partial class Module1
             // The key is written first and cannot fail. The value copy at offset 8 is the step
             // that can throw. When it throws, returnThis is still false, which is what tells the
             // finally block to release the storage.
-            fwh((Settings.CGatingGroup*)((IntPtr)_Ptr + 8), (Settings.CGatingGroup*)((IntPtr)b + 8));
+            fwi((Settings.CGatingGroup*)((IntPtr)_Ptr + 8), (Settings.CGatingGroup*)((IntPtr)b + 8));
             returnThis = true;
         }
         finally
@@ -52,7 +52,7 @@ internal partial class Module1
             }
 
             *(long*)_Ptr = *(long*)b;
-            fvr((Settings.CFader*)((IntPtr)_Ptr + 8), (Settings.CFader*)((IntPtr)b + 8));
+            fvs((Settings.CFader*)((IntPtr)_Ptr + 8), (Settings.CFader*)((IntPtr)b + 8));
             returnThis = true;
         }
         finally
@@ -80,7 +80,7 @@ internal partial class Module1
             }
 
             *(long*)_Ptr = *(long*)b;
-            gdu((Settings.CVirtualReference*)((IntPtr)_Ptr + 8), (Settings.CVirtualReference*)((IntPtr)b + 8));
+            gdv((Settings.CVirtualReference*)((IntPtr)_Ptr + 8), (Settings.CVirtualReference*)((IntPtr)b + 8));
             returnThis = true;
         }
         finally
@@ -126,7 +126,7 @@ internal partial class Module1
             }
 
             *(long*)_Ptr = *(long*)b;
-            fzu((Settings.CPreset*)((IntPtr)_Ptr + 8), (Settings.CPreset*)((IntPtr)b + 8));
+            fzv((Settings.CPreset*)((IntPtr)_Ptr + 8), (Settings.CPreset*)((IntPtr)b + 8));
             returnThis = true;
         }
         finally
@@ -149,7 +149,7 @@ internal partial class Module1
             }
 
             *(long*)_Ptr = *(long*)b;
-            fwx((Settings.CMacro*)((IntPtr)_Ptr + 8), (Settings.CMacro*)((IntPtr)b + 8));
+            fwz((Settings.CMacro*)((IntPtr)_Ptr + 8), (Settings.CMacro*)((IntPtr)b + 8));
             returnThis = true;
         }
         finally
@@ -172,7 +172,7 @@ internal partial class Module1
             }
 
             *(long*)_Ptr = *(long*)b;
-            fwp((Settings.CLineInput*)((IntPtr)_Ptr + 8), (Settings.CLineInput*)((IntPtr)b + 8));
+            fwq((Settings.CLineInput*)((IntPtr)_Ptr + 8), (Settings.CLineInput*)((IntPtr)b + 8));
             returnThis = true;
         }
         finally
@@ -195,7 +195,7 @@ internal partial class Module1
             }
 
             *(long*)_Ptr = *(long*)b;
-            fvb((Settings.CEbusReferenceChannel*)((IntPtr)_Ptr + 8), (Settings.CEbusReferenceChannel*)((IntPtr)b + 8));
+            fvc((Settings.CEbusReferenceChannel*)((IntPtr)_Ptr + 8), (Settings.CEbusReferenceChannel*)((IntPtr)b + 8));
             returnThis = true;
         }
         finally
@@ -218,7 +218,7 @@ internal partial class Module1
             }
 
             *(long*)_Ptr = *(long*)b;
-            fut((Settings.CEbusAudioChannel*)((IntPtr)_Ptr + 8), (Settings.CEbusAudioChannel*)((IntPtr)b + 8));
+            fuv((Settings.CEbusAudioChannel*)((IntPtr)_Ptr + 8), (Settings.CEbusAudioChannel*)((IntPtr)b + 8));
             returnThis = true;
         }
         finally
@@ -237,7 +237,7 @@ internal partial class Module1
     internal static unsafe std.xk* pjh(std.xk* a, std.xk* A_0)
     {
         *(long*)a = *(long*)A_0;
-        ggo((Settings.CBFMic*)((IntPtr)a + 8), (Settings.CBFMic*)((IntPtr)A_0 + 8));
+        ggp((Settings.CBFMic*)((IntPtr)a + 8), (Settings.CBFMic*)((IntPtr)A_0 + 8));
         return a;
     }
 
@@ -257,7 +257,7 @@ internal partial class Module1
     internal static unsafe std.xq* pjj(std.xq* a, std.xq* A_0)
     {
         *(long*)a = *(long*)A_0;
-        gac((Settings.CProcessingChannel*)((IntPtr)a + 8), (Settings.CProcessingChannel*)((IntPtr)A_0 + 8));
+        gad((Settings.CProcessingChannel*)((IntPtr)a + 8), (Settings.CProcessingChannel*)((IntPtr)A_0 + 8));
         return a;
     }
 
@@ -265,7 +265,7 @@ internal partial class Module1
     internal static unsafe std.xt* pjk(std.xt* a, std.xt* A_0)
     {
         *(long*)a = *(long*)A_0;
-        fzm((Settings.CPowerAmp*)((IntPtr)a + 8), (Settings.CPowerAmp*)((IntPtr)A_0 + 8));
+        fzn((Settings.CPowerAmp*)((IntPtr)a + 8), (Settings.CPowerAmp*)((IntPtr)A_0 + 8));
         return a;
     }
 
@@ -273,7 +273,7 @@ internal partial class Module1
     internal static unsafe std.xw* pjl(std.xw* a, std.xw* A_0)
     {
         *(long*)a = *(long*)A_0;
-        fyw((Settings.CPAVirtualReference*)((IntPtr)a + 8), (Settings.CPAVirtualReference*)((IntPtr)A_0 + 8));
+        fyy((Settings.CPAVirtualReference*)((IntPtr)a + 8), (Settings.CPAVirtualReference*)((IntPtr)A_0 + 8));
         return a;
     }
 
@@ -281,7 +281,7 @@ internal partial class Module1
     internal static unsafe std.xz* pjm(std.xz* a, std.xz* A_0)
     {
         *(long*)a = *(long*)A_0;
-        fyo((Settings.COutput*)((IntPtr)a + 8), (Settings.COutput*)((IntPtr)A_0 + 8));
+        fyp((Settings.COutput*)((IntPtr)a + 8), (Settings.COutput*)((IntPtr)A_0 + 8));
         return a;
     }
 
@@ -297,7 +297,7 @@ internal partial class Module1
     internal static unsafe std.yf* pjo(std.yf* a, std.yf* A_0)
     {
         *(long*)a = *(long*)A_0;
-        fxx((Settings.CMicrophone*)((IntPtr)a + 8), (Settings.CMicrophone*)((IntPtr)A_0 + 8));
+        fxy((Settings.CMicrophone*)((IntPtr)a + 8), (Settings.CMicrophone*)((IntPtr)A_0 + 8));
         return a;
     }
 
@@ -305,7 +305,7 @@ internal partial class Module1
     internal static unsafe std.yi* pjp(std.yi* a, std.yi* A_0)
     {
         *(long*)a = *(long*)A_0;
-        fwh((Settings.CGatingGroup*)((IntPtr)a + 8), (Settings.CGatingGroup*)((IntPtr)A_0 + 8));
+        fwi((Settings.CGatingGroup*)((IntPtr)a + 8), (Settings.CGatingGroup*)((IntPtr)A_0 + 8));
         return a;
     }
 
@@ -313,7 +313,7 @@ internal partial class Module1
     internal static unsafe std.yl* pjq(std.yl* a, std.yl* A_0)
     {
         *(long*)a = *(long*)A_0;
-        fvr((Settings.CFader*)((IntPtr)a + 8), (Settings.CFader*)((IntPtr)A_0 + 8));
+        fvs((Settings.CFader*)((IntPtr)a + 8), (Settings.CFader*)((IntPtr)A_0 + 8));
         return a;
     }
 
@@ -321,7 +321,7 @@ internal partial class Module1
     internal static unsafe std.yo* pjr(std.yo* a, std.yo* A_0)
     {
         *(long*)a = *(long*)A_0;
-        gdu((Settings.CVirtualReference*)((IntPtr)a + 8), (Settings.CVirtualReference*)((IntPtr)A_0 + 8));
+        gdv((Settings.CVirtualReference*)((IntPtr)a + 8), (Settings.CVirtualReference*)((IntPtr)A_0 + 8));
         return a;
     }
 
@@ -337,7 +337,7 @@ internal partial class Module1
     internal static unsafe std.yu* pjt(std.yu* a, std.yu* A_0)
     {
         *(long*)a = *(long*)A_0;
-        fzu((Settings.CPreset*)((IntPtr)a + 8), (Settings.CPreset*)((IntPtr)A_0 + 8));
+        fzv((Settings.CPreset*)((IntPtr)a + 8), (Settings.CPreset*)((IntPtr)A_0 + 8));
         return a;
     }
 
@@ -345,7 +345,7 @@ internal partial class Module1
     internal static unsafe std.yx* pju(std.yx* a, std.yx* A_0)
     {
         *(long*)a = *(long*)A_0;
-        fwx((Settings.CMacro*)((IntPtr)a + 8), (Settings.CMacro*)((IntPtr)A_0 + 8));
+        fwz((Settings.CMacro*)((IntPtr)a + 8), (Settings.CMacro*)((IntPtr)A_0 + 8));
         return a;
     }
 
@@ -353,7 +353,7 @@ internal partial class Module1
     internal static unsafe std.za* pjv(std.za* a, std.za* A_0)
     {
         *(long*)a = *(long*)A_0;
-        fwp((Settings.CLineInput*)((IntPtr)a + 8), (Settings.CLineInput*)((IntPtr)A_0 + 8));
+        fwq((Settings.CLineInput*)((IntPtr)a + 8), (Settings.CLineInput*)((IntPtr)A_0 + 8));
         return a;
     }
 
@@ -361,7 +361,7 @@ internal partial class Module1
     internal static unsafe std.zd* pjw(std.zd* a, std.zd* A_0)
     {
         *(long*)a = *(long*)A_0;
-        fvb((Settings.CEbusReferenceChannel*)((IntPtr)a + 8), (Settings.CEbusReferenceChannel*)((IntPtr)A_0 + 8));
+        fvc((Settings.CEbusReferenceChannel*)((IntPtr)a + 8), (Settings.CEbusReferenceChannel*)((IntPtr)A_0 + 8));
         return a;
     }
 
@@ -369,7 +369,7 @@ internal partial class Module1
     internal static unsafe std.zg* pjx(std.zg* a, std.zg* A_0)
     {
         *(long*)a = *(long*)A_0;
-        fut((Settings.CEbusAudioChannel*)((IntPtr)a + 8), (Settings.CEbusAudioChannel*)((IntPtr)A_0 + 8));
+        fuv((Settings.CEbusAudioChannel*)((IntPtr)a + 8), (Settings.CEbusAudioChannel*)((IntPtr)A_0 + 8));
         return a;
     }
 
@@ -857,8 +857,7 @@ internal partial class Module1
     }
 
     // The part constructors the entry builders call. Each builds its part on raw storage: zeroed,
-    // its map or list with a head, the channel and type id it is given at its own offsets. A copy
-    // constructor builds the part empty and assigns the source through the part's copy.
+    // its map or list with a head, the channel and type id it is given at its own offsets.
     private static unsafe byte* PartNew(void* part, int _Size, int _ChannelAt, byte Channel, int _TypeAt, fw.ETypeId TypeId)
     {
         new Span<byte>(part, _Size).Clear();
@@ -871,39 +870,17 @@ internal partial class Module1
 
     internal static unsafe void fut(Settings.CEbusAudioChannel* self, byte Channel) => PartNew(self, 160, 96, Channel, 0, 0);
 
-    internal static unsafe void fut(Settings.CEbusAudioChannel* self, Settings.CEbusAudioChannel* Data) => fuv((Settings.CEbusAudioChannel*)PartNew(self, 160, 0, 0, 0, 0), Data);
-
     internal static unsafe void fvb(Settings.CEbusReferenceChannel* self, fw.ETypeId TypeId, byte Channel) => PartNew(self, 112, 64, Channel, 68, TypeId);
-
-    internal static unsafe void fvb(Settings.CEbusReferenceChannel* self, Settings.CEbusReferenceChannel* Data) => fvc((Settings.CEbusReferenceChannel*)PartNew(self, 112, 0, 0, 0, 0), Data);
 
     internal static unsafe void fvr(Settings.CFader* self, byte Channel) => PartNew(self, 128, 69, Channel, 0, 0);
 
-    internal static unsafe void fvr(Settings.CFader* self, Settings.CFader* Data) => fvs((Settings.CFader*)PartNew(self, 128, 0, 0, 0, 0), Data);
-
     internal static unsafe void fwh(Settings.CGatingGroup* self, byte Channel) => PartNew(self, 120, 66, Channel, 0, 0);
-
-    internal static unsafe void fwh(Settings.CGatingGroup* self, Settings.CGatingGroup* Data) => fwi((Settings.CGatingGroup*)PartNew(self, 120, 0, 0, 0, 0), Data);
 
     internal static unsafe void fwp(Settings.CLineInput* self, byte Channel) => PartNew(self, 568, 220, Channel, 0, 0);
 
-    internal static unsafe void fwp(Settings.CLineInput* self, Settings.CLineInput* Data) => fwq((Settings.CLineInput*)PartNew(self, 568, 0, 0, 0, 0), Data);
-
     internal static unsafe void fwx(Settings.CMacro* self) => Construct((std.rp*)(PartNew(self, 120, 0, 0, 0, 0) + 104));
 
-    internal static unsafe void fwx(Settings.CMacro* self, Settings.CMacro* Data)
-    {
-        fwx(self);
-        fwz(self, Data);
-    }
-
     internal static unsafe void fxx(Settings.CMicrophone* self, fw.ETypeId TypeId, byte Channel) => Construct((std.rn*)(PartNew(self, 688, 249, Channel, 252, TypeId) + 676));
-
-    internal static unsafe void fxx(Settings.CMicrophone* self, Settings.CMicrophone* Data)
-    {
-        fxx(self, 0, 0);
-        fxy(self, Data);
-    }
 
     internal static unsafe void fyg(Settings.CMultiChannel* self, fw.ETypeId TypeId) => PartNew(self, 48, 0, 0, 44, TypeId);
 
@@ -911,47 +888,17 @@ internal partial class Module1
 
     internal static unsafe void fyo(Settings.COutput* self, fw.ETypeId TypeId, byte Channel) => PartNew(self, 552, 214, Channel, 216, TypeId);
 
-    internal static unsafe void fyo(Settings.COutput* self, Settings.COutput* Data) => fyp((Settings.COutput*)PartNew(self, 552, 0, 0, 0, 0), Data);
-
     internal static unsafe void fyw(Settings.CPAVirtualReference* self, fw.ETypeId TypeId, byte Channel) => PartNew(self, 104, 63, Channel, 64, TypeId);
-
-    internal static unsafe void fyw(Settings.CPAVirtualReference* self, Settings.CPAVirtualReference* Data) => fyy((Settings.CPAVirtualReference*)PartNew(self, 104, 0, 0, 0, 0), Data);
 
     internal static unsafe void fzm(Settings.CPowerAmp* self, fw.ETypeId TypeId, byte Channel) => Construct((std.rn*)(PartNew(self, 952, 415, Channel, 416, TypeId) + 940));
 
-    internal static unsafe void fzm(Settings.CPowerAmp* self, Settings.CPowerAmp* Data)
-    {
-        fzm(self, 0, 0);
-        fzn(self, Data);
-    }
-
     internal static unsafe void fzu(Settings.CPreset* self) => Construct((std.rp*)(PartNew(self, 120, 0, 0, 0, 0) + 108));
-
-    internal static unsafe void fzu(Settings.CPreset* self, Settings.CPreset* Data)
-    {
-        fzu(self);
-        fzv(self, Data);
-    }
 
     internal static unsafe void gac(Settings.CProcessingChannel* self, byte Channel) => Construct((std.rn*)(PartNew(self, 176, 82, Channel, 0, 0) + 164));
 
-    internal static unsafe void gac(Settings.CProcessingChannel* self, Settings.CProcessingChannel* Data)
-    {
-        gac(self, 0);
-        gad(self, Data);
-    }
-
     internal static unsafe void gdu(Settings.CVirtualReference* self, fw.ETypeId TypeId, byte Channel) => PartNew(self, 104, 63, Channel, 64, TypeId);
 
-    internal static unsafe void gdu(Settings.CVirtualReference* self, Settings.CVirtualReference* Data) => gdv((Settings.CVirtualReference*)PartNew(self, 104, 0, 0, 0, 0), Data);
-
     internal static unsafe void ggo(Settings.CBFMic* self, fw.ETypeId TypeId, byte Channel) => Construct((std.rn*)(PartNew(self, 352, 174, Channel, 176, TypeId) + 340));
-
-    internal static unsafe void ggo(Settings.CBFMic* self, Settings.CBFMic* Data)
-    {
-        ggo(self, 0, 0);
-        ggp(self, Data);
-    }
 
     // Parts that keep only plain values: built zeroed, copied whole.
     internal static unsafe void gcm(Settings.CVoipProxy* self) => PartNew(self, 58928, 0, 0, 0, 0);

@@ -809,11 +809,7 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe std.rp* gyd(std.rp* self, std.rp* _Right) => (std.rp*)ListAssign(self, _Right, 32U, &CopyString, &DestroyString);
 
-	private static unsafe void CopyString(byte* self, byte* _Right)
-	{
-		fnz((std.fa*)self, false, 0U);
-		ptl((std.ej*)self, (std.ej*)_Right);
-	}
+	private static unsafe void CopyString(byte* self, byte* _Right) => ptl((std.ej*)self, (std.ej*)_Right);
 
 	private static unsafe void DestroyString(byte* self) => fnz((std.fa*)self, true, 0U);
 

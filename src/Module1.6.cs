@@ -1084,6 +1084,7 @@ internal partial class Module1
 		if (node[13] != 0)
 			return head;
 		byte* copy = (byte*)ezf(1U, _Nodesize, true);
+		new Span<byte>(copy, (int)_Nodesize).Clear();
 		*(int*)(copy + 4) = (int)parent;
 		*(short*)(copy + 12) = *(byte*)(node + 12);
 		if (_Copy != null)
@@ -1097,8 +1098,8 @@ internal partial class Module1
 
 	/// <summary>
 	/// Makes the tree at self an equal, separate copy of _Right, node for node: its own nodes are
-	/// freed first (a tree not yet built gets its head), and each value is copied through _Copy,
-	/// or byte for byte when there is none.
+	/// freed first (a tree not yet built gets its head), and each value is copied into a zeroed
+	/// node through _Copy, or byte for byte when there is none.
 	/// </summary>
 	private static unsafe void* TreeAssign(void* self, void* _Right, uint _Nodesize, uint _Valuesize, delegate*<byte*, byte*, void> _Copy, delegate*<byte*, void> _Destroy)
 	{
@@ -1163,18 +1164,22 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Makes the list at self an equal, separate copy of _Right, each value copied through _Copy.
+	/// Makes the list at self an equal, separate copy of _Right (a list not yet built gets its
+	/// head), each value copied through _Copy into a zeroed node.
 	/// </summary>
 	private static unsafe void* ListAssign(void* self, void* _Right, uint _Nodesize, delegate*<byte*, byte*, void> _Copy, delegate*<byte*, void> _Destroy)
 	{
 		if (self == _Right)
 			return self;
+		if (*(int*)self == 0)
+			*(int*)self = ListNode(_Nodesize, 0, 0);
 		ListClear(self, _Nodesize, _Destroy);
 		byte* head = (byte*)*(int*)self;
 		byte* rightHead = (byte*)*(int*)_Right;
 		for (byte* node = TreeLink(rightHead, 0); node != rightHead; node = TreeLink(node, 0))
 		{
 			byte* copy = (byte*)ezf(1U, _Nodesize, true);
+			new Span<byte>(copy, (int)_Nodesize).Clear();
 			_Copy(copy + 8, node + 8);
 			*(int*)copy = (int)head;
 			*(int*)(copy + 4) = *(int*)(head + 4);

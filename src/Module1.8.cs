@@ -1626,19 +1626,19 @@ internal partial class Module1
             StringFree(block + at, _Width);
     }
 
-    // Entries of the unit's maps and lists: the object sits 8 bytes into a map entry, the
-    // phonebook entry is the list node's value.
-    private static unsafe void DestroyOutputEntry(byte* entry) => fyv((Settings.COutput*)(entry + 8));
+    // Entries of the unit's maps, each destroyed through its own hook; the phonebook entry is the
+    // list node's value.
+    private static unsafe void DestroyOutputEntry(byte* entry) => kub((std.apb*)null, (std.xz*)entry);
 
-    private static unsafe void DestroyReferenceEntry(byte* entry) => lul((std.xw*)entry, 0u);
+    private static unsafe void DestroyReferenceEntry(byte* entry) => ktz((std.apa*)null, (std.xw*)entry);
 
-    private static unsafe void DestroyPowerAmpEntry(byte* entry) => fzt((Settings.CPowerAmp*)(entry + 8));
+    private static unsafe void DestroyPowerAmpEntry(byte* entry) => ktv((std.aox*)null, (std.xt*)entry);
 
-    private static unsafe void DestroyProcessingEntry(byte* entry) => gaj((Settings.CProcessingChannel*)(entry + 8));
+    private static unsafe void DestroyProcessingEntry(byte* entry) => ktt((std.aow*)null, (std.xq*)entry);
 
-    private static unsafe void DestroyProxyEntry(byte* entry) => gcs((Settings.CVoipProxy*)(entry + 8));
+    private static unsafe void DestroyProxyEntry(byte* entry) => ktr((std.aov*)null, (std.xn*)entry);
 
-    private static unsafe void DestroyBeamFormingEntry(byte* entry) => ggv((Settings.CBFMic*)(entry + 8));
+    private static unsafe void DestroyBeamFormingEntry(byte* entry) => ktp((std.aou*)null, (std.xk*)entry);
 
     private static unsafe void DestroyPhonebookEntry(byte* entry)
     {

@@ -33,11 +33,11 @@ internal sealed unsafe class Native : IDisposable
         return head;
     }
 
-    // A tree at map holding the given nodes: the first is the black root, the next two its red
-    // left and right children. Their keys must be in that order.
+    // A tree at map (its head kept, or a new one) holding the given nodes: the first is the black
+    // root, the next two its red left and right children. Their keys must be in that order.
     internal static void Tree(byte* map, uint nodeSize, params nint[] nodes)
     {
-        byte* head = Head(nodeSize);
+        byte* head = *(int*)map != 0 ? (byte*)*(int*)map : Head(nodeSize);
         *(int*)map = (int)head;
         *(int*)(map + 4) = nodes.Length;
         byte* root = (byte*)nodes[0];
