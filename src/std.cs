@@ -553,10 +553,8 @@ namespace std
     internal struct piecewise_construct_t { }
     internal struct uu { }
     internal struct uv { }
-    internal struct axk { }
     internal struct axo { }
     internal struct axq { }
-    internal struct um { }
     internal struct aua { }
     internal struct aub { }
     internal struct ri { }
@@ -617,4 +615,8 @@ namespace std
     internal struct aky { }
     internal struct ala { }
     internal struct alb { }
+
+    // Vector positions passed by value: the element address is a field, so a copy carries it.
+    internal struct axk { internal int _Ptr; }
+    internal struct um { internal int _Ptr; }
 }

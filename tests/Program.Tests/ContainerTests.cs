@@ -35,6 +35,21 @@ public unsafe class ContainerTests
     }
 
     [Fact]
+    public void VectorInsertGrowsAndKeepsTheOrder()
+    {
+        var vector = (std.rs*)Native.Block(12);
+        ushort value = 7;
+        std.axo at;
+        std.axk where = default;
+        Module1.mlv(vector, &at, where, 3, &value);
+        value = 9;
+        *(int*)&where = *(int*)vector + 2;
+        Module1.mlv(vector, &at, where, 2, &value);
+        Assert.Equal(*(int*)vector + 2, *(int*)&at);
+        Assert.Equal(new ushort[] { 7, 9, 9, 7, 7 }, new ReadOnlySpan<ushort>((ushort*)*(int*)vector, (int)Module1.Count(vector)).ToArray());
+    }
+
+    [Fact]
     public void BufferAssignmentCopiesAndFreesWhatItReplaces()
     {
         var a = (std.abi*)Native.Block(8);

@@ -141,6 +141,14 @@ public unsafe class RecordObjectTests
         long from = 0x0102030405060708, to = 0;
         Module1.ftp((boost.serialization.binary_object*)&to, (boost.serialization.binary_object*)&from);
         Assert.Equal(from, to);
+        // Exception info pointers: none after Construct, the same container after a copy.
+        var info = (boost.exception_detail.fy*)Block(4);
+        var copy = (boost.exception_detail.fy*)Block(4);
+        Module1.Construct(info);
+        Assert.True(Module1.GetPointer(info) == null);
+        *(int*)info = 0x4000;
+        Module1.CopyConstruct(copy, info);
+        Assert.Equal(0x4000, (int)Module1.GetPointer(copy));
     }
 
     [Fact]
@@ -160,12 +168,13 @@ public unsafe class RecordObjectTests
     public void DesignerDropsItsPageModifiers()
     {
         byte* designer = Block(48);
-        int* modifiers = (int*)Module1.ezf(2, 4, true);
-        *(int*)(designer + 32) = (int)modifiers;
-        *(int*)(designer + 36) = *(int*)(designer + 40) = (int)(modifiers + 2);
         long before = LowHeap.InUse;
+        Module1.mew((Settings.CWebDesigner*)designer, (fw.CXAPPageModifier*)0x1000);
+        Module1.mew((Settings.CWebDesigner*)designer, (fw.CXAPPageModifier*)0x2000);
+        int* modifiers = (int*)*(int*)(designer + 32);
+        Assert.Equal((0x1000, 0x2000, 8), (modifiers[0], modifiers[1], *(int*)(designer + 36) - *(int*)(designer + 32)));
         Module1.gfu((Settings.CWebDesigner*)designer);
         Assert.Equal((0, 0, 0), (*(int*)(designer + 32), *(int*)(designer + 36), *(int*)(designer + 40)));
-        Assert.Equal(before - 8, LowHeap.InUse);
+        Assert.Equal(before, LowHeap.InUse);
     }
 }

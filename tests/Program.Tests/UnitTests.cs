@@ -131,6 +131,10 @@ public unsafe class UnitTests
         ((byte*)record)[2] = 0;
         Assert.False(Module1.mfc(commands, 2, 25));
         Assert.False(Module1.mfc(commands));
+        // A mask of the 25 pins keeps only their bits.
+        var mask = (std.zm*)Native.Block(4);
+        Module1.npu(mask, uint.MaxValue);
+        Assert.Equal(0x1FFFFFFu, *(uint*)mask);
     }
 
     [Fact]
