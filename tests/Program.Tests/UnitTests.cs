@@ -246,4 +246,23 @@ public unsafe class UnitTests
             Assert.Equal(before, LowHeap.InUse);
         }
     }
+
+    [Fact]
+    public void NamedEntryTakesACopyOfItsKeyAndGivesItBack()
+    {
+        var key = (std.ej*)Native.Block(24);
+        fixed (byte* text = "a key string past the inline limit\0"u8)
+            Module1.fdd(key, (sbyte*)text);
+        var tuple = (int*)Native.Block(4);
+        *tuple = (int)key;
+        long before = LowHeap.InUse;
+        byte* entry = (byte*)Module1.ezf(1, 48, true);
+        Module1.ple((std.zo*)entry, default, (std.atz*)tuple, null);
+        Assert.Equal(0, Module1.hco((std.ej*)entry, key));
+        Assert.NotEqual(*(int*)key, *(int*)entry);
+        Assert.Equal(0, *(int*)(entry + 24 + 16));
+        Module1.kuz(null, (std.zo*)entry);
+        Module1.ezg(entry, 1, 48);
+        Assert.Equal(before, LowHeap.InUse);
+    }
 }
