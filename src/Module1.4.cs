@@ -1124,6 +1124,12 @@ internal partial class Module1
         uint capacity = *(uint*)((nint)a + 20);
         if (_Newsize <= capacity)
             return;
+        if (_Newsize < 16U / _Width)
+        {
+            // A zeroed string is empty and inline, with all its inline room.
+            *(uint*)((nint)a + 20) = 16U / _Width - 1U;
+            return;
+        }
         uint newCapacity = Math.Max(_Newsize | (16U / _Width - 1U), capacity + capacity / 2U);
         byte* block = (byte*)Module1.ezf(newCapacity + 1U, _Width, true);
         Module1.memmove(block, StringChars(a, _Width), (*(uint*)((nint)a + 16) + 1U) * _Width);

@@ -27,14 +27,14 @@ internal partial class Module1
 
     internal static unsafe uint strnlen(sbyte* _Str, uint _MaxCount)
     {
-        int i = new ReadOnlySpan<sbyte>(_Str, (int)_MaxCount).IndexOf((sbyte)0);
+        int i = new ReadOnlySpan<sbyte>(_Str, (int)Math.Min(_MaxCount, int.MaxValue)).IndexOf((sbyte)0);
         return i < 0 ? _MaxCount : (uint)i;
     }
 
-    /// <summary>0 on success; EINVAL (22) for a null argument or a time before 1970.</summary>
+    /// <summary>0 on success; EINVAL (22) for a null argument or a time before 1970 or after 3000.</summary>
     internal static unsafe int _localtime64_s(tm* _Tm, long* _Time)
     {
-        if (_Tm == null || _Time == null || *_Time < 0) return 22;
+        if (_Tm == null || _Time == null || *_Time < 0 || *_Time > 32535215999L) return 22;
         DateTime local = DateTimeOffset.FromUnixTimeSeconds(*_Time).LocalDateTime;
         _Tm->tm_sec = local.Second;
         _Tm->tm_min = local.Minute;

@@ -37,13 +37,16 @@ internal static unsafe class LowHeap
 
     internal static void* Allocate(uint size)
     {
+        if (size > RegionSize) throw new OutOfMemoryException("larger than the module's heap");
         uint rounded = (Math.Max(size, 1u) + 7u) & ~7u;
         lock (Gate)
         {
             byte* block;
             if (Released.TryGetValue(rounded, out var free) && free.Count > 0)
             {
+                // Handed out again zeroed, as a new block comes from the mapping.
                 block = (byte*)free.Pop();
+                new Span<byte>(block, (int)rounded).Clear();
             }
             else
             {

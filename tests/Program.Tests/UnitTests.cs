@@ -92,6 +92,7 @@ public unsafe class UnitTests
         Module1.pky((std.yi*)(group + 16), default, keys[2], null);
         Native.Tree(source + 3752, 144, (nint)group);
         Name(source + 3232 + 172, "Telephone line");
+        Name(source + 3616 + 84, "Tx");
         Module1.mfb((Settings.CGPIOCommands*)(source + 912), true, fw.ETypeId.UnitType880);
 
         for (int copies = 0; copies < 2; copies++)
@@ -105,7 +106,7 @@ public unsafe class UnitTests
         byte* copied = (byte*)*(int*)&found;
         Assert.Equal((7UL, "Microphone 0 on the lectern"), (*(ulong*)(copied + 16), Name(copied + 24 + 260)));
         Assert.NotEqual(*(int*)(mics[0] + 24 + 260), *(int*)(copied + 24 + 260));
-        Assert.Equal("Telephone line", Name(target + 3232 + 172));
+        Assert.Equal(("Telephone line", "Tx"), (Name(target + 3232 + 172), Name(target + 3616 + 84)));
         Assert.True(Module1.mfc((Settings.CGPIOCommands*)(target + 912)));
         Name((byte*)mics[0] + 24 + 260, "Changed");
         Assert.Equal("Microphone 0 on the lectern", Name(copied + 24 + 260));
