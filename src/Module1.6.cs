@@ -963,12 +963,7 @@ internal partial class Module1
 	/// <summary>
 	/// Empties the designer's page-modifier collection and gives its storage back.
 	/// </summary>
-	internal static unsafe void fbk(fw.CXAPPageModCollection* self)
-	{
-		int* v = (int*)self;
-		ezg((void*)v[0], (uint)(v[2] - v[0]) / 4U, 4U);
-		v[0] = v[1] = v[2] = 0;
-	}
+	internal static unsafe void fbk(fw.CXAPPageModCollection* self) => VectorFree(self, 4U);
 
 	internal static unsafe void hqq(uw* self) => TreeNext(self);
 
