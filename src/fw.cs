@@ -2,7 +2,8 @@ using System.Runtime.InteropServices;
 
 // The settings records of the units, as they go over the wire: packed, each with its 32-bit size.
 // Most records start with their length as an int (IDNumber, BiQuadVersion or Number where the code
-// names it), and a name is 17 wide characters at 4. Records the code reads only by offset are declared by size.
+// names it), and a name is 17 wide characters at 4. Records the code reads only by offset are
+// declared by size.
 namespace fw
 {
     [StructLayout(LayoutKind.Sequential, Pack = 1, Size = 3)]
