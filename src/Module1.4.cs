@@ -97,7 +97,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// The self check matters: without it, fdb would release a's data and fku would then read the
+    /// The self check matters: without it, fnz would release a's data and fku would then read the
     /// released data.
     /// </summary>
     internal static unsafe std.ej* fkn(std.ej* a, std.ej* _Right)
@@ -1154,8 +1154,13 @@ internal partial class Module1
     /// </summary>
     private static unsafe void* StringReplace(void* a, void* _Ptr, uint _Count, uint _At, uint _Width)
     {
+        // Characters of the string itself are read from their offset once the storage has moved.
+        byte* old = StringChars(a, _Width);
+        bool inside = (byte*)_Ptr >= old && (byte*)_Ptr < old + *(uint*)((nint)a + 16) * _Width;
         StringReserve(a, _At + _Count, _Width);
         byte* chars = StringChars(a, _Width);
+        if (inside)
+            _Ptr = chars + ((byte*)_Ptr - old);
         Module1.memmove(chars + _At * _Width, _Ptr, _Count * _Width);
         new Span<byte>(chars + (_At + _Count) * _Width, (int)_Width).Clear();
         *(uint*)((nint)a + 16) = _At + _Count;
