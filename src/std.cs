@@ -553,8 +553,8 @@ namespace std
     internal struct piecewise_construct_t { }
     internal struct uu { }
     internal struct uv { }
-    internal struct axo { }
-    internal struct axq { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct axo { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct axq { }
     internal struct aua { }
     internal struct aub { }
     internal struct ri { }
