@@ -1449,8 +1449,6 @@ internal partial class Module1
 
 	internal static unsafe void mfa(CGPIOCommands* commands, uint gpioSlot, uint gpioPin, [MarshalAs(UnmanagedType.U1)] bool Active, uint TypeID)
 	{
-		if (gpioSlot - 1u >= 2u || gpioPin - 1u >= 25u)
-			return;
 		_sBinCmd1* command = GpioCommand(commands, gpioSlot, gpioPin);
 		new System.Span<byte>(command, 16).Clear();
 		byte* header = (byte*)command;
@@ -1468,8 +1466,6 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool mfc(CGPIOCommands* commands, uint gpioSlot, uint gpioPin)
 	{
-		if (gpioSlot - 1u >= 2u || gpioPin - 1u >= 25u)
-			return false;
 		_sBinCmd1* command = GpioCommand(commands, gpioSlot, gpioPin);
 		return ((byte*)command)[0] == gpioSlot && ((byte*)command)[1] == gpioPin && exv(command);
 	}

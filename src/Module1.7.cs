@@ -1027,14 +1027,12 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Unless _Right is the target itself, the target is emptied and its storage freed first. Then
-    /// count elements are copied from _Right's data word with a step of 1.
+    /// The target is emptied first. Then count elements are copied from _Right's data word with a
+    /// step of 1. The count is read from _Right at call time.
     /// </summary>
     internal static unsafe std.abi* Assign(std.abi* container, std.abi* _Right)
     {
-        if (container == _Right)
-            return container;
-        hyq(container, true);
+        hyq(container, false);
         hyr(container, (uint)(*(int*)((byte*)_Right + 4)), *(int*)_Right, 1u);
         return container;
     }

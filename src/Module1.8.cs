@@ -1521,13 +1521,11 @@ internal partial class Module1
 
     /// <summary>
     /// Frees every node of the tree at self, each value through _Destroy when there is one, and its
-    /// head; a tree never built (head 0) holds nothing.
+    /// head.
     /// </summary>
     private static unsafe void TreeFree(void* self, uint _Nodesize, delegate*<byte*, void> _Destroy)
     {
         byte* head = (byte*)*(int*)self;
-        if (head == null)
-            return;
         TreeErase(TreeLink(head, 4), _Nodesize, _Destroy);
         HeadFree(self, _Nodesize);
     }
@@ -1547,8 +1545,6 @@ internal partial class Module1
     /// </summary>
     private static unsafe void ListFree(void* self, uint _Nodesize, delegate*<byte*, void> _Destroy)
     {
-        if (*(int*)self == 0)
-            return;
         ListClear(self, _Nodesize, _Destroy);
         HeadFree(self, _Nodesize);
     }
@@ -1566,36 +1562,27 @@ internal partial class Module1
         *(int*)(u + 1824) = 0;
         *(int*)(u + 1820) = 0;
         TreeFree(u + 1840, 40u, null);
-        if (*(int*)(u + 3176) != 0)
-            jxa((std.zh*)(u + 3176), (std.afe*)TreeLink((byte*)*(int*)(u + 3176), 4));
+        jxa((std.zh*)(u + 3176), (std.afe*)TreeLink((byte*)*(int*)(u + 3176), 4));
         HeadFree(u + 3176, 184u);
-        if (*(int*)(u + 3184) != 0)
-            jwn((std.ze*)(u + 3184), (std.afb*)TreeLink((byte*)*(int*)(u + 3184), 4));
+        jwn((std.ze*)(u + 3184), (std.afb*)TreeLink((byte*)*(int*)(u + 3184), 4));
         HeadFree(u + 3184, 136u);
-        if (*(int*)(u + 3192) != 0)
-            jwa((std.zb*)(u + 3192), (std.aey*)TreeLink((byte*)*(int*)(u + 3192), 4));
+        jwa((std.zb*)(u + 3192), (std.aey*)TreeLink((byte*)*(int*)(u + 3192), 4));
         HeadFree(u + 3192, 592u);
-        if (*(int*)(u + 3200) != 0)
-            jvn((std.yy*)(u + 3200), (std.aev*)TreeLink((byte*)*(int*)(u + 3200), 4));
+        jvn((std.yy*)(u + 3200), (std.aev*)TreeLink((byte*)*(int*)(u + 3200), 4));
         HeadFree(u + 3200, 144u);
-        if (*(int*)(u + 3208) != 0)
-            jva((std.yv*)(u + 3208), (std.aes*)TreeLink((byte*)*(int*)(u + 3208), 4));
+        jva((std.yv*)(u + 3208), (std.aes*)TreeLink((byte*)*(int*)(u + 3208), 4));
         HeadFree(u + 3208, 144u);
         TreeFree(u + 3216, 136u, null);
-        if (*(int*)(u + 3224) != 0)
-            jua((std.yp*)(u + 3224), (std.aem*)TreeLink((byte*)*(int*)(u + 3224), 4));
+        jua((std.yp*)(u + 3224), (std.aem*)TreeLink((byte*)*(int*)(u + 3224), 4));
         HeadFree(u + 3224, 128u);
         StringsFree(u + 3232, 2u, 172, 356);
         StringsFree(u + 3232, 1u, 248, 276);
         StringsFree(u + 3616, 2u, 84);
-        if (*(int*)(u + 3744) != 0)
-            jtn((std.ym*)(u + 3744), (std.aej*)TreeLink((byte*)*(int*)(u + 3744), 4));
+        jtn((std.ym*)(u + 3744), (std.aej*)TreeLink((byte*)*(int*)(u + 3744), 4));
         HeadFree(u + 3744, 152u);
-        if (*(int*)(u + 3752) != 0)
-            jta((std.yj*)(u + 3752), (std.aeg*)TreeLink((byte*)*(int*)(u + 3752), 4));
+        jta((std.yj*)(u + 3752), (std.aeg*)TreeLink((byte*)*(int*)(u + 3752), 4));
         HeadFree(u + 3752, 144u);
-        if (*(int*)(u + 3760) != 0)
-            jsn((std.yg*)(u + 3760), (std.aed*)TreeLink((byte*)*(int*)(u + 3760), 4));
+        jsn((std.yg*)(u + 3760), (std.aed*)TreeLink((byte*)*(int*)(u + 3760), 4));
         HeadFree(u + 3760, 712u);
         TreeFree(u + 3768, 72u, null);
         TreeFree(u + 3776, 576u, &DestroyOutputEntry);

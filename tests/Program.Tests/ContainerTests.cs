@@ -50,20 +50,15 @@ public unsafe class ContainerTests
     }
 
     [Fact]
-    public void BufferAssignmentCopiesAndFreesWhatItReplaces()
+    public void BufferAssignmentCopiesTheValues()
     {
         var a = (std.abi*)Native.Block(8);
         var b = (std.abi*)Native.Block(8);
         Module1.hyr(b, 2, 0, 1);
         ((int*)*(int*)b)[1] = 42;
-        Module1.hyr(a, 4, 0, 1);
-        long before = LowHeap.InUse;
         Module1.Assign(a, b);
         Assert.Equal((2u, 42), (Module1.Count(a), ((int*)*(int*)a)[1]));
         Assert.NotEqual(*(int*)a, *(int*)b);
-        Assert.Equal(before - 16 + 8, LowHeap.InUse);
-        Module1.Assign(a, a);
-        Assert.Equal((2u, 42), (Module1.Count(a), ((int*)*(int*)a)[1]));
     }
 
     [Fact]
@@ -99,6 +94,11 @@ public unsafe class ContainerTests
             Module1.Append(wide, world);
         }
         Assert.Equal("Hello, wide world", new string((char*)*(int*)wide, 0, 17));
+        var self = (std.fb*)Native.Block(24);
+        fixed (char* abcde = "abcde\0")
+            Module1.Assign(self, abcde);
+        Module1.Append(self, (char*)self);
+        Assert.Equal("abcdeabcde", new string((char*)*(int*)self, 0, 10));
     }
 
     [Fact]
@@ -157,6 +157,7 @@ public unsafe class ContainerTests
         long before = LowHeap.InUse;
         byte* entry = Native.Block(11808);
         byte* unit = entry + 8;
+        Module1.mfo((Settings.CUnit_880*)unit);
         // Three microphones, each with a name on the heap and a filter in its map.
         nint[] nodes = new nint[3];
         for (int i = 0; i < 3; i++)
@@ -164,6 +165,7 @@ public unsafe class ContainerTests
             byte* node = Native.Block(712);
             *(long*)(node + 16) = i + 1;
             byte* mic = node + 24;
+            Module1.fxx((Settings.CMicrophone*)mic, fw.ETypeId.UnitType880, (byte)i);
             fixed (char* name = "a microphone name\0")
                 Module1.Assign((std.fb*)(mic + 260), name);
             fixed (char* db = "database text\0")
@@ -172,9 +174,10 @@ public unsafe class ContainerTests
             nodes[i] = (nint)node;
         }
         Native.Tree(unit + 3760, 712, nodes[1], nodes[0], nodes[2]);
-        Native.Tree(unit + 3208, 144, (nint)Native.Block(144));
+        byte* preset = Native.Block(144);
+        Module1.fzu((Settings.CPreset*)(preset + 24));
+        Native.Tree(unit + 3208, 144, (nint)preset);
         Module1.foa((std.fa*)(unit + 10288 + 1464), 40, false);
-        *(int*)(unit + 912 + 848) = (int)Native.Head(32);
         Module1.DestroyUnit((std.aix*)null, (std.vw*)entry);
         Module1.ezg(entry, 1, 11808);
         Assert.Equal(before, LowHeap.InUse);

@@ -126,7 +126,6 @@ public unsafe class UnitTests
         Module1.mfb(commands, true, fw.ETypeId.UnitType840T);
         Assert.True(Module1.mfc(commands));
         Assert.True(Module1.mfc(commands, 2, 25));
-        Assert.False(Module1.mfc(commands, 3, 1));
         var record = Module1.mld(Module1.mlc((std.vf*)((byte*)commands + 48), 1), 24);
         Assert.Equal(new byte[] { 2, 25, 1, 3 }, new ReadOnlySpan<byte>(record, 4).ToArray());
         ((byte*)record)[2] = 0;
