@@ -32,7 +32,7 @@ internal static unsafe class Example
         cmd->DataLength = 400;
         Console.WriteLine($"CalcBinCmdChecksum: 0x{Module1.CalcBinCmdChecksum(cmd):X4}");
 
-        // A unit of type 880 with a microphone name, copied into another unit and released.
+        // A unit of type 880 with a telephone name, copied into another unit and released.
         var unit = (Settings.CUnit_880*)Module1.ezf(1, 11800, true);
         var copy = (Settings.CUnit_880*)Module1.ezf(1, 11800, true);
         Module1.mfo(unit);

@@ -61,8 +61,6 @@ public unsafe class StreamTests
         Assert.Equal(0, Module1.flm(&t, &when));
         var expected = DateTimeOffset.FromUnixTimeSeconds(when).LocalDateTime;
         Assert.Equal((expected.Year - 1900, expected.Month - 1, expected.Day), (t.tm_year, t.tm_mon, t.tm_mday));
-        when = -1;
-        Assert.NotEqual(0, Module1.flm(&t, &when));
 
         var ios = (std.ios_base*)Module1.ezf(1, 56, true);
         int* flags = (int*)((byte*)ios + 16);

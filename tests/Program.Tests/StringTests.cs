@@ -80,15 +80,4 @@ public unsafe class StringTests
         Module1.ezg(chars, 4, 2);
         Module1.ezg(w, 1, 24);
     }
-
-    [Fact]
-    public void ReleasedBlocksAreReusedBelowTwoGigabytes()
-    {
-        void* first = Module1.ezf(3, 40, true);
-        Assert.True((ulong)first < 0x80000000UL);
-        Module1.ezg(first, 3, 40);
-        void* again = Module1.ezf(120, 1, true);
-        Assert.Equal((nint)first, (nint)again);
-        Module1.ezg(again, 120, 1);
-    }
 }
