@@ -537,9 +537,8 @@ internal unsafe partial class Module1
             for (x = 0; x < 46; x += 1)
             {
                 LCode = Temp->LevelCode;
-                // With >= 5 only codes 0, 3 and 4 pass here, while eub, euc and eud also accept 5.
-                // A bad code is repaired to 4.
-                if ((LCode != 0) && (((LCode < 3) || (LCode >= 5))))
+                // Codes 0 and 3..5 pass, as in eub, euc and eud. A bad code is repaired to 4.
+                if ((LCode != 0) && (((LCode < 3) || (LCode > 5))))
                 {
                     if (FixStatus == false)
                     {

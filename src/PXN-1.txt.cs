@@ -541,8 +541,8 @@ internal partial class Module1
             case 21:
             case 28:
             case 35:
-            case 41:
-            case 50:
+            case 42:
+            case 49:
             case 56:
                 break;
             default:

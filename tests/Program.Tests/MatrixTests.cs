@@ -33,6 +33,10 @@ public unsafe class MatrixTests
         Assert.True(Module1.etw(m, 1, true));
         Assert.Equal(1, m[9 * 46 + 2].LevelCode);
         Assert.Equal(4, m[2 * 46 + 20].LevelCode);
+        var m18 = mem.Alloc<fw._SMatrixValues>(38 * 46);
+        Module1.etl(m18, 18);
+        m18[3 * 46 + 5].LevelCode = 5;
+        Assert.True(Module1.etw(m18, 18, false));
     }
 
     [Fact]

@@ -52,6 +52,25 @@ public unsafe class RecordTests
     }
 
     [Fact]
+    public void MicrophoneTakesItsStepsOfSeven()
+    {
+        using var mem = new Native();
+        var r = mem.Alloc<fw._SMicrophone>();
+        byte* p = (byte*)r;
+        new Span<byte>(LineInput(mem), 196).CopyTo(new Span<byte>(p, 196));
+        *(int*)p = 225;
+        *(ushort*)(p + 200) = *(ushort*)(p + 206) = 1;
+        *(ushort*)(p + 202) = 100;
+        p[208] = p[212] = 1;
+        p[213] = 6;
+        p[219] = 6;
+        p[224] = 49;
+        Assert.True(Module1.CheckMicrophone(r, 1));
+        p[224] = 50;
+        Assert.False(Module1.CheckMicrophone(r, 1));
+    }
+
+    [Fact]
     public void PowerAmpIsValidatedAndSwappedWithItsDatabaseBlock()
     {
         using var mem = new Native();
