@@ -246,10 +246,9 @@ internal partial class Module1
 			int ii, littleendian;
 			byte zerobyte;
 
-			FileStream fs;
 			// FileShare.None keeps other readers and writers out while the bytes are rewritten in
-			// place.
-			fs = File.Open(doc, FileMode.Open, FileAccess.ReadWrite, FileShare.None);
+			// place. The stream is closed on every way out, a failure included.
+			using FileStream fs = File.Open(doc, FileMode.Open, FileAccess.ReadWrite, FileShare.None);
 			int filelength = (int)fs.Length;
 			var b = new byte[filelength];
 			fs.Read(b, 0, filelength);
@@ -310,9 +309,8 @@ internal partial class Module1
 			{
 				int bytes_removed = 0;
 				// Counts trailing zeros, including ones that were already zero in the file. If
-				// every byte ends up zero, the index runs below 0 and the exception lands in the
-				// catch below.
-				for (int i = b.Length - 1; b[i] == 0; --i)
+				// every byte ends up zero, the file is cut to nothing.
+				for (int i = b.Length - 1; i >= 0 && b[i] == 0; --i)
 				{
 					++bytes_removed;
 				}

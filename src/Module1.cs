@@ -1019,9 +1019,7 @@ internal partial class Module1
                 {
                     if (num == num2)
                     {
-                        // The diagonal needs code 6 and value 0. The repair rewrites only the
-                        // code, so a nonzero value stays in place, and this cell gets no range
-                        // check.
+                        // The diagonal needs code 6 and value 0. The repair rewrites both.
                         if (*((byte*)Temp) != 6 || *(short*)((byte*)Temp + 1) != 0)
                         {
                             if (!FixStatus)
@@ -1029,6 +1027,7 @@ internal partial class Module1
                                 return false;
                             }
                             *((sbyte*)Temp) = 6;
+                            *(short*)((byte*)Temp + 1) = 0;
                         }
                     }
                     else

@@ -382,7 +382,7 @@ internal partial class Module1
             while ((*ch != 0));
         }
         Int32 iLen = (Int32)(ch - Val);
-        SByte chEnd = Val[iLen - 1];
+        SByte chEnd = (iLen == 0) ? chrIn : Val[iLen - 1];
         if (((chEnd != 32) && (ierr == 0)))
         {
             return true;
