@@ -19,11 +19,11 @@ internal static unsafe class Example
 
         // The default routing matrix of unit type 1, checked, spoilt in one cell, then repaired.
         var matrix = (fw._SMatrixValues*)NativeMemory.AllocZeroed(42 * 46, (nuint)sizeof(fw._SMatrixValues));
-        Module1.etl(matrix, 1);
-        Console.WriteLine($"etw on the filled matrix: {Module1.etw(matrix, 1, false)}");
+        Module1.FillDefaultMatrix(matrix, 1);
+        Console.WriteLine($"CheckMatrix on the filled matrix: {Module1.CheckMatrix(matrix, 1, false)}");
         matrix[10 * 46 + 3].LevelCode = 9;
-        Console.WriteLine($"etw after a bad code: {Module1.etw(matrix, 1, false)}");
-        Console.WriteLine($"etw with FixStatus: {Module1.etw(matrix, 1, true)}, code now {matrix[10 * 46 + 3].LevelCode}");
+        Console.WriteLine($"CheckMatrix after a bad code: {Module1.CheckMatrix(matrix, 1, false)}");
+        Console.WriteLine($"CheckMatrix with FixStatus: {Module1.CheckMatrix(matrix, 1, true)}, code now {matrix[10 * 46 + 3].LevelCode}");
 
         // A binary command's header checksum.
         var cmd = (fw._sBinCmd1*)NativeMemory.AllocZeroed((nuint)sizeof(fw._sBinCmd1));
@@ -33,20 +33,20 @@ internal static unsafe class Example
         Console.WriteLine($"CalcBinCmdChecksum: 0x{Module1.CalcBinCmdChecksum(cmd):X4}");
 
         // A unit of type 880 with a telephone name, copied into another unit and released.
-        var unit = (Settings.CUnit_880*)Module1.ezf(1, 11800, true);
-        var copy = (Settings.CUnit_880*)Module1.ezf(1, 11800, true);
-        Module1.mfo(unit);
-        Module1.mfo(copy);
+        var unit = (Settings.CUnit_880*)Module1.AllocateRaw(1, 11800, true);
+        var copy = (Settings.CUnit_880*)Module1.AllocateRaw(1, 11800, true);
+        Module1.Construct(unit);
+        Module1.Construct(copy);
         fixed (char* line = "Telephone line 1\0")
             Module1.Assign((std.fb*)((byte*)unit + 3232 + 172), line);
-        Module1.mfb((Settings.CGPIOCommands*)((byte*)unit + 912), true, fw.ETypeId.UnitType880);
-        Module1.mgh(copy, unit);
+        Module1.FillGpioCommands((Settings.CGPIOCommands*)((byte*)unit + 912), true, fw.ETypeId.UnitType880);
+        Module1.CopyUnit(copy, unit);
         var name = (byte*)copy + 3232 + 172;
-        Console.WriteLine($"Unit copy: type {(fw.ETypeId)(*(int*)((byte*)copy + 11792))}, telephone name \"{new string((char*)*(int*)name, 0, *(int*)(name + 16))}\", GPIO commands good: {Module1.mfc((Settings.CGPIOCommands*)((byte*)copy + 912))}");
-        Module1.ghx((Settings.CUnit*)unit);
-        Module1.ghx((Settings.CUnit*)copy);
-        Module1.ezg(unit, 1, 11800);
-        Module1.ezg(copy, 1, 11800);
+        Console.WriteLine($"Unit copy: type {(fw.ETypeId)(*(int*)((byte*)copy + 11792))}, telephone name \"{new string((char*)*(int*)name, 0, *(int*)(name + 16))}\", GPIO commands good: {Module1.CheckGpioCommands((Settings.CGPIOCommands*)((byte*)copy + 912))}");
+        Module1.Destroy((Settings.CUnit*)unit);
+        Module1.Destroy((Settings.CUnit*)copy);
+        Module1.DeallocateRaw(unit, 1, 11800);
+        Module1.DeallocateRaw(copy, 1, 11800);
         Console.WriteLine($"Module heap in use after release: {LowHeap.InUse} bytes");
 
         NativeMemory.Free(fader);

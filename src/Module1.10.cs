@@ -6,7 +6,7 @@ internal partial class Module1
     /// Builds the object in place. It zeroes the first two 32-bit words and returns the same
     /// pointer so calls can chain. _Val1 is not read.
     /// </summary>
-    internal static unsafe std.ana* kss(std.ana* a, std._One_then_variadic_args_t __unnamed000, std.agb* _Val1, std._Zero_then_variadic_args_t* b)
+    internal static unsafe std.ana* InitializePair(std.ana* a, std._One_then_variadic_args_t __unnamed000, std.agb* _Val1, std._Zero_then_variadic_args_t* b)
     {
         std._Zero_then_variadic_args_t c;
         c = *b;
@@ -14,17 +14,17 @@ internal partial class Module1
         *((int*)a + 1) = 0;
         return a;
     }
-    internal static unsafe std.agk** kst(std.agk** _Val)
+    internal static unsafe std.agk** AddressOf(std.agk** _Val)
     {
         return _Val;
     }
-    internal static unsafe void ksu(std.ani* a, std.agk** _Ptr)
+    internal static unsafe void DestroyTrivial(std.ani* a, std.agk** _Ptr)
     {
     }
     /// <summary>
-    /// Same construction as kss: two zeroed words, and the same pointer is returned.
+    /// Same construction as InitializePair: two zeroed words, and the same pointer is returned.
     /// </summary>
-    internal static unsafe std.ang* ksv(std.ang* a, std._One_then_variadic_args_t __unnamed000, std.agn* _Val1, std._Zero_then_variadic_args_t* b)
+    internal static unsafe std.ang* InitializePair(std.ang* a, std._One_then_variadic_args_t __unnamed000, std.agn* _Val1, std._Zero_then_variadic_args_t* b)
     {
         std._Zero_then_variadic_args_t c;
         c = *b;
@@ -32,20 +32,20 @@ internal partial class Module1
         *((int*)a + 1) = 0;
         return a;
     }
-    internal static unsafe std.agu** ksw(std.agu** _Val)
+    internal static unsafe std.agu** AddressOf(std.agu** _Val)
     {
         return _Val;
     }
-    internal static unsafe void ksx(std.agw* a, std.agu** _Ptr)
+    internal static unsafe void DestroyTrivial(std.agw* a, std.agu** _Ptr)
     {
     }
-    internal static unsafe void ksy(std.agw* _Left, std.agw* _Right)
+    internal static unsafe void PropagateOnMove(std.agw* _Left, std.agw* _Right)
     {
     }
     /// <summary>
-    /// Same construction as kss: two zeroed words, and the same pointer is returned.
+    /// Same construction as InitializePair: two zeroed words, and the same pointer is returned.
     /// </summary>
-    internal static unsafe std.anp* ksz(std.anp* a, std._One_then_variadic_args_t __unnamed000, std.abt* _Val1, std._Zero_then_variadic_args_t* b)
+    internal static unsafe std.anp* InitializePair(std.anp* a, std._One_then_variadic_args_t __unnamed000, std.abt* _Val1, std._Zero_then_variadic_args_t* b)
     {
         std._Zero_then_variadic_args_t c;
         c = *b;
@@ -53,23 +53,23 @@ internal partial class Module1
         *((int*)a + 1) = 0;
         return a;
     }
-    internal static unsafe std.agz** kta(std.agz** _Val)
+    internal static unsafe std.agz** AddressOf(std.agz** _Val)
     {
         return _Val;
     }
-    internal static unsafe void ktb(std.ahb* a, std.agz** _Ptr)
+    internal static unsafe void DestroyTrivial(std.ahb* a, std.agz** _Ptr)
     {
     }
-    internal static unsafe void ktc(std.ahb* _Left, std.ahb* _Right)
+    internal static unsafe void PropagateOnMove(std.ahb* _Left, std.ahb* _Right)
     {
     }
-    internal static unsafe void ktg(std.ahe* a, Settings.CMatrixElement* _Ptr)
+    internal static unsafe void DestroyTrivial(std.ahe* a, Settings.CMatrixElement* _Ptr)
     {
     }
     /// <summary>
     /// Zeroes two words for an empty starting state and returns the same pointer.
     /// </summary>
-    internal static unsafe std.anx* kth(std.anx* a, std._Zero_then_variadic_args_t A_0)
+    internal static unsafe std.anx* InitializeEmpty(std.anx* a, std._Zero_then_variadic_args_t A_0)
     {
         *((int*)a + 0) = 0;
         *((int*)a + 1) = 0;
@@ -82,7 +82,7 @@ internal partial class Module1
     /// the byte count wraps to a huge unsigned value. An empty range copies nothing and returns
     /// _Ptr.
     /// </summary>
-    internal static unsafe System.Int16* kti(std.rk* a, System.Int16* _First, System.Int16* _Last, System.Int16* _Ptr)
+    internal static unsafe System.Int16* UninitializedMove(std.rk* a, System.Int16* _First, System.Int16* _Last, System.Int16* _Ptr)
     {
         System.UInt32 c;
         c = (System.UInt32)((byte*)_Last - (byte*)_First);
@@ -90,9 +90,9 @@ internal partial class Module1
         return (System.Int16*)((byte*)_Ptr + c);
     }
     /// <summary>
-    /// Same copy as kti for UInt16. 3 elements move 6 bytes.
+    /// Same copy as UninitializedMove for UInt16. 3 elements move 6 bytes.
     /// </summary>
-    internal static unsafe System.UInt16* ktj(std.rs* a, System.UInt16* _First, System.UInt16* _Last, System.UInt16* _Ptr)
+    internal static unsafe System.UInt16* UninitializedMove(std.rs* a, System.UInt16* _First, System.UInt16* _Last, System.UInt16* _Ptr)
     {
         System.UInt32 c;
         c = (System.UInt32)((byte*)_Last - (byte*)_First);
@@ -100,9 +100,9 @@ internal partial class Module1
         return (System.UInt16*)((byte*)_Ptr + c);
     }
     /// <summary>
-    /// Same copy as kti for UInt32. 3 elements move 12 bytes.
+    /// Same copy as UninitializedMove for UInt32. 3 elements move 12 bytes.
     /// </summary>
-    internal static unsafe System.UInt32* ktk(std.rq* a, System.UInt32* _First, System.UInt32* _Last, System.UInt32* _Ptr)
+    internal static unsafe System.UInt32* UninitializedMove(std.rq* a, System.UInt32* _First, System.UInt32* _Last, System.UInt32* _Ptr)
     {
         System.UInt32 c;
         c = (System.UInt32)((byte*)_Last - (byte*)_First);
@@ -110,9 +110,9 @@ internal partial class Module1
         return (System.UInt32*)((byte*)_Ptr + c);
     }
     /// <summary>
-    /// Same copy as kti for Int32. 3 elements move 12 bytes.
+    /// Same copy as UninitializedMove for Int32. 3 elements move 12 bytes.
     /// </summary>
-    internal static unsafe System.Int32* ktl(std.rm* a, System.Int32* _First, System.Int32* _Last, System.Int32* _Ptr)
+    internal static unsafe System.Int32* UninitializedMove(std.rm* a, System.Int32* _First, System.Int32* _Last, System.Int32* _Ptr)
     {
         System.UInt32 c;
         c = (System.UInt32)((byte*)_Last - (byte*)_First);
@@ -120,9 +120,9 @@ internal partial class Module1
         return (System.Int32*)((byte*)_Ptr + c);
     }
     /// <summary>
-    /// Same copy as kti for bytes, so the byte count equals the element count.
+    /// Same copy as UninitializedMove for bytes, so the byte count equals the element count.
     /// </summary>
-    internal static unsafe System.Byte* ktm(std.rr* a, System.Byte* _First, System.Byte* _Last, System.Byte* _Ptr)
+    internal static unsafe System.Byte* UninitializedMove(std.rr* a, System.Byte* _First, System.Byte* _Last, System.Byte* _Ptr)
     {
         System.UInt32 c;
         c = (System.UInt32)((byte*)_Last - (byte*)_First);
@@ -133,14 +133,14 @@ internal partial class Module1
     /// Exchanges two bytes through a temporary. If both pointers are the same, the value stays as
     /// it was.
     /// </summary>
-    internal static unsafe void ktn(System.SByte* _Left, System.SByte* _Right)
+    internal static unsafe void Swap(System.SByte* _Left, System.SByte* _Right)
     {
         System.SByte a;
         a = *_Left;
         *_Left = *_Right;
         *_Right = a;
     }
-    internal static unsafe std.xk* kto(std.xk* _Val)
+    internal static unsafe std.xk* AddressOf(std.xk* _Val)
     {
         return _Val;
     }
@@ -148,339 +148,339 @@ internal partial class Module1
     /// Releases the CBFMic held in a node. The payload starts 8 bytes into the node, so this offset
     /// must match the node layout. The allocator argument is not used.
     /// </summary>
-    internal static unsafe void ktp(std.aou* a, std.xk* _Ptr)
+    internal static unsafe void DestroyEntry(std.aou* a, std.xk* _Ptr)
     {
         Settings.CBFMic* _Ptr1;
         _Ptr1 = (Settings.CBFMic*)((byte*)_Ptr + 8);
-        Module1.ggv(_Ptr1);
+        Module1.Destroy(_Ptr1);
     }
-    internal static unsafe std.xn* ktq(std.xn* _Val)
+    internal static unsafe std.xn* AddressOf(std.xn* _Val)
     {
         return _Val;
     }
     /// <summary>
-    /// Same pattern as ktp for a CVoipProxy payload at byte 8.
+    /// Same pattern as DestroyEntry for a CVoipProxy payload at byte 8.
     /// </summary>
-    internal static unsafe void ktr(std.aov* a, std.xn* _Ptr)
+    internal static unsafe void DestroyEntry(std.aov* a, std.xn* _Ptr)
     {
         Settings.CVoipProxy* _Ptr1;
         _Ptr1 = (Settings.CVoipProxy*)((byte*)_Ptr + 8);
-        Module1.gcs(_Ptr1);
+        Module1.Destroy(_Ptr1);
     }
-    internal static unsafe std.xq* kts(std.xq* _Val)
+    internal static unsafe std.xq* AddressOf(std.xq* _Val)
     {
         return _Val;
     }
     /// <summary>
-    /// Same pattern as ktp for a CProcessingChannel payload at byte 8.
+    /// Same pattern as DestroyEntry for a CProcessingChannel payload at byte 8.
     /// </summary>
-    internal static unsafe void ktt(std.aow* a, std.xq* _Ptr)
+    internal static unsafe void DestroyEntry(std.aow* a, std.xq* _Ptr)
     {
         Settings.CProcessingChannel* _Ptr1;
         _Ptr1 = (Settings.CProcessingChannel*)((byte*)_Ptr + 8);
-        Module1.gaj(_Ptr1);
+        Module1.Destroy(_Ptr1);
     }
-    internal static unsafe std.xt* ktu(std.xt* _Val)
+    internal static unsafe std.xt* AddressOf(std.xt* _Val)
     {
         return _Val;
     }
     /// <summary>
-    /// Same pattern as ktp for a CPowerAmp payload at byte 8.
+    /// Same pattern as DestroyEntry for a CPowerAmp payload at byte 8.
     /// </summary>
-    internal static unsafe void ktv(std.aox* a, std.xt* _Ptr)
+    internal static unsafe void DestroyEntry(std.aox* a, std.xt* _Ptr)
     {
         Settings.CPowerAmp* _Ptr1;
         _Ptr1 = (Settings.CPowerAmp*)((byte*)_Ptr + 8);
-        Module1.fzt(_Ptr1);
+        Module1.Destroy(_Ptr1);
     }
-    internal static unsafe Settings.CPhonebookEntry* ktw(Settings.CPhonebookEntry* _Val)
+    internal static unsafe Settings.CPhonebookEntry* AddressOf(Settings.CPhonebookEntry* _Val)
     {
         return _Val;
     }
-    internal static unsafe std.xw* kty(std.xw* _Val)
+    internal static unsafe std.xw* AddressOf(std.xw* _Val)
     {
         return _Val;
     }
-    internal static unsafe void ktz(std.apa* a, std.xw* _Ptr)
+    internal static unsafe void DestroyEntry(std.apa* a, std.xw* _Ptr)
     {
-        Module1.lul(_Ptr, (System.UInt32)0);
+        Module1.EntryFree(_Ptr, (System.UInt32)0);
     }
-    internal static unsafe std.xz* kua(std.xz* _Val)
+    internal static unsafe std.xz* AddressOf(std.xz* _Val)
     {
         return _Val;
     }
     /// <summary>
-    /// Same pattern as ktp for a COutput payload at byte 8.
+    /// Same pattern as DestroyEntry for a COutput payload at byte 8.
     /// </summary>
-    internal static unsafe void kub(std.apb* a, std.xz* _Ptr)
+    internal static unsafe void DestroyEntry(std.apb* a, std.xz* _Ptr)
     {
         Settings.COutput* _Ptr1;
         _Ptr1 = (Settings.COutput*)((byte*)_Ptr + 8);
-        Module1.fyv(_Ptr1);
+        Module1.Destroy(_Ptr1);
     }
-    internal static unsafe std.yc* kuc(std.yc* _Val)
+    internal static unsafe std.yc* AddressOf(std.yc* _Val)
     {
         return _Val;
     }
-    internal static unsafe std.yf* kue(std.yf* _Val)
+    internal static unsafe std.yf* AddressOf(std.yf* _Val)
     {
         return _Val;
     }
     /// <summary>
-    /// Same pattern as ktp for a CMicrophone payload at byte 8.
+    /// Same pattern as DestroyEntry for a CMicrophone payload at byte 8.
     /// </summary>
-    internal static unsafe void kuf(std.apd* a, std.yf* _Ptr)
+    internal static unsafe void DestroyEntry(std.apd* a, std.yf* _Ptr)
     {
         Settings.CMicrophone* _Ptr1;
         _Ptr1 = (Settings.CMicrophone*)((byte*)_Ptr + 8);
-        Module1.fye(_Ptr1);
+        Module1.Destroy(_Ptr1);
     }
-    internal static unsafe std.yi* kug(std.yi* _Val)
+    internal static unsafe std.yi* AddressOf(std.yi* _Val)
     {
         return _Val;
     }
-    internal static unsafe void kuh(std.ape* a, std.yi* _Ptr)
+    internal static unsafe void DestroyEntry(std.ape* a, std.yi* _Ptr)
     {
-        Module1.lup(_Ptr, (System.UInt32)0);
+        Module1.EntryFree(_Ptr, (System.UInt32)0);
     }
-    internal static unsafe std.yl* kui(std.yl* _Val)
-    {
-        return _Val;
-    }
-    internal static unsafe void kuj(std.apf* a, std.yl* _Ptr)
-    {
-        Module1.luq(_Ptr, (System.UInt32)0);
-    }
-    internal static unsafe std.yo* kuk(std.yo* _Val)
+    internal static unsafe std.yl* AddressOf(std.yl* _Val)
     {
         return _Val;
     }
-    internal static unsafe void kul(std.apg* a, std.yo* _Ptr)
+    internal static unsafe void DestroyEntry(std.apf* a, std.yl* _Ptr)
     {
-        Module1.lur(_Ptr, (System.UInt32)0);
+        Module1.EntryFree(_Ptr, (System.UInt32)0);
     }
-    internal static unsafe std.yr* kum(std.yr* _Val)
+    internal static unsafe std.yo* AddressOf(std.yo* _Val)
     {
         return _Val;
     }
-    internal static unsafe std.yu* kuo(std.yu* _Val)
+    internal static unsafe void DestroyEntry(std.apg* a, std.yo* _Ptr)
+    {
+        Module1.EntryFree(_Ptr, (System.UInt32)0);
+    }
+    internal static unsafe std.yr* AddressOf(std.yr* _Val)
+    {
+        return _Val;
+    }
+    internal static unsafe std.yu* AddressOf(std.yu* _Val)
     {
         return _Val;
     }
     /// <summary>
-    /// Same pattern as ktp for a CPreset payload at byte 8.
+    /// Same pattern as DestroyEntry for a CPreset payload at byte 8.
     /// </summary>
-    internal static unsafe void kup(std.api* a, std.yu* _Ptr)
+    internal static unsafe void DestroyEntry(std.api* a, std.yu* _Ptr)
     {
         Settings.CPreset* _Ptr1;
         _Ptr1 = (Settings.CPreset*)((byte*)_Ptr + 8);
-        Module1.gab(_Ptr1);
+        Module1.Destroy(_Ptr1);
     }
-    internal static unsafe std.yx* kuq(std.yx* _Val)
+    internal static unsafe std.yx* AddressOf(std.yx* _Val)
     {
         return _Val;
     }
     /// <summary>
-    /// Same pattern as ktp for a CMacro payload at byte 8.
+    /// Same pattern as DestroyEntry for a CMacro payload at byte 8.
     /// </summary>
-    internal static unsafe void kur(std.apj* a, std.yx* _Ptr)
+    internal static unsafe void DestroyEntry(std.apj* a, std.yx* _Ptr)
     {
         Settings.CMacro* _Ptr1;
         _Ptr1 = (Settings.CMacro*)((byte*)_Ptr + 8);
-        Module1.fwy(_Ptr1);
+        Module1.Destroy(_Ptr1);
     }
-    internal static unsafe std.za* kus(std.za* _Val)
+    internal static unsafe std.za* AddressOf(std.za* _Val)
     {
         return _Val;
     }
     /// <summary>
-    /// Same pattern as ktp for a CLineInput payload at byte 8.
+    /// Same pattern as DestroyEntry for a CLineInput payload at byte 8.
     /// </summary>
-    internal static unsafe void kut(std.apk* a, std.za* _Ptr)
+    internal static unsafe void DestroyEntry(std.apk* a, std.za* _Ptr)
     {
         Settings.CLineInput* _Ptr1;
         _Ptr1 = (Settings.CLineInput*)((byte*)_Ptr + 8);
-        Module1.fww(_Ptr1);
+        Module1.Destroy(_Ptr1);
     }
-    internal static unsafe std.zd* kuu(std.zd* _Val)
+    internal static unsafe std.zd* AddressOf(std.zd* _Val)
     {
         return _Val;
     }
-    internal static unsafe void kuv(std.apl* a, std.zd* _Ptr)
+    internal static unsafe void DestroyEntry(std.apl* a, std.zd* _Ptr)
     {
-        Module1.luw(_Ptr, (System.UInt32)0);
+        Module1.EntryFree(_Ptr, (System.UInt32)0);
     }
-    internal static unsafe std.zg* kuw(std.zg* _Val)
+    internal static unsafe std.zg* AddressOf(std.zg* _Val)
     {
         return _Val;
     }
-    internal static unsafe void kux(std.apm* a, std.zg* _Ptr)
+    internal static unsafe void DestroyEntry(std.apm* a, std.zg* _Ptr)
     {
-        Module1.lux(_Ptr, (System.UInt32)0);
+        Module1.EntryFree(_Ptr, (System.UInt32)0);
     }
-    internal static unsafe void kuy(std.apo* a, std.afi* _Ptr)
+    internal static unsafe void DestroyTrivial(std.apo* a, std.afi* _Ptr)
     {
     }
-    internal static unsafe void kuz(std.amp* a, std.zo* _Ptr)
+    internal static unsafe void DestroyEntry(std.amp* a, std.zo* _Ptr)
     {
-        Module1.luy(_Ptr, (System.UInt32)0);
+        Module1.EntryFree(_Ptr, (System.UInt32)0);
     }
-    internal static unsafe void kva(std.ams* a, std.zp* _Ptr)
+    internal static unsafe void DestroyEntry(std.ams* a, std.zp* _Ptr)
     {
-        Module1.lwm(_Ptr);
+        Module1.EntryFree(_Ptr);
     }
     /// <summary>
     /// Copies the pointer in *b into the slot at _Ptr. A null destination is a no-op rather than a
     /// fault. The pattern repeats below for the other element types.
     /// </summary>
-    internal static unsafe void kvb(std.aix* a, std.abq** _Ptr, std.abq** b)
+    internal static unsafe void ConstructCopy(std.aix* a, std.abq** _Ptr, std.abq** b)
     {
         if (_Ptr != null)
         {
             *_Ptr = *b;
         }
     }
-    internal static unsafe void kvc(std.aja* a, std.abu** _Ptr, std.abu** b)
+    internal static unsafe void ConstructCopy(std.aja* a, std.abu** _Ptr, std.abu** b)
     {
         if (_Ptr != null)
         {
             *_Ptr = *b;
         }
     }
-    internal static unsafe void kvd(std.ajd* a, std.abx** _Ptr, std.abx** b)
+    internal static unsafe void ConstructCopy(std.ajd* a, std.abx** _Ptr, std.abx** b)
     {
         if (_Ptr != null)
         {
             *_Ptr = *b;
         }
     }
-    internal static unsafe void kve(std.ajg* a, std.aca** _Ptr, std.aca** b)
+    internal static unsafe void ConstructCopy(std.ajg* a, std.aca** _Ptr, std.aca** b)
     {
         if (_Ptr != null)
         {
             *_Ptr = *b;
         }
     }
-    internal static unsafe void kvf(std.ajj* a, std.acd** _Ptr, std.acd** b)
+    internal static unsafe void ConstructCopy(std.ajj* a, std.acd** _Ptr, std.acd** b)
     {
         if (_Ptr != null)
         {
             *_Ptr = *b;
         }
     }
-    internal static unsafe void kvg(std.ajm* a, std.acg** _Ptr, std.acg** b)
+    internal static unsafe void ConstructCopy(std.ajm* a, std.acg** _Ptr, std.acg** b)
     {
         if (_Ptr != null)
         {
             *_Ptr = *b;
         }
     }
-    internal static unsafe void kvh(std.ajp* a, std.acj** _Ptr, std.acj** b)
+    internal static unsafe void ConstructCopy(std.ajp* a, std.acj** _Ptr, std.acj** b)
     {
         if (_Ptr != null)
         {
             *_Ptr = *b;
         }
     }
-    internal static unsafe void kvi(std.ajs* a, std.acm** _Ptr, std.acm** b)
+    internal static unsafe void ConstructCopy(std.ajs* a, std.acm** _Ptr, std.acm** b)
     {
         if (_Ptr != null)
         {
             *_Ptr = *b;
         }
     }
-    internal static unsafe void kvj(std.ajv* a, std.acp** _Ptr, std.acp** b)
+    internal static unsafe void ConstructCopy(std.ajv* a, std.acp** _Ptr, std.acp** b)
     {
         if (_Ptr != null)
         {
             *_Ptr = *b;
         }
     }
-    internal static unsafe void kvk(std.ajy* a, std.acs** _Ptr, std.acs** b)
+    internal static unsafe void ConstructCopy(std.ajy* a, std.acs** _Ptr, std.acs** b)
     {
         if (_Ptr != null)
         {
             *_Ptr = *b;
         }
     }
-    internal static unsafe void kvl(std.akb* a, std.acv** _Ptr, std.acv** b)
+    internal static unsafe void ConstructCopy(std.akb* a, std.acv** _Ptr, std.acv** b)
     {
         if (_Ptr != null)
         {
             *_Ptr = *b;
         }
     }
-    internal static unsafe void kvm(std.ake* a, std.acy** _Ptr, std.acy** b)
+    internal static unsafe void ConstructCopy(std.ake* a, std.acy** _Ptr, std.acy** b)
     {
         if (_Ptr != null)
         {
             *_Ptr = *b;
         }
     }
-    internal static unsafe void kvn(std.akh* a, std.adb** _Ptr, std.adb** b)
+    internal static unsafe void ConstructCopy(std.akh* a, std.adb** _Ptr, std.adb** b)
     {
         if (_Ptr != null)
         {
             *_Ptr = *b;
         }
     }
-    internal static unsafe void kvo(std.aki* a, std.adg** _Ptr, std.adg** b)
+    internal static unsafe void ConstructCopy(std.aki* a, std.adg** _Ptr, std.adg** b)
     {
         if (_Ptr != null)
         {
             *_Ptr = *b;
         }
     }
-    internal static unsafe void kvp(std.amp* a, std.afm** _Ptr, std.afm** b)
+    internal static unsafe void ConstructCopy(std.amp* a, std.afm** _Ptr, std.afm** b)
     {
         if (_Ptr != null)
         {
             *_Ptr = *b;
         }
     }
-    internal static unsafe void kvq(std.ams* a, std.afq** _Ptr, std.afq** b)
+    internal static unsafe void ConstructCopy(std.ams* a, std.afq** _Ptr, std.afq** b)
     {
         if (_Ptr != null)
         {
             *_Ptr = *b;
         }
     }
-    internal static unsafe void kvr(std.amz* a, std.afy** _Ptr, std.afy** b)
+    internal static unsafe void ConstructCopy(std.amz* a, std.afy** _Ptr, std.afy** b)
     {
         if (_Ptr != null)
         {
             *_Ptr = *b;
         }
     }
-    internal static unsafe void kvs(std.anc* a, std.agd** _Ptr, std.agd** b)
+    internal static unsafe void ConstructCopy(std.anc* a, std.agd** _Ptr, std.agd** b)
     {
         if (_Ptr != null)
         {
             *_Ptr = *b;
         }
     }
-    internal static unsafe void kvt(std.ani* a, std.agk** _Ptr, std.agk** b)
+    internal static unsafe void ConstructCopy(std.ani* a, std.agk** _Ptr, std.agk** b)
     {
         if (_Ptr != null)
         {
             *_Ptr = *b;
         }
     }
-    internal static unsafe void kvu(std.agw* a, std.agu** _Ptr, std.agu** b)
+    internal static unsafe void ConstructCopy(std.agw* a, std.agu** _Ptr, std.agu** b)
     {
         if (_Ptr != null)
         {
             *_Ptr = *b;
         }
     }
-    internal static unsafe void kvv(std.ahb* a, std.agz** _Ptr, std.agz** b)
+    internal static unsafe void ConstructCopy(std.ahb* a, std.agz** _Ptr, std.agz** b)
     {
         if (_Ptr != null)
         {
             *_Ptr = *b;
         }
     }
-    internal static unsafe void kvw(std.ahi* a, std.ahf** _Ptr, std.ahf** b)
+    internal static unsafe void ConstructCopy(std.ahi* a, std.ahf** _Ptr, std.ahf** b)
     {
         if (_Ptr != null)
         {
@@ -490,18 +490,18 @@ internal partial class Module1
     /// <summary>
     /// Zeroes three words, which gives the object an empty state before any storage is attached.
     /// </summary>
-    internal static unsafe std.amu* kwi(std.amu* a)
+    internal static unsafe std.amu* Construct(std.amu* a)
     {
         *((int*)a + 0) = 0;
         *((int*)a + 1) = 0;
         *((int*)a + 2) = 0;
         return a;
     }
-    internal static unsafe std.aft* kwj(std.aft* a)
+    internal static unsafe std.aft* Construct(std.aft* a)
     {
         return a;
     }
-    internal static unsafe std.amw* kwk(std.amw* a)
+    internal static unsafe std.amw* Construct(std.amw* a)
     {
         *((int*)a + 0) = 0;
         *((int*)a + 1) = 0;
@@ -511,131 +511,131 @@ internal partial class Module1
     /// <summary>
     /// The second 32-bit word is returned as the count.
     /// </summary>
-    internal static unsafe System.UInt32 kwl(std.ud* a)
+    internal static unsafe System.UInt32 Count(std.ud* a)
     {
         return ((System.UInt32)(*((int*)a + 1)));
     }
-    internal static unsafe std.anf* kwm(std.anf* a)
+    internal static unsafe std.anf* Construct(std.anf* a)
     {
         *((int*)a + 0) = 0;
         *((int*)a + 1) = 0;
         *((int*)a + 2) = 0;
         return a;
     }
-    internal static unsafe std.agg* kwn(std.agg* a)
+    internal static unsafe std.agg* Construct(std.agg* a)
     {
         return a;
     }
-    internal static unsafe std.ank* kwo(std.ank* a)
-    {
-        *((int*)a + 0) = 0;
-        *((int*)a + 1) = 0;
-        *((int*)a + 2) = 0;
-        return a;
-    }
-    internal static unsafe std.ago* kwp(std.ago* a)
-    {
-        return a;
-    }
-    internal static unsafe std.ano* kwq(std.ano* a)
+    internal static unsafe std.ank* Construct(std.ank* a)
     {
         *((int*)a + 0) = 0;
         *((int*)a + 1) = 0;
         *((int*)a + 2) = 0;
         return a;
     }
-    internal static unsafe std.agr* kwr(std.agr* a)
+    internal static unsafe std.ago* Construct(std.ago* a)
     {
         return a;
     }
-    internal static unsafe std.abt* kws(std.ug* a, std.abt* b)
+    internal static unsafe std.ano* Construct(std.ano* a)
+    {
+        *((int*)a + 0) = 0;
+        *((int*)a + 1) = 0;
+        *((int*)a + 2) = 0;
+        return a;
+    }
+    internal static unsafe std.agr* Construct(std.agr* a)
+    {
+        return a;
+    }
+    internal static unsafe std.abt* KeyCompare(std.ug* a, std.abt* b)
     {
         return b;
     }
-    internal static unsafe System.UInt32 kwt(std.ug* a)
+    internal static unsafe System.UInt32 Count(std.ug* a)
     {
         return ((System.UInt32)(*((int*)a + 1)));
     }
-    internal static unsafe std.ahd* kwu(std.ui* a, std.ahd* b)
+    internal static unsafe std.ahd* KeyCompare(std.ui* a, std.ahd* b)
     {
         return b;
     }
-    internal static unsafe System.UInt32 kwv(std.ui* a)
+    internal static unsafe System.UInt32 Count(std.ui* a)
     {
         return ((System.UInt32)(*((int*)a + 1)));
     }
     /// <summary>
-    /// Swaps through kxi and returns a for chaining.
+    /// Swaps through Swap and returns a for chaining.
     /// </summary>
-    internal static unsafe boost.numeric.ublas.uy* kww(boost.numeric.ublas.uy* a, boost.numeric.ublas.uy* m)
+    internal static unsafe boost.numeric.ublas.uy* AssignBySwap(boost.numeric.ublas.uy* a, boost.numeric.ublas.uy* m)
     {
-        Module1.kxi(a, m);
+        Module1.Swap(a, m);
         return a;
     }
     /// <summary>
     /// The first word of the object is returned as an element pointer.
     /// </summary>
-    internal static unsafe std.ahf* kwx(std.sn* a)
+    internal static unsafe std.ahf* GetNode(std.sn* a)
     {
         return ((std.ahf*)(*(void**)a));
     }
-    internal static unsafe std.ahg* kwz(std.ahg* a)
+    internal static unsafe std.ahg* Construct(std.ahg* a)
     {
         *((int*)a + 0) = 0;
         *((int*)a + 1) = 0;
         return a;
     }
-    internal static unsafe std.ahi* kxa(std.ahi* a)
+    internal static unsafe std.ahi* Construct(std.ahi* a)
     {
         return a;
     }
     /// <summary>
     /// Returns the second argument. The first is ignored.
     /// </summary>
-    internal static System.UInt32 kxd(System.UInt32 __unnamed000, System.UInt32 size_j)
+    internal static System.UInt32 SecondSize(System.UInt32 __unnamed000, System.UInt32 size_j)
     {
         return size_j;
     }
     /// <summary>
     /// Returns the first argument. The second is ignored.
     /// </summary>
-    internal static System.UInt32 kxe(System.UInt32 size_i, System.UInt32 __unnamed001)
+    internal static System.UInt32 FirstSize(System.UInt32 size_i, System.UInt32 __unnamed001)
     {
         return size_i;
     }
-    internal static System.UInt32 kxf(System.UInt32 __unnamed000, System.UInt32 index2)
+    internal static System.UInt32 SecondIndex(System.UInt32 __unnamed000, System.UInt32 index2)
     {
         return index2;
     }
-    internal static System.UInt32 kxg(System.UInt32 index1, System.UInt32 __unnamed001)
+    internal static System.UInt32 FirstIndex(System.UInt32 index1, System.UInt32 __unnamed001)
     {
         return index1;
     }
-    internal static unsafe std.hv* fqn(std.hv* a)
+    internal static unsafe std.hv* Construct(std.hv* a)
     {
         return a;
     }
     /// <summary>
     /// Returns the address of the second word so callers can update it in place.
     /// </summary>
-    internal static unsafe System.UInt32* pxm(std.agf* a)
+    internal static unsafe System.UInt32* SizeRef(std.agf* a)
     {
         return (System.UInt32*)((int*)a + 1);
     }
-    internal static unsafe System.UInt32* pye(std.agx* a)
+    internal static unsafe System.UInt32* SizeRef(std.agx* a)
     {
         return (System.UInt32*)((int*)a + 1);
     }
-    internal static unsafe System.UInt32* pyi(std.ahc* a)
+    internal static unsafe System.UInt32* SizeRef(std.ahc* a)
     {
         return (System.UInt32*)((int*)a + 1);
     }
     /// <summary>
     /// Swaps two objects of this type field by field. The first two 32-bit words are exchanged
-    /// here, and the storage block that starts at byte 8 is handed to kxt. No element is copied, so
+    /// here, and the storage block that starts at byte 8 is handed to Swap. No element is copied, so
     /// the cost does not depend on the size.
     /// </summary>
-    internal static unsafe void kxi(boost.numeric.ublas.uy* a, boost.numeric.ublas.uy* m)
+    internal static unsafe void Swap(boost.numeric.ublas.uy* a, boost.numeric.ublas.uy* m)
     {
         System.UInt32 b;
         System.UInt32 c;
@@ -651,33 +651,33 @@ internal partial class Module1
             *((System.UInt32*)m + 1) = b;
             // The storage sits 8 bytes in, right after the two words swapped above. This offset
             // must follow the layout of uy.
-            Module1.kxt((boost.numeric.ublas.aay*)((byte*)a + 8), (boost.numeric.ublas.aay*)((byte*)m + 8));
+            Module1.Swap((boost.numeric.ublas.aay*)((byte*)a + 8), (boost.numeric.ublas.aay*)((byte*)m + 8));
         }
     }
-    internal static unsafe std.aps* kxj(std.aps* a)
+    internal static unsafe std.aps* Construct(std.aps* a)
     {
         return a;
     }
     /// <summary>
     /// Fixed maximum element count of 2^27 - 1 (134217727). The argument is never read.
     /// </summary>
-    internal static unsafe System.UInt32 kxk(std.rp* a)
+    internal static unsafe System.UInt32 MaxSize(std.rp* a)
     {
         return 134217727;
     }
-    internal static unsafe std.ann* jjp(std.ann* a)
+    internal static unsafe std.ann* Construct(std.ann* a)
     {
         return a;
     }
-    internal static unsafe std.any* kxm(std.any* a)
+    internal static unsafe std.any* Construct(std.any* a)
     {
         return a;
     }
-    internal static unsafe std.anz* kxn(std.anz* a)
+    internal static unsafe std.anz* Construct(std.anz* a)
     {
         return a;
     }
-    internal static unsafe std.aoa* kxo(std.aoa* a)
+    internal static unsafe std.aoa* Construct(std.aoa* a)
     {
         return a;
     }
@@ -685,7 +685,7 @@ internal partial class Module1
     /// Reports equality only when the first 32-bit words match.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe System.Boolean kxp(std.ii* a, std.ii* _Right)
+    internal static unsafe System.Boolean IsEqual(std.ii* a, std.ii* _Right)
     {
         return (System.Byte)(*((System.Int32*)a) == *((System.Int32*)_Right) ? 1 : 0) != 0;
     }
@@ -693,18 +693,18 @@ internal partial class Module1
     /// Signed difference of the first words. The result is meaningful only when both hold values
     /// from the same range.
     /// </summary>
-    internal static unsafe System.Int32 kxq(std.ii* a, std.ii* _Right)
+    internal static unsafe System.Int32 Difference(std.ii* a, std.ii* _Right)
     {
         return (System.Int32)(*((System.Int32*)a) - *((System.Int32*)_Right));
     }
-    internal static unsafe System.Int32 kxr(std.cw* a, std.ii* _Right)
+    internal static unsafe System.Int32 Difference(std.cw* a, std.ii* _Right)
     {
         return (System.Int32)(*((System.Int32*)a) - *((System.Int32*)_Right));
     }
     /// <summary>
     /// Reads the first word as a byte pointer. This holds only where pointers are 32 bits.
     /// </summary>
-    internal static unsafe System.Byte* kxs(std.cw* a)
+    internal static unsafe System.Byte* Dereference(std.cw* a)
     {
         return ((System.Byte*)(*((System.UInt32*)a)));
     }
@@ -713,7 +713,7 @@ internal partial class Module1
     /// 32-bit value, so each element buffer moves with its pointer. Word 0 is not touched on either
     /// side.
     /// </summary>
-    internal static unsafe void kxt(boost.numeric.ublas.aay* b, boost.numeric.ublas.aay* a)
+    internal static unsafe void Swap(boost.numeric.ublas.aay* b, boost.numeric.ublas.aay* a)
     {
         Settings.CMatrixElement* c;
         System.UInt32 e;
@@ -729,27 +729,27 @@ internal partial class Module1
         }
     }
     /// <summary>
-    /// Same fixed cap as kxk, regardless of the arguments.
+    /// Same fixed cap as MaxSize, regardless of the arguments.
     /// </summary>
-    internal static unsafe System.UInt32 kxu(std.ahi* a, std._Nil A_0)
+    internal static unsafe System.UInt32 MaxSize(std.ahi* a, std._Nil A_0)
     {
         return 134217727;
     }
-    internal static unsafe void kxw(std.ii* a, std.ii* A_0)
+    internal static unsafe void IgnoreIterators(std.ii* a, std.ii* A_0)
     {
     }
     /// <summary>
-    /// Same 32-bit read of the first word as kxs.
+    /// Same 32-bit read of the first word as Dereference.
     /// </summary>
-    internal static unsafe System.Byte* kxx(std.ii* a)
+    internal static unsafe System.Byte* Dereference(std.ii* a)
     {
         return ((System.Byte*)(*((System.UInt32*)a)));
     }
-    internal static unsafe System.UInt32 kxy(std.aps* _Al)
+    internal static unsafe System.UInt32 AllocatorMaxSize(std.aps* _Al)
     {
         return 134217727;
     }
-    internal static unsafe System.UInt32 kxz(std.aps* a)
+    internal static unsafe System.UInt32 MaxSize(std.aps* a)
     {
         return 134217727;
     }
@@ -759,7 +759,7 @@ internal partial class Module1
     /// swapped and the middle one stays. For 4 elements (0,3) and (1,2) are swapped, and the loop
     /// ends when the pointers meet. An empty range does nothing.
     /// </summary>
-    internal static unsafe void kya(System.SByte* _First, System.SByte* _Last)
+    internal static unsafe void Reverse(System.SByte* _First, System.SByte* _Last)
     {
         while (_First != _Last)
         {
@@ -769,15 +769,15 @@ internal partial class Module1
             {
                 break;
             }
-            Module1.ktn(_First, _Last);
+            Module1.Swap(_First, _Last);
             _First++;
         }
     }
     /// <summary>
-    /// Same reversal as kya, for unsigned bytes. Each pair goes through the signed swap, which
+    /// Same reversal as Reverse, for unsigned bytes. Each pair goes through the signed swap, which
     /// moves the bit pattern unchanged.
     /// </summary>
-    internal static unsafe void kyc(System.Byte* _First, System.Byte* _Last)
+    internal static unsafe void Reverse(System.Byte* _First, System.Byte* _Last)
     {
         while (_First != _Last)
         {
@@ -786,76 +786,76 @@ internal partial class Module1
             {
                 break;
             }
-            Module1.ktn(((System.SByte*)_First), ((System.SByte*)_Last));
+            Module1.Swap(((System.SByte*)_First), ((System.SByte*)_Last));
             _First++;
         }
     }
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe System.Boolean kzc(std.ej* _Left, System.SByte* _Right)
+    internal static unsafe System.Boolean IsEqual(std.ej* _Left, System.SByte* _Right)
     {
-        return (System.Byte)(Module1.hco(_Left, _Right) == 0 ? 1 : 0) != 0;
+        return (System.Byte)(Module1.Compare(_Left, _Right) == 0 ? 1 : 0) != 0;
     }
     internal static unsafe Settings.CMatrixElement* kzr(Settings.CMatrixElement* _Src)
     {
         return _Src;
     }
-    internal static unsafe std.ahb* kzs(std.ahb* _Arg)
+    internal static unsafe std.ahb* Forward(std.ahb* _Arg)
     {
         return _Arg;
     }
     /// <summary>
-    /// Both words are zeroed before jzv runs, so the call sees a zeroed object. Its result is then
+    /// Both words are zeroed before BuyHeadNode runs, so the call sees a zeroed object. Its result is then
     /// stored in word 0.
     /// </summary>
-    internal static unsafe std.ahc* kzt(std.ahc* a, std.ahd* _Parg, std.ahb* _Al)
+    internal static unsafe std.ahc* Construct(std.ahc* a, std.ahd* _Parg, std.ahb* _Al)
     {
         *((int*)a + 0) = 0;
         *((int*)a + 1) = 0;
-        ((void**)a)[0] = (void*)Module1.jzv(a);
+        ((void**)a)[0] = (void*)Module1.BuyHeadNode(a);
         return a;
     }
-    internal static unsafe std.ej* kzu(std.ej* _Arg)
+    internal static unsafe std.ej* Forward(std.ej* _Arg)
     {
         return _Arg;
     }
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe System.Boolean kzw(std.ahi* _Left, std.ahi* _Right)
+    internal static unsafe System.Boolean AllocatorsEqual(std.ahi* _Left, std.ahi* _Right)
     {
         return true;
     }
-    internal static unsafe std.agw* kzy(std.agw* _Arg)
+    internal static unsafe std.agw* Forward(std.agw* _Arg)
     {
         return _Arg;
     }
     /// <summary>
-    /// Same order as kzt. Zero first, then store the result of jzo in word 0.
+    /// Same order as Construct. Zero first, then store the result of BuyHeadNode in word 0.
     /// </summary>
-    internal static unsafe std.agx* kzz(std.agx* a, std.abt* _Parg, std.agw* _Al)
+    internal static unsafe std.agx* Construct(std.agx* a, std.abt* _Parg, std.agw* _Al)
     {
         *((int*)a + 0) = 0;
         *((int*)a + 1) = 0;
-        ((void**)a)[0] = (void*)Module1.jzo(a);
+        ((void**)a)[0] = (void*)Module1.BuyHeadNode(a);
         return a;
     }
-    internal static unsafe System.Int16* laa(System.Int16* _Arg)
+    internal static unsafe System.Int16* Forward(System.Int16* _Arg)
     {
         return _Arg;
     }
     /// <summary>
     /// Copies one Int16 value into _Ptr. A null destination writes nothing.
     /// </summary>
-    internal static unsafe void lab(std.ann* _Al, System.Int16* _Ptr, System.Int16* a)
+    internal static unsafe void ConstructCopy(std.ann* _Al, System.Int16* _Ptr, System.Int16* a)
     {
         if (_Ptr != null)
         {
             *_Ptr = *a;
         }
     }
-    internal static unsafe System.Int16* lac(System.Int16* _Arg)
+    internal static unsafe System.Int16* Move(System.Int16* _Arg)
     {
         return _Arg;
     }
-    internal static unsafe void lad(std.ann* _Al, System.Int16* _Ptr, System.Int16* a)
+    internal static unsafe void ConstructMove(std.ann* _Al, System.Int16* _Ptr, System.Int16* a)
     {
         if (_Ptr != null)
         {
@@ -863,18 +863,18 @@ internal partial class Module1
         }
     }
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe System.Boolean lae(std.agr* _Left, std.agr* _Right)
+    internal static unsafe System.Boolean AllocatorsEqual(std.agr* _Left, std.agr* _Right)
     {
         return true;
     }
-    internal static unsafe std._Really_trivial_ptr_iterator_tag* laf(std._Really_trivial_ptr_iterator_tag* a, System.Int16** A_0, System.Int16** A_1)
+    internal static unsafe std._Really_trivial_ptr_iterator_tag* PointerIteratorTag(std._Really_trivial_ptr_iterator_tag* a, System.Int16** A_0, System.Int16** A_1)
     {
         return a;
     }
     /// <summary>
-    /// Same copy as kti. The tag argument only selects this overload and is never read.
+    /// Same copy as UninitializedMove. The tag argument only selects this overload and is never read.
     /// </summary>
-    internal static unsafe System.Int16* lag(System.Int16* _First, System.Int16* _Last, System.Int16* _Dest, std._Trivially_copyable_ptr_iterator_tag __unnamed003)
+    internal static unsafe System.Int16* CopyMemmove(System.Int16* _First, System.Int16* _Last, System.Int16* _Dest, std._Trivially_copyable_ptr_iterator_tag __unnamed003)
     {
         System.UInt32 a;
         a = (System.UInt32)((byte*)_Last - (byte*)_First);
@@ -882,42 +882,42 @@ internal partial class Module1
         return (System.Int16*)((byte*)_Dest + a);
     }
     /// <summary>
-    /// Same copy as lag. The allocator argument is not read.
+    /// Same copy as CopyMemmove. The allocator argument is not read.
     /// </summary>
-    internal static unsafe System.Int16* lah(System.Int16* _First, System.Int16* _Last, System.Int16* _Dest, std.agr* _Al)
+    internal static unsafe System.Int16* UninitializedCopy(System.Int16* _First, System.Int16* _Last, System.Int16* _Dest, std.agr* _Al)
     {
         System.UInt32 a;
         a = (System.UInt32)((byte*)_Last - (byte*)_First);
         Module1.memmove((void*)_Dest, (void*)_First, a);
         return (System.Int16*)((byte*)_Dest + a);
     }
-    internal static unsafe std.agr* lai(std.agr* _Arg)
+    internal static unsafe std.agr* Forward(std.agr* _Arg)
     {
         return _Arg;
     }
-    internal static unsafe std.anl* laj(std.anl* a, std._One_then_variadic_args_t __unnamed000, std.agr* _Val1)
+    internal static unsafe std.anl* InitializePair(std.anl* a, std._One_then_variadic_args_t __unnamed000, std.agr* _Val1)
     {
         *((int*)a + 0) = 0;
         *((int*)a + 1) = 0;
         *((int*)a + 2) = 0;
         return a;
     }
-    internal static unsafe System.UInt16* lal(System.UInt16* _Arg)
+    internal static unsafe System.UInt16* Forward(System.UInt16* _Arg)
     {
         return _Arg;
     }
-    internal static unsafe void lam(std.any* _Al, System.UInt16* _Ptr, System.UInt16* a)
+    internal static unsafe void ConstructCopy(std.any* _Al, System.UInt16* _Ptr, System.UInt16* a)
     {
         if (_Ptr != null)
         {
             *_Ptr = *a;
         }
     }
-    internal static unsafe System.UInt16* lan(System.UInt16* _Arg)
+    internal static unsafe System.UInt16* Move(System.UInt16* _Arg)
     {
         return _Arg;
     }
-    internal static unsafe void lao(std.any* _Al, System.UInt16* _Ptr, System.UInt16* a)
+    internal static unsafe void ConstructMove(std.any* _Al, System.UInt16* _Ptr, System.UInt16* a)
     {
         if (_Ptr != null)
         {
@@ -925,47 +925,47 @@ internal partial class Module1
         }
     }
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe System.Boolean lap(std.aft* _Left, std.aft* _Right)
+    internal static unsafe System.Boolean AllocatorsEqual(std.aft* _Left, std.aft* _Right)
     {
         return true;
     }
-    internal static unsafe std._Really_trivial_ptr_iterator_tag* laq(std._Really_trivial_ptr_iterator_tag* a, System.UInt16** A_0, System.UInt16** A_1)
+    internal static unsafe std._Really_trivial_ptr_iterator_tag* PointerIteratorTag(std._Really_trivial_ptr_iterator_tag* a, System.UInt16** A_0, System.UInt16** A_1)
     {
         return a;
     }
     /// <summary>
-    /// Same copy as ktj. The tag argument only selects this overload.
+    /// Same copy as UninitializedMove. The tag argument only selects this overload.
     /// </summary>
-    internal static unsafe System.UInt16* lar(System.UInt16* _First, System.UInt16* _Last, System.UInt16* _Dest, std._Trivially_copyable_ptr_iterator_tag __unnamed003)
+    internal static unsafe System.UInt16* CopyMemmove(System.UInt16* _First, System.UInt16* _Last, System.UInt16* _Dest, std._Trivially_copyable_ptr_iterator_tag __unnamed003)
     {
         System.UInt32 a;
         a = (System.UInt32)((byte*)_Last - (byte*)_First);
         Module1.memmove((void*)_Dest, (void*)_First, a);
         return (System.UInt16*)((byte*)_Dest + a);
     }
-    internal static unsafe System.UInt16* las(System.UInt16* _First, System.UInt16* _Last, System.UInt16* _Dest, std.aft* _Al)
+    internal static unsafe System.UInt16* UninitializedCopy(System.UInt16* _First, System.UInt16* _Last, System.UInt16* _Dest, std.aft* _Al)
     {
         System.UInt32 a;
         a = (System.UInt32)((byte*)_Last - (byte*)_First);
         Module1.memmove((void*)_Dest, (void*)_First, a);
         return (System.UInt16*)((byte*)_Dest + a);
     }
-    internal static unsafe System.UInt32* lat(System.UInt32* _Arg)
+    internal static unsafe System.UInt32* Forward(System.UInt32* _Arg)
     {
         return _Arg;
     }
-    internal static unsafe void lau(std.anz* _Al, System.UInt32* _Ptr, System.UInt32* a)
+    internal static unsafe void ConstructCopy(std.anz* _Al, System.UInt32* _Ptr, System.UInt32* a)
     {
         if (_Ptr != null)
         {
             *_Ptr = *a;
         }
     }
-    internal static unsafe System.UInt32* lav(System.UInt32* _Arg)
+    internal static unsafe System.UInt32* Move(System.UInt32* _Arg)
     {
         return _Arg;
     }
-    internal static unsafe void law(std.anz* _Al, System.UInt32* _Ptr, System.UInt32* a)
+    internal static unsafe void ConstructMove(std.anz* _Al, System.UInt32* _Ptr, System.UInt32* a)
     {
         if (_Ptr != null)
         {
@@ -973,47 +973,47 @@ internal partial class Module1
         }
     }
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe System.Boolean lax(std.agg* _Left, std.agg* _Right)
+    internal static unsafe System.Boolean AllocatorsEqual(std.agg* _Left, std.agg* _Right)
     {
         return true;
     }
-    internal static unsafe std._Really_trivial_ptr_iterator_tag* lay(std._Really_trivial_ptr_iterator_tag* a, System.UInt32** A_0, System.UInt32** A_1)
+    internal static unsafe std._Really_trivial_ptr_iterator_tag* PointerIteratorTag(std._Really_trivial_ptr_iterator_tag* a, System.UInt32** A_0, System.UInt32** A_1)
     {
         return a;
     }
     /// <summary>
-    /// Same copy as ktk. The tag argument only selects this overload.
+    /// Same copy as UninitializedMove. The tag argument only selects this overload.
     /// </summary>
-    internal static unsafe System.UInt32* laz(System.UInt32* _First, System.UInt32* _Last, System.UInt32* _Dest, std._Trivially_copyable_ptr_iterator_tag __unnamed003)
+    internal static unsafe System.UInt32* CopyMemmove(System.UInt32* _First, System.UInt32* _Last, System.UInt32* _Dest, std._Trivially_copyable_ptr_iterator_tag __unnamed003)
     {
         System.UInt32 a;
         a = (System.UInt32)((byte*)_Last - (byte*)_First);
         Module1.memmove((void*)_Dest, (void*)_First, a);
         return (System.UInt32*)((byte*)_Dest + a);
     }
-    internal static unsafe System.UInt32* lba(System.UInt32* _First, System.UInt32* _Last, System.UInt32* _Dest, std.agg* _Al)
+    internal static unsafe System.UInt32* UninitializedCopy(System.UInt32* _First, System.UInt32* _Last, System.UInt32* _Dest, std.agg* _Al)
     {
         System.UInt32 a;
         a = (System.UInt32)((byte*)_Last - (byte*)_First);
         Module1.memmove((void*)_Dest, (void*)_First, a);
         return (System.UInt32*)((byte*)_Dest + a);
     }
-    internal static unsafe System.Int32* lbb(System.Int32* _Arg)
+    internal static unsafe System.Int32* Forward(System.Int32* _Arg)
     {
         return _Arg;
     }
-    internal static unsafe void lbc(std.aoa* _Al, System.Int32* _Ptr, System.Int32* a)
+    internal static unsafe void ConstructCopy(std.aoa* _Al, System.Int32* _Ptr, System.Int32* a)
     {
         if (_Ptr != null)
         {
             *_Ptr = *a;
         }
     }
-    internal static unsafe System.Int32* lbd(System.Int32* _Arg)
+    internal static unsafe System.Int32* Move(System.Int32* _Arg)
     {
         return _Arg;
     }
-    internal static unsafe void lbe(std.aoa* _Al, System.Int32* _Ptr, System.Int32* a)
+    internal static unsafe void ConstructMove(std.aoa* _Al, System.Int32* _Ptr, System.Int32* a)
     {
         if (_Ptr != null)
         {
@@ -1021,47 +1021,47 @@ internal partial class Module1
         }
     }
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe System.Boolean lbf(std.ago* _Left, std.ago* _Right)
+    internal static unsafe System.Boolean AllocatorsEqual(std.ago* _Left, std.ago* _Right)
     {
         return true;
     }
-    internal static unsafe std._Really_trivial_ptr_iterator_tag* lbg(std._Really_trivial_ptr_iterator_tag* a, System.Int32** A_0, System.Int32** A_1)
+    internal static unsafe std._Really_trivial_ptr_iterator_tag* PointerIteratorTag(std._Really_trivial_ptr_iterator_tag* a, System.Int32** A_0, System.Int32** A_1)
     {
         return a;
     }
     /// <summary>
-    /// Same copy as ktl. The tag argument only selects this overload.
+    /// Same copy as UninitializedMove. The tag argument only selects this overload.
     /// </summary>
-    internal static unsafe System.Int32* lbh(System.Int32* _First, System.Int32* _Last, System.Int32* _Dest, std._Trivially_copyable_ptr_iterator_tag __unnamed003)
+    internal static unsafe System.Int32* CopyMemmove(System.Int32* _First, System.Int32* _Last, System.Int32* _Dest, std._Trivially_copyable_ptr_iterator_tag __unnamed003)
     {
         System.UInt32 a;
         a = (System.UInt32)((byte*)_Last - (byte*)_First);
         Module1.memmove((void*)_Dest, (void*)_First, a);
         return (System.Int32*)((byte*)_Dest + a);
     }
-    internal static unsafe System.Int32* lbi(System.Int32* _First, System.Int32* _Last, System.Int32* _Dest, std.ago* _Al)
+    internal static unsafe System.Int32* UninitializedCopy(System.Int32* _First, System.Int32* _Last, System.Int32* _Dest, std.ago* _Al)
     {
         System.UInt32 a;
         a = (System.UInt32)((byte*)_Last - (byte*)_First);
         Module1.memmove((void*)_Dest, (void*)_First, a);
         return (System.Int32*)((byte*)_Dest + a);
     }
-    internal static unsafe System.Byte* lbj(System.Byte* _Arg)
+    internal static unsafe System.Byte* Forward(System.Byte* _Arg)
     {
         return _Arg;
     }
-    internal static unsafe void lbk(std.fz* _Al, System.Byte* _Ptr, System.Byte* a)
+    internal static unsafe void ConstructCopy(std.fz* _Al, System.Byte* _Ptr, System.Byte* a)
     {
         if (_Ptr != null)
         {
             *_Ptr = *a;
         }
     }
-    internal static unsafe System.Byte* lbl(System.Byte* _Arg)
+    internal static unsafe System.Byte* Move(System.Byte* _Arg)
     {
         return _Arg;
     }
-    internal static unsafe void lbm(std.fz* _Al, System.Byte* _Ptr, System.Byte* a)
+    internal static unsafe void ConstructMove(std.fz* _Al, System.Byte* _Ptr, System.Byte* a)
     {
         if (_Ptr != null)
         {
@@ -1069,25 +1069,25 @@ internal partial class Module1
         }
     }
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe System.Boolean lbn(std.hv* _Left, std.hv* _Right)
+    internal static unsafe System.Boolean AllocatorsEqual(std.hv* _Left, std.hv* _Right)
     {
         return true;
     }
-    internal static unsafe std._Really_trivial_ptr_iterator_tag* lbo(std._Really_trivial_ptr_iterator_tag* a, System.Byte** A_0, System.Byte** A_1)
+    internal static unsafe std._Really_trivial_ptr_iterator_tag* PointerIteratorTag(std._Really_trivial_ptr_iterator_tag* a, System.Byte** A_0, System.Byte** A_1)
     {
         return a;
     }
     /// <summary>
-    /// Same copy as ktm. The tag argument only selects this overload.
+    /// Same copy as UninitializedMove. The tag argument only selects this overload.
     /// </summary>
-    internal static unsafe System.Byte* lbp(System.Byte* _First, System.Byte* _Last, System.Byte* _Dest, std._Trivially_copyable_ptr_iterator_tag __unnamed003)
+    internal static unsafe System.Byte* CopyMemmove(System.Byte* _First, System.Byte* _Last, System.Byte* _Dest, std._Trivially_copyable_ptr_iterator_tag __unnamed003)
     {
         System.UInt32 a;
         a = (System.UInt32)((byte*)_Last - (byte*)_First);
         Module1.memmove((void*)_Dest, (void*)_First, a);
         return (System.Byte*)((byte*)_Dest + a);
     }
-    internal static unsafe System.Byte* lbq(System.Byte* _First, System.Byte* _Last, System.Byte* _Dest, std.hv* _Al)
+    internal static unsafe System.Byte* UninitializedCopy(System.Byte* _First, System.Byte* _Last, System.Byte* _Dest, std.hv* _Al)
     {
         System.UInt32 a;
         a = (System.UInt32)((byte*)_Last - (byte*)_First);
@@ -1095,102 +1095,102 @@ internal partial class Module1
         return (System.Byte*)((byte*)_Dest + a);
     }
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe System.Boolean lbr(std.hx* _Left, std.hx* _Right)
+    internal static unsafe System.Boolean AllocatorsEqual(std.hx* _Left, std.hx* _Right)
     {
         return true;
     }
     /// <summary>
-    /// Every unit variant below is cast to CUnit and released through the same routine, ghx. The
-    /// payload sits 8 bytes into the node, as in ktp. The cast relies on each variant being usable
+    /// Every unit variant below is cast to CUnit and released through the same routine, Destroy. The
+    /// payload sits 8 bytes into the node, as in DestroyEntry. The cast relies on each variant being usable
     /// as a CUnit at that address.
     /// </summary>
-    internal static unsafe void lbs(std.aoe* _Al, std.vw* _Ptr)
+    internal static unsafe void DestroyUnit(std.aoe* _Al, std.vw* _Ptr)
     {
         Settings.CUnit_CT8000* a;
         a = (Settings.CUnit_CT8000*)((byte*)_Ptr + 8);
-        Module1.ghx((Settings.CUnit*)a);
+        Module1.Destroy((Settings.CUnit*)a);
     }
-    internal static unsafe void lbt(std.aof* _Al, std.vz* _Ptr)
+    internal static unsafe void DestroyUnit(std.aof* _Al, std.vz* _Ptr)
     {
         Settings.CUnit_Dante* a;
         a = (Settings.CUnit_Dante*)((byte*)_Ptr + 8);
-        Module1.ghx((Settings.CUnit*)a);
+        Module1.Destroy((Settings.CUnit*)a);
     }
-    internal static unsafe void lbu(std.aog* _Al, std.wc* _Ptr)
+    internal static unsafe void DestroyUnit(std.aog* _Al, std.wc* _Ptr)
     {
         Settings.CUnit_CobraNet* a;
         a = (Settings.CUnit_CobraNet*)((byte*)_Ptr + 8);
-        Module1.ghx((Settings.CUnit*)a);
+        Module1.Destroy((Settings.CUnit*)a);
     }
-    internal static unsafe void lbv(std.aoh* _Al, std.wf* _Ptr)
+    internal static unsafe void DestroyUnit(std.aoh* _Al, std.wf* _Ptr)
     {
         Settings.CUnit_BeamFormer* a;
         a = (Settings.CUnit_BeamFormer*)((byte*)_Ptr + 8);
-        Module1.ghx((Settings.CUnit*)a);
+        Module1.Destroy((Settings.CUnit*)a);
     }
-    internal static unsafe void lbw(std.aoi* _Al, std.wi* _Ptr)
+    internal static unsafe void DestroyUnit(std.aoi* _Al, std.wi* _Ptr)
     {
         Settings.CUnit_VH20* a;
         a = (Settings.CUnit_VH20*)((byte*)_Ptr + 8);
-        Module1.ghx((Settings.CUnit*)a);
+        Module1.Destroy((Settings.CUnit*)a);
     }
-    internal static unsafe void lbx(std.aoj* _Al, std.wl* _Ptr)
+    internal static unsafe void DestroyUnit(std.aoj* _Al, std.wl* _Ptr)
     {
         Settings.CUnit_TH20* a;
         a = (Settings.CUnit_TH20*)((byte*)_Ptr + 8);
-        Module1.ghx((Settings.CUnit*)a);
+        Module1.Destroy((Settings.CUnit*)a);
     }
-    internal static unsafe void lby(std.aok* _Al, std.wo* _Ptr)
+    internal static unsafe void DestroyUnit(std.aok* _Al, std.wo* _Ptr)
     {
         Settings.CUnit_SR1212A* a;
         a = (Settings.CUnit_SR1212A*)((byte*)_Ptr + 8);
-        Module1.ghx((Settings.CUnit*)a);
+        Module1.Destroy((Settings.CUnit*)a);
     }
-    internal static unsafe void lbz(std.aol* _Al, std.wr* _Ptr)
+    internal static unsafe void DestroyUnit(std.aol* _Al, std.wr* _Ptr)
     {
         Settings.CUnit_SR1212* a;
         a = (Settings.CUnit_SR1212*)((byte*)_Ptr + 8);
-        Module1.ghx((Settings.CUnit*)a);
+        Module1.Destroy((Settings.CUnit*)a);
     }
-    internal static unsafe void lca(std.aom* _Al, std.wu* _Ptr)
+    internal static unsafe void DestroyUnit(std.aom* _Al, std.wu* _Ptr)
     {
         Settings.CUnit_8i* a;
         a = (Settings.CUnit_8i*)((byte*)_Ptr + 8);
-        Module1.ghx((Settings.CUnit*)a);
+        Module1.Destroy((Settings.CUnit*)a);
     }
-    internal static unsafe void lcb(std.aon* _Al, std.wx* _Ptr)
+    internal static unsafe void DestroyUnit(std.aon* _Al, std.wx* _Ptr)
     {
         Settings.CUnit_880TA* a;
         a = (Settings.CUnit_880TA*)((byte*)_Ptr + 8);
-        Module1.ghx((Settings.CUnit*)a);
+        Module1.Destroy((Settings.CUnit*)a);
     }
-    internal static unsafe void lcc(std.aoo* _Al, std.xa* _Ptr)
+    internal static unsafe void DestroyUnit(std.aoo* _Al, std.xa* _Ptr)
     {
         Settings.CUnit_880T* a;
         a = (Settings.CUnit_880T*)((byte*)_Ptr + 8);
-        Module1.ghx((Settings.CUnit*)a);
+        Module1.Destroy((Settings.CUnit*)a);
     }
-    internal static unsafe void lcd(std.aop* _Al, std.xd* _Ptr)
+    internal static unsafe void DestroyUnit(std.aop* _Al, std.xd* _Ptr)
     {
         Settings.CUnit_880* a;
         a = (Settings.CUnit_880*)((byte*)_Ptr + 8);
-        Module1.ghx((Settings.CUnit*)a);
+        Module1.Destroy((Settings.CUnit*)a);
     }
-    internal static unsafe void lce(std.aoq* _Al, std.xg* _Ptr)
+    internal static unsafe void DestroyUnit(std.aoq* _Al, std.xg* _Ptr)
     {
         Settings.CUnit_840T* a;
         a = (Settings.CUnit_840T*)((byte*)_Ptr + 8);
-        Module1.ghx((Settings.CUnit*)a);
+        Module1.Destroy((Settings.CUnit*)a);
     }
-    internal static unsafe void knb(std.aft* A_0, std.aft* A_1, std.dk A_2)
+    internal static unsafe void PropagateOnMove(std.aft* A_0, std.aft* A_1, std.dk A_2)
     {
     }
-    internal static unsafe void knd(std.hv* A_0, std.hv* A_1, std.dk A_2)
+    internal static unsafe void SwapAllocators(std.hv* A_0, std.hv* A_1, std.dk A_2)
     {
     }
 
     /// <summary>
     /// The head node of a new matrix element map (40-byte nodes).
     /// </summary>
-    internal static unsafe int jzv(std.ahc* tree) => TreeHead(40u);
+    internal static unsafe int BuyHeadNode(std.ahc* tree) => TreeHead(40u);
 }

@@ -7,7 +7,7 @@ internal partial class Module1
 	/// Reports true for any pair. Neither pointer is read, so null arguments are accepted.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool lcj(anc* _Left, anc* _Right)
+	internal unsafe static bool AllocatorsEqual(anc* _Left, anc* _Right)
 	{
 		return true;
 	}
@@ -16,48 +16,48 @@ internal partial class Module1
 	/// Empty body: no element in [first, last) is touched. Empty, null or reversed ranges are
 	/// therefore accepted.
 	/// </summary>
-	internal unsafe static void knl(agg* first, agg* last, dk tag)
+	internal unsafe static void SkipAllocatorPropagation(agg* first, agg* last, dk tag)
 	{
 	}
 
-	internal unsafe static void knp(ago* first, ago* last, dk tag)
+	internal unsafe static void SkipAllocatorPropagation(ago* first, ago* last, dk tag)
 	{
 	}
 
 	/// <summary>
 	/// Returns the argument unchanged, with no copy or adjustment. Null passes straight through.
 	/// </summary>
-	internal unsafe static ann* lcm(ann* _Arg)
+	internal unsafe static ann* Forward(ann* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal unsafe static void kns(agr* first, agr* last, dk tag)
+	internal unsafe static void SkipAllocatorPropagation(agr* first, agr* last, dk tag)
 	{
 	}
 
-	internal unsafe static ans* lcn(ans* _Arg)
+	internal unsafe static ans* Forward(ans* _Arg)
 	{
 		return _Arg;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool lcp(agw* _Left, agw* _Right)
+	internal unsafe static bool AllocatorsEqual(agw* _Left, agw* _Right)
 	{
 		return true;
 	}
 
-	internal unsafe static anw* lcr(anw* _Arg)
+	internal unsafe static anw* Forward(anw* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal unsafe static void lcs(anw* _Al, aau* _Ptr)
+	internal unsafe static void DestroyTrivial(anw* _Al, aau* _Ptr)
 	{
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool lct(ahb* _Left, ahb* _Right)
+	internal unsafe static bool AllocatorsEqual(ahb* _Left, ahb* _Right)
 	{
 		return true;
 	}
@@ -67,7 +67,7 @@ internal partial class Module1
 	/// Element constructors and assignment never run, which works only while CMatrixElement can be
 	/// copied bit by bit.
 	/// </summary>
-	internal unsafe static Settings.CMatrixElement* lcw(Settings.CMatrixElement* _First, Settings.CMatrixElement* _Last, Settings.CMatrixElement* _Dest)
+	internal unsafe static Settings.CMatrixElement* CopyMemmove(Settings.CMatrixElement* _First, Settings.CMatrixElement* _Last, Settings.CMatrixElement* _Dest)
 	{
 		// The byte count is the pointer distance cut to 32 bits. An empty range (_First equal to
 		// _Last) gives 0, so nothing is copied and _Dest comes back unchanged.
@@ -78,48 +78,48 @@ internal partial class Module1
 		return (Settings.CMatrixElement*)((byte*)_Dest + (long)(ulong)num);
 	}
 
-	internal unsafe static Settings.CMatrixElement* lcx(Settings.CMatrixElement* _Src)
+	internal unsafe static Settings.CMatrixElement* Unchecked(Settings.CMatrixElement* _Src)
 	{
 		return _Src;
 	}
 
 	/// <summary>
-	/// Both iterator tags are ignored, and the work goes to lyz with a general pointer tag.
+	/// Both iterator tags are ignored, and the work goes to CopyElementsUnchecked with a general pointer tag.
 	/// </summary>
-	internal unsafe static Settings.CMatrixElement* lcy(Settings.CMatrixElement* _First, Settings.CMatrixElement* _Last, Settings.CMatrixElement* _Dest, random_access_iterator_tag sourceTag, random_access_iterator_tag destTag)
+	internal unsafe static Settings.CMatrixElement* CopyElements(Settings.CMatrixElement* _First, Settings.CMatrixElement* _Last, Settings.CMatrixElement* _Dest, random_access_iterator_tag sourceTag, random_access_iterator_tag destTag)
 	{
 		_General_ptr_iterator_tag tag = default(_General_ptr_iterator_tag);
-		return lyz(_First, _Last, _Dest, tag);
+		return CopyElementsUnchecked(_First, _Last, _Dest, tag);
 	}
 
-	internal unsafe static void koi(ahi* first, ahi* last, dk tag)
+	internal unsafe static void SkipAllocatorPropagation(ahi* first, ahi* last, dk tag)
 	{
 	}
 
-	internal unsafe static void lcz(aps* _Al, ahf** _Ptr)
+	internal unsafe static void DestroyTrivial(aps* _Al, ahf** _Ptr)
 	{
 	}
 
 	/// <summary>
 	/// The range and allocator are never read, so these plain values are left as they are.
 	/// </summary>
-	internal unsafe static void ldb(short* first, short* last, agr* allocator, dj tag)
+	internal unsafe static void DestroyRange(short* first, short* last, agr* allocator, dj tag)
 	{
 	}
 
-	internal unsafe static void ldc(ushort* first, ushort* last, aft* allocator, dj tag)
+	internal unsafe static void DestroyRange(ushort* first, ushort* last, aft* allocator, dj tag)
 	{
 	}
 
-	internal unsafe static void ldd(uint* first, uint* last, agg* allocator, dj tag)
+	internal unsafe static void DestroyRange(uint* first, uint* last, agg* allocator, dj tag)
 	{
 	}
 
-	internal unsafe static void lde(int* first, int* last, ago* allocator, dj tag)
+	internal unsafe static void DestroyRange(int* first, int* last, ago* allocator, dj tag)
 	{
 	}
 
-	internal unsafe static void ldf(byte* first, byte* last, hv* allocator, dj tag)
+	internal unsafe static void DestroyRange(byte* first, byte* last, hv* allocator, dj tag)
 	{
 	}
 
@@ -128,20 +128,20 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal unsafe static fz* ldh(fz* _Arg)
+	internal unsafe static fz* Forward(fz* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal unsafe static void kow(hv* _Left, hv* _Right, dj tag)
+	internal unsafe static void PropagateOnMove(hv* _Left, hv* _Right, dj tag)
 	{
 	}
 
-	internal unsafe static void koy(hx* first, hx* last, dk tag)
+	internal unsafe static void SkipAllocatorPropagation(hx* first, hx* last, dk tag)
 	{
 	}
 
-	internal unsafe static void koz(hz* first, hz* last, dk tag)
+	internal unsafe static void SkipAllocatorPropagation(hz* first, hz* last, dk tag)
 	{
 	}
 
@@ -150,16 +150,16 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal unsafe static void ldj(aoe* _Al, abq** _Ptr)
+	internal unsafe static void DestroyTrivial(aoe* _Al, abq** _Ptr)
 	{
 	}
 
-	internal unsafe static abt* ldk(abt* _Arg)
+	internal unsafe static abt* Forward(abt* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal unsafe static _Zero_then_variadic_args_t* ldl(_Zero_then_variadic_args_t* _Arg)
+	internal unsafe static _Zero_then_variadic_args_t* Forward(_Zero_then_variadic_args_t* _Arg)
 	{
 		return _Arg;
 	}
@@ -168,328 +168,328 @@ internal partial class Module1
 	/// Only the first two 4-byte words (8 bytes) are zeroed. Any bytes after that keep whatever the
 	/// memory held, and the tag argument is ignored.
 	/// </summary>
-	internal unsafe static aiw* ldm(aiw* obj, _Zero_then_variadic_args_t tag)
+	internal unsafe static aiw* InitializeEmpty(aiw* obj, _Zero_then_variadic_args_t tag)
 	{
 		*(int*)obj = 0;
 		*(int*)((byte*)obj + 4) = 0;
 		return obj;
 	}
 
-	internal unsafe static void ldn(aof* _Al, abu** _Ptr)
+	internal unsafe static void DestroyTrivial(aof* _Al, abu** _Ptr)
 	{
 	}
 
-	internal unsafe static aiz* ldo(aiz* obj, _Zero_then_variadic_args_t tag)
-	{
-		*(int*)obj = 0;
-		*(int*)((byte*)obj + 4) = 0;
-		return obj;
-	}
-
-	internal unsafe static void ldp(aog* _Al, abx** _Ptr)
-	{
-	}
-
-	internal unsafe static ajc* ldq(ajc* obj, _Zero_then_variadic_args_t tag)
+	internal unsafe static aiz* InitializeEmpty(aiz* obj, _Zero_then_variadic_args_t tag)
 	{
 		*(int*)obj = 0;
 		*(int*)((byte*)obj + 4) = 0;
 		return obj;
 	}
 
-	internal unsafe static void ldr(aoh* _Al, aca** _Ptr)
+	internal unsafe static void DestroyTrivial(aog* _Al, abx** _Ptr)
 	{
 	}
 
-	internal unsafe static ajf* lds(ajf* obj, _Zero_then_variadic_args_t tag)
-	{
-		*(int*)obj = 0;
-		*(int*)((byte*)obj + 4) = 0;
-		return obj;
-	}
-
-	internal unsafe static void ldt(aoi* _Al, acd** _Ptr)
-	{
-	}
-
-	internal unsafe static aji* ldu(aji* obj, _Zero_then_variadic_args_t tag)
+	internal unsafe static ajc* InitializeEmpty(ajc* obj, _Zero_then_variadic_args_t tag)
 	{
 		*(int*)obj = 0;
 		*(int*)((byte*)obj + 4) = 0;
 		return obj;
 	}
 
-	internal unsafe static void ldv(aoj* _Al, acg** _Ptr)
+	internal unsafe static void DestroyTrivial(aoh* _Al, aca** _Ptr)
 	{
 	}
 
-	internal unsafe static ajl* ldw(ajl* obj, _Zero_then_variadic_args_t tag)
-	{
-		*(int*)obj = 0;
-		*(int*)((byte*)obj + 4) = 0;
-		return obj;
-	}
-
-	internal unsafe static void ldx(aok* _Al, acj** _Ptr)
-	{
-	}
-
-	internal unsafe static ajo* ldy(ajo* obj, _Zero_then_variadic_args_t tag)
+	internal unsafe static ajf* InitializeEmpty(ajf* obj, _Zero_then_variadic_args_t tag)
 	{
 		*(int*)obj = 0;
 		*(int*)((byte*)obj + 4) = 0;
 		return obj;
 	}
 
-	internal unsafe static void ldz(aol* _Al, acm** _Ptr)
+	internal unsafe static void DestroyTrivial(aoi* _Al, acd** _Ptr)
 	{
 	}
 
-	internal unsafe static ajr* lea(ajr* obj, _Zero_then_variadic_args_t tag)
-	{
-		*(int*)obj = 0;
-		*(int*)((byte*)obj + 4) = 0;
-		return obj;
-	}
-
-	internal unsafe static void leb(aom* _Al, acp** _Ptr)
-	{
-	}
-
-	internal unsafe static aju* lec(aju* obj, _Zero_then_variadic_args_t tag)
+	internal unsafe static aji* InitializeEmpty(aji* obj, _Zero_then_variadic_args_t tag)
 	{
 		*(int*)obj = 0;
 		*(int*)((byte*)obj + 4) = 0;
 		return obj;
 	}
 
-	internal unsafe static void led(aon* _Al, acs** _Ptr)
+	internal unsafe static void DestroyTrivial(aoj* _Al, acg** _Ptr)
 	{
 	}
 
-	internal unsafe static ajx* lee(ajx* obj, _Zero_then_variadic_args_t tag)
-	{
-		*(int*)obj = 0;
-		*(int*)((byte*)obj + 4) = 0;
-		return obj;
-	}
-
-	internal unsafe static void lef(aoo* _Al, acv** _Ptr)
-	{
-	}
-
-	internal unsafe static aka* leg(aka* obj, _Zero_then_variadic_args_t tag)
+	internal unsafe static ajl* InitializeEmpty(ajl* obj, _Zero_then_variadic_args_t tag)
 	{
 		*(int*)obj = 0;
 		*(int*)((byte*)obj + 4) = 0;
 		return obj;
 	}
 
-	internal unsafe static void leh(aop* _Al, acy** _Ptr)
+	internal unsafe static void DestroyTrivial(aok* _Al, acj** _Ptr)
 	{
 	}
 
-	internal unsafe static akd* lei(akd* obj, _Zero_then_variadic_args_t tag)
-	{
-		*(int*)obj = 0;
-		*(int*)((byte*)obj + 4) = 0;
-		return obj;
-	}
-
-	internal unsafe static void lej(aoq* _Al, adb** _Ptr)
-	{
-	}
-
-	internal unsafe static akg* lek(akg* obj, _Zero_then_variadic_args_t tag)
+	internal unsafe static ajo* InitializeEmpty(ajo* obj, _Zero_then_variadic_args_t tag)
 	{
 		*(int*)obj = 0;
 		*(int*)((byte*)obj + 4) = 0;
 		return obj;
 	}
 
-	internal unsafe static void lel(aot* _Al, adg** _Ptr)
+	internal unsafe static void DestroyTrivial(aol* _Al, acm** _Ptr)
 	{
 	}
 
-	internal unsafe static aos* lem(aos* obj, _Zero_then_variadic_args_t tag)
+	internal unsafe static ajr* InitializeEmpty(ajr* obj, _Zero_then_variadic_args_t tag)
 	{
 		*(int*)obj = 0;
 		*(int*)((byte*)obj + 4) = 0;
 		return obj;
 	}
 
-	internal unsafe static void len(apy* _Al, adh** _Ptr)
+	internal unsafe static void DestroyTrivial(aom* _Al, acp** _Ptr)
 	{
 	}
 
-	internal unsafe static void leo(apz* _Al, adk** _Ptr)
+	internal unsafe static aju* InitializeEmpty(aju* obj, _Zero_then_variadic_args_t tag)
+	{
+		*(int*)obj = 0;
+		*(int*)((byte*)obj + 4) = 0;
+		return obj;
+	}
+
+	internal unsafe static void DestroyTrivial(aon* _Al, acs** _Ptr)
 	{
 	}
 
-	internal unsafe static void lep(aqa* _Al, adn** _Ptr)
+	internal unsafe static ajx* InitializeEmpty(ajx* obj, _Zero_then_variadic_args_t tag)
+	{
+		*(int*)obj = 0;
+		*(int*)((byte*)obj + 4) = 0;
+		return obj;
+	}
+
+	internal unsafe static void DestroyTrivial(aoo* _Al, acv** _Ptr)
 	{
 	}
 
-	internal unsafe static void leq(aqb* _Al, adq** _Ptr)
+	internal unsafe static aka* InitializeEmpty(aka* obj, _Zero_then_variadic_args_t tag)
+	{
+		*(int*)obj = 0;
+		*(int*)((byte*)obj + 4) = 0;
+		return obj;
+	}
+
+	internal unsafe static void DestroyTrivial(aop* _Al, acy** _Ptr)
 	{
 	}
 
-	internal unsafe static void ler(aqd* _Al, all** _Ptr)
+	internal unsafe static akd* InitializeEmpty(akd* obj, _Zero_then_variadic_args_t tag)
+	{
+		*(int*)obj = 0;
+		*(int*)((byte*)obj + 4) = 0;
+		return obj;
+	}
+
+	internal unsafe static void DestroyTrivial(aoq* _Al, adb** _Ptr)
 	{
 	}
 
-	internal unsafe static void les(aqe* _Al, adu** _Ptr)
+	internal unsafe static akg* InitializeEmpty(akg* obj, _Zero_then_variadic_args_t tag)
+	{
+		*(int*)obj = 0;
+		*(int*)((byte*)obj + 4) = 0;
+		return obj;
+	}
+
+	internal unsafe static void DestroyTrivial(aot* _Al, adg** _Ptr)
 	{
 	}
 
-	internal unsafe static void leu(aqf* _Al, adx** _Ptr)
+	internal unsafe static aos* InitializeEmpty(aos* obj, _Zero_then_variadic_args_t tag)
+	{
+		*(int*)obj = 0;
+		*(int*)((byte*)obj + 4) = 0;
+		return obj;
+	}
+
+	internal unsafe static void DestroyTrivial(apy* _Al, adh** _Ptr)
 	{
 	}
 
-	internal unsafe static void lev(aqg* _Al, aea** _Ptr)
+	internal unsafe static void DestroyTrivial(apz* _Al, adk** _Ptr)
 	{
 	}
 
-	internal unsafe static void lew(aqh* _Al, aed** _Ptr)
+	internal unsafe static void DestroyTrivial(aqa* _Al, adn** _Ptr)
 	{
 	}
 
-	internal unsafe static void lex(aqi* _Al, aeg** _Ptr)
+	internal unsafe static void DestroyTrivial(aqb* _Al, adq** _Ptr)
 	{
 	}
 
-	internal unsafe static void ley(aqj* _Al, aej** _Ptr)
+	internal unsafe static void DestroyTrivial(aqd* _Al, all** _Ptr)
 	{
 	}
 
-	internal unsafe static void lez(aqk* _Al, aem** _Ptr)
+	internal unsafe static void DestroyTrivial(aqe* _Al, adu** _Ptr)
 	{
 	}
 
-	internal unsafe static void lfa(aql* _Al, aep** _Ptr)
+	internal unsafe static void DestroyTrivial(aqf* _Al, adx** _Ptr)
 	{
 	}
 
-	internal unsafe static void lfb(aqm* _Al, aes** _Ptr)
+	internal unsafe static void DestroyTrivial(aqg* _Al, aea** _Ptr)
 	{
 	}
 
-	internal unsafe static void lfc(aqn* _Al, aev** _Ptr)
+	internal unsafe static void DestroyTrivial(aqh* _Al, aed** _Ptr)
 	{
 	}
 
-	internal unsafe static void lfd(aqo* _Al, aey** _Ptr)
+	internal unsafe static void DestroyTrivial(aqi* _Al, aeg** _Ptr)
 	{
 	}
 
-	internal unsafe static void lfe(aqp* _Al, afb** _Ptr)
+	internal unsafe static void DestroyTrivial(aqj* _Al, aej** _Ptr)
 	{
 	}
 
-	internal unsafe static void lff(aqq* _Al, afe** _Ptr)
+	internal unsafe static void DestroyTrivial(aqk* _Al, aem** _Ptr)
 	{
 	}
 
-	internal unsafe static void lfg(aqt* _Al, amm** _Ptr)
+	internal unsafe static void DestroyTrivial(aql* _Al, aep** _Ptr)
 	{
 	}
 
-	internal unsafe static void lfh(aqu* _Al, afm** _Ptr)
+	internal unsafe static void DestroyTrivial(aqm* _Al, aes** _Ptr)
 	{
 	}
 
-	internal unsafe static afp* lfi(afp* _Arg)
+	internal unsafe static void DestroyTrivial(aqn* _Al, aev** _Ptr)
+	{
+	}
+
+	internal unsafe static void DestroyTrivial(aqo* _Al, aey** _Ptr)
+	{
+	}
+
+	internal unsafe static void DestroyTrivial(aqp* _Al, afb** _Ptr)
+	{
+	}
+
+	internal unsafe static void DestroyTrivial(aqq* _Al, afe** _Ptr)
+	{
+	}
+
+	internal unsafe static void DestroyTrivial(aqt* _Al, amm** _Ptr)
+	{
+	}
+
+	internal unsafe static void DestroyTrivial(aqu* _Al, afm** _Ptr)
+	{
+	}
+
+	internal unsafe static afp* Forward(afp* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal unsafe static void lfj(aqv* _Al, afq** _Ptr)
+	internal unsafe static void DestroyTrivial(aqv* _Al, afq** _Ptr)
 	{
 	}
 
-	internal unsafe static amr* lfk(amr* obj, _Zero_then_variadic_args_t tag)
+	internal unsafe static amr* InitializeEmpty(amr* obj, _Zero_then_variadic_args_t tag)
 	{
 		*(int*)obj = 0;
 		*(int*)((byte*)obj + 4) = 0;
 		return obj;
 	}
 
-	internal unsafe static void lfl(app* _Al, afy** _Ptr)
+	internal unsafe static void DestroyTrivial(app* _Al, afy** _Ptr)
 	{
 	}
 
-	internal unsafe static agb* lfm(agb* _Arg)
+	internal unsafe static agb* Forward(agb* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal unsafe static amy* lfn(amy* obj, _Zero_then_variadic_args_t tag)
+	internal unsafe static amy* InitializeEmpty(amy* obj, _Zero_then_variadic_args_t tag)
 	{
 		*(int*)obj = 0;
 		*(int*)((byte*)obj + 4) = 0;
 		return obj;
 	}
 
-	internal unsafe static void lfo(apq* _Al, agd** _Ptr)
+	internal unsafe static void DestroyTrivial(apq* _Al, agd** _Ptr)
 	{
 	}
 
-	internal unsafe static void ksr(anc* first, anc* last, dk tag)
+	internal unsafe static void SkipAllocatorPropagation(anc* first, anc* last, dk tag)
 	{
 	}
 
-	internal unsafe static anb* lfp(anb* obj, _Zero_then_variadic_args_t tag)
+	internal unsafe static anb* InitializeEmpty(anb* obj, _Zero_then_variadic_args_t tag)
 	{
 		*(int*)obj = 0;
 		*(int*)((byte*)obj + 4) = 0;
 		return obj;
 	}
 
-	internal unsafe static void lfq(apr* _Al, agk** _Ptr)
+	internal unsafe static void DestroyTrivial(apr* _Al, agk** _Ptr)
 	{
 	}
 
-	internal unsafe static agn* lfr(agn* _Arg)
+	internal unsafe static agn* Forward(agn* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal unsafe static anh* lfs(anh* obj, _Zero_then_variadic_args_t tag)
+	internal unsafe static anh* InitializeEmpty(anh* obj, _Zero_then_variadic_args_t tag)
 	{
 		*(int*)obj = 0;
 		*(int*)((byte*)obj + 4) = 0;
 		return obj;
 	}
 
-	internal unsafe static void lft(ans* _Al, agu** _Ptr)
+	internal unsafe static void DestroyTrivial(ans* _Al, agu** _Ptr)
 	{
 	}
 
-	internal unsafe static void ksy(agw* first, agw* last, dk tag)
+	internal unsafe static void PropagateOnMove(agw* first, agw* last, dk tag)
 	{
 	}
 
-	internal unsafe static anq* lfu(anq* obj, _Zero_then_variadic_args_t tag)
+	internal unsafe static anq* InitializeEmpty(anq* obj, _Zero_then_variadic_args_t tag)
 	{
 		*(int*)obj = 0;
 		*(int*)((byte*)obj + 4) = 0;
 		return obj;
 	}
 
-	internal unsafe static void lfv(anw* _Al, agz** _Ptr)
+	internal unsafe static void DestroyTrivial(anw* _Al, agz** _Ptr)
 	{
 	}
 
-	internal unsafe static void ktc(ahb* first, ahb* last, dk tag)
+	internal unsafe static void PropagateOnMove(ahb* first, ahb* last, dk tag)
 	{
 	}
 
-	internal unsafe static ahd* lfw(ahd* _Arg)
+	internal unsafe static ahd* Forward(ahd* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal unsafe static Settings.CMatrixElement* lfx(Settings.CMatrixElement* _Arg)
+	internal unsafe static Settings.CMatrixElement* Forward(Settings.CMatrixElement* _Arg)
 	{
 		return _Arg;
 	}
@@ -508,42 +508,42 @@ internal partial class Module1
 	/// Same byte-wise copy for shorts. For example, 4 shorts span 8 bytes, so 8 bytes are moved and
 	/// the result is _Dest + 4 elements.
 	/// </summary>
-	internal unsafe static short* lga(short* _First, short* _Last, short* _Dest, agr* _Al)
+	internal unsafe static short* UninitializedMove(short* _First, short* _Last, short* _Dest, agr* _Al)
 	{
 		uint num = (uint)(int)((byte*)_Last - (byte*)_First);
 		memmove(_Dest, _First, num);
 		return (short*)((byte*)_Dest + (long)(ulong)num);
 	}
 
-	internal unsafe static ushort* lgb(ushort* _First, ushort* _Last, ushort* _Dest, aft* _Al)
+	internal unsafe static ushort* UninitializedMove(ushort* _First, ushort* _Last, ushort* _Dest, aft* _Al)
 	{
 		uint num = (uint)(int)((byte*)_Last - (byte*)_First);
 		memmove(_Dest, _First, num);
 		return (ushort*)((byte*)_Dest + (long)(ulong)num);
 	}
 
-	internal unsafe static uint* lgc(uint* _First, uint* _Last, uint* _Dest, agg* _Al)
+	internal unsafe static uint* UninitializedMove(uint* _First, uint* _Last, uint* _Dest, agg* _Al)
 	{
 		uint num = (uint)(int)((byte*)_Last - (byte*)_First);
 		memmove(_Dest, _First, num);
 		return (uint*)((byte*)_Dest + (long)(ulong)num);
 	}
 
-	internal unsafe static int* lgd(int* _First, int* _Last, int* _Dest, ago* _Al)
+	internal unsafe static int* UninitializedMove(int* _First, int* _Last, int* _Dest, ago* _Al)
 	{
 		uint num = (uint)(int)((byte*)_Last - (byte*)_First);
 		memmove(_Dest, _First, num);
 		return (int*)((byte*)_Dest + (long)(ulong)num);
 	}
 
-	internal unsafe static byte* lge(byte* _First, byte* _Last, byte* _Dest, hv* _Al)
+	internal unsafe static byte* UninitializedMove(byte* _First, byte* _Last, byte* _Dest, hv* _Al)
 	{
 		uint num = (uint)(int)((byte*)_Last - (byte*)_First);
 		memmove(_Dest, _First, num);
 		return (byte*)((byte*)_Dest + (long)(ulong)num);
 	}
 
-	internal unsafe static sbyte* lgf(sbyte* _Arg)
+	internal unsafe static sbyte* Forward(sbyte* _Arg)
 	{
 		return _Arg;
 	}
@@ -551,7 +551,7 @@ internal partial class Module1
 	/// <summary>
 	/// Swaps the two pointed-to bytes, not the pointers. Both pointers must be non-null.
 	/// </summary>
-	internal unsafe static void lgg(sbyte* _Left, sbyte* _Right)
+	internal unsafe static void IterSwap(sbyte* _Left, sbyte* _Right)
 	{
 		sbyte temp = *_Left;
 		*_Left = *_Right;
@@ -562,105 +562,105 @@ internal partial class Module1
 	/// The stored value starts 8 bytes into the node, so its cleanup routine gets the node address
 	/// plus 8. The allocator argument is unused.
 	/// </summary>
-	internal unsafe static void lgh(apy* _Al, xk* _Ptr)
+	internal unsafe static void Destroy(apy* _Al, xk* _Ptr)
 	{
-		ggv((Settings.CBFMic*)((byte*)_Ptr + 8));
+		Destroy((Settings.CBFMic*)((byte*)_Ptr + 8));
 	}
 
-	internal unsafe static void lgi(apz* _Al, xn* _Ptr)
+	internal unsafe static void Destroy(apz* _Al, xn* _Ptr)
 	{
-		gcs((Settings.CVoipProxy*)((byte*)_Ptr + 8));
+		Destroy((Settings.CVoipProxy*)((byte*)_Ptr + 8));
 	}
 
-	internal unsafe static void lgj(aqa* _Al, xq* _Ptr)
+	internal unsafe static void Destroy(aqa* _Al, xq* _Ptr)
 	{
-		gaj((Settings.CProcessingChannel*)((byte*)_Ptr + 8));
+		Destroy((Settings.CProcessingChannel*)((byte*)_Ptr + 8));
 	}
 
-	internal unsafe static void lgk(aqb* _Al, xt* _Ptr)
+	internal unsafe static void Destroy(aqb* _Al, xt* _Ptr)
 	{
-		fzt((Settings.CPowerAmp*)((byte*)_Ptr + 8));
+		Destroy((Settings.CPowerAmp*)((byte*)_Ptr + 8));
 	}
 
 	/// <summary>
 	/// Unlike the +8 helpers, this one passes the whole node along with a 0 argument.
 	/// </summary>
-	internal unsafe static void lgm(aqe* _Al, xw* _Ptr)
+	internal unsafe static void Destroy(aqe* _Al, xw* _Ptr)
 	{
-		lul(_Ptr, 0u);
+		EntryFree(_Ptr, 0u);
 	}
 
-	internal unsafe static void lgn(aqf* _Al, xz* _Ptr)
+	internal unsafe static void Destroy(aqf* _Al, xz* _Ptr)
 	{
-		fyv((Settings.COutput*)((byte*)_Ptr + 8));
+		Destroy((Settings.COutput*)((byte*)_Ptr + 8));
 	}
 
-	internal unsafe static void lgp(aqh* _Al, yf* _Ptr)
+	internal unsafe static void Destroy(aqh* _Al, yf* _Ptr)
 	{
-		fye((Settings.CMicrophone*)((byte*)_Ptr + 8));
+		Destroy((Settings.CMicrophone*)((byte*)_Ptr + 8));
 	}
 
-	internal unsafe static void lgq(aqi* _Al, yi* _Ptr)
+	internal unsafe static void Destroy(aqi* _Al, yi* _Ptr)
 	{
-		lup(_Ptr, 0u);
+		EntryFree(_Ptr, 0u);
 	}
 
-	internal unsafe static void lgr(aqj* _Al, yl* _Ptr)
+	internal unsafe static void Destroy(aqj* _Al, yl* _Ptr)
 	{
-		luq(_Ptr, 0u);
+		EntryFree(_Ptr, 0u);
 	}
 
-	internal unsafe static void lgs(aqk* _Al, yo* _Ptr)
+	internal unsafe static void Destroy(aqk* _Al, yo* _Ptr)
 	{
-		lur(_Ptr, 0u);
+		EntryFree(_Ptr, 0u);
 	}
 
-	internal unsafe static void lgu(aqm* _Al, yu* _Ptr)
+	internal unsafe static void Destroy(aqm* _Al, yu* _Ptr)
 	{
-		gab((Settings.CPreset*)((byte*)_Ptr + 8));
+		Destroy((Settings.CPreset*)((byte*)_Ptr + 8));
 	}
 
-	internal unsafe static void lgv(aqn* _Al, yx* _Ptr)
+	internal unsafe static void Destroy(aqn* _Al, yx* _Ptr)
 	{
-		fwy((Settings.CMacro*)((byte*)_Ptr + 8));
+		Destroy((Settings.CMacro*)((byte*)_Ptr + 8));
 	}
 
-	internal unsafe static void lgw(aqo* _Al, za* _Ptr)
+	internal unsafe static void Destroy(aqo* _Al, za* _Ptr)
 	{
-		fww((Settings.CLineInput*)((byte*)_Ptr + 8));
+		Destroy((Settings.CLineInput*)((byte*)_Ptr + 8));
 	}
 
-	internal unsafe static void lgx(aqp* _Al, zd* _Ptr)
+	internal unsafe static void Destroy(aqp* _Al, zd* _Ptr)
 	{
-		luw(_Ptr, 0u);
+		EntryFree(_Ptr, 0u);
 	}
 
-	internal unsafe static void lgy(aqq* _Al, zg* _Ptr)
+	internal unsafe static void Destroy(aqq* _Al, zg* _Ptr)
 	{
-		lux(_Ptr, 0u);
+		EntryFree(_Ptr, 0u);
 	}
 
 	/// <summary>
 	/// The body is empty, so nodes of this kind get no per-value cleanup here.
 	/// </summary>
-	internal unsafe static void lgz(aqt* _Al, afi* _Ptr)
+	internal unsafe static void DestroyTrivial(aqt* _Al, afi* _Ptr)
 	{
 	}
 
-	internal unsafe static void lha(aqu* _Al, zo* _Ptr)
+	internal unsafe static void Destroy(aqu* _Al, zo* _Ptr)
 	{
-		luy(_Ptr, 0u);
+		EntryFree(_Ptr, 0u);
 	}
 
 	/// <summary>
-	/// The whole node goes to lwm with no offset, unlike the helpers that step 8 bytes in.
+	/// The whole node goes to EntryFree with no offset, unlike the helpers that step 8 bytes in.
 	/// </summary>
-	internal unsafe static void lhb(aqv* _Al, zp* _Ptr)
+	internal unsafe static void Destroy(aqv* _Al, zp* _Ptr)
 	{
-		lwm(_Ptr);
+		EntryFree(_Ptr);
 	}
 
-	internal unsafe static abq** lhc(abq** _Arg)
+	internal unsafe static abq** Forward(abq** _Arg)
 	{
 		return _Arg;
 	}
@@ -669,7 +669,7 @@ internal partial class Module1
 	/// A null slot is skipped without an error. Otherwise the pointer in value is stored into the
 	/// slot as a 4-byte int, and the allocator is never read.
 	/// </summary>
-	internal unsafe static void lhd(aoe* _Al, abq** _Ptr, abq** value)
+	internal unsafe static void ConstructCopy(aoe* _Al, abq** _Ptr, abq** value)
 	{
 		if (_Ptr != null)
 		{
@@ -677,12 +677,12 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static abu** lhe(abu** _Arg)
+	internal unsafe static abu** Forward(abu** _Arg)
 	{
 		return _Arg;
 	}
 
-	internal unsafe static void lhf(aof* _Al, abu** _Ptr, abu** value)
+	internal unsafe static void ConstructCopy(aof* _Al, abu** _Ptr, abu** value)
 	{
 		if (_Ptr != null)
 		{
@@ -690,12 +690,12 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static abx** lhg(abx** _Arg)
+	internal unsafe static abx** Forward(abx** _Arg)
 	{
 		return _Arg;
 	}
 
-	internal unsafe static void lhh(aog* _Al, abx** _Ptr, abx** value)
+	internal unsafe static void ConstructCopy(aog* _Al, abx** _Ptr, abx** value)
 	{
 		if (_Ptr != null)
 		{
@@ -703,12 +703,12 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static aca** lhi(aca** _Arg)
+	internal unsafe static aca** Forward(aca** _Arg)
 	{
 		return _Arg;
 	}
 
-	internal unsafe static void lhj(aoh* _Al, aca** _Ptr, aca** value)
+	internal unsafe static void ConstructCopy(aoh* _Al, aca** _Ptr, aca** value)
 	{
 		if (_Ptr != null)
 		{
@@ -716,12 +716,12 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static acd** lhk(acd** _Arg)
+	internal unsafe static acd** Forward(acd** _Arg)
 	{
 		return _Arg;
 	}
 
-	internal unsafe static void lhl(aoi* _Al, acd** _Ptr, acd** value)
+	internal unsafe static void ConstructCopy(aoi* _Al, acd** _Ptr, acd** value)
 	{
 		if (_Ptr != null)
 		{
@@ -729,12 +729,12 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static acg** lhm(acg** _Arg)
+	internal unsafe static acg** Forward(acg** _Arg)
 	{
 		return _Arg;
 	}
 
-	internal unsafe static void lhn(aoj* _Al, acg** _Ptr, acg** value)
+	internal unsafe static void ConstructCopy(aoj* _Al, acg** _Ptr, acg** value)
 	{
 		if (_Ptr != null)
 		{
@@ -742,12 +742,12 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static acj** lho(acj** _Arg)
+	internal unsafe static acj** Forward(acj** _Arg)
 	{
 		return _Arg;
 	}
 
-	internal unsafe static void lhp(aok* _Al, acj** _Ptr, acj** value)
+	internal unsafe static void ConstructCopy(aok* _Al, acj** _Ptr, acj** value)
 	{
 		if (_Ptr != null)
 		{
@@ -755,12 +755,12 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static acm** lhq(acm** _Arg)
+	internal unsafe static acm** Forward(acm** _Arg)
 	{
 		return _Arg;
 	}
 
-	internal unsafe static void lhr(aol* _Al, acm** _Ptr, acm** value)
+	internal unsafe static void ConstructCopy(aol* _Al, acm** _Ptr, acm** value)
 	{
 		if (_Ptr != null)
 		{
@@ -768,12 +768,12 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static acp** lhs(acp** _Arg)
+	internal unsafe static acp** Forward(acp** _Arg)
 	{
 		return _Arg;
 	}
 
-	internal unsafe static void lht(aom* _Al, acp** _Ptr, acp** value)
+	internal unsafe static void ConstructCopy(aom* _Al, acp** _Ptr, acp** value)
 	{
 		if (_Ptr != null)
 		{
@@ -781,12 +781,12 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static acs** lhu(acs** _Arg)
+	internal unsafe static acs** Forward(acs** _Arg)
 	{
 		return _Arg;
 	}
 
-	internal unsafe static void lhv(aon* _Al, acs** _Ptr, acs** value)
+	internal unsafe static void ConstructCopy(aon* _Al, acs** _Ptr, acs** value)
 	{
 		if (_Ptr != null)
 		{
@@ -794,12 +794,12 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static acv** lhw(acv** _Arg)
+	internal unsafe static acv** Forward(acv** _Arg)
 	{
 		return _Arg;
 	}
 
-	internal unsafe static void lhx(aoo* _Al, acv** _Ptr, acv** value)
+	internal unsafe static void ConstructCopy(aoo* _Al, acv** _Ptr, acv** value)
 	{
 		if (_Ptr != null)
 		{
@@ -807,12 +807,12 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static acy** lhy(acy** _Arg)
+	internal unsafe static acy** Forward(acy** _Arg)
 	{
 		return _Arg;
 	}
 
-	internal unsafe static void lhz(aop* _Al, acy** _Ptr, acy** value)
+	internal unsafe static void ConstructCopy(aop* _Al, acy** _Ptr, acy** value)
 	{
 		if (_Ptr != null)
 		{
@@ -820,12 +820,12 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static adb** lia(adb** _Arg)
+	internal unsafe static adb** Forward(adb** _Arg)
 	{
 		return _Arg;
 	}
 
-	internal unsafe static void lib(aoq* _Al, adb** _Ptr, adb** value)
+	internal unsafe static void ConstructCopy(aoq* _Al, adb** _Ptr, adb** value)
 	{
 		if (_Ptr != null)
 		{
@@ -833,12 +833,12 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static adg** lic(adg** _Arg)
+	internal unsafe static adg** Forward(adg** _Arg)
 	{
 		return _Arg;
 	}
 
-	internal unsafe static void lid(aot* _Al, adg** _Ptr, adg** value)
+	internal unsafe static void ConstructCopy(aot* _Al, adg** _Ptr, adg** value)
 	{
 		if (_Ptr != null)
 		{
@@ -846,12 +846,12 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static afm** lie(afm** _Arg)
+	internal unsafe static afm** Forward(afm** _Arg)
 	{
 		return _Arg;
 	}
 
-	internal unsafe static void lif(aqu* _Al, afm** _Ptr, afm** value)
+	internal unsafe static void ConstructCopy(aqu* _Al, afm** _Ptr, afm** value)
 	{
 		if (_Ptr != null)
 		{
@@ -859,12 +859,12 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static afq** lig(afq** _Arg)
+	internal unsafe static afq** Forward(afq** _Arg)
 	{
 		return _Arg;
 	}
 
-	internal unsafe static void lih(aqv* _Al, afq** _Ptr, afq** value)
+	internal unsafe static void ConstructCopy(aqv* _Al, afq** _Ptr, afq** value)
 	{
 		if (_Ptr != null)
 		{
@@ -872,12 +872,12 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static afy** lii(afy** _Arg)
+	internal unsafe static afy** Forward(afy** _Arg)
 	{
 		return _Arg;
 	}
 
-	internal unsafe static void lij(app* _Al, afy** _Ptr, afy** value)
+	internal unsafe static void ConstructCopy(app* _Al, afy** _Ptr, afy** value)
 	{
 		if (_Ptr != null)
 		{
@@ -885,12 +885,12 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static agd** lik(agd** _Arg)
+	internal unsafe static agd** Forward(agd** _Arg)
 	{
 		return _Arg;
 	}
 
-	internal unsafe static void lil(apq* _Al, agd** _Ptr, agd** value)
+	internal unsafe static void ConstructCopy(apq* _Al, agd** _Ptr, agd** value)
 	{
 		if (_Ptr != null)
 		{
@@ -898,12 +898,12 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static agk** lim(agk** _Arg)
+	internal unsafe static agk** Forward(agk** _Arg)
 	{
 		return _Arg;
 	}
 
-	internal unsafe static void lin(apr* _Al, agk** _Ptr, agk** value)
+	internal unsafe static void ConstructCopy(apr* _Al, agk** _Ptr, agk** value)
 	{
 		if (_Ptr != null)
 		{
@@ -911,12 +911,12 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static agu** lio(agu** _Arg)
+	internal unsafe static agu** Forward(agu** _Arg)
 	{
 		return _Arg;
 	}
 
-	internal unsafe static void lip(ans* _Al, agu** _Ptr, agu** value)
+	internal unsafe static void ConstructCopy(ans* _Al, agu** _Ptr, agu** value)
 	{
 		if (_Ptr != null)
 		{
@@ -924,12 +924,12 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static agz** liq(agz** _Arg)
+	internal unsafe static agz** Forward(agz** _Arg)
 	{
 		return _Arg;
 	}
 
-	internal unsafe static void lir(anw* _Al, agz** _Ptr, agz** value)
+	internal unsafe static void ConstructCopy(anw* _Al, agz** _Ptr, agz** value)
 	{
 		if (_Ptr != null)
 		{
@@ -937,12 +937,12 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static ahf** lis(ahf** _Arg)
+	internal unsafe static ahf** Forward(ahf** _Arg)
 	{
 		return _Arg;
 	}
 
-	internal unsafe static void lit(aps* _Al, ahf** _Ptr, ahf** value)
+	internal unsafe static void ConstructCopy(aps* _Al, ahf** _Ptr, ahf** value)
 	{
 		if (_Ptr != null)
 		{
@@ -954,7 +954,7 @@ internal partial class Module1
 	/// Exchanges two pointer slots by copying 4-byte ints. A whole pointer fits in that width only
 	/// in a 32-bit process.
 	/// </summary>
-	internal unsafe static void liu(Settings.CMatrixElement** _Left, Settings.CMatrixElement** _Right)
+	internal unsafe static void Swap(Settings.CMatrixElement** _Left, Settings.CMatrixElement** _Right)
 	{
 		Settings.CMatrixElement* value = *_Left;
 		*(int*)_Left = *(int*)_Right;
@@ -962,210 +962,210 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Runs lle on the same address viewed as boost.att, then returns the original pointer so the
+	/// Runs Construct on the same address viewed as boost.att, then returns the original pointer so the
 	/// call can be chained.
 	/// </summary>
-	internal unsafe static boost.ats* lix(boost.ats* obj)
+	internal unsafe static boost.ats* Construct(boost.ats* obj)
 	{
-		lle((boost.att*)obj);
+		Construct((boost.att*)obj);
 		return obj;
 	}
 
-	internal unsafe static abr* liy(abr* obj)
-	{
-		*(int*)obj = 0;
-		*(int*)((byte*)obj + 4) = 0;
-		return obj;
-	}
-
-	internal unsafe static aix* liz(aix* obj)
-	{
-		return obj;
-	}
-
-	internal unsafe static abv* lja(abv* obj)
+	internal unsafe static abr* InitializeEmpty(abr* obj)
 	{
 		*(int*)obj = 0;
 		*(int*)((byte*)obj + 4) = 0;
 		return obj;
 	}
 
-	internal unsafe static aja* ljb(aja* obj)
+	internal unsafe static aix* Construct(aix* obj)
 	{
 		return obj;
 	}
 
-	internal unsafe static aby* ljc(aby* obj)
-	{
-		*(int*)obj = 0;
-		*(int*)((byte*)obj + 4) = 0;
-		return obj;
-	}
-
-	internal unsafe static ajd* ljd(ajd* obj)
-	{
-		return obj;
-	}
-
-	internal unsafe static acb* lje(acb* obj)
+	internal unsafe static abv* InitializeEmpty(abv* obj)
 	{
 		*(int*)obj = 0;
 		*(int*)((byte*)obj + 4) = 0;
 		return obj;
 	}
 
-	internal unsafe static ajg* ljf(ajg* obj)
+	internal unsafe static aja* Construct(aja* obj)
 	{
 		return obj;
 	}
 
-	internal unsafe static ace* ljg(ace* obj)
-	{
-		*(int*)obj = 0;
-		*(int*)((byte*)obj + 4) = 0;
-		return obj;
-	}
-
-	internal unsafe static ajj* ljh(ajj* obj)
-	{
-		return obj;
-	}
-
-	internal unsafe static ach* lji(ach* obj)
+	internal unsafe static aby* InitializeEmpty(aby* obj)
 	{
 		*(int*)obj = 0;
 		*(int*)((byte*)obj + 4) = 0;
 		return obj;
 	}
 
-	internal unsafe static ajm* ljj(ajm* obj)
+	internal unsafe static ajd* Construct(ajd* obj)
 	{
 		return obj;
 	}
 
-	internal unsafe static ack* ljk(ack* obj)
-	{
-		*(int*)obj = 0;
-		*(int*)((byte*)obj + 4) = 0;
-		return obj;
-	}
-
-	internal unsafe static ajp* ljl(ajp* obj)
-	{
-		return obj;
-	}
-
-	internal unsafe static acn* ljm(acn* obj)
+	internal unsafe static acb* InitializeEmpty(acb* obj)
 	{
 		*(int*)obj = 0;
 		*(int*)((byte*)obj + 4) = 0;
 		return obj;
 	}
 
-	internal unsafe static ajs* ljn(ajs* obj)
+	internal unsafe static ajg* Construct(ajg* obj)
 	{
 		return obj;
 	}
 
-	internal unsafe static acq* ljo(acq* obj)
-	{
-		*(int*)obj = 0;
-		*(int*)((byte*)obj + 4) = 0;
-		return obj;
-	}
-
-	internal unsafe static ajv* ljp(ajv* obj)
-	{
-		return obj;
-	}
-
-	internal unsafe static act* ljq(act* obj)
+	internal unsafe static ace* InitializeEmpty(ace* obj)
 	{
 		*(int*)obj = 0;
 		*(int*)((byte*)obj + 4) = 0;
 		return obj;
 	}
 
-	internal unsafe static ajy* ljr(ajy* obj)
+	internal unsafe static ajj* Construct(ajj* obj)
 	{
 		return obj;
 	}
 
-	internal unsafe static acw* ljs(acw* obj)
-	{
-		*(int*)obj = 0;
-		*(int*)((byte*)obj + 4) = 0;
-		return obj;
-	}
-
-	internal unsafe static akb* ljt(akb* obj)
-	{
-		return obj;
-	}
-
-	internal unsafe static acz* lju(acz* obj)
+	internal unsafe static ach* InitializeEmpty(ach* obj)
 	{
 		*(int*)obj = 0;
 		*(int*)((byte*)obj + 4) = 0;
 		return obj;
 	}
 
-	internal unsafe static ake* ljv(ake* obj)
+	internal unsafe static ajm* Construct(ajm* obj)
 	{
 		return obj;
 	}
 
-	internal unsafe static adc* ljw(adc* obj)
-	{
-		*(int*)obj = 0;
-		*(int*)((byte*)obj + 4) = 0;
-		return obj;
-	}
-
-	internal unsafe static akh* ljx(akh* obj)
-	{
-		return obj;
-	}
-
-	internal unsafe static akj* ljy(akj* obj)
+	internal unsafe static ack* InitializeEmpty(ack* obj)
 	{
 		*(int*)obj = 0;
 		*(int*)((byte*)obj + 4) = 0;
 		return obj;
 	}
 
-	internal unsafe static aki* ljz(aki* obj)
+	internal unsafe static ajp* Construct(ajp* obj)
 	{
 		return obj;
 	}
 
-	internal unsafe static afn* lka(afn* obj)
-	{
-		*(int*)obj = 0;
-		*(int*)((byte*)obj + 4) = 0;
-		return obj;
-	}
-
-	internal unsafe static afr* lkb(afr* obj)
+	internal unsafe static acn* InitializeEmpty(acn* obj)
 	{
 		*(int*)obj = 0;
 		*(int*)((byte*)obj + 4) = 0;
 		return obj;
 	}
 
-	internal unsafe static ams* lkc(ams* obj)
+	internal unsafe static ajs* Construct(ajs* obj)
 	{
 		return obj;
 	}
 
-	internal unsafe static afz* lkd(afz* obj)
+	internal unsafe static acq* InitializeEmpty(acq* obj)
 	{
 		*(int*)obj = 0;
 		*(int*)((byte*)obj + 4) = 0;
 		return obj;
 	}
 
-	internal unsafe static amz* lke(amz* obj)
+	internal unsafe static ajv* Construct(ajv* obj)
+	{
+		return obj;
+	}
+
+	internal unsafe static act* InitializeEmpty(act* obj)
+	{
+		*(int*)obj = 0;
+		*(int*)((byte*)obj + 4) = 0;
+		return obj;
+	}
+
+	internal unsafe static ajy* Construct(ajy* obj)
+	{
+		return obj;
+	}
+
+	internal unsafe static acw* InitializeEmpty(acw* obj)
+	{
+		*(int*)obj = 0;
+		*(int*)((byte*)obj + 4) = 0;
+		return obj;
+	}
+
+	internal unsafe static akb* Construct(akb* obj)
+	{
+		return obj;
+	}
+
+	internal unsafe static acz* InitializeEmpty(acz* obj)
+	{
+		*(int*)obj = 0;
+		*(int*)((byte*)obj + 4) = 0;
+		return obj;
+	}
+
+	internal unsafe static ake* Construct(ake* obj)
+	{
+		return obj;
+	}
+
+	internal unsafe static adc* InitializeEmpty(adc* obj)
+	{
+		*(int*)obj = 0;
+		*(int*)((byte*)obj + 4) = 0;
+		return obj;
+	}
+
+	internal unsafe static akh* Construct(akh* obj)
+	{
+		return obj;
+	}
+
+	internal unsafe static akj* InitializeEmpty(akj* obj)
+	{
+		*(int*)obj = 0;
+		*(int*)((byte*)obj + 4) = 0;
+		return obj;
+	}
+
+	internal unsafe static aki* Construct(aki* obj)
+	{
+		return obj;
+	}
+
+	internal unsafe static afn* InitializeEmpty(afn* obj)
+	{
+		*(int*)obj = 0;
+		*(int*)((byte*)obj + 4) = 0;
+		return obj;
+	}
+
+	internal unsafe static afr* InitializeEmpty(afr* obj)
+	{
+		*(int*)obj = 0;
+		*(int*)((byte*)obj + 4) = 0;
+		return obj;
+	}
+
+	internal unsafe static ams* Construct(ams* obj)
+	{
+		return obj;
+	}
+
+	internal unsafe static afz* InitializeEmpty(afz* obj)
+	{
+		*(int*)obj = 0;
+		*(int*)((byte*)obj + 4) = 0;
+		return obj;
+	}
+
+	internal unsafe static amz* Construct(amz* obj)
 	{
 		return obj;
 	}
@@ -1174,7 +1174,7 @@ internal partial class Module1
 	/// A plain reinterpret cast with no address change. It works only while agb's data starts where
 	/// aga's does.
 	/// </summary>
-	internal unsafe static agb* lkf(aga* obj)
+	internal unsafe static agb* GetComparer(aga* obj)
 	{
 		return (agb*)obj;
 	}
@@ -1182,18 +1182,18 @@ internal partial class Module1
 	/// <summary>
 	/// The key sits at byte offset 16 of each node. The tree pointer plays no part in finding it.
 	/// </summary>
-	internal unsafe static short* lkg(zv* tree, afy* _Pnode)
+	internal unsafe static short* Key(zv* tree, afy* _Pnode)
 	{
 		return (short*)((byte*)_Pnode + 16);
 	}
 
 	/// <summary>
-	/// The 32-bit result of lte is written into the caller's result slot. The same pointer is
+	/// The 32-bit result of LowerBoundNode is written into the caller's result slot. The same pointer is
 	/// returned so the call can be used as an expression.
 	/// </summary>
-	internal unsafe static afx* lkh(zv* tree, afx* result, short* _Keyval)
+	internal unsafe static afx* LowerBound(zv* tree, afx* result, short* _Keyval)
 	{
-		*(int*)result = lte(tree, _Keyval);
+		*(int*)result = LowerBoundNode(tree, _Keyval);
 		return result;
 	}
 
@@ -1201,42 +1201,42 @@ internal partial class Module1
 	/// Reads the 4-byte field at offset 4 of the tree object without validation, so tree must not
 	/// be null.
 	/// </summary>
-	internal unsafe static uint lki(zv* tree)
+	internal unsafe static uint Count(zv* tree)
 	{
 		return *(uint*)((byte*)tree + 4);
 	}
 
-	internal unsafe static age* lkj(age* obj)
+	internal unsafe static age* InitializeEmpty(age* obj)
 	{
 		*(int*)obj = 0;
 		*(int*)((byte*)obj + 4) = 0;
 		return obj;
 	}
 
-	internal unsafe static anc* lkk(anc* obj)
+	internal unsafe static anc* Construct(anc* obj)
 	{
 		return obj;
 	}
 
-	internal unsafe static short* lkl(ud* tree, agd* _Pnode)
+	internal unsafe static short* Key(ud* tree, agd* _Pnode)
 	{
 		return (short*)((byte*)_Pnode + 16);
 	}
 
-	internal unsafe static agc* lkm(ud* tree, agc* result, short* _Keyval)
+	internal unsafe static agc* LowerBound(ud* tree, agc* result, short* _Keyval)
 	{
-		*(int*)result = ltf(tree, _Keyval);
+		*(int*)result = LowerBoundNode(tree, _Keyval);
 		return result;
 	}
 
-	internal unsafe static agl* lkn(agl* obj)
+	internal unsafe static agl* InitializeEmpty(agl* obj)
 	{
 		*(int*)obj = 0;
 		*(int*)((byte*)obj + 4) = 0;
 		return obj;
 	}
 
-	internal unsafe static ani* lko(ani* obj)
+	internal unsafe static ani* Construct(ani* obj)
 	{
 		return obj;
 	}
@@ -1244,23 +1244,23 @@ internal partial class Module1
 	/// <summary>
 	/// Same reinterpret cast from agm to agn, with no address change.
 	/// </summary>
-	internal unsafe static agn* lkp(agm* obj)
+	internal unsafe static agn* GetComparer(agm* obj)
 	{
 		return (agn*)obj;
 	}
 
-	internal unsafe static int* lkq(aad* tree, agk* _Pnode)
+	internal unsafe static int* Key(aad* tree, agk* _Pnode)
 	{
 		return (int*)((byte*)_Pnode + 16);
 	}
 
-	internal unsafe static agj* lkr(aad* tree, agj* result, int* _Keyval)
+	internal unsafe static agj* LowerBound(aad* tree, agj* result, int* _Keyval)
 	{
-		*(int*)result = ltg(tree, _Keyval);
+		*(int*)result = LowerBoundNode(tree, _Keyval);
 		return result;
 	}
 
-	internal unsafe static uint lks(aad* tree)
+	internal unsafe static uint Count(aad* tree)
 	{
 		return *(uint*)((byte*)tree + 4);
 	}
@@ -1269,24 +1269,24 @@ internal partial class Module1
 	/// Nothing is copied from _Right, so obj ends up as it was. Both arguments are only passed
 	/// through.
 	/// </summary>
-	internal unsafe static agr* kwr(agr* obj, agr* _Right)
+	internal unsafe static agr* Construct(agr* obj, agr* _Right)
 	{
 		return obj;
 	}
 
-	internal unsafe static agv* lkt(agv* obj)
+	internal unsafe static agv* InitializeEmpty(agv* obj)
 	{
 		*(int*)obj = 0;
 		*(int*)((byte*)obj + 4) = 0;
 		return obj;
 	}
 
-	internal unsafe static agw* lku(agw* obj)
+	internal unsafe static agw* Construct(agw* obj)
 	{
 		return obj;
 	}
 
-	internal unsafe static aha* lkv(aha* obj)
+	internal unsafe static aha* InitializeEmpty(aha* obj)
 	{
 		*(int*)obj = 0;
 		*(int*)((byte*)obj + 4) = 0;
@@ -1298,7 +1298,7 @@ internal partial class Module1
 	/// tells that two keys are equivalent.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool lkw(agb* comparer, short* _Left, short* _Right)
+	internal unsafe static bool IsLess(agb* comparer, short* _Left, short* _Right)
 	{
 		return *_Left < *_Right;
 	}
@@ -1307,7 +1307,7 @@ internal partial class Module1
 	/// The first 4-byte field of source is taken as an address and returned as is. No bytes are
 	/// copied.
 	/// </summary>
-	internal unsafe static byte* lkx(cw* source)
+	internal unsafe static byte* Unwrap(cw* source)
 	{
 		return (byte*)(*(int*)source);
 	}
@@ -1317,7 +1317,7 @@ internal partial class Module1
 		return _Ptr;
 	}
 
-	internal unsafe static hv* lkz(hv* obj, hv* _Right)
+	internal unsafe static hv* CopyConstruct(hv* obj, hv* _Right)
 	{
 		return obj;
 	}
@@ -1325,12 +1325,12 @@ internal partial class Module1
 	/// <summary>
 	/// Same first-field read as above, returned as a signed byte pointer.
 	/// </summary>
-	internal unsafe static sbyte* lla(cv* source)
+	internal unsafe static sbyte* Unwrap(cv* source)
 	{
 		return (sbyte*)(*(int*)source);
 	}
 
-	internal unsafe static sbyte* llb(sbyte* _Ptr)
+	internal unsafe static sbyte* Unfancy(sbyte* _Ptr)
 	{
 		return _Ptr;
 	}
@@ -1340,7 +1340,7 @@ internal partial class Module1
 	/// false.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool llc(agn* comparer, int* _Left, int* _Right)
+	internal unsafe static bool IsLess(agn* comparer, int* _Left, int* _Right)
 	{
 		return *_Left < *_Right;
 	}
@@ -1348,79 +1348,79 @@ internal partial class Module1
 	/// <summary>
 	/// Reinterpret cast to the wrapper type at the same address. No adjustment is made.
 	/// </summary>
-	internal unsafe static boost.att.wrapper* llf(boost.att* obj)
+	internal unsafe static boost.att.wrapper* AsWrapper(boost.att* obj)
 	{
 		return (boost.att.wrapper*)obj;
 	}
 
-	internal unsafe static aoe* llg(aoe* obj)
+	internal unsafe static aoe* Construct(aoe* obj)
 	{
 		return obj;
 	}
 
-	internal unsafe static aof* llh(aof* obj)
+	internal unsafe static aof* Construct(aof* obj)
 	{
 		return obj;
 	}
 
-	internal unsafe static aog* lli(aog* obj)
+	internal unsafe static aog* Construct(aog* obj)
 	{
 		return obj;
 	}
 
-	internal unsafe static aoh* llj(aoh* obj)
+	internal unsafe static aoh* Construct(aoh* obj)
 	{
 		return obj;
 	}
 
-	internal unsafe static aoi* llk(aoi* obj)
+	internal unsafe static aoi* Construct(aoi* obj)
 	{
 		return obj;
 	}
 
-	internal unsafe static aoj* lll(aoj* obj)
+	internal unsafe static aoj* Construct(aoj* obj)
 	{
 		return obj;
 	}
 
-	internal unsafe static aok* llm(aok* obj)
+	internal unsafe static aok* Construct(aok* obj)
 	{
 		return obj;
 	}
 
-	internal unsafe static aol* lln(aol* obj)
+	internal unsafe static aol* Construct(aol* obj)
 	{
 		return obj;
 	}
 
-	internal unsafe static aom* llo(aom* obj)
+	internal unsafe static aom* Construct(aom* obj)
 	{
 		return obj;
 	}
 
-	internal unsafe static aon* llp(aon* obj)
+	internal unsafe static aon* Construct(aon* obj)
 	{
 		return obj;
 	}
 
-	// Lower bounds of the short- and int-keyed maps, by their comparers lkw and llc.
-	internal unsafe static int lte(zv* tree, short* _Keyval) => TreeLowerBound(tree, _Keyval, (delegate*<void*, void*, void*, bool>)(delegate*<agb*, short*, short*, bool>)&lkw);
+	// Lower bounds of the short- and int-keyed maps, by their comparers IsLess and IsLess.
+	internal unsafe static int LowerBoundNode(zv* tree, short* _Keyval) => TreeLowerBound(tree, _Keyval, (delegate*<void*, void*, void*, bool>)(delegate*<agb*, short*, short*, bool>)&IsLess);
 
-	internal unsafe static int ltf(ud* tree, short* _Keyval) => TreeLowerBound(tree, _Keyval, (delegate*<void*, void*, void*, bool>)(delegate*<agb*, short*, short*, bool>)&lkw);
+	internal unsafe static int LowerBoundNode(ud* tree, short* _Keyval) => TreeLowerBound(tree, _Keyval, (delegate*<void*, void*, void*, bool>)(delegate*<agb*, short*, short*, bool>)&IsLess);
 
-	internal unsafe static int ltg(aad* tree, int* _Keyval) => TreeLowerBound(tree, _Keyval, (delegate*<void*, void*, void*, bool>)(delegate*<agn*, int*, int*, bool>)&llc);
+	internal unsafe static int LowerBoundNode(aad* tree, int* _Keyval) => TreeLowerBound(tree, _Keyval, (delegate*<void*, void*, void*, bool>)(delegate*<agn*, int*, int*, bool>)&IsLess);
 
 	/// <summary>
 	/// The serialization wrapper's base holds nothing to set up.
 	/// </summary>
-	internal unsafe static void lle(boost.att* obj)
+	internal unsafe static void Construct(boost.att* obj)
 	{
 	}
 
 	/// <summary>
 	/// Copies [_First, _Last) to _Dest element by element, front to back; returns the end written.
 	/// </summary>
-	internal unsafe static Settings.CMatrixElement* lyz(Settings.CMatrixElement* _First, Settings.CMatrixElement* _Last, Settings.CMatrixElement* _Dest, _General_ptr_iterator_tag __unnamed003)
+	internal unsafe static Settings.CMatrixElement* CopyElementsUnchecked(Settings.CMatrixElement* _First, Settings.CMatrixElement* _Last, Settings.CMatrixElement* _Dest, _General_ptr_iterator_tag __unnamed003)
 	{
 		for (; _First != _Last; ++_First, ++_Dest)
 			*_Dest = *_First;

@@ -120,19 +120,19 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// hco is used as a three-way compare: a negative result means left sorts first. Zero or a
+    /// Compare is used as a three-way compare: a negative result means left sorts first. Zero or a
     /// positive result gives false, so equal ej keys count as duplicates.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsLess(std.ty* comparer, std.ej* left, std.ej* right)
     {
-        return hco(left, right) < 0;
+        return Compare(left, right) < 0;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsLess(std.ua* comparer, std.ej* left, std.ej* right)
     {
-        return hco(left, right) < 0;
+        return Compare(left, right) < 0;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -371,9 +371,9 @@ internal partial class Module1
         {
             if (target != null)
             {
-                fzf(target, source);
+                CopyPhonebookEntry(target, source);
             }
-            // This flag is set only after fzf returns, so it stays false only when the copy
+            // This flag is set only after CopyPhonebookEntry returns, so it stays false only when the copy
             // throws.
             constructed = true;
         }
@@ -389,7 +389,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Wraps a pointer to an ej key, which is the key type compared through hco above.
+    /// Wraps a pointer to an ej key, which is the key type compared through Compare above.
     /// </summary>
     internal static unsafe std.atz* Wrap(std.atz* wrapper, std.ej* value)
     {
@@ -427,12 +427,12 @@ internal partial class Module1
     internal static unsafe std.aar* AddressOf(std.aar* value) { return value; }
 
     /// <summary>
-    /// opn prepares the storage for this collection, and the same pointer is returned so the call
+    /// Construct prepares the storage for this collection, and the same pointer is returned so the call
     /// can be chained.
     /// </summary>
     internal static unsafe std.sq* Construct(std.sq* @this)
     {
-        opn((std.aii*)@this);
+        Construct((std.aii*)@this);
         return @this;
     }
 
@@ -453,7 +453,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void FreeNode(std.abs* tree, std.abq* node)
     {
-        ezg((void*)node, 1u, 11824u);
+        DeallocateRaw((void*)node, 1u, 11824u);
     }
 
     /// <summary>
@@ -466,17 +466,17 @@ internal partial class Module1
         // The cast to CUnit below assumes the CUnit part starts at offset zero of the derived
         // unit, so the same address serves both.
         Settings.CUnit_CT8000* unit = (Settings.CUnit_CT8000*)((byte*)value + 8);
-        // ghx runs on the embedded unit before the node is released. Reversing these two calls
-        // would make ghx read memory that ezg has already given back.
-        ghx((Settings.CUnit*)unit);
+        // Destroy runs on the embedded unit before the node is released. Reversing these two calls
+        // would make Destroy read memory that DeallocateRaw has already given back.
+        Destroy((Settings.CUnit*)unit);
         // This must use the same 11824 as FreeNode. Every unit node type in this file uses that
         // size, so a unit type whose node grows beyond it needs its own figure in both places.
-        ezg((void*)node, 1u, 11824u);
+        DeallocateRaw((void*)node, 1u, 11824u);
     }
 
     internal static unsafe std.sr* Construct(std.sr* @this)
     {
-        opo((std.aij*)@this);
+        Construct((std.aij*)@this);
         return @this;
     }
 
@@ -488,20 +488,20 @@ internal partial class Module1
 
     internal static unsafe void FreeNode(std.abw* tree, std.abu* node)
     {
-        ezg((void*)node, 1u, 11824u);
+        DeallocateRaw((void*)node, 1u, 11824u);
     }
 
     internal static unsafe void DestroyNode(std.wa* allocator, std.abu* node)
     {
         std.vz* value = (std.vz*)((byte*)node + 16);
         Settings.CUnit_Dante* unit = (Settings.CUnit_Dante*)((byte*)value + 8);
-        ghx((Settings.CUnit*)unit);
-        ezg((void*)node, 1u, 11824u);
+        Destroy((Settings.CUnit*)unit);
+        DeallocateRaw((void*)node, 1u, 11824u);
     }
 
     internal static unsafe std.ss* Construct(std.ss* @this)
     {
-        opp((std.aik*)@this);
+        Construct((std.aik*)@this);
         return @this;
     }
 
@@ -513,20 +513,20 @@ internal partial class Module1
 
     internal static unsafe void FreeNode(std.abz* tree, std.abx* node)
     {
-        ezg((void*)node, 1u, 11824u);
+        DeallocateRaw((void*)node, 1u, 11824u);
     }
 
     internal static unsafe void DestroyNode(std.wd* allocator, std.abx* node)
     {
         std.wc* value = (std.wc*)((byte*)node + 16);
         Settings.CUnit_CobraNet* unit = (Settings.CUnit_CobraNet*)((byte*)value + 8);
-        ghx((Settings.CUnit*)unit);
-        ezg((void*)node, 1u, 11824u);
+        Destroy((Settings.CUnit*)unit);
+        DeallocateRaw((void*)node, 1u, 11824u);
     }
 
     internal static unsafe std.st* Construct(std.st* @this)
     {
-        opq((std.ail*)@this);
+        Construct((std.ail*)@this);
         return @this;
     }
 
@@ -538,20 +538,20 @@ internal partial class Module1
 
     internal static unsafe void FreeNode(std.acc* tree, std.aca* node)
     {
-        ezg((void*)node, 1u, 11824u);
+        DeallocateRaw((void*)node, 1u, 11824u);
     }
 
     internal static unsafe void DestroyNode(std.wg* allocator, std.aca* node)
     {
         std.wf* value = (std.wf*)((byte*)node + 16);
         Settings.CUnit_BeamFormer* unit = (Settings.CUnit_BeamFormer*)((byte*)value + 8);
-        ghx((Settings.CUnit*)unit);
-        ezg((void*)node, 1u, 11824u);
+        Destroy((Settings.CUnit*)unit);
+        DeallocateRaw((void*)node, 1u, 11824u);
     }
 
     internal static unsafe std.su* Construct(std.su* @this)
     {
-        opr((std.aim*)@this);
+        Construct((std.aim*)@this);
         return @this;
     }
 
@@ -563,20 +563,20 @@ internal partial class Module1
 
     internal static unsafe void FreeNode(std.acf* tree, std.acd* node)
     {
-        ezg((void*)node, 1u, 11824u);
+        DeallocateRaw((void*)node, 1u, 11824u);
     }
 
     internal static unsafe void DestroyNode(std.wj* allocator, std.acd* node)
     {
         std.wi* value = (std.wi*)((byte*)node + 16);
         Settings.CUnit_VH20* unit = (Settings.CUnit_VH20*)((byte*)value + 8);
-        ghx((Settings.CUnit*)unit);
-        ezg((void*)node, 1u, 11824u);
+        Destroy((Settings.CUnit*)unit);
+        DeallocateRaw((void*)node, 1u, 11824u);
     }
 
     internal static unsafe std.sv* Construct(std.sv* @this)
     {
-        ops((std.ain*)@this);
+        Construct((std.ain*)@this);
         return @this;
     }
 
@@ -588,20 +588,20 @@ internal partial class Module1
 
     internal static unsafe void FreeNode(std.aci* tree, std.acg* node)
     {
-        ezg((void*)node, 1u, 11824u);
+        DeallocateRaw((void*)node, 1u, 11824u);
     }
 
     internal static unsafe void DestroyNode(std.wm* allocator, std.acg* node)
     {
         std.wl* value = (std.wl*)((byte*)node + 16);
         Settings.CUnit_TH20* unit = (Settings.CUnit_TH20*)((byte*)value + 8);
-        ghx((Settings.CUnit*)unit);
-        ezg((void*)node, 1u, 11824u);
+        Destroy((Settings.CUnit*)unit);
+        DeallocateRaw((void*)node, 1u, 11824u);
     }
 
     internal static unsafe std.sw* Construct(std.sw* @this)
     {
-        opt((std.aio*)@this);
+        Construct((std.aio*)@this);
         return @this;
     }
 
@@ -613,20 +613,20 @@ internal partial class Module1
 
     internal static unsafe void FreeNode(std.acl* tree, std.acj* node)
     {
-        ezg((void*)node, 1u, 11824u);
+        DeallocateRaw((void*)node, 1u, 11824u);
     }
 
     internal static unsafe void DestroyNode(std.wp* allocator, std.acj* node)
     {
         std.wo* value = (std.wo*)((byte*)node + 16);
         Settings.CUnit_SR1212A* unit = (Settings.CUnit_SR1212A*)((byte*)value + 8);
-        ghx((Settings.CUnit*)unit);
-        ezg((void*)node, 1u, 11824u);
+        Destroy((Settings.CUnit*)unit);
+        DeallocateRaw((void*)node, 1u, 11824u);
     }
 
     internal static unsafe std.sx* Construct(std.sx* @this)
     {
-        opu((std.aip*)@this);
+        Construct((std.aip*)@this);
         return @this;
     }
 
@@ -638,20 +638,20 @@ internal partial class Module1
 
     internal static unsafe void FreeNode(std.aco* tree, std.acm* node)
     {
-        ezg((void*)node, 1u, 11824u);
+        DeallocateRaw((void*)node, 1u, 11824u);
     }
 
     internal static unsafe void DestroyNode(std.ws* allocator, std.acm* node)
     {
         std.wr* value = (std.wr*)((byte*)node + 16);
         Settings.CUnit_SR1212* unit = (Settings.CUnit_SR1212*)((byte*)value + 8);
-        ghx((Settings.CUnit*)unit);
-        ezg((void*)node, 1u, 11824u);
+        Destroy((Settings.CUnit*)unit);
+        DeallocateRaw((void*)node, 1u, 11824u);
     }
 
     internal static unsafe std.sy* Construct(std.sy* @this)
     {
-        opv((std.aiq*)@this);
+        Construct((std.aiq*)@this);
         return @this;
     }
 
@@ -663,20 +663,20 @@ internal partial class Module1
 
     internal static unsafe void FreeNode(std.acr* tree, std.acp* node)
     {
-        ezg((void*)node, 1u, 11824u);
+        DeallocateRaw((void*)node, 1u, 11824u);
     }
 
     internal static unsafe void DestroyNode(std.wv* allocator, std.acp* node)
     {
         std.wu* value = (std.wu*)((byte*)node + 16);
         Settings.CUnit_8i* unit = (Settings.CUnit_8i*)((byte*)value + 8);
-        ghx((Settings.CUnit*)unit);
-        ezg((void*)node, 1u, 11824u);
+        Destroy((Settings.CUnit*)unit);
+        DeallocateRaw((void*)node, 1u, 11824u);
     }
 
     internal static unsafe std.sz* Construct(std.sz* @this)
     {
-        opw((std.air*)@this);
+        Construct((std.air*)@this);
         return @this;
     }
 
@@ -688,20 +688,20 @@ internal partial class Module1
 
     internal static unsafe void FreeNode(std.acu* tree, std.acs* node)
     {
-        ezg((void*)node, 1u, 11824u);
+        DeallocateRaw((void*)node, 1u, 11824u);
     }
 
     internal static unsafe void DestroyNode(std.wy* allocator, std.acs* node)
     {
         std.wx* value = (std.wx*)((byte*)node + 16);
         Settings.CUnit_880TA* unit = (Settings.CUnit_880TA*)((byte*)value + 8);
-        ghx((Settings.CUnit*)unit);
-        ezg((void*)node, 1u, 11824u);
+        Destroy((Settings.CUnit*)unit);
+        DeallocateRaw((void*)node, 1u, 11824u);
     }
 
     internal static unsafe std.ta* Construct(std.ta* @this)
     {
-        opx((std.ais*)@this);
+        Construct((std.ais*)@this);
         return @this;
     }
 
@@ -713,20 +713,20 @@ internal partial class Module1
 
     internal static unsafe void FreeNode(std.acx* tree, std.acv* node)
     {
-        ezg((void*)node, 1u, 11824u);
+        DeallocateRaw((void*)node, 1u, 11824u);
     }
 
     internal static unsafe void DestroyNode(std.xb* allocator, std.acv* node)
     {
         std.xa* value = (std.xa*)((byte*)node + 16);
         Settings.CUnit_880T* unit = (Settings.CUnit_880T*)((byte*)value + 8);
-        ghx((Settings.CUnit*)unit);
-        ezg((void*)node, 1u, 11824u);
+        Destroy((Settings.CUnit*)unit);
+        DeallocateRaw((void*)node, 1u, 11824u);
     }
 
     internal static unsafe std.tb* Construct(std.tb* @this)
     {
-        opy((std.ait*)@this);
+        Construct((std.ait*)@this);
         return @this;
     }
 
@@ -738,20 +738,20 @@ internal partial class Module1
 
     internal static unsafe void FreeNode(std.ada* tree, std.acy* node)
     {
-        ezg((void*)node, 1u, 11824u);
+        DeallocateRaw((void*)node, 1u, 11824u);
     }
 
     internal static unsafe void DestroyNode(std.xe* allocator, std.acy* node)
     {
         std.xd* value = (std.xd*)((byte*)node + 16);
         Settings.CUnit_880* unit = (Settings.CUnit_880*)((byte*)value + 8);
-        ghx((Settings.CUnit*)unit);
-        ezg((void*)node, 1u, 11824u);
+        Destroy((Settings.CUnit*)unit);
+        DeallocateRaw((void*)node, 1u, 11824u);
     }
 
     internal static unsafe std.tc* Construct(std.tc* @this)
     {
-        opz((std.aiu*)@this);
+        Construct((std.aiu*)@this);
         return @this;
     }
 
@@ -763,20 +763,20 @@ internal partial class Module1
 
     internal static unsafe void FreeNode(std.ade* tree, std.adb* node)
     {
-        ezg((void*)node, 1u, 11824u);
+        DeallocateRaw((void*)node, 1u, 11824u);
     }
 
     internal static unsafe void DestroyNode(std.xh* allocator, std.adb* node)
     {
         std.xg* value = (std.xg*)((byte*)node + 16);
         Settings.CUnit_840T* unit = (Settings.CUnit_840T*)((byte*)value + 8);
-        ghx((Settings.CUnit*)unit);
-        ezg((void*)node, 1u, 11824u);
+        Destroy((Settings.CUnit*)unit);
+        DeallocateRaw((void*)node, 1u, 11824u);
     }
 
     internal static unsafe std.te* Construct(std.te* @this)
     {
-        oqa((std.akm*)@this);
+        Construct((std.akm*)@this);
         return @this;
     }
 
@@ -792,20 +792,20 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void FreeNode(std.adj* tree, std.adh* node)
     {
-        ezg((void*)node, 1u, 376u);
+        DeallocateRaw((void*)node, 1u, 376u);
     }
 
     internal static unsafe void DestroyNode(std.xl* allocator, std.adh* node)
     {
         std.xk* value = (std.xk*)((byte*)node + 16);
-        // ggv runs on the CBFMic at node + 24 before the 376 bytes are released.
-        ggv((Settings.CBFMic*)((byte*)value + 8));
-        ezg((void*)node, 1u, 376u);
+        // Destroy runs on the CBFMic at node + 24 before the 376 bytes are released.
+        Destroy((Settings.CBFMic*)((byte*)value + 8));
+        DeallocateRaw((void*)node, 1u, 376u);
     }
 
     internal static unsafe std.tf* Construct(std.tf* @this)
     {
-        oqb((std.akn*)@this);
+        Construct((std.akn*)@this);
         return @this;
     }
 
@@ -821,21 +821,21 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void FreeNode(std.adm* tree, std.adk* node)
     {
-        ezg((void*)node, 1u, 58952u);
+        DeallocateRaw((void*)node, 1u, 58952u);
     }
 
     internal static unsafe void DestroyNode(std.xo* allocator, std.adk* node)
     {
         std.xn* value = (std.xn*)((byte*)node + 16);
-        // gcs runs on the CVoipProxy before the node is released. It follows the same layout as
+        // Destroy runs on the CVoipProxy before the node is released. It follows the same layout as
         // the other trees, with the value at node + 16 and the proxy 8 bytes further on.
-        gcs((Settings.CVoipProxy*)((byte*)value + 8));
-        ezg((void*)node, 1u, 58952u);
+        Destroy((Settings.CVoipProxy*)((byte*)value + 8));
+        DeallocateRaw((void*)node, 1u, 58952u);
     }
 
     internal static unsafe std.tg* Construct(std.tg* @this)
     {
-        oqp((std.alb*)@this);
+        Construct((std.alb*)@this);
         return @this;
     }
 
@@ -850,20 +850,20 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void FreeNode(std.adp* tree, std.adn* node)
     {
-        ezg((void*)node, 1u, 200u);
+        DeallocateRaw((void*)node, 1u, 200u);
     }
 
     internal static unsafe void DestroyNode(std.xr* allocator, std.adn* node)
     {
         std.xq* value = (std.xq*)((byte*)node + 16);
-        // gaj runs on the CProcessingChannel at node + 24 before the 200 bytes are released.
-        gaj((Settings.CProcessingChannel*)((byte*)value + 8));
-        ezg((void*)node, 1u, 200u);
+        // Destroy runs on the CProcessingChannel at node + 24 before the 200 bytes are released.
+        Destroy((Settings.CProcessingChannel*)((byte*)value + 8));
+        DeallocateRaw((void*)node, 1u, 200u);
     }
 
     internal static unsafe std.th* Construct(std.th* @this)
     {
-        oqo((std.ala*)@this);
+        Construct((std.ala*)@this);
         return @this;
     }
 
@@ -878,20 +878,20 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void FreeNode(std.ads* tree, std.adq* node)
     {
-        ezg((void*)node, 1u, 976u);
+        DeallocateRaw((void*)node, 1u, 976u);
     }
 
     internal static unsafe void DestroyNode(std.xu* allocator, std.adq* node)
     {
         std.xt* value = (std.xt*)((byte*)node + 16);
-        // fzt runs on the CPowerAmp at node + 24 before the 976 bytes are released.
-        fzt((Settings.CPowerAmp*)((byte*)value + 8));
-        ezg((void*)node, 1u, 976u);
+        // Destroy runs on the CPowerAmp at node + 24 before the 976 bytes are released.
+        Destroy((Settings.CPowerAmp*)((byte*)value + 8));
+        DeallocateRaw((void*)node, 1u, 976u);
     }
 
     internal static unsafe std.ti* Construct(std.ti* @this)
     {
-        oqf((std.akr*)@this);
+        Construct((std.akr*)@this);
         return @this;
     }
 
@@ -906,23 +906,23 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void FreeNode(std.adw* tree, std.adu* node)
     {
-        ezg((void*)node, 1u, 128u);
+        DeallocateRaw((void*)node, 1u, 128u);
     }
 
     /// <summary>
-    /// Unlike the other trees, the whole value at node + 16 is passed to lul rather than a field 8
+    /// Unlike the other trees, the whole value at node + 16 is passed to EntryFree rather than a field 8
     /// bytes further in. The 0 argument is passed unchanged, and the release that follows uses 128
     /// as well.
     /// </summary>
     internal static unsafe void DestroyNode(std.xx* allocator, std.adu* node)
     {
-        lul((std.xw*)((byte*)node + 16), 0u);
-        ezg((void*)node, 1u, 128u);
+        EntryFree((std.xw*)((byte*)node + 16), 0u);
+        DeallocateRaw((void*)node, 1u, 128u);
     }
 
     internal static unsafe std.tj* Construct(std.tj* @this)
     {
-        oqm((std.aky*)@this);
+        Construct((std.aky*)@this);
         return @this;
     }
 
@@ -933,42 +933,42 @@ internal partial class Module1
     }
 
     // A new iterator of a unit or part map points at no node.
-    internal static unsafe void opn(std.aii* @this) => *(int*)@this = 0;
+    internal static unsafe void Construct(std.aii* @this) => *(int*)@this = 0;
 
-    internal static unsafe void opo(std.aij* @this) => *(int*)@this = 0;
+    internal static unsafe void Construct(std.aij* @this) => *(int*)@this = 0;
 
-    internal static unsafe void opp(std.aik* @this) => *(int*)@this = 0;
+    internal static unsafe void Construct(std.aik* @this) => *(int*)@this = 0;
 
-    internal static unsafe void opq(std.ail* @this) => *(int*)@this = 0;
+    internal static unsafe void Construct(std.ail* @this) => *(int*)@this = 0;
 
-    internal static unsafe void opr(std.aim* @this) => *(int*)@this = 0;
+    internal static unsafe void Construct(std.aim* @this) => *(int*)@this = 0;
 
-    internal static unsafe void ops(std.ain* @this) => *(int*)@this = 0;
+    internal static unsafe void Construct(std.ain* @this) => *(int*)@this = 0;
 
-    internal static unsafe void opt(std.aio* @this) => *(int*)@this = 0;
+    internal static unsafe void Construct(std.aio* @this) => *(int*)@this = 0;
 
-    internal static unsafe void opu(std.aip* @this) => *(int*)@this = 0;
+    internal static unsafe void Construct(std.aip* @this) => *(int*)@this = 0;
 
-    internal static unsafe void opv(std.aiq* @this) => *(int*)@this = 0;
+    internal static unsafe void Construct(std.aiq* @this) => *(int*)@this = 0;
 
-    internal static unsafe void opw(std.air* @this) => *(int*)@this = 0;
+    internal static unsafe void Construct(std.air* @this) => *(int*)@this = 0;
 
-    internal static unsafe void opx(std.ais* @this) => *(int*)@this = 0;
+    internal static unsafe void Construct(std.ais* @this) => *(int*)@this = 0;
 
-    internal static unsafe void opy(std.ait* @this) => *(int*)@this = 0;
+    internal static unsafe void Construct(std.ait* @this) => *(int*)@this = 0;
 
-    internal static unsafe void opz(std.aiu* @this) => *(int*)@this = 0;
+    internal static unsafe void Construct(std.aiu* @this) => *(int*)@this = 0;
 
-    internal static unsafe void oqa(std.akm* @this) => *(int*)@this = 0;
+    internal static unsafe void Construct(std.akm* @this) => *(int*)@this = 0;
 
-    internal static unsafe void oqb(std.akn* @this) => *(int*)@this = 0;
+    internal static unsafe void Construct(std.akn* @this) => *(int*)@this = 0;
 
-    internal static unsafe void oqf(std.akr* @this) => *(int*)@this = 0;
+    internal static unsafe void Construct(std.akr* @this) => *(int*)@this = 0;
 
-    internal static unsafe void oqm(std.aky* @this) => *(int*)@this = 0;
+    internal static unsafe void Construct(std.aky* @this) => *(int*)@this = 0;
 
-    internal static unsafe void oqo(std.ala* @this) => *(int*)@this = 0;
+    internal static unsafe void Construct(std.ala* @this) => *(int*)@this = 0;
 
-    internal static unsafe void oqp(std.alb* @this) => *(int*)@this = 0;
+    internal static unsafe void Construct(std.alb* @this) => *(int*)@this = 0;
 
 }

@@ -9,7 +9,7 @@ internal partial class Module1
     /// finally block frees the storage, so a caller never gets back half-built memory. On success
     /// the storage stays with the caller.
     /// </summary>
-    internal static unsafe void piv(std.aqi* a, std.yi* _Ptr, std.yi* b)
+    internal static unsafe void Construct(std.aqi* a, std.yi* _Ptr, std.yi* b)
     {
         var item = _Ptr;
         var returnThis = false;
@@ -27,7 +27,7 @@ internal partial class Module1
             // The key is written first and cannot fail. The value copy at offset 8 is the step
             // that can throw. When it throws, returnThis is still false, which is what tells the
             // finally block to release the storage.
-            fwi((Settings.CGatingGroup*)((IntPtr)_Ptr + 8), (Settings.CGatingGroup*)((IntPtr)b + 8));
+            CopyGatingGroup((Settings.CGatingGroup*)((IntPtr)_Ptr + 8), (Settings.CGatingGroup*)((IntPtr)b + 8));
             returnThis = true;
         }
         finally
@@ -39,7 +39,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void piw(std.aqj* a, std.yl* _Ptr, std.yl* b)
+    internal static unsafe void Construct(std.aqj* a, std.yl* _Ptr, std.yl* b)
     {
         var item = _Ptr;
         var returnThis = false;
@@ -52,7 +52,7 @@ internal partial class Module1
             }
 
             *(long*)_Ptr = *(long*)b;
-            fvs((Settings.CFader*)((IntPtr)_Ptr + 8), (Settings.CFader*)((IntPtr)b + 8));
+            CopyFader((Settings.CFader*)((IntPtr)_Ptr + 8), (Settings.CFader*)((IntPtr)b + 8));
             returnThis = true;
         }
         finally
@@ -63,11 +63,11 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Follows the same pattern as piv for virtual-reference entries: copy the key, copy the value
-    /// at offset 8, and free the storage if that copy throws. piw and piy through pjd repeat it for
+    /// Follows the same pattern as Construct for virtual-reference entries: copy the key, copy the value
+    /// at offset 8, and free the storage if that copy throws. Construct and Construct through Construct repeat it for
     /// faders, timed events, presets, macros, line inputs and the two network channel kinds.
     /// </summary>
-    internal static unsafe void pix(std.aqk* a, std.yo* _Ptr, std.yo* b)
+    internal static unsafe void Construct(std.aqk* a, std.yo* _Ptr, std.yo* b)
     {
         var item = _Ptr;
         var returnThis = false;
@@ -80,7 +80,7 @@ internal partial class Module1
             }
 
             *(long*)_Ptr = *(long*)b;
-            gdv((Settings.CVirtualReference*)((IntPtr)_Ptr + 8), (Settings.CVirtualReference*)((IntPtr)b + 8));
+            CopyVirtualReference((Settings.CVirtualReference*)((IntPtr)_Ptr + 8), (Settings.CVirtualReference*)((IntPtr)b + 8));
             returnThis = true;
         }
         finally
@@ -90,7 +90,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void piy(std.aql* a, std.yr* _Ptr, std.yr* b)
+    internal static unsafe void Construct(std.aql* a, std.yr* _Ptr, std.yr* b)
     {
         var item = _Ptr;
         var returnThis = false;
@@ -103,7 +103,7 @@ internal partial class Module1
             }
 
             *(long*)_Ptr = *(long*)b;
-            gdi((Settings.CTimedEvent*)((IntPtr)_Ptr + 8), (Settings.CTimedEvent*)((IntPtr)b + 8));
+            Construct((Settings.CTimedEvent*)((IntPtr)_Ptr + 8), (Settings.CTimedEvent*)((IntPtr)b + 8));
             returnThis = true;
         }
         finally
@@ -113,7 +113,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void piz(std.aqm* a, std.yu* _Ptr, std.yu* b)
+    internal static unsafe void Construct(std.aqm* a, std.yu* _Ptr, std.yu* b)
     {
         var item = _Ptr;
         var returnThis = false;
@@ -126,7 +126,7 @@ internal partial class Module1
             }
 
             *(long*)_Ptr = *(long*)b;
-            fzv((Settings.CPreset*)((IntPtr)_Ptr + 8), (Settings.CPreset*)((IntPtr)b + 8));
+            CopyPreset((Settings.CPreset*)((IntPtr)_Ptr + 8), (Settings.CPreset*)((IntPtr)b + 8));
             returnThis = true;
         }
         finally
@@ -136,7 +136,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void pja(std.aqn* a, std.yx* _Ptr, std.yx* b)
+    internal static unsafe void Construct(std.aqn* a, std.yx* _Ptr, std.yx* b)
     {
         var item = _Ptr;
         var returnThis = false;
@@ -149,7 +149,7 @@ internal partial class Module1
             }
 
             *(long*)_Ptr = *(long*)b;
-            fwz((Settings.CMacro*)((IntPtr)_Ptr + 8), (Settings.CMacro*)((IntPtr)b + 8));
+            CopyMacro((Settings.CMacro*)((IntPtr)_Ptr + 8), (Settings.CMacro*)((IntPtr)b + 8));
             returnThis = true;
         }
         finally
@@ -159,7 +159,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void pjb(std.aqo* a, std.za* _Ptr, std.za* b)
+    internal static unsafe void Construct(std.aqo* a, std.za* _Ptr, std.za* b)
     {
         var item = _Ptr;
         var returnThis = false;
@@ -172,7 +172,7 @@ internal partial class Module1
             }
 
             *(long*)_Ptr = *(long*)b;
-            fwq((Settings.CLineInput*)((IntPtr)_Ptr + 8), (Settings.CLineInput*)((IntPtr)b + 8));
+            CopyLineInput((Settings.CLineInput*)((IntPtr)_Ptr + 8), (Settings.CLineInput*)((IntPtr)b + 8));
             returnThis = true;
         }
         finally
@@ -182,7 +182,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void pjc(std.aqp* a, std.zd* _Ptr, std.zd* b)
+    internal static unsafe void Construct(std.aqp* a, std.zd* _Ptr, std.zd* b)
     {
         var item = _Ptr;
         var returnThis = false;
@@ -195,7 +195,7 @@ internal partial class Module1
             }
 
             *(long*)_Ptr = *(long*)b;
-            fvc((Settings.CEbusReferenceChannel*)((IntPtr)_Ptr + 8), (Settings.CEbusReferenceChannel*)((IntPtr)b + 8));
+            CopyEbusReferenceChannel((Settings.CEbusReferenceChannel*)((IntPtr)_Ptr + 8), (Settings.CEbusReferenceChannel*)((IntPtr)b + 8));
             returnThis = true;
         }
         finally
@@ -205,7 +205,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void pjd(std.aqq* a, std.zg* _Ptr, std.zg* b)
+    internal static unsafe void Construct(std.aqq* a, std.zg* _Ptr, std.zg* b)
     {
         var item = _Ptr;
         var returnThis = false;
@@ -218,7 +218,7 @@ internal partial class Module1
             }
 
             *(long*)_Ptr = *(long*)b;
-            fuv((Settings.CEbusAudioChannel*)((IntPtr)_Ptr + 8), (Settings.CEbusAudioChannel*)((IntPtr)b + 8));
+            CopyEbusAudioChannel((Settings.CEbusAudioChannel*)((IntPtr)_Ptr + 8), (Settings.CEbusAudioChannel*)((IntPtr)b + 8));
             returnThis = true;
         }
         finally
@@ -234,142 +234,142 @@ internal partial class Module1
     /// throws, a is left holding the new key.
     /// </summary>
     [SpecialName]
-    internal static unsafe std.xk* pjh(std.xk* a, std.xk* A_0)
+    internal static unsafe std.xk* Assign(std.xk* a, std.xk* A_0)
     {
         *(long*)a = *(long*)A_0;
-        ggp((Settings.CBFMic*)((IntPtr)a + 8), (Settings.CBFMic*)((IntPtr)A_0 + 8));
+        CopyBeamFormingMic((Settings.CBFMic*)((IntPtr)a + 8), (Settings.CBFMic*)((IntPtr)A_0 + 8));
         return a;
     }
 
     /// <summary>
-    /// pji through pjx follow pjh for each remaining part type. The class cast at offset 8 must be
+    /// Assign through Assign follow Assign for each remaining part type. The class cast at offset 8 must be
     /// the value type of that entry, otherwise the wrong copy routine runs over the memory.
     /// </summary>
     [SpecialName]
-    internal static unsafe std.xn* pji(std.xn* a, std.xn* A_0)
+    internal static unsafe std.xn* Assign(std.xn* a, std.xn* A_0)
     {
         *(long*)a = *(long*)A_0;
-        gcm((Settings.CVoipProxy*)((IntPtr)a + 8), (Settings.CVoipProxy*)((IntPtr)A_0 + 8));
+        Construct((Settings.CVoipProxy*)((IntPtr)a + 8), (Settings.CVoipProxy*)((IntPtr)A_0 + 8));
         return a;
     }
 
     [SpecialName]
-    internal static unsafe std.xq* pjj(std.xq* a, std.xq* A_0)
+    internal static unsafe std.xq* Assign(std.xq* a, std.xq* A_0)
     {
         *(long*)a = *(long*)A_0;
-        gad((Settings.CProcessingChannel*)((IntPtr)a + 8), (Settings.CProcessingChannel*)((IntPtr)A_0 + 8));
+        CopyProcessingChannel((Settings.CProcessingChannel*)((IntPtr)a + 8), (Settings.CProcessingChannel*)((IntPtr)A_0 + 8));
         return a;
     }
 
     [SpecialName]
-    internal static unsafe std.xt* pjk(std.xt* a, std.xt* A_0)
+    internal static unsafe std.xt* Assign(std.xt* a, std.xt* A_0)
     {
         *(long*)a = *(long*)A_0;
-        fzn((Settings.CPowerAmp*)((IntPtr)a + 8), (Settings.CPowerAmp*)((IntPtr)A_0 + 8));
+        CopyPowerAmp((Settings.CPowerAmp*)((IntPtr)a + 8), (Settings.CPowerAmp*)((IntPtr)A_0 + 8));
         return a;
     }
 
     [SpecialName]
-    internal static unsafe std.xw* pjl(std.xw* a, std.xw* A_0)
+    internal static unsafe std.xw* Assign(std.xw* a, std.xw* A_0)
     {
         *(long*)a = *(long*)A_0;
-        fyy((Settings.CPAVirtualReference*)((IntPtr)a + 8), (Settings.CPAVirtualReference*)((IntPtr)A_0 + 8));
+        CopyPaVirtualReference((Settings.CPAVirtualReference*)((IntPtr)a + 8), (Settings.CPAVirtualReference*)((IntPtr)A_0 + 8));
         return a;
     }
 
     [SpecialName]
-    internal static unsafe std.xz* pjm(std.xz* a, std.xz* A_0)
+    internal static unsafe std.xz* Assign(std.xz* a, std.xz* A_0)
     {
         *(long*)a = *(long*)A_0;
-        fyp((Settings.COutput*)((IntPtr)a + 8), (Settings.COutput*)((IntPtr)A_0 + 8));
+        CopyOutput((Settings.COutput*)((IntPtr)a + 8), (Settings.COutput*)((IntPtr)A_0 + 8));
         return a;
     }
 
     [SpecialName]
-    internal static unsafe std.yc* pjn(std.yc* a, std.yc* A_0)
+    internal static unsafe std.yc* Assign(std.yc* a, std.yc* A_0)
     {
         *(long*)a = *(long*)A_0;
-        fyg((Settings.CMultiChannel*)((IntPtr)a + 8), (Settings.CMultiChannel*)((IntPtr)A_0 + 8));
+        Construct((Settings.CMultiChannel*)((IntPtr)a + 8), (Settings.CMultiChannel*)((IntPtr)A_0 + 8));
         return a;
     }
 
     [SpecialName]
-    internal static unsafe std.yf* pjo(std.yf* a, std.yf* A_0)
+    internal static unsafe std.yf* Assign(std.yf* a, std.yf* A_0)
     {
         *(long*)a = *(long*)A_0;
-        fxy((Settings.CMicrophone*)((IntPtr)a + 8), (Settings.CMicrophone*)((IntPtr)A_0 + 8));
+        CopyMicrophone((Settings.CMicrophone*)((IntPtr)a + 8), (Settings.CMicrophone*)((IntPtr)A_0 + 8));
         return a;
     }
 
     [SpecialName]
-    internal static unsafe std.yi* pjp(std.yi* a, std.yi* A_0)
+    internal static unsafe std.yi* Assign(std.yi* a, std.yi* A_0)
     {
         *(long*)a = *(long*)A_0;
-        fwi((Settings.CGatingGroup*)((IntPtr)a + 8), (Settings.CGatingGroup*)((IntPtr)A_0 + 8));
+        CopyGatingGroup((Settings.CGatingGroup*)((IntPtr)a + 8), (Settings.CGatingGroup*)((IntPtr)A_0 + 8));
         return a;
     }
 
     [SpecialName]
-    internal static unsafe std.yl* pjq(std.yl* a, std.yl* A_0)
+    internal static unsafe std.yl* Assign(std.yl* a, std.yl* A_0)
     {
         *(long*)a = *(long*)A_0;
-        fvs((Settings.CFader*)((IntPtr)a + 8), (Settings.CFader*)((IntPtr)A_0 + 8));
+        CopyFader((Settings.CFader*)((IntPtr)a + 8), (Settings.CFader*)((IntPtr)A_0 + 8));
         return a;
     }
 
     [SpecialName]
-    internal static unsafe std.yo* pjr(std.yo* a, std.yo* A_0)
+    internal static unsafe std.yo* Assign(std.yo* a, std.yo* A_0)
     {
         *(long*)a = *(long*)A_0;
-        gdv((Settings.CVirtualReference*)((IntPtr)a + 8), (Settings.CVirtualReference*)((IntPtr)A_0 + 8));
+        CopyVirtualReference((Settings.CVirtualReference*)((IntPtr)a + 8), (Settings.CVirtualReference*)((IntPtr)A_0 + 8));
         return a;
     }
 
     [SpecialName]
-    internal static unsafe std.yr* pjs(std.yr* a, std.yr* A_0)
+    internal static unsafe std.yr* Assign(std.yr* a, std.yr* A_0)
     {
         *(long*)a = *(long*)A_0;
-        gdi((Settings.CTimedEvent*)((IntPtr)a + 8), (Settings.CTimedEvent*)((IntPtr)A_0 + 8));
+        Construct((Settings.CTimedEvent*)((IntPtr)a + 8), (Settings.CTimedEvent*)((IntPtr)A_0 + 8));
         return a;
     }
 
     [SpecialName]
-    internal static unsafe std.yu* pjt(std.yu* a, std.yu* A_0)
+    internal static unsafe std.yu* Assign(std.yu* a, std.yu* A_0)
     {
         *(long*)a = *(long*)A_0;
-        fzv((Settings.CPreset*)((IntPtr)a + 8), (Settings.CPreset*)((IntPtr)A_0 + 8));
+        CopyPreset((Settings.CPreset*)((IntPtr)a + 8), (Settings.CPreset*)((IntPtr)A_0 + 8));
         return a;
     }
 
     [SpecialName]
-    internal static unsafe std.yx* pju(std.yx* a, std.yx* A_0)
+    internal static unsafe std.yx* Assign(std.yx* a, std.yx* A_0)
     {
         *(long*)a = *(long*)A_0;
-        fwz((Settings.CMacro*)((IntPtr)a + 8), (Settings.CMacro*)((IntPtr)A_0 + 8));
+        CopyMacro((Settings.CMacro*)((IntPtr)a + 8), (Settings.CMacro*)((IntPtr)A_0 + 8));
         return a;
     }
 
     [SpecialName]
-    internal static unsafe std.za* pjv(std.za* a, std.za* A_0)
+    internal static unsafe std.za* Assign(std.za* a, std.za* A_0)
     {
         *(long*)a = *(long*)A_0;
-        fwq((Settings.CLineInput*)((IntPtr)a + 8), (Settings.CLineInput*)((IntPtr)A_0 + 8));
+        CopyLineInput((Settings.CLineInput*)((IntPtr)a + 8), (Settings.CLineInput*)((IntPtr)A_0 + 8));
         return a;
     }
 
     [SpecialName]
-    internal static unsafe std.zd* pjw(std.zd* a, std.zd* A_0)
+    internal static unsafe std.zd* Assign(std.zd* a, std.zd* A_0)
     {
         *(long*)a = *(long*)A_0;
-        fvc((Settings.CEbusReferenceChannel*)((IntPtr)a + 8), (Settings.CEbusReferenceChannel*)((IntPtr)A_0 + 8));
+        CopyEbusReferenceChannel((Settings.CEbusReferenceChannel*)((IntPtr)a + 8), (Settings.CEbusReferenceChannel*)((IntPtr)A_0 + 8));
         return a;
     }
 
     [SpecialName]
-    internal static unsafe std.zg* pjx(std.zg* a, std.zg* A_0)
+    internal static unsafe std.zg* Assign(std.zg* a, std.zg* A_0)
     {
         *(long*)a = *(long*)A_0;
-        fuv((Settings.CEbusAudioChannel*)((IntPtr)a + 8), (Settings.CEbusAudioChannel*)((IntPtr)A_0 + 8));
+        CopyEbusAudioChannel((Settings.CEbusAudioChannel*)((IntPtr)a + 8), (Settings.CEbusAudioChannel*)((IntPtr)A_0 + 8));
         return a;
     }
 
@@ -379,286 +379,286 @@ internal partial class Module1
     /// key is read through that address. The value is not copied from anything in _Val2; it is
     /// built fresh with only its type id.
     /// </summary>
-    internal static unsafe std.vw* pjy(std.vw* a, std.piecewise_construct_t __unnamed000, std.atw* _Val1,
+    internal static unsafe std.vw* PiecewiseConstruct(std.vw* a, std.piecewise_construct_t __unnamed000, std.atw* _Val1,
         std.es* _Val2)
     {
         *(long*)a = *(long*)*(int*)_Val1;
         // The unit value starts 8 bytes in, directly after the 8-byte key; every entry type in
         // this file uses the same split.
         var unit = (Settings.CUnit_CT8000*)((IntPtr)a + 8);
-        // mfi receives the unit through its CUnit base together with the id that matches the class
+        // Construct receives the unit through its CUnit base together with the id that matches the class
         // cast on the line above. Every unit builder pairs exactly one class with one ETypeId, so
         // adding a unit family means changing both together. A mismatched pair would tag the
         // record with another family's id.
-        mfi((Settings.CUnit*)unit, fw.ETypeId.UnitTypeUCC_CT8000);
+        Construct((Settings.CUnit*)unit, fw.ETypeId.UnitTypeUCC_CT8000);
         return a;
     }
 
     /// <summary>
-    /// Same as pjy for network-audio units. pjz through pkk differ from it only in the unit class
-    /// and the type id passed to mfi.
+    /// Same as PiecewiseConstruct for network-audio units. PiecewiseConstruct through PiecewiseConstruct differ from it only in the unit class
+    /// and the type id passed to Construct.
     /// </summary>
-    internal static unsafe std.vz* pjz(std.vz* a, std.piecewise_construct_t __unnamed000, std.atw* _Val1,
+    internal static unsafe std.vz* PiecewiseConstruct(std.vz* a, std.piecewise_construct_t __unnamed000, std.atw* _Val1,
         std.es* _Val2)
     {
         *(long*)a = *(long*)*(int*)_Val1;
         var unit = (Settings.CUnit_Dante*)((IntPtr)a + 8);
-        mfi((Settings.CUnit*)unit, fw.ETypeId.UnitTypeUccDante);
+        Construct((Settings.CUnit*)unit, fw.ETypeId.UnitTypeUccDante);
         return a;
     }
 
-    internal static unsafe std.wc* pka(std.wc* a, std.piecewise_construct_t __unnamed000, std.atw* _Val1,
+    internal static unsafe std.wc* PiecewiseConstruct(std.wc* a, std.piecewise_construct_t __unnamed000, std.atw* _Val1,
         std.es* _Val2)
     {
         *(long*)a = *(long*)*(int*)_Val1;
         var unit = (Settings.CUnit_CobraNet*)((IntPtr)a + 8);
-        mfi((Settings.CUnit*)unit, fw.ETypeId.UnitTypeUCC_CobraNet);
+        Construct((Settings.CUnit*)unit, fw.ETypeId.UnitTypeUCC_CobraNet);
         return a;
     }
 
-    internal static unsafe std.wf* pkb(std.wf* a, std.piecewise_construct_t __unnamed000, std.atw* _Val1,
+    internal static unsafe std.wf* PiecewiseConstruct(std.wf* a, std.piecewise_construct_t __unnamed000, std.atw* _Val1,
         std.es* _Val2)
     {
         *(long*)a = *(long*)*(int*)_Val1;
         var unit = (Settings.CUnit_BeamFormer*)((IntPtr)a + 8);
-        mfi((Settings.CUnit*)unit, fw.ETypeId.UnitTypeUCC_BeamFormer);
+        Construct((Settings.CUnit*)unit, fw.ETypeId.UnitTypeUCC_BeamFormer);
         return a;
     }
 
-    internal static unsafe std.wi* pkc(std.wi* a, std.piecewise_construct_t __unnamed000, std.atw* _Val1,
+    internal static unsafe std.wi* PiecewiseConstruct(std.wi* a, std.piecewise_construct_t __unnamed000, std.atw* _Val1,
         std.es* _Val2)
     {
         *(long*)a = *(long*)*(int*)_Val1;
         var unit = (Settings.CUnit_VH20*)((IntPtr)a + 8);
-        mfi((Settings.CUnit*)unit, fw.ETypeId.UnitTypeCCM_VH20);
+        Construct((Settings.CUnit*)unit, fw.ETypeId.UnitTypeCCM_VH20);
         return a;
     }
 
-    internal static unsafe std.wl* pkd(std.wl* a, std.piecewise_construct_t __unnamed000, std.atw* _Val1,
+    internal static unsafe std.wl* PiecewiseConstruct(std.wl* a, std.piecewise_construct_t __unnamed000, std.atw* _Val1,
         std.es* _Val2)
     {
         *(long*)a = *(long*)*(int*)_Val1;
         var unit = (Settings.CUnit_TH20*)((IntPtr)a + 8);
-        mfi((Settings.CUnit*)unit, fw.ETypeId.UnitTypeCCM_TH20);
+        Construct((Settings.CUnit*)unit, fw.ETypeId.UnitTypeCCM_TH20);
         return a;
     }
 
-    internal static unsafe std.wo* pke(std.wo* a, std.piecewise_construct_t __unnamed000, std.atw* _Val1,
+    internal static unsafe std.wo* PiecewiseConstruct(std.wo* a, std.piecewise_construct_t __unnamed000, std.atw* _Val1,
         std.es* _Val2)
     {
         *(long*)a = *(long*)*(int*)_Val1;
         var unit = (Settings.CUnit_SR1212A*)((IntPtr)a + 8);
-        mfi((Settings.CUnit*)unit, fw.ETypeId.UnitTypeCCS_SR1212_A);
+        Construct((Settings.CUnit*)unit, fw.ETypeId.UnitTypeCCS_SR1212_A);
         return a;
     }
 
-    internal static unsafe std.wr* pkf(std.wr* a, std.piecewise_construct_t __unnamed000, std.atw* _Val1,
+    internal static unsafe std.wr* PiecewiseConstruct(std.wr* a, std.piecewise_construct_t __unnamed000, std.atw* _Val1,
         std.es* _Val2)
     {
         *(long*)a = *(long*)*(int*)_Val1;
         var unit = (Settings.CUnit_SR1212*)((IntPtr)a + 8);
-        mfi((Settings.CUnit*)unit, fw.ETypeId.UnitTypeCCS_SR1212);
+        Construct((Settings.CUnit*)unit, fw.ETypeId.UnitTypeCCS_SR1212);
         return a;
     }
 
-    internal static unsafe std.wu* pkg(std.wu* a, std.piecewise_construct_t __unnamed000, std.atw* _Val1,
+    internal static unsafe std.wu* PiecewiseConstruct(std.wu* a, std.piecewise_construct_t __unnamed000, std.atw* _Val1,
         std.es* _Val2)
     {
         *(long*)a = *(long*)*(int*)_Val1;
         var unit = (Settings.CUnit_8i*)((IntPtr)a + 8);
-        mfi((Settings.CUnit*)unit, fw.ETypeId.UnitType8i);
+        Construct((Settings.CUnit*)unit, fw.ETypeId.UnitType8i);
         return a;
     }
 
-    internal static unsafe std.wx* pkh(std.wx* a, std.piecewise_construct_t __unnamed000, std.atw* _Val1,
+    internal static unsafe std.wx* PiecewiseConstruct(std.wx* a, std.piecewise_construct_t __unnamed000, std.atw* _Val1,
         std.es* _Val2)
     {
         *(long*)a = *(long*)*(int*)_Val1;
         var unit = (Settings.CUnit_880TA*)((IntPtr)a + 8);
-        mfi((Settings.CUnit*)unit, fw.ETypeId.UnitType880_TA);
+        Construct((Settings.CUnit*)unit, fw.ETypeId.UnitType880_TA);
         return a;
     }
 
-    internal static unsafe std.xa* pki(std.xa* a, std.piecewise_construct_t __unnamed000, std.atw* _Val1,
+    internal static unsafe std.xa* PiecewiseConstruct(std.xa* a, std.piecewise_construct_t __unnamed000, std.atw* _Val1,
         std.es* _Val2)
     {
         *(long*)a = *(long*)*(int*)_Val1;
         var unit = (Settings.CUnit_880T*)((IntPtr)a + 8);
-        mfi((Settings.CUnit*)unit, fw.ETypeId.UnitType880T);
+        Construct((Settings.CUnit*)unit, fw.ETypeId.UnitType880T);
         return a;
     }
 
-    internal static unsafe std.xd* pkj(std.xd* a, std.piecewise_construct_t __unnamed000, std.atw* _Val1,
+    internal static unsafe std.xd* PiecewiseConstruct(std.xd* a, std.piecewise_construct_t __unnamed000, std.atw* _Val1,
         std.es* _Val2)
     {
         *(long*)a = *(long*)*(int*)_Val1;
         var unit = (Settings.CUnit_880*)((IntPtr)a + 8);
-        mfi((Settings.CUnit*)unit, fw.ETypeId.UnitType880);
+        Construct((Settings.CUnit*)unit, fw.ETypeId.UnitType880);
         return a;
     }
 
-    internal static unsafe std.xg* pkk(std.xg* a, std.piecewise_construct_t __unnamed000, std.atw* _Val1,
+    internal static unsafe std.xg* PiecewiseConstruct(std.xg* a, std.piecewise_construct_t __unnamed000, std.atw* _Val1,
         std.es* _Val2)
     {
         *(long*)a = *(long*)*(int*)_Val1;
         var unit = (Settings.CUnit_840T*)((IntPtr)a + 8);
-        mfi((Settings.CUnit*)unit, fw.ETypeId.UnitType840T);
+        Construct((Settings.CUnit*)unit, fw.ETypeId.UnitType840T);
         return a;
     }
 
-    internal static unsafe std.xk* pkl(std.xk* a, std.piecewise_construct_t __unnamed000, std.atw* _Val1,
+    internal static unsafe std.xk* PiecewiseConstruct(std.xk* a, std.piecewise_construct_t __unnamed000, std.atw* _Val1,
         std.es* _Val2)
     {
         *(long*)a = *(long*)*(int*)_Val1;
         // Parts are created with UnitTypeUnknown and 0 instead of values taken from the caller.
         // Nothing in the tuples besides the key reaches the value.
-        ggo((Settings.CBFMic*)((IntPtr)a + 8), fw.ETypeId.UnitTypeUnknown, 0);
+        Construct((Settings.CBFMic*)((IntPtr)a + 8), fw.ETypeId.UnitTypeUnknown, 0);
         return a;
     }
 
-    internal static unsafe std.yo* pkm(std.yo* a, std.piecewise_construct_t __unnamed000, std.atw* _Val1,
+    internal static unsafe std.yo* PiecewiseConstruct(std.yo* a, std.piecewise_construct_t __unnamed000, std.atw* _Val1,
         std.es* _Val2)
     {
         *(long*)a = *(long*)*(int*)_Val1;
-        gdu((Settings.CVirtualReference*)((IntPtr)a + 8), fw.ETypeId.UnitTypeUnknown, 0);
+        Construct((Settings.CVirtualReference*)((IntPtr)a + 8), fw.ETypeId.UnitTypeUnknown, 0);
         return a;
     }
 
-    internal static unsafe std.yr* pkn(std.yr* a, std.piecewise_construct_t __unnamed000, std.atw* _Val1,
+    internal static unsafe std.yr* PiecewiseConstruct(std.yr* a, std.piecewise_construct_t __unnamed000, std.atw* _Val1,
         std.es* _Val2)
     {
         *(long*)a = *(long*)*(int*)_Val1;
         // Timed events are built with no arguments beyond their storage. VoIP proxies, presets,
         // macros and filters are built the same way below.
-        gdi((Settings.CTimedEvent*)((IntPtr)a + 8));
+        Construct((Settings.CTimedEvent*)((IntPtr)a + 8));
         return a;
     }
 
-    internal static unsafe std.xn* pko(std.xn* a, std.piecewise_construct_t __unnamed000, std.atw* _Val1,
+    internal static unsafe std.xn* PiecewiseConstruct(std.xn* a, std.piecewise_construct_t __unnamed000, std.atw* _Val1,
         std.es* _Val2)
     {
         *(long*)a = *(long*)*(int*)_Val1;
-        gcm((Settings.CVoipProxy*)((IntPtr)a + 8));
+        Construct((Settings.CVoipProxy*)((IntPtr)a + 8));
         return a;
     }
 
-    internal static unsafe std.xq* pkp(std.xq* a, std.piecewise_construct_t __unnamed000, std.atw* _Val1,
+    internal static unsafe std.xq* PiecewiseConstruct(std.xq* a, std.piecewise_construct_t __unnamed000, std.atw* _Val1,
         std.es* _Val2)
     {
         *(long*)a = *(long*)*(int*)_Val1;
         // Processing channels get a single 0 and no type id. Line inputs, gating groups, faders
         // and network audio channels are built the same way below.
-        gac((Settings.CProcessingChannel*)((IntPtr)a + 8), 0);
+        Construct((Settings.CProcessingChannel*)((IntPtr)a + 8), 0);
         return a;
     }
 
-    internal static unsafe std.yu* pkq(std.yu* a, std.piecewise_construct_t __unnamed000, std.atw* _Val1,
+    internal static unsafe std.yu* PiecewiseConstruct(std.yu* a, std.piecewise_construct_t __unnamed000, std.atw* _Val1,
         std.es* _Val2)
     {
         *(long*)a = *(long*)*(int*)_Val1;
-        fzu((Settings.CPreset*)((IntPtr)a + 8));
+        Construct((Settings.CPreset*)((IntPtr)a + 8));
         return a;
     }
 
-    internal static unsafe std.xt* pkr(std.xt* a, std.piecewise_construct_t __unnamed000, std.atw* _Val1,
+    internal static unsafe std.xt* PiecewiseConstruct(std.xt* a, std.piecewise_construct_t __unnamed000, std.atw* _Val1,
         std.es* _Val2)
     {
         *(long*)a = *(long*)*(int*)_Val1;
-        fzm((Settings.CPowerAmp*)((IntPtr)a + 8), fw.ETypeId.UnitTypeUnknown, 0);
+        Construct((Settings.CPowerAmp*)((IntPtr)a + 8), fw.ETypeId.UnitTypeUnknown, 0);
         return a;
     }
 
-    internal static unsafe std.xw* pks(std.xw* a, std.piecewise_construct_t __unnamed000, std.atw* _Val1,
+    internal static unsafe std.xw* PiecewiseConstruct(std.xw* a, std.piecewise_construct_t __unnamed000, std.atw* _Val1,
         std.es* _Val2)
     {
         *(long*)a = *(long*)*(int*)_Val1;
-        fyw((Settings.CPAVirtualReference*)((IntPtr)a + 8), fw.ETypeId.UnitTypeUnknown, 0);
+        Construct((Settings.CPAVirtualReference*)((IntPtr)a + 8), fw.ETypeId.UnitTypeUnknown, 0);
         return a;
     }
 
-    internal static unsafe std.xz* pkt(std.xz* a, std.piecewise_construct_t __unnamed000, std.atw* _Val1,
+    internal static unsafe std.xz* PiecewiseConstruct(std.xz* a, std.piecewise_construct_t __unnamed000, std.atw* _Val1,
         std.es* _Val2)
     {
         *(long*)a = *(long*)*(int*)_Val1;
-        fyo((Settings.COutput*)((IntPtr)a + 8), fw.ETypeId.UnitTypeUnknown, 0);
+        Construct((Settings.COutput*)((IntPtr)a + 8), fw.ETypeId.UnitTypeUnknown, 0);
         return a;
     }
 
-    internal static unsafe std.yc* pku(std.yc* a, std.piecewise_construct_t __unnamed000, std.atw* _Val1,
+    internal static unsafe std.yc* PiecewiseConstruct(std.yc* a, std.piecewise_construct_t __unnamed000, std.atw* _Val1,
         std.es* _Val2)
     {
         *(long*)a = *(long*)*(int*)_Val1;
         // Multichannel entries take only the type id, with no second argument.
-        fyg((Settings.CMultiChannel*)((IntPtr)a + 8), fw.ETypeId.UnitTypeUnknown);
+        Construct((Settings.CMultiChannel*)((IntPtr)a + 8), fw.ETypeId.UnitTypeUnknown);
         return a;
     }
 
-    internal static unsafe std.yf* pkv(std.yf* a, std.piecewise_construct_t __unnamed000, std.atw* _Val1,
+    internal static unsafe std.yf* PiecewiseConstruct(std.yf* a, std.piecewise_construct_t __unnamed000, std.atw* _Val1,
         std.es* _Val2)
     {
         *(long*)a = *(long*)*(int*)_Val1;
-        fxx((Settings.CMicrophone*)((IntPtr)a + 8), fw.ETypeId.UnitTypeUnknown, 0);
+        Construct((Settings.CMicrophone*)((IntPtr)a + 8), fw.ETypeId.UnitTypeUnknown, 0);
         return a;
     }
 
-    internal static unsafe std.yx* pkw(std.yx* a, std.piecewise_construct_t __unnamed000, std.atw* _Val1,
+    internal static unsafe std.yx* PiecewiseConstruct(std.yx* a, std.piecewise_construct_t __unnamed000, std.atw* _Val1,
         std.es* _Val2)
     {
         *(long*)a = *(long*)*(int*)_Val1;
-        fwx((Settings.CMacro*)((IntPtr)a + 8));
+        Construct((Settings.CMacro*)((IntPtr)a + 8));
         return a;
     }
 
-    internal static unsafe std.za* pkx(std.za* a, std.piecewise_construct_t __unnamed000, std.atw* _Val1,
+    internal static unsafe std.za* PiecewiseConstruct(std.za* a, std.piecewise_construct_t __unnamed000, std.atw* _Val1,
         std.es* _Val2)
     {
         *(long*)a = *(long*)*(int*)_Val1;
-        fwp((Settings.CLineInput*)((IntPtr)a + 8), 0);
+        Construct((Settings.CLineInput*)((IntPtr)a + 8), 0);
         return a;
     }
 
-    internal static unsafe std.yi* pky(std.yi* a, std.piecewise_construct_t __unnamed000, std.atw* _Val1,
+    internal static unsafe std.yi* PiecewiseConstruct(std.yi* a, std.piecewise_construct_t __unnamed000, std.atw* _Val1,
         std.es* _Val2)
     {
         *(long*)a = *(long*)*(int*)_Val1;
-        fwh((Settings.CGatingGroup*)((IntPtr)a + 8), 0);
+        Construct((Settings.CGatingGroup*)((IntPtr)a + 8), 0);
         return a;
     }
 
-    internal static unsafe std.yl* pkz(std.yl* a, std.piecewise_construct_t __unnamed000, std.atw* _Val1,
+    internal static unsafe std.yl* PiecewiseConstruct(std.yl* a, std.piecewise_construct_t __unnamed000, std.atw* _Val1,
         std.es* _Val2)
     {
         *(long*)a = *(long*)*(int*)_Val1;
-        fvr((Settings.CFader*)((IntPtr)a + 8), 0);
+        Construct((Settings.CFader*)((IntPtr)a + 8), 0);
         return a;
     }
 
-    internal static unsafe std.zd* pla(std.zd* a, std.piecewise_construct_t __unnamed000, std.atw* _Val1,
+    internal static unsafe std.zd* PiecewiseConstruct(std.zd* a, std.piecewise_construct_t __unnamed000, std.atw* _Val1,
         std.es* _Val2)
     {
         *(long*)a = *(long*)*(int*)_Val1;
         // Reference channels take the same UnitTypeUnknown and 0 pair as the other unit-bound
         // parts.
-        fvb((Settings.CEbusReferenceChannel*)((IntPtr)a + 8), fw.ETypeId.UnitTypeUnknown, 0);
+        Construct((Settings.CEbusReferenceChannel*)((IntPtr)a + 8), fw.ETypeId.UnitTypeUnknown, 0);
         return a;
     }
 
-    internal static unsafe std.zg* plb(std.zg* a, std.piecewise_construct_t __unnamed000, std.atw* _Val1,
+    internal static unsafe std.zg* PiecewiseConstruct(std.zg* a, std.piecewise_construct_t __unnamed000, std.atw* _Val1,
         std.es* _Val2)
     {
         *(long*)a = *(long*)*(int*)_Val1;
-        fut((Settings.CEbusAudioChannel*)((IntPtr)a + 8), 0);
+        Construct((Settings.CEbusAudioChannel*)((IntPtr)a + 8), 0);
         return a;
     }
 
     /// <summary>
-    /// Builds a zo entry by passing the key and value tuples on to pmn together with
-    /// default-constructed uv and uu tag values. pmn does the construction; this method only
+    /// Builds a zo entry by passing the key and value tuples on to PiecewiseConstructIndexed together with
+    /// default-constructed uv and uu tag values. PiecewiseConstructIndexed does the construction; this method only
     /// returns a.
     /// </summary>
-    internal static unsafe std.zo* ple(std.zo* a, std.piecewise_construct_t __unnamed000, std.atz* _Val1, std.es* _Val2)
+    internal static unsafe std.zo* PiecewiseConstruct(std.zo* a, std.piecewise_construct_t __unnamed000, std.atz* _Val1, std.es* _Val2)
     {
-        pmn(a, _Val1, _Val2, default(std.uv), default(std.uu));
+        PiecewiseConstructIndexed(a, _Val1, _Val2, default(std.uv), default(std.uu));
         return a;
     }
 
@@ -666,193 +666,193 @@ internal partial class Module1
     /// Filter entries copy the key the same way as the other builders, then build the filter value
     /// with no arguments.
     /// </summary>
-    internal static unsafe std.aas* plg(std.aas* a, std.piecewise_construct_t __unnamed000, std.atw* _Val1, std.es* _Val2)
+    internal static unsafe std.aas* PiecewiseConstruct(std.aas* a, std.piecewise_construct_t __unnamed000, std.atw* _Val1, std.es* _Val2)
     {
         *(long*)a = *(long*)*(int*)_Val1;
-        fvz((Settings.CFilter*)((IntPtr)a + 8));
+        Construct((Settings.CFilter*)((IntPtr)a + 8));
         return a;
     }
 
     /// <summary>
-    /// Overload of the piecewise builders that also receives uv and uu tag values. plh through pmd
-    /// build the same key and value as pjy through pku for the same entry type, so a change to one
+    /// Overload of the piecewise builders that also receives uv and uu tag values. PiecewiseConstructIndexed through PiecewiseConstructIndexed
+    /// build the same key and value as PiecewiseConstruct through PiecewiseConstruct for the same entry type, so a change to one
     /// builder needs the same change in its twin.
     /// </summary>
-    internal static unsafe std.vw* plh(std.vw* a, std.atw* _Val1, std.es* _Val2, std.uv __unnamed002, std.uu __unnamed003)
+    internal static unsafe std.vw* PiecewiseConstructIndexed(std.vw* a, std.atw* _Val1, std.es* _Val2, std.uv __unnamed002, std.uu __unnamed003)
     {
         *(long*)a = *(long*)*(int*)_Val1;
         var unit = (Settings.CUnit_CT8000*)((IntPtr)a + 8);
-        mfi((Settings.CUnit*)unit, fw.ETypeId.UnitTypeUCC_CT8000);
+        Construct((Settings.CUnit*)unit, fw.ETypeId.UnitTypeUCC_CT8000);
         return a;
     }
 
-    internal static unsafe std.vz* pli(std.vz* a, std.atw* _Val1, std.es* _Val2, std.uv __unnamed002, std.uu __unnamed003)
+    internal static unsafe std.vz* PiecewiseConstructIndexed(std.vz* a, std.atw* _Val1, std.es* _Val2, std.uv __unnamed002, std.uu __unnamed003)
     {
         *(long*)a = *(long*)*(int*)_Val1;
         var unit = (Settings.CUnit_Dante*)((IntPtr)a + 8);
-        mfi((Settings.CUnit*)unit, fw.ETypeId.UnitTypeUccDante);
+        Construct((Settings.CUnit*)unit, fw.ETypeId.UnitTypeUccDante);
         return a;
     }
 
-    internal static unsafe std.wc* plj(std.wc* a, std.atw* _Val1, std.es* _Val2, std.uv __unnamed002, std.uu __unnamed003)
+    internal static unsafe std.wc* PiecewiseConstructIndexed(std.wc* a, std.atw* _Val1, std.es* _Val2, std.uv __unnamed002, std.uu __unnamed003)
     {
         *(long*)a = *(long*)*(int*)_Val1;
         var unit = (Settings.CUnit_CobraNet*)((IntPtr)a + 8);
-        mfi((Settings.CUnit*)unit, fw.ETypeId.UnitTypeUCC_CobraNet);
+        Construct((Settings.CUnit*)unit, fw.ETypeId.UnitTypeUCC_CobraNet);
         return a;
     }
 
-    internal static unsafe std.wf* plk(std.wf* a, std.atw* _Val1, std.es* _Val2, std.uv __unnamed002, std.uu __unnamed003)
+    internal static unsafe std.wf* PiecewiseConstructIndexed(std.wf* a, std.atw* _Val1, std.es* _Val2, std.uv __unnamed002, std.uu __unnamed003)
     {
         *(long*)a = *(long*)*(int*)_Val1;
         var unit = (Settings.CUnit_BeamFormer*)((IntPtr)a + 8);
-        mfi((Settings.CUnit*)unit, fw.ETypeId.UnitTypeUCC_BeamFormer);
+        Construct((Settings.CUnit*)unit, fw.ETypeId.UnitTypeUCC_BeamFormer);
         return a;
     }
 
-    internal static unsafe std.wi* pll(std.wi* a, std.atw* _Val1, std.es* _Val2, std.uv __unnamed002, std.uu __unnamed003)
+    internal static unsafe std.wi* PiecewiseConstructIndexed(std.wi* a, std.atw* _Val1, std.es* _Val2, std.uv __unnamed002, std.uu __unnamed003)
     {
         *(long*)a = *(long*)*(int*)_Val1;
         var unit = (Settings.CUnit_VH20*)((IntPtr)a + 8);
-        mfi((Settings.CUnit*)unit, fw.ETypeId.UnitTypeCCM_VH20);
+        Construct((Settings.CUnit*)unit, fw.ETypeId.UnitTypeCCM_VH20);
         return a;
     }
 
-    internal static unsafe std.wl* plm(std.wl* a, std.atw* _Val1, std.es* _Val2, std.uv __unnamed002, std.uu __unnamed003)
+    internal static unsafe std.wl* PiecewiseConstructIndexed(std.wl* a, std.atw* _Val1, std.es* _Val2, std.uv __unnamed002, std.uu __unnamed003)
     {
         *(long*)a = *(long*)*(int*)_Val1;
         var unit = (Settings.CUnit_TH20*)((IntPtr)a + 8);
-        mfi((Settings.CUnit*)unit, fw.ETypeId.UnitTypeCCM_TH20);
+        Construct((Settings.CUnit*)unit, fw.ETypeId.UnitTypeCCM_TH20);
         return a;
     }
 
-    internal static unsafe std.wo* pln(std.wo* a, std.atw* _Val1, std.es* _Val2, std.uv __unnamed002, std.uu __unnamed003)
+    internal static unsafe std.wo* PiecewiseConstructIndexed(std.wo* a, std.atw* _Val1, std.es* _Val2, std.uv __unnamed002, std.uu __unnamed003)
     {
         *(long*)a = *(long*)*(int*)_Val1;
         var unit = (Settings.CUnit_SR1212A*)((IntPtr)a + 8);
-        mfi((Settings.CUnit*)unit, fw.ETypeId.UnitTypeCCS_SR1212_A);
+        Construct((Settings.CUnit*)unit, fw.ETypeId.UnitTypeCCS_SR1212_A);
         return a;
     }
 
-    internal static unsafe std.wr* plo(std.wr* a, std.atw* _Val1, std.es* _Val2, std.uv __unnamed002, std.uu __unnamed003)
+    internal static unsafe std.wr* PiecewiseConstructIndexed(std.wr* a, std.atw* _Val1, std.es* _Val2, std.uv __unnamed002, std.uu __unnamed003)
     {
         *(long*)a = *(long*)*(int*)_Val1;
         var unit = (Settings.CUnit_SR1212*)((IntPtr)a + 8);
-        mfi((Settings.CUnit*)unit, fw.ETypeId.UnitTypeCCS_SR1212);
+        Construct((Settings.CUnit*)unit, fw.ETypeId.UnitTypeCCS_SR1212);
         return a;
     }
 
-    internal static unsafe std.wu* plp(std.wu* a, std.atw* _Val1, std.es* _Val2, std.uv __unnamed002, std.uu __unnamed003)
+    internal static unsafe std.wu* PiecewiseConstructIndexed(std.wu* a, std.atw* _Val1, std.es* _Val2, std.uv __unnamed002, std.uu __unnamed003)
     {
         *(long*)a = *(long*)*(int*)_Val1;
         var unit = (Settings.CUnit_8i*)((IntPtr)a + 8);
-        mfi((Settings.CUnit*)unit, fw.ETypeId.UnitType8i);
+        Construct((Settings.CUnit*)unit, fw.ETypeId.UnitType8i);
         return a;
     }
 
-    internal static unsafe std.wx* plq(std.wx* a, std.atw* _Val1, std.es* _Val2, std.uv __unnamed002, std.uu __unnamed003)
+    internal static unsafe std.wx* PiecewiseConstructIndexed(std.wx* a, std.atw* _Val1, std.es* _Val2, std.uv __unnamed002, std.uu __unnamed003)
     {
         *(long*)a = *(long*)*(int*)_Val1;
         var unit = (Settings.CUnit_880TA*)((IntPtr)a + 8);
-        mfi((Settings.CUnit*)unit, fw.ETypeId.UnitType880_TA);
+        Construct((Settings.CUnit*)unit, fw.ETypeId.UnitType880_TA);
         return a;
     }
 
-    internal static unsafe std.xa* plr(std.xa* a, std.atw* _Val1, std.es* _Val2, std.uv __unnamed002, std.uu __unnamed003)
+    internal static unsafe std.xa* PiecewiseConstructIndexed(std.xa* a, std.atw* _Val1, std.es* _Val2, std.uv __unnamed002, std.uu __unnamed003)
     {
         *(long*)a = *(long*)*(int*)_Val1;
         var unit = (Settings.CUnit_880T*)((IntPtr)a + 8);
-        mfi((Settings.CUnit*)unit, fw.ETypeId.UnitType880T);
+        Construct((Settings.CUnit*)unit, fw.ETypeId.UnitType880T);
         return a;
     }
 
-    internal static unsafe std.xd* pls(std.xd* a, std.atw* _Val1, std.es* _Val2, std.uv __unnamed002, std.uu __unnamed003)
+    internal static unsafe std.xd* PiecewiseConstructIndexed(std.xd* a, std.atw* _Val1, std.es* _Val2, std.uv __unnamed002, std.uu __unnamed003)
     {
         *(long*)a = *(long*)*(int*)_Val1;
         var unit = (Settings.CUnit_880*)((IntPtr)a + 8);
-        mfi((Settings.CUnit*)unit, fw.ETypeId.UnitType880);
+        Construct((Settings.CUnit*)unit, fw.ETypeId.UnitType880);
         return a;
     }
 
-    internal static unsafe std.xg* plt(std.xg* a, std.atw* _Val1, std.es* _Val2, std.uv __unnamed002, std.uu __unnamed003)
+    internal static unsafe std.xg* PiecewiseConstructIndexed(std.xg* a, std.atw* _Val1, std.es* _Val2, std.uv __unnamed002, std.uu __unnamed003)
     {
         *(long*)a = *(long*)*(int*)_Val1;
         var unit = (Settings.CUnit_840T*)((IntPtr)a + 8);
-        mfi((Settings.CUnit*)unit, fw.ETypeId.UnitType840T);
+        Construct((Settings.CUnit*)unit, fw.ETypeId.UnitType840T);
         return a;
     }
 
     /// <summary>
-    /// plu onward mirror pkl onward: the same part classes with the same UnitTypeUnknown and 0
+    /// PiecewiseConstructIndexed onward mirror PiecewiseConstruct onward: the same part classes with the same UnitTypeUnknown and 0
     /// defaults.
     /// </summary>
-    internal static unsafe std.xk* plu(std.xk* a, std.atw* _Val1, std.es* _Val2, std.uv __unnamed002, std.uu __unnamed003)
+    internal static unsafe std.xk* PiecewiseConstructIndexed(std.xk* a, std.atw* _Val1, std.es* _Val2, std.uv __unnamed002, std.uu __unnamed003)
     {
         *(long*)a = *(long*)*(int*)_Val1;
-        ggo((Settings.CBFMic*)((IntPtr)a + 8), fw.ETypeId.UnitTypeUnknown, 0);
+        Construct((Settings.CBFMic*)((IntPtr)a + 8), fw.ETypeId.UnitTypeUnknown, 0);
         return a;
     }
 
-    internal static unsafe std.yo* plv(std.yo* a, std.atw* _Val1, std.es* _Val2, std.uv __unnamed002, std.uu __unnamed003)
+    internal static unsafe std.yo* PiecewiseConstructIndexed(std.yo* a, std.atw* _Val1, std.es* _Val2, std.uv __unnamed002, std.uu __unnamed003)
     {
         *(long*)a = *(long*)*(int*)_Val1;
-        gdu((Settings.CVirtualReference*)((IntPtr)a + 8), fw.ETypeId.UnitTypeUnknown, 0);
+        Construct((Settings.CVirtualReference*)((IntPtr)a + 8), fw.ETypeId.UnitTypeUnknown, 0);
         return a;
     }
 
-    internal static unsafe std.yr* plw(std.yr* a, std.atw* _Val1, std.es* _Val2, std.uv __unnamed002, std.uu __unnamed003)
+    internal static unsafe std.yr* PiecewiseConstructIndexed(std.yr* a, std.atw* _Val1, std.es* _Val2, std.uv __unnamed002, std.uu __unnamed003)
     {
         *(long*)a = *(long*)*(int*)_Val1;
-        gdi((Settings.CTimedEvent*)((IntPtr)a + 8));
+        Construct((Settings.CTimedEvent*)((IntPtr)a + 8));
         return a;
     }
 
-    internal static unsafe std.xn* plx(std.xn* a, std.atw* _Val1, std.es* _Val2, std.uv __unnamed002, std.uu __unnamed003)
+    internal static unsafe std.xn* PiecewiseConstructIndexed(std.xn* a, std.atw* _Val1, std.es* _Val2, std.uv __unnamed002, std.uu __unnamed003)
     {
         *(long*)a = *(long*)*(int*)_Val1;
-        gcm((Settings.CVoipProxy*)((IntPtr)a + 8));
+        Construct((Settings.CVoipProxy*)((IntPtr)a + 8));
         return a;
     }
 
-    internal static unsafe std.xq* ply(std.xq* a, std.atw* _Val1, std.es* _Val2, std.uv __unnamed002, std.uu __unnamed003)
+    internal static unsafe std.xq* PiecewiseConstructIndexed(std.xq* a, std.atw* _Val1, std.es* _Val2, std.uv __unnamed002, std.uu __unnamed003)
     {
         *(long*)a = *(long*)*(int*)_Val1;
-        gac((Settings.CProcessingChannel*)((IntPtr)a + 8), 0);
+        Construct((Settings.CProcessingChannel*)((IntPtr)a + 8), 0);
         return a;
     }
 
-    internal static unsafe std.yu* plz(std.yu* a, std.atw* _Val1, std.es* _Val2, std.uv __unnamed002, std.uu __unnamed003)
+    internal static unsafe std.yu* PiecewiseConstructIndexed(std.yu* a, std.atw* _Val1, std.es* _Val2, std.uv __unnamed002, std.uu __unnamed003)
     {
         *(long*)a = *(long*)*(int*)_Val1;
-        fzu((Settings.CPreset*)((IntPtr)a + 8));
+        Construct((Settings.CPreset*)((IntPtr)a + 8));
         return a;
     }
 
-    internal static unsafe std.xt* pma(std.xt* a, std.atw* _Val1, std.es* _Val2, std.uv __unnamed002, std.uu __unnamed003)
+    internal static unsafe std.xt* PiecewiseConstructIndexed(std.xt* a, std.atw* _Val1, std.es* _Val2, std.uv __unnamed002, std.uu __unnamed003)
     {
         *(long*)a = *(long*)*(int*)_Val1;
-        fzm((Settings.CPowerAmp*)((IntPtr)a + 8), fw.ETypeId.UnitTypeUnknown, 0);
+        Construct((Settings.CPowerAmp*)((IntPtr)a + 8), fw.ETypeId.UnitTypeUnknown, 0);
         return a;
     }
 
-    internal static unsafe std.xw* pmb(std.xw* a, std.atw* _Val1, std.es* _Val2, std.uv __unnamed002, std.uu __unnamed003)
+    internal static unsafe std.xw* PiecewiseConstructIndexed(std.xw* a, std.atw* _Val1, std.es* _Val2, std.uv __unnamed002, std.uu __unnamed003)
     {
         *(long*)a = *(long*)*(int*)_Val1;
-        fyw((Settings.CPAVirtualReference*)((IntPtr)a + 8), fw.ETypeId.UnitTypeUnknown, 0);
+        Construct((Settings.CPAVirtualReference*)((IntPtr)a + 8), fw.ETypeId.UnitTypeUnknown, 0);
         return a;
     }
 
-    internal static unsafe std.xz* pmc(std.xz* a, std.atw* _Val1, std.es* _Val2, std.uv __unnamed002, std.uu __unnamed003)
+    internal static unsafe std.xz* PiecewiseConstructIndexed(std.xz* a, std.atw* _Val1, std.es* _Val2, std.uv __unnamed002, std.uu __unnamed003)
     {
         *(long*)a = *(long*)*(int*)_Val1;
-        fyo((Settings.COutput*)((IntPtr)a + 8), fw.ETypeId.UnitTypeUnknown, 0);
+        Construct((Settings.COutput*)((IntPtr)a + 8), fw.ETypeId.UnitTypeUnknown, 0);
         return a;
     }
 
-    internal static unsafe std.yc* pmd(std.yc* a, std.atw* _Val1, std.es* _Val2, std.uv __unnamed002, std.uu __unnamed003)
+    internal static unsafe std.yc* PiecewiseConstructIndexed(std.yc* a, std.atw* _Val1, std.es* _Val2, std.uv __unnamed002, std.uu __unnamed003)
     {
         *(long*)a = *(long*)*(int*)_Val1;
-        fyg((Settings.CMultiChannel*)((IntPtr)a + 8), fw.ETypeId.UnitTypeUnknown);
+        Construct((Settings.CMultiChannel*)((IntPtr)a + 8), fw.ETypeId.UnitTypeUnknown);
         return a;
     }
 
@@ -868,57 +868,57 @@ internal partial class Module1
         return (byte*)part;
     }
 
-    internal static unsafe void fut(Settings.CEbusAudioChannel* self, byte Channel) => PartNew(self, 160, 96, Channel, 0, 0);
+    internal static unsafe void Construct(Settings.CEbusAudioChannel* self, byte Channel) => PartNew(self, 160, 96, Channel, 0, 0);
 
-    internal static unsafe void fvb(Settings.CEbusReferenceChannel* self, fw.ETypeId TypeId, byte Channel) => PartNew(self, 112, 64, Channel, 68, TypeId);
+    internal static unsafe void Construct(Settings.CEbusReferenceChannel* self, fw.ETypeId TypeId, byte Channel) => PartNew(self, 112, 64, Channel, 68, TypeId);
 
-    internal static unsafe void fvr(Settings.CFader* self, byte Channel) => PartNew(self, 128, 69, Channel, 0, 0);
+    internal static unsafe void Construct(Settings.CFader* self, byte Channel) => PartNew(self, 128, 69, Channel, 0, 0);
 
-    internal static unsafe void fwh(Settings.CGatingGroup* self, byte Channel) => PartNew(self, 120, 66, Channel, 0, 0);
+    internal static unsafe void Construct(Settings.CGatingGroup* self, byte Channel) => PartNew(self, 120, 66, Channel, 0, 0);
 
-    internal static unsafe void fwp(Settings.CLineInput* self, byte Channel) => PartNew(self, 568, 220, Channel, 0, 0);
+    internal static unsafe void Construct(Settings.CLineInput* self, byte Channel) => PartNew(self, 568, 220, Channel, 0, 0);
 
-    internal static unsafe void fwx(Settings.CMacro* self) => Construct((std.rp*)(PartNew(self, 120, 0, 0, 0, 0) + 104));
+    internal static unsafe void Construct(Settings.CMacro* self) => Construct((std.rp*)(PartNew(self, 120, 0, 0, 0, 0) + 104));
 
-    internal static unsafe void fxx(Settings.CMicrophone* self, fw.ETypeId TypeId, byte Channel) => Construct((std.rn*)(PartNew(self, 688, 249, Channel, 252, TypeId) + 676));
+    internal static unsafe void Construct(Settings.CMicrophone* self, fw.ETypeId TypeId, byte Channel) => Construct((std.rn*)(PartNew(self, 688, 249, Channel, 252, TypeId) + 676));
 
-    internal static unsafe void fyg(Settings.CMultiChannel* self, fw.ETypeId TypeId) => PartNew(self, 48, 0, 0, 44, TypeId);
+    internal static unsafe void Construct(Settings.CMultiChannel* self, fw.ETypeId TypeId) => PartNew(self, 48, 0, 0, 44, TypeId);
 
-    internal static unsafe void fyg(Settings.CMultiChannel* self, Settings.CMultiChannel* Data) => *self = *Data;
+    internal static unsafe void Construct(Settings.CMultiChannel* self, Settings.CMultiChannel* Data) => *self = *Data;
 
-    internal static unsafe void fyo(Settings.COutput* self, fw.ETypeId TypeId, byte Channel) => PartNew(self, 552, 214, Channel, 216, TypeId);
+    internal static unsafe void Construct(Settings.COutput* self, fw.ETypeId TypeId, byte Channel) => PartNew(self, 552, 214, Channel, 216, TypeId);
 
-    internal static unsafe void fyw(Settings.CPAVirtualReference* self, fw.ETypeId TypeId, byte Channel) => PartNew(self, 104, 63, Channel, 64, TypeId);
+    internal static unsafe void Construct(Settings.CPAVirtualReference* self, fw.ETypeId TypeId, byte Channel) => PartNew(self, 104, 63, Channel, 64, TypeId);
 
-    internal static unsafe void fzm(Settings.CPowerAmp* self, fw.ETypeId TypeId, byte Channel) => Construct((std.rn*)(PartNew(self, 952, 415, Channel, 416, TypeId) + 940));
+    internal static unsafe void Construct(Settings.CPowerAmp* self, fw.ETypeId TypeId, byte Channel) => Construct((std.rn*)(PartNew(self, 952, 415, Channel, 416, TypeId) + 940));
 
-    internal static unsafe void fzu(Settings.CPreset* self) => Construct((std.rp*)(PartNew(self, 120, 0, 0, 0, 0) + 108));
+    internal static unsafe void Construct(Settings.CPreset* self) => Construct((std.rp*)(PartNew(self, 120, 0, 0, 0, 0) + 108));
 
-    internal static unsafe void gac(Settings.CProcessingChannel* self, byte Channel) => Construct((std.rn*)(PartNew(self, 176, 82, Channel, 0, 0) + 164));
+    internal static unsafe void Construct(Settings.CProcessingChannel* self, byte Channel) => Construct((std.rn*)(PartNew(self, 176, 82, Channel, 0, 0) + 164));
 
-    internal static unsafe void gdu(Settings.CVirtualReference* self, fw.ETypeId TypeId, byte Channel) => PartNew(self, 104, 63, Channel, 64, TypeId);
+    internal static unsafe void Construct(Settings.CVirtualReference* self, fw.ETypeId TypeId, byte Channel) => PartNew(self, 104, 63, Channel, 64, TypeId);
 
-    internal static unsafe void ggo(Settings.CBFMic* self, fw.ETypeId TypeId, byte Channel) => Construct((std.rn*)(PartNew(self, 352, 174, Channel, 176, TypeId) + 340));
+    internal static unsafe void Construct(Settings.CBFMic* self, fw.ETypeId TypeId, byte Channel) => Construct((std.rn*)(PartNew(self, 352, 174, Channel, 176, TypeId) + 340));
 
     // Parts that keep only plain values: built zeroed, copied whole.
-    internal static unsafe void gcm(Settings.CVoipProxy* self) => PartNew(self, 58928, 0, 0, 0, 0);
+    internal static unsafe void Construct(Settings.CVoipProxy* self) => PartNew(self, 58928, 0, 0, 0, 0);
 
-    internal static unsafe void gcm(Settings.CVoipProxy* self, Settings.CVoipProxy* Data) => *self = *Data;
+    internal static unsafe void Construct(Settings.CVoipProxy* self, Settings.CVoipProxy* Data) => *self = *Data;
 
-    internal static unsafe void gdi(Settings.CTimedEvent* self) => PartNew(self, 112, 0, 0, 0, 0);
+    internal static unsafe void Construct(Settings.CTimedEvent* self) => PartNew(self, 112, 0, 0, 0, 0);
 
-    internal static unsafe void gdi(Settings.CTimedEvent* self, Settings.CTimedEvent* Data) => *self = *Data;
+    internal static unsafe void Construct(Settings.CTimedEvent* self, Settings.CTimedEvent* Data) => *self = *Data;
 
-    internal static unsafe void fvz(Settings.CFilter* self) => PartNew(self, 64, 0, 0, 0, 0);
+    internal static unsafe void Construct(Settings.CFilter* self) => PartNew(self, 64, 0, 0, 0, 0);
 
-    internal static unsafe void fvz(Settings.CFilter* self, Settings.CFilter* Data) => *self = *Data;
+    internal static unsafe void Construct(Settings.CFilter* self, Settings.CFilter* Data) => *self = *Data;
 
-    internal static unsafe void gec(Settings.CSysConfigValues* self) => PartNew(self, 56, 0, 0, 0, 0);
+    internal static unsafe void Construct(Settings.CSysConfigValues* self) => PartNew(self, 56, 0, 0, 0, 0);
 
-    internal static unsafe void gec(Settings.CSysConfigValues* self, Settings.CSysConfigValues* Data) => *self = *Data;
+    internal static unsafe void Construct(Settings.CSysConfigValues* self, Settings.CSysConfigValues* Data) => *self = *Data;
 
     /// <summary>
     /// Builds a named entry: its key a copy of the string the key tuple points at, its value empty.
     /// </summary>
-    internal static unsafe void pmn(std.zo* a, std.atz* _Val1, std.es* _Val2, std.uv _Indices1, std.uu _Indices2) => ptl((std.ej*)PartNew(a, 48, 0, 0, 0, 0), (std.ej*)*(int*)_Val1);
+    internal static unsafe void PiecewiseConstructIndexed(std.zo* a, std.atz* _Val1, std.es* _Val2, std.uv _Indices1, std.uu _Indices2) => AssignString((std.ej*)PartNew(a, 48, 0, 0, 0, 0), (std.ej*)*(int*)_Val1);
 }

@@ -4,14 +4,14 @@ using fw;
 internal unsafe partial class Module1
 {
     /// <summary>
-    /// Checks a 21 × 21 matrix (441 entries), the shape eug swaps for TypeID 2 and 14. The caller
+    /// Checks a 21 × 21 matrix (441 entries), the shape SwapMatrix swaps for TypeID 2 and 14. The caller
     /// must supply at least that many entries, because the pointer walks them with no bounds check.
     /// Rows 0 and 1 accept code 0 or 1 in every column. The later rows require the diagonal entry
     /// to be code 6 with level 0. With FixStatus, bad codes are rewritten to 1 in place, but a bad
     /// level or diagonal still returns false, possibly after earlier entries were already
     /// rewritten.
     /// </summary>
-    internal static unsafe bool etz(_SMatrixValues* Temp, bool FixStatus)
+    internal static unsafe bool CheckMatrixType2(_SMatrixValues* Temp, bool FixStatus)
     {
         int x;
         int y;
@@ -92,9 +92,9 @@ internal unsafe partial class Module1
         return true;
     }
     /// <summary>
-    /// Performs the same checks and repairs as etz, entry for entry, on the same 21 × 21 shape.
+    /// Performs the same checks and repairs as CheckMatrixType2, entry for entry, on the same 21 × 21 shape.
     /// </summary>
-    internal static unsafe bool eua(_SMatrixValues* Temp, bool FixStatus)
+    internal static unsafe bool CheckMatrixType14(_SMatrixValues* Temp, bool FixStatus)
     {
         int x;
         int y;
@@ -172,11 +172,11 @@ internal unsafe partial class Module1
         return true;
     }
     /// <summary>
-    /// Walks 8 + 4 + 31 = 43 rows of 48, which is 2064 entries and the shape eug uses for TypeID
+    /// Walks 8 + 4 + 31 = 43 rows of 48, which is 2064 entries and the shape SwapMatrix uses for TypeID
     /// 13. The first 8 rows accept code 0 or 3..5, with bad codes repaired to 4. The next 4 rows
     /// accept 0 or 1, with bad codes repaired to 1.
     /// </summary>
-    internal static unsafe bool eub(_SMatrixValues* Temp, bool FixStatus)
+    internal static unsafe bool CheckMatrixType13(_SMatrixValues* Temp, bool FixStatus)
     {
         int x;
         int y;
@@ -290,10 +290,10 @@ internal unsafe partial class Module1
         return true;
     }
     /// <summary>
-    /// Walks 8 + 4 + 30 = 42 rows of 30, which is 1260 entries and the shape eug uses for TypeID
-    /// 10. Code rules and repairs follow eub.
+    /// Walks 8 + 4 + 30 = 42 rows of 30, which is 1260 entries and the shape SwapMatrix uses for TypeID
+    /// 10. Code rules and repairs follow CheckMatrixType13.
     /// </summary>
-    internal static unsafe bool euc(_SMatrixValues* Temp, bool FixStatus)
+    internal static unsafe bool CheckMatrixType10(_SMatrixValues* Temp, bool FixStatus)
     {
         int x;
         int y;
@@ -406,10 +406,10 @@ internal unsafe partial class Module1
         return true;
     }
     /// <summary>
-    /// Walks 8 + 4 + 27 = 39 rows of 47, which is 1833 entries and the shape eug uses for TypeID 17
+    /// Walks 8 + 4 + 27 = 39 rows of 47, which is 1833 entries and the shape SwapMatrix uses for TypeID 17
     /// and 22.
     /// </summary>
-    internal static unsafe bool eud(_SMatrixValues* Temp, bool FixStatus)
+    internal static unsafe bool CheckMatrixType17(_SMatrixValues* Temp, bool FixStatus)
     {
         int x;
         int y;
@@ -522,10 +522,10 @@ internal unsafe partial class Module1
         return true;
     }
     /// <summary>
-    /// Walks 8 + 4 + 26 = 38 rows of 46, which is 1748 entries and the shape eug uses for TypeID
+    /// Walks 8 + 4 + 26 = 38 rows of 46, which is 1748 entries and the shape SwapMatrix uses for TypeID
     /// 18.
     /// </summary>
-    internal static unsafe bool eue(_SMatrixValues* Temp, bool FixStatus)
+    internal static unsafe bool CheckMatrixType18(_SMatrixValues* Temp, bool FixStatus)
     {
         int x;
         int y;
@@ -537,7 +537,7 @@ internal unsafe partial class Module1
             for (x = 0; x < 46; x += 1)
             {
                 LCode = Temp->LevelCode;
-                // Codes 0 and 3..5 pass, as in eub, euc and eud. A bad code is repaired to 4.
+                // Codes 0 and 3..5 pass, as in CheckMatrixType13, CheckMatrixType10 and CheckMatrixType17. A bad code is repaired to 4.
                 if ((LCode != 0) && (((LCode < 3) || (LCode > 5))))
                 {
                     if (FixStatus == false)
@@ -639,11 +639,11 @@ internal unsafe partial class Module1
         return true;
     }
     /// <summary>
-    /// The shape is 19 × 18 = 342 entries, the block eug swaps for TypeID 23: 18 leading entries,
+    /// The shape is 19 × 18 = 342 entries, the block SwapMatrix swaps for TypeID 23: 18 leading entries,
     /// then 18 × 3 groups of 6. Every entry is examined with no early return and no repair. err
     /// keeps only the last failure, but the result depends only on whether any check failed.
     /// </summary>
-    internal static unsafe bool euf(_SMatrixValues* Temp, bool FixStatus)
+    internal static unsafe bool CheckMatrixType23(_SMatrixValues* Temp, bool FixStatus)
     {
         uint Idx;
         uint myi;
@@ -716,7 +716,7 @@ internal unsafe partial class Module1
     /// a rows × columns block, and an unlisted TypeID leaves the buffer untouched. Converting twice
     /// restores the original. On a little-endian host, -6000 (0xE890) becomes 0x90E8.
     /// </summary>
-    internal static unsafe void eug(_SMatrixValues* Val, byte TypeID)
+    internal static unsafe void SwapMatrix(_SMatrixValues* Val, byte TypeID)
     {
         _SMatrixValues* me;
         uint i;
@@ -755,7 +755,7 @@ internal unsafe partial class Module1
             {
                 if ((TypeID == 2))
                 {
-                    // 21 × 21 = 441 entries, the shape etz and eua check.
+                    // 21 × 21 = 441 entries, the shape CheckMatrixType2 and CheckMatrixType14 check.
                     for (me = Val, j = 0x15; j > 0; j -= 1)
                     {
                         for (i = 0x15; i > 0; i -= 1)
@@ -846,7 +846,7 @@ internal unsafe partial class Module1
                                     {
                                         if ((TypeID == ((byte)(23))))
                                         {
-                                            // 19 × 18 = 342 entries, the shape euf checks.
+                                            // 19 × 18 = 342 entries, the shape CheckMatrixType23 checks.
                                             for (me = Val, j = 0x13; j > 0; j -= 1)
                                             {
                                                 for (i = 0x12; i > 0; i -= 1)
@@ -880,7 +880,7 @@ internal unsafe partial class Module1
     /// BiQuadVersion is compared unsigned, so a negative value reads as large and fails. CutOff
     /// must be -8000..2400, QualityFactor at most 500, FilType at most 11, and FilMode 0 or 1.
     /// </summary>
-    internal static unsafe bool eui(_SFilter* Val)
+    internal static unsafe bool CheckFilter(_SFilter* Val)
     {
         short x;
         ushort y;
@@ -906,9 +906,9 @@ internal unsafe partial class Module1
         return false;
     }
     /// <summary>
-    /// Swaps in place. Call eui before this, since swapped values no longer compare as numbers.
+    /// Swaps in place. Call CheckFilter before this, since swapped values no longer compare as numbers.
     /// </summary>
-    internal static unsafe void euj(_SFilter* Val)
+    internal static unsafe void HtonFilter(_SFilter* Val)
     {
         Val->BiQuadVersion = ((int)(htonl((uint)(Val->BiQuadVersion))));
         Val->CutOff = ((short)(htons((ushort)(Val->CutOff))));
@@ -918,7 +918,7 @@ internal unsafe partial class Module1
     /// Allowed ranges: Compression 0..4, LimitCompressor 0 or 1, threshold -60..20, attack 1..20,
     /// knee at most 2000, ratio at most 10000, and max gain 100..2000.
     /// </summary>
-    internal static unsafe bool eul(_SCompressor* Val)
+    internal static unsafe bool CheckCompressor(_SCompressor* Val)
     {
         sbyte rangethold;
         byte attack;
@@ -952,7 +952,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// Only the 16-bit fields are swapped; byte fields need no conversion.
     /// </summary>
-    internal static unsafe void eum(_SCompressor* Val)
+    internal static unsafe void HtonCompressor(_SCompressor* Val)
     {
         Val->Knee = htons(Val->Knee);
         Val->Ratio = htons(Val->Ratio);
@@ -961,9 +961,9 @@ internal unsafe partial class Module1
 
     /// <summary>
     /// Every check runs and records into err, but only whether any failed matters. The compressor
-    /// is checked only when all else passed, because &amp;&amp; skips eul once err is set.
+    /// is checked only when all else passed, because &amp;&amp; skips CheckCompressor once err is set.
     /// </summary>
-    internal static unsafe bool euo(_SProcessingChannel* Val, byte TypeID)
+    internal static unsafe bool CheckProcessing(_SProcessingChannel* Val, byte TypeID)
     {
         // Every field from byte 38 on is read at a fixed byte offset, several of them odd, so the
         // struct must keep its packed layout. Moving or padding any field shifts these reads
@@ -980,7 +980,7 @@ internal unsafe partial class Module1
             err = 1;
         }
 
-        if (!esc((Val->Name)))
+        if (!CheckString((Val->Name)))
         {
             err = 2;
         }
@@ -1017,7 +1017,7 @@ internal unsafe partial class Module1
             err = 4;
         }
 
-        if (((err == 0) && (eul((& Val->SCompressor)))))
+        if (((err == 0) && (CheckCompressor((& Val->SCompressor)))))
         {
             return true;
         }
@@ -1025,25 +1025,25 @@ internal unsafe partial class Module1
         return false;
     }
     /// <summary>
-    /// Also converts the embedded compressor through eum. Converting it again separately would undo
+    /// Also converts the embedded compressor through HtonCompressor. Converting it again separately would undo
     /// the swap.
     /// </summary>
-    internal static unsafe void eup(_SProcessingChannel* Val)
+    internal static unsafe void HtonProcessing(_SProcessingChannel* Val)
     {
-        eta((Val->Name), 0x10);
+        HtonString((Val->Name), 0x10);
         Val->BiQuadVersion = ((int)(htonl((uint)(Val->BiQuadVersion))));
         Val->CutOff = ((short)(htons((ushort)(Val->CutOff))));
         Val->Cutoff2 = ((short)(htons((ushort)(Val->Cutoff2))));
         Val->BiQuadVersion2 = ((short)(htons((ushort)(Val->BiQuadVersion2))));
         Val->CmpMakeupGain = htons(Val->CmpMakeupGain);
-        eum((& Val->SCompressor));
+        HtonCompressor((& Val->SCompressor));
     }
     /// <summary>
-    /// The layout matches euo and euu up to byte 44 and diverges from byte 45. Here rate sits at 51
-    /// and the four levels at 123..129, while eux reads them at 50 and 119..125, so the offset
+    /// The layout matches CheckProcessing and CheckTelcoTx up to byte 44 and diverges from byte 45. Here rate sits at 51
+    /// and the four levels at 123..129, while CheckVoipRx reads them at 50 and 119..125, so the offset
     /// lists of the two cannot be shared.
     /// </summary>
-    internal static unsafe bool eur(_STelcoRx* Val)
+    internal static unsafe bool CheckTelcoRx(_STelcoRx* Val)
     {
         byte* raw = (byte*)Val;
         int err = 0;
@@ -1065,17 +1065,17 @@ internal unsafe partial class Module1
             err = 1;
         }
 
-        if (!esh((sbyte*)(raw + 55)))
+        if (!CheckDialString((sbyte*)(raw + 55)))
         {
             err = 2;
         }
 
-        if (!esh((sbyte*)(raw + 101)))
+        if (!CheckDialString((sbyte*)(raw + 101)))
         {
             err = 3;
         }
 
-        if (!esc((Val->Name)))
+        if (!CheckString((Val->Name)))
         {
             err = 4;
         }
@@ -1156,13 +1156,13 @@ internal unsafe partial class Module1
     }
     /// <summary>
     /// Only the multi-byte fields are swapped, since single bytes have no byte order. The raw
-    /// offsets 51 and 123..129 must stay in step with those read in eur. Run eur on host-order
+    /// offsets 51 and 123..129 must stay in step with those read in CheckTelcoRx. Run CheckTelcoRx on host-order
     /// data, because after this swap its range checks would see swapped bytes.
     /// </summary>
-    internal static unsafe void eus(_STelcoRx* Val)
+    internal static unsafe void HtonTelcoRx(_STelcoRx* Val)
     {
         byte* raw = (byte*)Val;
-        eta((Val->Name), 0x10);
+        HtonString((Val->Name), 0x10);
         Val->BiQuadVersion = ((int)(htonl((uint)(Val->BiQuadVersion))));
         Val->CutOff = ((short)(htons((ushort)(Val->CutOff))));
         Val->Cutoff2 = ((short)(htons((ushort)(Val->Cutoff2))));
@@ -1177,7 +1177,7 @@ internal unsafe partial class Module1
     /// The minimum is 46, compared unsigned. After the shared cutoff and limit checks, only byte 45
     /// (0 or 1) is checked.
     /// </summary>
-    internal static unsafe bool euu(_STelcoTx* Val)
+    internal static unsafe bool CheckTelcoTx(_STelcoTx* Val)
     {
         byte* raw = (byte*)Val;
         short min;
@@ -1189,7 +1189,7 @@ internal unsafe partial class Module1
             err = 1;
         }
 
-        if (!esc((Val->Name)))
+        if (!CheckString((Val->Name)))
         {
             err = 2;
         }
@@ -1224,9 +1224,9 @@ internal unsafe partial class Module1
 
         return false;
     }
-    internal static unsafe void euv(_STelcoTx* Val)
+    internal static unsafe void HtonTelcoTx(_STelcoTx* Val)
     {
-        eta((Val->Name), 0x10);
+        HtonString((Val->Name), 0x10);
         Val->BiQuadVersion = ((int)(htonl((uint)(Val->BiQuadVersion))));
         Val->CutOff = ((short)(htons((ushort)(Val->CutOff))));
         Val->Cutoff2 = ((short)(htons((ushort)(Val->Cutoff2))));
@@ -1234,9 +1234,9 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Four text fields at 54, 100, 131 and 176 go through esi, and the minimum here is 222.
+    /// Four text fields at 54, 100, 131 and 176 go through CheckAlphaDialString, and the minimum here is 222.
     /// </summary>
-    internal static unsafe bool eux(_SVoipRx* Val)
+    internal static unsafe bool CheckVoipRx(_SVoipRx* Val)
     {
         byte* raw = (byte*)Val;
         int err = 0;
@@ -1256,27 +1256,27 @@ internal unsafe partial class Module1
             err = 1;
         }
 
-        if (!esi((sbyte*)(raw + 54)))
+        if (!CheckAlphaDialString((sbyte*)(raw + 54)))
         {
             err = 2;
         }
 
-        if (!esi((sbyte*)(raw + 100)))
+        if (!CheckAlphaDialString((sbyte*)(raw + 100)))
         {
             err = 3;
         }
 
-        if (!esi((sbyte*)(raw + 131)))
+        if (!CheckAlphaDialString((sbyte*)(raw + 131)))
         {
             err = 4;
         }
 
-        if (!esi((sbyte*)(raw + 176)))
+        if (!CheckAlphaDialString((sbyte*)(raw + 176)))
         {
             err = 5;
         }
 
-        if (!esc((Val->Name)))
+        if (!CheckString((Val->Name)))
         {
             err = 6;
         }
@@ -1296,7 +1296,7 @@ internal unsafe partial class Module1
                         if (((inputIndex >= 2) && (inputIndex <= 4)))
                         {
                             outputIndex = raw[47];
-                            // The output index may be 1..5 here, wider than the 1..3 that eur
+                            // The output index may be 1..5 here, wider than the 1..3 that CheckTelcoRx
                             // allows.
                             if (((outputIndex >= 1) && (outputIndex <= 5) && (raw[48] <= 1)))
                             {

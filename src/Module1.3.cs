@@ -30,7 +30,7 @@ ValidatePowerAmp(fw._SPowerAmp* Val)
             }
 
 
-            if (esc(Val->Name))
+            if (CheckString(Val->Name))
             {
             }
             else
@@ -50,7 +50,7 @@ ValidatePowerAmp(fw._SPowerAmp* Val)
                 stateCode = 0x4;
             }
 
-            if (eul(&Val->Compressor))
+            if (CheckCompressor(&Val->Compressor))
             {
             }
             else
@@ -102,7 +102,7 @@ ValidatePowerAmp(fw._SPowerAmp* Val)
     internal static unsafe void
 SwapPowerAmp(fw._SPowerAmp* Val)
     {
-        eta(Val->Name, 16);
+        HtonString(Val->Name, 16);
         Val->IDNumber = (int)htonl((uint)Val->IDNumber);
         Val->GainLevel = (short)htons((ushort)Val->GainLevel);
         Val->MaxThreshold = (short)htons((ushort)Val->MaxThreshold);
@@ -116,7 +116,7 @@ SwapPowerAmp(fw._SPowerAmp* Val)
         Val->AttackTime = htons(Val->AttackTime);
         Val->AutoGainControlLevel = (short)htons((ushort)Val->AutoGainControlLevel);
         Val->ClipDetState = htons(Val->ClipDetState);
-        eum(&Val->Compressor);
+        HtonCompressor(&Val->Compressor);
         for (int i = 0, loopTo = 16 - 1; i <= loopTo; i++)
         {
             Val->CompCurve.GainIn[i] = (int)htonl((uint)Val->CompCurve.GainIn[i]);
@@ -234,7 +234,7 @@ ValidateFader(fw._SFader* Val)
                 stateCode = InvalidIdNumber;
             }
 
-            if (esc(Val->Name))
+            if (CheckString(Val->Name))
             {
             }
             else
@@ -258,7 +258,7 @@ ValidateFader(fw._SFader* Val)
     internal static unsafe void
 SwapFader(fw._SFader* Val)
     {
-        eta(Val->Name, 16);
+        HtonString(Val->Name, 16);
         Val->IDNumber = (int)htonl((uint)Val->IDNumber);
         Val->GainLevel = (short)htons((ushort)Val->GainLevel);
         Val->MaxThreshold = (short)htons((ushort)Val->MaxThreshold);
@@ -285,7 +285,7 @@ ValidateEbusAudioChannel(fw._SEbusAudioChannel* Val)
                 stateCode = InvalidIdNumber;
             }
 
-            if (esc(Val->Name))
+            if (CheckString(Val->Name))
             {
             }
             else
@@ -294,7 +294,7 @@ ValidateEbusAudioChannel(fw._SEbusAudioChannel* Val)
             }
 
             // A failing method string gives false regardless of the other checks.
-            if (esc(Val->method))
+            if (CheckString(Val->method))
             {
                 if (stateCode == OK)
                 {
@@ -317,8 +317,8 @@ ValidateEbusAudioChannel(fw._SEbusAudioChannel* Val)
     internal static unsafe void
 SwapEbusAudioChannel(fw._SEbusAudioChannel* Val)
     {
-        eta(Val->Name, 16);
-        eta(Val->method, 16);
+        HtonString(Val->Name, 16);
+        HtonString(Val->method, 16);
         Val->IDNumber = (int)htonl((uint)Val->IDNumber);
     }
 
@@ -342,7 +342,7 @@ ValidateEbusReferenceChannel(fw._SEbusReferenceChannel* Val, byte TypeID)
                 stateCode = InvalidIdNumber;
             }
 
-            if (esc(Val->Name))
+            if (CheckString(Val->Name))
             {
             }
             else
@@ -562,7 +562,7 @@ ValidateEbusReferenceChannel(fw._SEbusReferenceChannel* Val, byte TypeID)
     internal static unsafe void
 SwapEbusReferenceChannel(fw._SEbusReferenceChannel* Val)
     {
-        eta(Val->Name, 16);
+        HtonString(Val->Name, 16);
         Val->IDNumber = (int)htonl((uint)Val->IDNumber);
     }
 
@@ -597,12 +597,12 @@ ValidatePhonebookEntry(fw._SPhonebookEntry* Val)
             }
 
             // A MainDialog whose first two elements are both -1 fails. Otherwise, once the other
-            // checks have passed, the result of esh on MainDialog decides.
+            // checks have passed, the result of CheckDialString on MainDialog decides.
             if (Val->MainDialog[0] != -1 || Val->MainDialog[1] != -1)
             {
                 if (stateCode == OK)
                 {
-                    functionReturnValue = esh(Val->MainDialog);
+                    functionReturnValue = CheckDialString(Val->MainDialog);
                 }
                 else
                 {
@@ -624,7 +624,7 @@ ValidatePhonebookEntry(fw._SPhonebookEntry* Val)
     internal static unsafe void
 SwapPhonebookEntry(fw._SPhonebookEntry* Val)
     {
-        eta(Val->CompanyName, 16);
+        HtonString(Val->CompanyName, 16);
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -648,7 +648,7 @@ ValidateVirtualReference(fw._SVirtualReference* Val, byte TypeID)
             }
 
 
-            if (esc(Val->Name))
+            if (CheckString(Val->Name))
             {
             }
             else
@@ -734,7 +734,7 @@ ValidateVirtualReference(fw._SVirtualReference* Val, byte TypeID)
     internal static unsafe void
 SwapVirtualReference(fw._SVirtualReference* Val)
     {
-        eta(Val->Name, 16);
+        HtonString(Val->Name, 16);
         Val->IDNumber = (int)htonl((uint)Val->IDNumber);
     }
 
@@ -758,7 +758,7 @@ ValidateVirtualReferenceOut(fw._SVirtualReference* Val, byte TypeID)
                 stateCode = InvalidIdNumber;
             }
 
-            if (esc(Val->Name))
+            if (CheckString(Val->Name))
             {
             }
             else
@@ -812,7 +812,7 @@ ValidateVirtualReferenceOut(fw._SVirtualReference* Val, byte TypeID)
     internal static unsafe void
 SwapVirtualReferenceOut(fw._SVirtualReference* Val)
     {
-        eta(Val->Name, 16);
+        HtonString(Val->Name, 16);
         Val->IDNumber = (int)htonl((uint)Val->IDNumber);
     }
 
@@ -836,7 +836,7 @@ ValidateGatingGroup(fw._SGatingGroup* Val)
                 stateCode = InvalidIdNumber;
             }
 
-            if (esc(Val->Name))
+            if (CheckString(Val->Name))
             {
             }
             else
@@ -862,7 +862,7 @@ ValidateGatingGroup(fw._SGatingGroup* Val)
     internal static unsafe void
 SwapGatingGroup(fw._SGatingGroup* Val)
     {
-        eta(Val->Name, 16);
+        HtonString(Val->Name, 16);
         Val->IDNumber = (int)htonl((uint)Val->IDNumber);
     }
 
@@ -1117,7 +1117,7 @@ ValidateMacro(fw._SMacro* Val)
             }
 
 
-            if (esc(Val->Name))
+            if (CheckString(Val->Name))
             {
             }
             else
@@ -1141,7 +1141,7 @@ ValidateMacro(fw._SMacro* Val)
     internal static unsafe void
 SwapMacro(fw._SMacro* Val)
     {
-        eta(Val->Name, 16);
+        HtonString(Val->Name, 16);
         Val->IDNumber = (int)htonl((uint)Val->IDNumber);
         Val->IDIndex = (short)htons((ushort)Val->IDIndex);
     }
@@ -1167,7 +1167,7 @@ ValidatePreset(fw._SPreset* Val)
             }
 
 
-            if (esc(Val->Name))
+            if (CheckString(Val->Name))
             {
             }
             else
@@ -1193,7 +1193,7 @@ ValidatePreset(fw._SPreset* Val)
     internal static unsafe void
 SwapPreset(fw._SPreset* Val)
     {
-        eta(Val->Name, 16);
+        HtonString(Val->Name, 16);
         Val->IDNumber = (int)htonl((uint)Val->IDNumber);
         Val->IDIndex = (short)htons((ushort)Val->IDIndex);
         Val->IDCrossPoint = htons(Val->IDCrossPoint);

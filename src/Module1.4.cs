@@ -3,14 +3,14 @@ using System.Runtime.InteropServices;
 
 internal partial class Module1
 {
-    internal static unsafe uint fjy(vt.CVSimpleStream* a) => (uint)*(int*)((nint)(nint)a + 16);
+    internal static unsafe uint BytePosition(vt.CVSimpleStream* a) => (uint)*(int*)((nint)(nint)a + 16);
 
-    internal static unsafe uint fkb(vt.CVSimpleStream* a) => (uint)*(int*)((nint)(nint)a + 20);
+    internal static unsafe uint BitPosition(vt.CVSimpleStream* a) => (uint)*(int*)((nint)(nint)a + 20);
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool fkd(vt.CVSimpleStream* a)
+    internal static unsafe bool AlignToByte(vt.CVSimpleStream* a)
     {
-        if (!Module1.fip(a, 1U))
+        if (!Module1.BitsFit(a, 1U))
             return false;
         // Example: bit position 35 with byte position 4 gives remainder 3, so the byte position
         // becomes 5 and the bit position 40. An aligned position such as 40 stays 40.
@@ -26,22 +26,22 @@ internal partial class Module1
     /// &gt;&gt;&gt; 3 = 5.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool fke(vt.CVSimpleStream* a)
+    internal static unsafe bool SetByteCountFromBits(vt.CVSimpleStream* a)
     {
         *(int*)((nint)(nint)a + 8) = *(int*)((nint)(nint)a + 20) + 7 >>> 3;
         return true;
     }
 
     /// <summary>
-    /// Moves the byte position at +16 back to the byte count last stored at +8 by fke.
+    /// Moves the byte position at +16 back to the byte count last stored at +8 by SetByteCountFromBits.
     /// </summary>
-    internal static unsafe void fkf(vt.CVSimpleStream* a) => *(int*)((nint)(nint)a + 16) = *(int*)((nint)(nint)a + 8);
+    internal static unsafe void SeekToByteCount(vt.CVSimpleStream* a) => *(int*)((nint)(nint)a + 16) = *(int*)((nint)(nint)a + 8);
 
     /// <summary>
     /// Returns the plain sum of all DataSize bytes, for example {1, 2, 3} gives 6. A zero size
     /// returns 0 without reading Data.
     /// </summary>
-    internal static unsafe uint fkg(vt.CVSimpleStream* a, byte* Data, uint DataSize)
+    internal static unsafe uint SumBytes(vt.CVSimpleStream* a, byte* Data, uint DataSize)
     {
         if (DataSize == 0U)
             return 0;
@@ -67,12 +67,12 @@ internal partial class Module1
         return num2 + num3 + num1;
     }
 
-    internal static unsafe uint fki(std.ej* a) => (uint)*(int*)((nint)(nint)a + 16);
+    internal static unsafe uint Size(std.ej* a) => (uint)*(int*)((nint)(nint)a + 16);
 
     /// <summary>
-    /// Writes the end position, which is start plus the size at +16; fkl writes the start.
+    /// Writes the end position, which is start plus the size at +16; Begin writes the start.
     /// </summary>
-    internal static unsafe std.cv* fkk(std.ej* a, std.cv* b)
+    internal static unsafe std.cv* End(std.ej* a, std.cv* b)
     {
         std.cv* cvPtr1;
         // A value of 16 or more at +20 means the data is behind the pointer stored at +0.
@@ -85,7 +85,7 @@ internal partial class Module1
         return b;
     }
 
-    internal static unsafe std.cv* fkl(std.ej* a, std.cv* b)
+    internal static unsafe std.cv* Begin(std.ej* a, std.cv* b)
     {
         std.cv* cvPtr;
         if (16U <= *(uint*)((nint)(nint)a + 20))
@@ -97,44 +97,44 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// The self check matters: without it, fnz would release a's data and fku would then read the
+    /// The self check matters: without it, Tidy would release a's data and MoveContents would then read the
     /// released data.
     /// </summary>
-    internal static unsafe std.ej* fkn(std.ej* a, std.ej* _Right)
+    internal static unsafe std.ej* MoveAssign(std.ej* a, std.ej* _Right)
     {
         if ((nint)a != (nint)_Right)
         {
-            Module1.fnz((std.fa*)a, true, 0U);
-            Module1.fku(a, _Right);
+            Module1.Tidy((std.fa*)a, true, 0U);
+            Module1.MoveContents(a, _Right);
         }
         return a;
     }
 
-    internal static unsafe std.cx* fko(std.cx* a, sbyte* _Parg, std._Container_base0* _Pstring)
+    internal static unsafe std.cx* Construct(std.cx* a, sbyte* _Parg, std._Container_base0* _Pstring)
     {
         *(int*)(nint)a = (int)_Parg;
         return a;
     }
 
-    internal static unsafe sbyte* fkp(std.cv* a) => (sbyte*)(*(int*)(nint)a);
+    internal static unsafe sbyte* Dereference(std.cv* a) => (sbyte*)(*(int*)(nint)a);
 
-    internal static unsafe std.cv* fkq(std.cv* a, sbyte* _Parg, std._Container_base0* _Pstring)
+    internal static unsafe std.cv* Construct(std.cv* a, sbyte* _Parg, std._Container_base0* _Pstring)
     {
         *(int*)(nint)a = (int)_Parg;
         return a;
     }
 
-    internal static unsafe sbyte* fkr(std.hz* a, sbyte* _Val) => _Val;
+    internal static unsafe sbyte* AddressOf(std.hz* a, sbyte* _Val) => _Val;
 
-    internal static unsafe void fks(std.hj* a, std.hz* _Al)
+    internal static unsafe void Construct(std.hj* a, std.hz* _Al)
     {
     }
 
     /// <summary>
-    /// Same move as foc for this layout: inline contents are copied with their terminator (size + 1
+    /// Same move as MoveContents for this layout: inline contents are copied with their terminator (size + 1
     /// bytes), and a separate block changes owner by pointer.
     /// </summary>
-    internal static unsafe void fku(std.ej* a, std.ej* _Right)
+    internal static unsafe void MoveContents(std.ej* a, std.ej* _Right)
     {
         if (*(uint*)((nint)(nint)_Right + 20) < 16U)
         {
@@ -150,19 +150,19 @@ internal partial class Module1
         }
         *(int*)((nint)(nint)a + 16) = *(int*)((nint)(nint)_Right + 16);
         *(int*)((nint)(nint)a + 20) = *(int*)((nint)(nint)_Right + 20);
-        Module1.fnz((std.fa*)_Right, false, 0U);
+        Module1.Tidy((std.fa*)_Right, false, 0U);
     }
 
     internal static unsafe sbyte* fkv(sbyte* _Val) => _Val;
 
-    internal static unsafe sbyte* fkw(std.cx* a) => (sbyte*)(*(int*)(nint)a);
+    internal static unsafe sbyte* Dereference(std.cx* a) => (sbyte*)(*(int*)(nint)a);
 
     /// <summary>
     /// True only when _Ptr points inside the current contents, from the start up to but not
     /// including start + size. Null gives false.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool fkx(std.ej* a, sbyte* _Ptr)
+    internal static unsafe bool IsInside(std.ej* a, sbyte* _Ptr)
     {
         if (_Ptr != null)
         {
@@ -182,19 +182,19 @@ internal partial class Module1
         return false;
     }
 
-    internal static unsafe std.ic* fer(std.ic* a) => a;
+    internal static unsafe std.ic* Construct(std.ic* a) => a;
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool fky(std.cx* a, std.cx* _Right) => (*(int*)(nint)a == *(int*)(nint)_Right ? 1 : 0) != 0;
+    internal static unsafe bool IsEqual(std.cx* a, std.cx* _Right) => (*(int*)(nint)a == *(int*)(nint)_Right ? 1 : 0) != 0;
 
     internal static unsafe void fkz(std.cx* a, std.cx* A_0)
     {
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool fla(std.hz* _Left, std.hz* _Right) => false;
+    internal static unsafe bool AllocatorsDiffer(std.hz* _Left, std.hz* _Right) => false;
 
-    internal static unsafe std.ej* flc(std.ej* _Arg) => _Arg;
+    internal static unsafe std.ej* Move(std.ej* _Arg) => _Arg;
 
     internal static unsafe void fld(std.hz* _Left, std.hz* _Right)
     {
@@ -202,33 +202,33 @@ internal partial class Module1
 
     internal static unsafe sbyte* flf(sbyte* _Val) => _Val;
 
-    internal static unsafe std.hz* fge(std.hz* a) => a;
+    internal static unsafe std.hz* Construct(std.hz* a) => a;
 
-    internal static unsafe int flh(std.cx* a, std.cx* _Right) => *(int*)(nint)a - *(int*)(nint)_Right;
+    internal static unsafe int Difference(std.cx* a, std.cx* _Right) => *(int*)(nint)a - *(int*)(nint)_Right;
 
-    internal static unsafe int fli(std.cv* a, std.cx* _Right) => *(int*)(nint)a - *(int*)(nint)_Right;
+    internal static unsafe int Difference(std.cv* a, std.cx* _Right) => *(int*)(nint)a - *(int*)(nint)_Right;
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool flj(std.hz* _Left, std.hz* _Right) => true;
+    internal static unsafe bool AllocatorsEqual(std.hz* _Left, std.hz* _Right) => true;
 
     internal static unsafe void fld(std.hz* _Left, std.hz* _Right, std.dj __unnamed002)
     {
     }
 
-    internal static unsafe std.hz* flk(std.hz* a, std.hz* _Right) => a;
+    internal static unsafe std.hz* CopyConstruct(std.hz* a, std.hz* _Right) => a;
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool fll(std.ic* A_0, std.ic* A_1) => true;
+    internal static unsafe bool IsEqual(std.ic* A_0, std.ic* A_1) => true;
 
     /// <summary>
     /// Returns the error code of _localtime64_s, which is 0 on success.
     /// </summary>
-    internal static unsafe int flm(tm* _Tm, long* _Time) => Module1._localtime64_s(_Tm, _Time);
+    internal static unsafe int LocalTime(tm* _Tm, long* _Time) => Module1._localtime64_s(_Tm, _Time);
 
     /// <summary>
     /// Writes _Ch into _Count characters and returns _First. A zero count writes nothing.
     /// </summary>
-    internal static unsafe char* eyx(char* _First, uint _Count, [MarshalAs(UnmanagedType.U2)] char _Ch)
+    internal static unsafe char* Fill(char* _First, uint _Count, [MarshalAs(UnmanagedType.U2)] char _Ch)
     {
         char* chPtr = _First;
         if (0U >= _Count)
@@ -247,7 +247,7 @@ internal partial class Module1
     /// <summary>
     /// Length up to the first zero byte: "abc" gives 3 and an empty string gives 0.
     /// </summary>
-    internal static unsafe uint fln(sbyte* _First)
+    internal static unsafe uint StringLength(sbyte* _First)
     {
         if ((int)*_First == 0)
             return 0;
@@ -259,74 +259,74 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool flo(sbyte* _Left, sbyte* _Right) => ((int)*_Left == (int)*_Right ? 1 : 0) != 0;
+    internal static unsafe bool CharsEqual(sbyte* _Left, sbyte* _Right) => ((int)*_Left == (int)*_Right ? 1 : 0) != 0;
 
-    internal static unsafe sbyte flp(int* _Meta) => (sbyte)*_Meta;
+    internal static unsafe sbyte ToChar(int* _Meta) => (sbyte)*_Meta;
 
     /// <summary>
     /// The byte cast makes characters 128–255 come out positive.
     /// </summary>
-    internal static unsafe int flq(sbyte* _Ch) => (int)(byte)*_Ch;
+    internal static unsafe int ToInt(sbyte* _Ch) => (int)(byte)*_Ch;
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool flr(int* _Left, int* _Right) => (*_Left == *_Right ? 1 : 0) != 0;
+    internal static unsafe bool IntsEqual(int* _Left, int* _Right) => (*_Left == *_Right ? 1 : 0) != 0;
 
     /// <summary>
-    /// Maps -1 to 0, so a result that is not -1 never looks like the -1 returned by flt.
+    /// Maps -1 to 0, so a result that is not -1 never looks like the -1 returned by Eof.
     /// </summary>
-    internal static unsafe int fls(int* _Meta)
+    internal static unsafe int NotEof(int* _Meta)
     {
         int num = *_Meta;
         return num != -1 ? num : 0;
     }
 
-    internal static int flt() => -1;
+    internal static int Eof() => -1;
 
-    internal static unsafe std.ios_base* flw(std.ios_base* _Iosbase)
+    internal static unsafe std.ios_base* SetHex(std.ios_base* _Iosbase)
     {
-        Module1.ppr(_Iosbase, 2048, 3584);
+        Module1.SetFlags(_Iosbase, 2048, 3584);
         return _Iosbase;
     }
 
-    internal static unsafe std.ios_base* flx(std.ios_base* _Iosbase)
+    internal static unsafe std.ios_base* SetUppercase(std.ios_base* _Iosbase)
     {
-        Module1.ppr(_Iosbase, 4);
+        Module1.SetFlags(_Iosbase, 4);
         return _Iosbase;
     }
 
-    internal static unsafe void fly(std.ez* a)
+    internal static unsafe void DestroyMemberBuffer(std.ez* a)
     {
         std.ez* a1 = (std.ez*)((nint)(nint)a + 104);
-        Module1.fne(a1);
-        Module1.prc((std.gz*)a1);
+        Module1.Destroy(a1);
+        Module1.Destroy((std.gz*)a1);
     }
 
     /// <summary>
     /// htons and htonl swap between host and network byte order; the same call serves reading and
     /// writing.
     /// </summary>
-    internal static unsafe ushort fmb(sbyte* Buf) => Module1.htons(*(ushort*)(nint)Buf);
+    internal static unsafe ushort GetNetShort(sbyte* Buf) => Module1.htons(*(ushort*)(nint)Buf);
 
-    internal static unsafe uint fmc(sbyte* Buf) => Module1.htonl(*(uint*)(nint)Buf);
+    internal static unsafe uint GetNetLong(sbyte* Buf) => Module1.htonl(*(uint*)(nint)Buf);
 
-    internal static unsafe void fmd(sbyte* Buf, ushort w) => *(ushort*)(nint)Buf = Module1.htons(w);
+    internal static unsafe void PutNetShort(sbyte* Buf, ushort w) => *(ushort*)(nint)Buf = Module1.htons(w);
 
-    internal static unsafe void fme(sbyte* Buf, uint l) => *(int*)(nint)Buf = (int)Module1.htonl(l);
+    internal static unsafe void PutNetLong(sbyte* Buf, uint l) => *(int*)(nint)Buf = (int)Module1.htonl(l);
 
-    internal static unsafe ushort fmb(byte* Buf) => Module1.htons(*(ushort*)(nint)Buf);
+    internal static unsafe ushort GetNetShort(byte* Buf) => Module1.htons(*(ushort*)(nint)Buf);
 
-    internal static unsafe uint fmc(byte* Buf) => Module1.htonl(*(uint*)(nint)Buf);
+    internal static unsafe uint GetNetLong(byte* Buf) => Module1.htonl(*(uint*)(nint)Buf);
 
-    internal static unsafe void fmd(byte* Buf, ushort w) => *(ushort*)(nint)Buf = Module1.htons(w);
+    internal static unsafe void PutNetShort(byte* Buf, ushort w) => *(ushort*)(nint)Buf = Module1.htons(w);
 
-    internal static unsafe void fme(byte* Buf, uint l) => *(int*)(nint)Buf = (int)Module1.htonl(l);
+    internal static unsafe void PutNetLong(byte* Buf, uint l) => *(int*)(nint)Buf = (int)Module1.htonl(l);
 
     /// <summary>
     /// Turns a two-byte code at PPtr, read as low byte then high byte, into one byte. For example
     /// {82, 1} gives 140, {19, 32} gives 150 and {34, 33} gives 153. A zero high byte returns the
     /// low byte as is.
     /// </summary>
-    internal static unsafe byte fmf(sbyte* PPtr)
+    internal static unsafe byte UnicodeToCodePage(sbyte* PPtr)
     {
         byte num1 = (byte)*PPtr;
         byte num2 = (byte)*(sbyte*)((nint)(nint)PPtr + 1);
@@ -418,13 +418,13 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Inverse of fmf: writes the two-byte code for l1 to PPtr, low byte first. For example 140
-    /// writes {82, 1}, which fmf turns back into 140.
+    /// Inverse of UnicodeToCodePage: writes the two-byte code for l1 to PPtr, low byte first. For example 140
+    /// writes {82, 1}, which UnicodeToCodePage turns back into 140.
     /// </summary>
-    internal static unsafe void fmg(sbyte* PPtr, byte l1)
+    internal static unsafe void CodePageToUnicode(sbyte* PPtr, byte l1)
     {
         // Values without a case below, including everything outside 130–159, keep the pair
-        // {l1, 0}, which fmf reads back as l1.
+        // {l1, 0}, which UnicodeToCodePage reads back as l1.
         byte num1 = l1;
         byte num2 = 0;
         switch (l1 - 130)
@@ -534,7 +534,7 @@ internal partial class Module1
     /// Values of hex digit characters: '0'–'9' give 0–9, 'A'–'F' and 'a'–'f' give 10–15, for
     /// example 'b' (98) - 87 = 11.
     /// </summary>
-    internal static byte fmh(byte c1)
+    internal static byte HexDigitValue(byte c1)
     {
         switch (c1)
         {
@@ -581,7 +581,7 @@ internal partial class Module1
     /// Parses up to SrcSize hex characters, stopping at a zero byte, into *Dst. "1F" gives 16 + 15
     /// = 31. An empty input stores 0.
     /// </summary>
-    internal static unsafe void fmi(uint* Dst, sbyte* Src, uint SrcSize)
+    internal static unsafe void ParseHex(uint* Dst, sbyte* Src, uint SrcSize)
     {
         uint num = 0;
         int exponent = (int)Module1.strnlen(Src, SrcSize) - 1;
@@ -591,7 +591,7 @@ internal partial class Module1
             {
                 // A character that is not a hex digit counts as 0 but still takes a position, so
                 // "1G" gives 16.
-                num += (uint)((int)Module1.fmh((byte)*Src) * (int)Math.Pow(16.0, (double)exponent));
+                num += (uint)((int)Module1.HexDigitValue((byte)*Src) * (int)Math.Pow(16.0, (double)exponent));
                 ++Src;
                 --exponent;
             }
@@ -601,18 +601,18 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool fmw(std.fa* a) => (*(int*)((nint)(nint)a + 16) == 0 ? 1 : 0) != 0;
+    internal static unsafe bool IsEmpty(std.fa* a) => (*(int*)((nint)(nint)a + 16) == 0 ? 1 : 0) != 0;
 
-    internal static unsafe uint fmx(std.fa* a) => (uint)*(int*)((nint)(nint)a + 16);
+    internal static unsafe uint Size(std.fa* a) => (uint)*(int*)((nint)(nint)a + 16);
 
-    internal static unsafe std.fz* fgf(std.fz* a) => a;
+    internal static unsafe std.fz* Construct(std.fz* a) => a;
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool fnb(std.fb* a) => (*(int*)((nint)(nint)a + 16) == 0 ? 1 : 0) != 0;
+    internal static unsafe bool IsEmpty(std.fb* a) => (*(int*)((nint)(nint)a + 16) == 0 ? 1 : 0) != 0;
 
-    internal static unsafe uint fnc(std.fb* a) => (uint)*(int*)((nint)(nint)a + 16);
+    internal static unsafe uint Size(std.fb* a) => (uint)*(int*)((nint)(nint)a + 16);
 
-    internal static unsafe std.cx* fkk(std.ej* a, std.cx* b)
+    internal static unsafe std.cx* End(std.ej* a, std.cx* b)
     {
         std.cx* cxPtr1;
         if (16U <= *(uint*)((nint)(nint)a + 20))
@@ -623,7 +623,7 @@ internal partial class Module1
         return b;
     }
 
-    internal static unsafe std.cx* fkl(std.ej* a, std.cx* b)
+    internal static unsafe std.cx* Begin(std.ej* a, std.cx* b)
     {
         std.cx* cxPtr;
         if (16U <= *(uint*)((nint)(nint)a + 20))
@@ -638,37 +638,37 @@ internal partial class Module1
     /// Returns the current byte, or -1. The byte goes through a byte cast, so 0xFF comes back as
     /// 255 and cannot be mistaken for -1.
     /// </summary>
-    internal static unsafe int fni(std.gu* a)
+    internal static unsafe int Underflow(std.gu* a)
     {
-        if (Module1.prn((std.gy*)a) == null)
+        if (Module1.GetAreaNext((std.gy*)a) == null)
             return -1;
-        if ((nuint)(nint)Module1.prn((std.gy*)a) < (nuint)(nint)Module1.prk((std.gy*)a))
-            return (int)(byte)*Module1.prn((std.gy*)a);
+        if ((nuint)(nint)Module1.GetAreaNext((std.gy*)a) < (nuint)(nint)Module1.GetAreaEnd((std.gy*)a))
+            return (int)(byte)*Module1.GetAreaNext((std.gy*)a);
         // Flag 4 at +60 blocks reading. Otherwise the readable end can grow to the mark at +56,
-        // after that mark has been raised to prl if it lagged behind.
-        if ((*(int*)((nint)(nint)a + 60) & 4) == 0 && Module1.prl((std.gy*)a) != null && ((nuint)(nint)Module1.prn((std.gy*)a) < (nuint)(nint)Module1.prl((std.gy*)a) || (nuint)(nint)Module1.prn((std.gy*)a) < *(uint*)((nint)(nint)a + 56)))
+        // after that mark has been raised to PutAreaNext if it lagged behind.
+        if ((*(int*)((nint)(nint)a + 60) & 4) == 0 && Module1.PutAreaNext((std.gy*)a) != null && ((nuint)(nint)Module1.GetAreaNext((std.gy*)a) < (nuint)(nint)Module1.PutAreaNext((std.gy*)a) || (nuint)(nint)Module1.GetAreaNext((std.gy*)a) < *(uint*)((nint)(nint)a + 56)))
         {
-            if (*(uint*)((nint)(nint)a + 56) < (nuint)(nint)Module1.prl((std.gy*)a))
-                *(int*)((nint)(nint)a + 56) = (int)Module1.prl((std.gy*)a);
-            Module1.pri((std.gy*)a, Module1.pro((std.gy*)a), Module1.prn((std.gy*)a), (sbyte*)(*(int*)((nint)(nint)a + 56)));
-            return (int)(byte)*Module1.prn((std.gy*)a);
+            if (*(uint*)((nint)(nint)a + 56) < (nuint)(nint)Module1.PutAreaNext((std.gy*)a))
+                *(int*)((nint)(nint)a + 56) = (int)Module1.PutAreaNext((std.gy*)a);
+            Module1.SetGetArea((std.gy*)a, Module1.GetAreaFirst((std.gy*)a), Module1.GetAreaNext((std.gy*)a), (sbyte*)(*(int*)((nint)(nint)a + 56)));
+            return (int)(byte)*Module1.GetAreaNext((std.gy*)a);
         }
         return -1;
     }
 
     /// <summary>
-    /// Puts _Meta back before the position prn reports. It fails with -1 when there is no earlier
+    /// Puts _Meta back before the position GetAreaNext reports. It fails with -1 when there is no earlier
     /// byte, or when flag 2 is set and _Meta differs from the byte already there.
     /// </summary>
-    internal static unsafe int fnj(std.gu* a, int _Meta)
+    internal static unsafe int PutBack(std.gu* a, int _Meta)
     {
-        if (Module1.prn((std.gy*)a) != null && (nuint)(nint)Module1.prn((std.gy*)a) > (nuint)(nint)Module1.pro((std.gy*)a))
+        if (Module1.GetAreaNext((std.gy*)a) != null && (nuint)(nint)Module1.GetAreaNext((std.gy*)a) > (nuint)(nint)Module1.GetAreaFirst((std.gy*)a))
         {
-            if (-1 != _Meta && (int)(sbyte)_Meta != (int)*((sbyte*)(nint)Module1.prn((std.gy*)a) - 1) && (*(int*)((nint)(nint)a + 60) & 2) != 0)
+            if (-1 != _Meta && (int)(sbyte)_Meta != (int)*((sbyte*)(nint)Module1.GetAreaNext((std.gy*)a) - 1) && (*(int*)((nint)(nint)a + 60) & 2) != 0)
                 return -1;
-            Module1.prj((std.gy*)a, -1);
+            Module1.AdvanceGetNext((std.gy*)a, -1);
             if (-1 != _Meta)
-                *Module1.prn((std.gy*)a) = (sbyte)_Meta;
+                *Module1.GetAreaNext((std.gy*)a) = (sbyte)_Meta;
             // A successful put-back of -1 reports 0, so success is never read as the -1 failure
             // value.
             return _Meta == -1 ? 0 : _Meta;
@@ -676,29 +676,29 @@ internal partial class Module1
         return -1;
     }
 
-    internal static unsafe void fnm(std.hf* a)
+    internal static unsafe void Destroy(std.hf* a)
     {
     }
 
-    internal static unsafe void fnp(std.hk* a)
+    internal static unsafe void Destroy(std.hk* a)
     {
     }
 
-    internal static unsafe void fnq(std.hp* a)
+    internal static unsafe void Destroy(std.hp* a)
     {
     }
 
-    internal static unsafe void fnr(byte* _Left, byte* _Right) => *(sbyte*)(nint)_Left = (sbyte)*(byte*)(nint)_Right;
+    internal static unsafe void AssignChar(byte* _Left, byte* _Right) => *(sbyte*)(nint)_Left = (sbyte)*(byte*)(nint)_Right;
 
-    internal static unsafe void fns(std.hp._Bxty* a)
+    internal static unsafe void Destroy(std.hp._Bxty* a)
     {
     }
 
-    internal static unsafe uint* fnu(std.hf* a) => (uint*)((nint)(nint)a + 16);
+    internal static unsafe uint* SizeField(std.hf* a) => (uint*)((nint)(nint)a + 16);
 
-    internal static unsafe std.hp* fnv(std.hf* a) => (std.hp*)a;
+    internal static unsafe std.hp* ToBase(std.hf* a) => (std.hp*)a;
 
-    internal static unsafe std.hv* fnw(std.hf* a) => (std.hv*)a;
+    internal static unsafe std.hv* GetAllocator(std.hf* a) => (std.hv*)a;
 
     /// <summary>
     /// When _Built is set and the word at +20 is 16 or more, the data sits in a separate block. The
@@ -706,12 +706,12 @@ internal partial class Module1
     /// buffer then ends with capacity 15, size _Newsize and a terminating zero. The copy needs
     /// _Newsize of at most 15.
     /// </summary>
-    internal static unsafe void fnz(std.fa* a, [MarshalAs(UnmanagedType.U1)] bool _Built, uint _Newsize)
+    internal static unsafe void Tidy(std.fa* a, [MarshalAs(UnmanagedType.U1)] bool _Built, uint _Newsize)
     {
         if (_Built && 16U <= *(uint*)((nint)(nint)a + 20))
         {
             byte* numPtr1 = (byte*)(*(int*)(nint)a);
-            // This copy reads from the block, so it has to run before ezg frees it.
+            // This copy reads from the block, so it has to run before DeallocateRaw frees it.
             if (0U < _Newsize)
             {
                 uint num = _Newsize;
@@ -725,24 +725,24 @@ internal partial class Module1
                 }
                 while (num > 0U);
             }
-            Module1.ezg(numPtr1, *(uint*)((nint)(nint)a + 20) + 1U, 1U);
+            Module1.DeallocateRaw(numPtr1, *(uint*)((nint)(nint)a + 20) + 1U, 1U);
         }
         *(int*)((nint)(nint)a + 20) = 15;
         *(int*)((nint)(nint)a + 16) = (int)_Newsize;
         *(sbyte*)((nint)(int)_Newsize + (nint)(nint)a) = (sbyte)0;
     }
 
-    internal static unsafe std.fz* fob(std.fa* a, std.fz* b) => b;
+    internal static unsafe std.fz* GetAllocator(std.fa* a, std.fz* b) => b;
 
     /// <summary>
     /// Takes the contents of _Right. Inline data is copied with its terminator, and a separate
     /// block is taken by pointer. _Right is then reset to empty, so the block has only one owner.
     /// </summary>
-    internal static unsafe void foc(std.fa* a, std.fa* _Right)
+    internal static unsafe void MoveContents(std.fa* a, std.fa* _Right)
     {
         if (*(uint*)((nint)(nint)_Right + 20) < 16U)
         {
-            Module1.fok((byte*)a, (byte*)_Right, (uint)*(int*)((nint)(nint)_Right + 16) + 1U);
+            Module1.MoveChars((byte*)a, (byte*)_Right, (uint)*(int*)((nint)(nint)_Right + 16) + 1U);
         }
         else
         {
@@ -754,15 +754,15 @@ internal partial class Module1
         }
         *(int*)((nint)(nint)a + 16) = *(int*)((nint)(nint)_Right + 16);
         *(int*)((nint)(nint)a + 20) = *(int*)((nint)(nint)_Right + 20);
-        Module1.fnz(_Right, false, 0U);
+        Module1.Tidy(_Right, false, 0U);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool fod(std.gw.sentry* a) => (int)*(sbyte*)((nint)(nint)a + 4) != 0;
+    internal static unsafe bool IsOk(std.gw.sentry* a) => (int)*(sbyte*)((nint)(nint)a + 4) != 0;
 
     internal static unsafe sbyte* ptm(std.hz* a, sbyte* _Val) => _Val;
 
-    internal static unsafe std.ej* fdd(std.ej* a, sbyte* _Ptr)
+    internal static unsafe std.ej* Assign(std.ej* a, sbyte* _Ptr)
     {
         uint num;
         if ((int)*_Ptr == 0)
@@ -777,23 +777,23 @@ internal partial class Module1
             while ((int)*++numPtr != 0);
             num = (uint)((int)numPtr - (int)_Ptr);
         }
-        return Module1.fdd(a, _Ptr, num);
+        return Module1.Assign(a, _Ptr, num);
     }
 
     /// <summary>
-    /// With flag 1 set, the block starting at pro is freed, measured up to prh or prk. The length
-    /// is taken before pri and prf clear the pointers it depends on.
+    /// With flag 1 set, the block starting at GetAreaFirst is freed, measured up to PutAreaEnd or GetAreaEnd. The length
+    /// is taken before SetGetArea and SetPutArea clear the pointers it depends on.
     /// </summary>
-    internal static unsafe void fog(std.gu* a)
+    internal static unsafe void Tidy(std.gu* a)
     {
         if ((*(int*)((nint)(nint)a + 60) & 1) != 0)
         {
-            sbyte* numPtr1 = Module1.prl((std.gy*)a) != null ? Module1.prh((std.gy*)a) : Module1.prk((std.gy*)a);
-            uint num = (uint)((int)numPtr1 - (int)Module1.pro((std.gy*)a));
-            Module1.ezg(Module1.pro((std.gy*)a), num, 1U);
+            sbyte* numPtr1 = Module1.PutAreaNext((std.gy*)a) != null ? Module1.PutAreaEnd((std.gy*)a) : Module1.GetAreaEnd((std.gy*)a);
+            uint num = (uint)((int)numPtr1 - (int)Module1.GetAreaFirst((std.gy*)a));
+            Module1.DeallocateRaw(Module1.GetAreaFirst((std.gy*)a), num, 1U);
         }
-        Module1.pri((std.gy*)a, (sbyte*)0, (sbyte*)0, (sbyte*)0);
-        Module1.prf((std.gy*)a, (sbyte*)null, (sbyte*)null);
+        Module1.SetGetArea((std.gy*)a, (sbyte*)0, (sbyte*)0, (sbyte*)0);
+        Module1.SetPutArea((std.gy*)a, (sbyte*)null, (sbyte*)null);
         *(int*)((nint)(nint)a + 56) = 0;
         *(int*)((nint)(nint)a + 60) &= -2;
     }
@@ -804,7 +804,7 @@ internal partial class Module1
     /// Copies _Count bytes like memmove. When the destination starts inside the source range, it
     /// copies from the end backwards, so source bytes are not overwritten before they are read.
     /// </summary>
-    internal static unsafe byte* fok(byte* _First1, byte* _First2, uint _Count)
+    internal static unsafe byte* MoveChars(byte* _First1, byte* _First2, uint _Count)
     {
         if ((nuint)(nint)_First2 < (nuint)(nint)_First1)
         {
@@ -844,7 +844,7 @@ internal partial class Module1
     /// <summary>
     /// Forward copy only. The ranges must not overlap with the destination after the source.
     /// </summary>
-    internal static unsafe byte* fol(byte* _First1, byte* _First2, uint _Count)
+    internal static unsafe byte* CopyChars(byte* _First1, byte* _First2, uint _Count)
     {
         if (0U < _Count)
         {
@@ -860,29 +860,29 @@ internal partial class Module1
         return _First1;
     }
 
-    internal static unsafe std.hp* fom(std.hk* a) => (std.hp*)a;
+    internal static unsafe std.hp* ToBase(std.hk* a) => (std.hp*)a;
 
-    internal static unsafe std.hv* fon(std.hk* a) => (std.hv*)a;
+    internal static unsafe std.hv* GetAllocator(std.hk* a) => (std.hv*)a;
 
-    internal static unsafe void foo(std.hv* a, byte* _Ptr, uint _Count) => Module1.ezg(_Ptr, _Count, 1U);
+    internal static unsafe void Deallocate(std.hv* a, byte* _Ptr, uint _Count) => Module1.DeallocateRaw(_Ptr, _Count, 1U);
 
-    internal static unsafe uint* fop(std.hf* a) => (uint*)((nint)(nint)a + 20);
+    internal static unsafe uint* CapacityField(std.hf* a) => (uint*)((nint)(nint)a + 20);
 
     internal static unsafe uint* ptp(std.hf* a) => (uint*)((nint)(nint)a + 16);
 
-    internal static unsafe std.hp._Bxty* foq(std.hf* a) => (std.hp._Bxty*)a;
+    internal static unsafe std.hp._Bxty* GetBuffer(std.hf* a) => (std.hp._Bxty*)a;
 
     internal static unsafe std.hp* ptq(std.hf* a) => (std.hp*)a;
 
     internal static unsafe std.hv* pts(std.hf* a) => (std.hv*)a;
 
-    internal static unsafe uint fox(std.fa* a) => 4294967294U;
+    internal static unsafe uint MaxSize(std.fa* a) => 4294967294U;
 
     /// <summary>
     /// Fills _Count two-byte characters from index _Off. The inline limit is 8 here, because each
     /// element takes 2 bytes. _Off 3 starts at byte 6.
     /// </summary>
-    internal static unsafe void fpb(std.fb* a, uint _Off, uint _Count, [MarshalAs(UnmanagedType.U2)] char _Ch)
+    internal static unsafe void Fill(std.fb* a, uint _Off, uint _Count, [MarshalAs(UnmanagedType.U2)] char _Ch)
     {
         if (_Count == 1U)
         {
@@ -911,7 +911,7 @@ internal partial class Module1
     /// Converts mode bits into the state flags at +60. Missing 1 sets 4 and missing 2 sets 2; 8 is
     /// kept and 4 becomes 16. Mode 1 gives 2, mode 3 gives 0 and mode 2 gives 4.
     /// </summary>
-    internal static unsafe int fpc(std.gu* a, int _Mode)
+    internal static unsafe int ModeToState(std.gu* a, int _Mode)
     {
         int num = 0;
         int num1 = (_Mode & 1) != 0 ? num : 4;
@@ -929,49 +929,49 @@ internal partial class Module1
 
     internal static unsafe std.hv* ptv(std.hk* a) => (std.hv*)a;
 
-    internal static unsafe uint fpe(std.hv* a, std._Nil A_0) => uint.MaxValue;
+    internal static unsafe uint MaxSize(std.hv* a, std._Nil A_0) => uint.MaxValue;
 
-    internal static unsafe byte* fpf(std.hv* a, uint _Count) => ((byte*)Module1.ezf(_Count, 1U, true));
+    internal static unsafe byte* Allocate(std.hv* a, uint _Count) => ((byte*)Module1.AllocateRaw(_Count, 1U, true));
 
     /// <summary>
     /// Number of bytes available from _Off, capped at _Size. An _Off above the size at +16 wraps
     /// around to a huge count, so it must not exceed the size.
     /// </summary>
-    internal static unsafe uint fph(std.fa* a, uint _Off, uint _Size)
+    internal static unsafe uint ClampCount(std.fa* a, uint _Off, uint _Size)
     {
         uint num = (uint)*(int*)((nint)(nint)a + 16) - _Off;
         return _Size > num ? num : _Size;
     }
 
-    internal static unsafe void fpj(std.fz* a, byte* _Ptr, uint _Count) => Module1.ezg(_Ptr, _Count, 1U);
+    internal static unsafe void Deallocate(std.fz* a, byte* _Ptr, uint _Count) => Module1.DeallocateRaw(_Ptr, _Count, 1U);
 
-    internal static unsafe uint fpk(std.fz* _Al) => uint.MaxValue;
+    internal static unsafe uint TraitsMaxSize(std.fz* _Al) => uint.MaxValue;
 
-    internal static unsafe byte* fpl(std.fz* a, uint _Count) => ((byte*)Module1.ezf(_Count, 1U, true));
+    internal static unsafe byte* Allocate(std.fz* a, uint _Count) => ((byte*)Module1.AllocateRaw(_Count, 1U, true));
 
-    internal static unsafe uint fpm(std.fz* a) => uint.MaxValue;
+    internal static unsafe uint MaxSize(std.fz* a) => uint.MaxValue;
 
     /// <summary>
     /// On equal values _Left is returned.
     /// </summary>
-    internal static unsafe uint* fpr(uint* _Left, uint* _Right) => (uint)*(int*)(nint)_Right < (uint)*(int*)(nint)_Left ? _Right : _Left;
+    internal static unsafe uint* Min(uint* _Left, uint* _Right) => (uint)*(int*)(nint)_Right < (uint)*(int*)(nint)_Left ? _Right : _Left;
 
-    internal static unsafe std.hv* fpt(std.hv* _Arg) => _Arg;
+    internal static unsafe std.hv* Forward(std.hv* _Arg) => _Arg;
 
-    internal static unsafe std.fa* fpv(std.fa* _Arg) => _Arg;
+    internal static unsafe std.fa* Forward(std.fa* _Arg) => _Arg;
 
     internal static unsafe byte* fpw(byte* _Ptr) => _Ptr;
 
-    internal static unsafe byte** fpx(byte** _Val) => _Val;
+    internal static unsafe byte** AddressOf(byte** _Val) => _Val;
 
-    internal static unsafe void fpy(std.hv* a, byte** _Ptr)
+    internal static unsafe void Destroy(std.hv* a, byte** _Ptr)
     {
     }
 
     /// <summary>
     /// A null _Ptr is skipped, so nothing is stored.
     /// </summary>
-    internal static unsafe void fpz(std.hv* a, byte** _Ptr, byte** b)
+    internal static unsafe void Construct(std.hv* a, byte** _Ptr, byte** b)
     {
         if (_Ptr == null)
             return;
@@ -980,46 +980,46 @@ internal partial class Module1
 
     internal static unsafe sbyte* fqb(sbyte* _Val) => _Val;
 
-    internal static unsafe std.hp._Bxty* fqd(std.hp._Bxty* a) => a;
+    internal static unsafe std.hp._Bxty* Construct(std.hp._Bxty* a) => a;
 
     /// <summary>
-    /// fqo gets the range length first, then the input-iterator overload copies the characters.
+    /// Reserve gets the range length first, then the input-iterator overload copies the characters.
     /// </summary>
-    internal static unsafe void fqf(std.fa* a, sbyte* _First, sbyte* _Last, std.forward_iterator_tag __unnamed002)
+    internal static unsafe void AppendRange(std.fa* a, sbyte* _First, sbyte* _Last, std.forward_iterator_tag __unnamed002)
     {
-        Module1.fqo(a, (uint)((int)_Last - (int)_First));
+        Module1.Reserve(a, (uint)((int)_Last - (int)_First));
         std.input_iterator_tag inputIterator = default(std.input_iterator_tag);
-        Module1.fqf(a, _First, _Last, inputIterator);
+        Module1.AppendRange(a, _First, _Last, inputIterator);
     }
 
-    internal static unsafe std.hv* fqg(std.hv* _Arg) => _Arg;
+    internal static unsafe std.hv* Move(std.hv* _Arg) => _Arg;
 
-    internal static unsafe void fqi(std.fz* _Al, byte** _Ptr)
+    internal static unsafe void TraitsDestroy(std.fz* _Al, byte** _Ptr)
     {
     }
 
-    internal static unsafe byte** fqj(byte** _Arg) => _Arg;
+    internal static unsafe byte** Forward(byte** _Arg) => _Arg;
 
-    internal static unsafe void fqk(std.fz* _Al, byte** _Ptr, byte** a)
+    internal static unsafe void TraitsConstruct(std.fz* _Al, byte** _Ptr, byte** a)
     {
         if (_Ptr == null)
             return;
         *_Ptr = *a;
     }
 
-    internal static unsafe std.fz* fql(std.fz* _Arg) => _Arg;
+    internal static unsafe std.fz* Move(std.fz* _Arg) => _Arg;
 
-    internal static unsafe std.hv* fqn(std.hv* a, std.hv* _Right) => a;
+    internal static unsafe std.hv* Construct(std.hv* a, std.hv* _Right) => a;
 
     internal static unsafe sbyte* fqp(std.cx* a) => (sbyte*)(*(int*)(nint)a);
 
-    internal static unsafe int fqq(sbyte* _First, sbyte* _Last) => (int)((nint)_Last - (nint)_First);
+    internal static unsafe int Distance(sbyte* _First, sbyte* _Last) => (int)((nint)_Last - (nint)_First);
 
-    internal static unsafe void fqr(std.fz* a, byte** _Ptr)
+    internal static unsafe void Destroy(std.fz* a, byte** _Ptr)
     {
     }
 
-    internal static unsafe void fqs(std.fz* a, byte** _Ptr, byte** b)
+    internal static unsafe void Construct(std.fz* a, byte** _Ptr, byte** b)
     {
         if (_Ptr == null)
             return;
@@ -1031,7 +1031,7 @@ internal partial class Module1
     /// <summary>
     /// The module's allocation of _Count elements of _Sz bytes; a zero count gives null.
     /// </summary>
-    internal static unsafe void* ezf(uint _Count, uint _Sz, [MarshalAs(UnmanagedType.U1)] bool _Try_aligned_allocation)
+    internal static unsafe void* AllocateRaw(uint _Count, uint _Sz, [MarshalAs(UnmanagedType.U1)] bool _Try_aligned_allocation)
     {
         if (_Count == 0U)
             return null;
@@ -1040,35 +1040,35 @@ internal partial class Module1
         return LowHeap.Allocate(_Count * _Sz);
     }
 
-    internal static unsafe void ezg(void* _Ptr, uint _Count, uint _Sz) => LowHeap.Release(_Ptr);
+    internal static unsafe void DeallocateRaw(void* _Ptr, uint _Count, uint _Sz) => LowHeap.Release(_Ptr);
 
     /// <summary>
     /// True when count more bits fit: the bit position at +20 plus count stays within the byte
     /// count at +8.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool fip(vt.CVSimpleStream* a, uint count) => (ulong)*(uint*)((nint)a + 20) + count <= (ulong)*(uint*)((nint)a + 8) * 8UL;
+    internal static unsafe bool BitsFit(vt.CVSimpleStream* a, uint count) => (ulong)*(uint*)((nint)a + 20) + count <= (ulong)*(uint*)((nint)a + 8) * 8UL;
 
-    internal static unsafe sbyte* pro(std.gy* a) => (sbyte*)(*(int*)((nint)a + 4));
+    internal static unsafe sbyte* GetAreaFirst(std.gy* a) => (sbyte*)(*(int*)((nint)a + 4));
 
-    internal static unsafe sbyte* prn(std.gy* a) => (sbyte*)(*(int*)((nint)a + 8));
+    internal static unsafe sbyte* GetAreaNext(std.gy* a) => (sbyte*)(*(int*)((nint)a + 8));
 
-    internal static unsafe sbyte* prk(std.gy* a) => (sbyte*)(*(int*)((nint)a + 12));
+    internal static unsafe sbyte* GetAreaEnd(std.gy* a) => (sbyte*)(*(int*)((nint)a + 12));
 
-    internal static unsafe sbyte* prl(std.gy* a) => (sbyte*)(*(int*)((nint)a + 20));
+    internal static unsafe sbyte* PutAreaNext(std.gy* a) => (sbyte*)(*(int*)((nint)a + 20));
 
-    internal static unsafe sbyte* prh(std.gy* a) => (sbyte*)(*(int*)((nint)a + 24));
+    internal static unsafe sbyte* PutAreaEnd(std.gy* a) => (sbyte*)(*(int*)((nint)a + 24));
 
-    internal static unsafe void pri(std.gy* a, sbyte* _First, sbyte* _Next, sbyte* _Last)
+    internal static unsafe void SetGetArea(std.gy* a, sbyte* _First, sbyte* _Next, sbyte* _Last)
     {
         *(int*)((nint)a + 4) = (int)_First;
         *(int*)((nint)a + 8) = (int)_Next;
         *(int*)((nint)a + 12) = (int)_Last;
     }
 
-    internal static unsafe void prj(std.gy* a, int _Off) => *(int*)((nint)a + 8) += _Off;
+    internal static unsafe void AdvanceGetNext(std.gy* a, int _Off) => *(int*)((nint)a + 8) += _Off;
 
-    internal static unsafe void prf(std.gy* a, sbyte* _First, sbyte* _Last)
+    internal static unsafe void SetPutArea(std.gy* a, sbyte* _First, sbyte* _Last)
     {
         *(int*)((nint)a + 16) = (int)_First;
         *(int*)((nint)a + 20) = (int)_First;
@@ -1076,36 +1076,36 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// The string buffer's teardown: its block goes back through fog.
+    /// The string buffer's teardown: its block goes back through Tidy.
     /// </summary>
-    internal static unsafe void fne(std.ez* a) => Module1.fog((std.gu*)a);
+    internal static unsafe void Destroy(std.ez* a) => Module1.Tidy((std.gu*)a);
 
     /// <summary>
     /// The stream buffer's teardown: both areas are left empty.
     /// </summary>
-    internal static unsafe void prc(std.gz* a)
+    internal static unsafe void Destroy(std.gz* a)
     {
-        Module1.pri((std.gy*)a, null, null, null);
-        Module1.prf((std.gy*)a, null, null);
+        Module1.SetGetArea((std.gy*)a, null, null, null);
+        Module1.SetPutArea((std.gy*)a, null, null);
     }
 
     /// <summary>
     /// Sets the format flags at +16 that _Mask covers to those of _Newfmtflags; returns the old flags.
     /// </summary>
-    internal static unsafe int ppr(std.ios_base* a, int _Newfmtflags, int _Mask)
+    internal static unsafe int SetFlags(std.ios_base* a, int _Newfmtflags, int _Mask)
     {
         int old = *(int*)((nint)a + 16);
         *(int*)((nint)a + 16) = old & ~_Mask | _Newfmtflags & _Mask;
         return old;
     }
 
-    internal static unsafe int ppr(std.ios_base* a, int _Newfmtflags) => Module1.ppr(a, _Newfmtflags, _Newfmtflags);
+    internal static unsafe int SetFlags(std.ios_base* a, int _Newfmtflags) => Module1.SetFlags(a, _Newfmtflags, _Newfmtflags);
 
-    internal static unsafe std.ej* fdd(std.ej* a, sbyte* _Ptr, uint _Count) => (std.ej*)StringReplace(a, _Ptr, _Count, 0U, 1U);
+    internal static unsafe std.ej* Assign(std.ej* a, sbyte* _Ptr, uint _Count) => (std.ej*)StringReplace(a, _Ptr, _Count, 0U, 1U);
 
-    internal static unsafe void fqo(std.fa* a, uint _Newcap) => StringReserve(a, _Newcap, 1U);
+    internal static unsafe void Reserve(std.fa* a, uint _Newcap) => StringReserve(a, _Newcap, 1U);
 
-    internal static unsafe void fqf(std.fa* a, sbyte* _First, sbyte* _Last, std.input_iterator_tag __unnamed002)
+    internal static unsafe void AppendRange(std.fa* a, sbyte* _First, sbyte* _Last, std.input_iterator_tag __unnamed002)
     {
         for (; _First != _Last; ++_First)
             StringReplace(a, _First, 1U, (uint)*(int*)((nint)a + 16), 1U);
@@ -1131,10 +1131,10 @@ internal partial class Module1
             return;
         }
         uint newCapacity = Math.Max(_Newsize | (16U / _Width - 1U), capacity + capacity / 2U);
-        byte* block = (byte*)Module1.ezf(newCapacity + 1U, _Width, true);
+        byte* block = (byte*)Module1.AllocateRaw(newCapacity + 1U, _Width, true);
         Module1.memmove(block, StringChars(a, _Width), (*(uint*)((nint)a + 16) + 1U) * _Width);
         if (capacity >= 16U / _Width)
-            Module1.ezg(StringChars(a, _Width), capacity + 1U, _Width);
+            Module1.DeallocateRaw(StringChars(a, _Width), capacity + 1U, _Width);
         *(int*)a = (int)block;
         *(uint*)((nint)a + 20) = newCapacity;
     }

@@ -13,7 +13,7 @@ internal partial class Module1
 	[MethodImpl(MethodImplOptions.PreserveSig)]
 	internal static unsafe void delete(void* pointer) => LowHeap.Release(pointer);
 
-	internal static unsafe int fqv(sbyte* _First, sbyte* _Last, std.random_access_iterator_tag __unnamed002)
+	internal static unsafe int Distance(sbyte* _First, sbyte* _Last, std.random_access_iterator_tag __unnamed002)
 	{
 		// Byte distance between the two pointers, truncated to int.
 		return (int)((nint)_Last - (nint)_First);
@@ -43,7 +43,7 @@ internal partial class Module1
 	{
 	}
 
-	internal static unsafe int fqx(sbyte* _First1, sbyte* _First2, uint _Count)
+	internal static unsafe int Compare(sbyte* _First1, sbyte* _First2, uint _Count)
 	{ /* Returns 1 if [x1,x1+n1) > [x2,x2+n2), 0 if x1 == x2, else -1. */
 		// An empty range compares equal without reading either pointer.
 		if (_Count == 0U)
@@ -64,7 +64,7 @@ internal partial class Module1
 		return -1;
 	}
 
-	internal static unsafe void fqy(std._Container_base0* container)
+	internal static unsafe void OrphanAll(std._Container_base0* container)
 	{
 	}
 
@@ -73,76 +73,76 @@ internal partial class Module1
 		return self;
 	}
 
-	internal static unsafe void frm(std.exception* exception)
+	internal static unsafe void Destroy(std.exception* exception)
 	{
 	}
 
 	/// <summary>
-	/// One-field assignment copying four bytes. The same holds for frx, ftd, ftf and fto.
+	/// One-field assignment copying four bytes. The same holds for Assign, Assign, Assign and Assign.
 	/// </summary>
 	[SpecialName]
-	internal static unsafe boost.serialization.version_type* frw(boost.serialization.version_type* self, boost.serialization.version_type* t_)
+	internal static unsafe boost.serialization.version_type* Assign(boost.serialization.version_type* self, boost.serialization.version_type* t_)
 	{
 		*(int*)self = *(int*)t_;
 		return self;
 	}
 
 	[SpecialName]
-	internal static unsafe boost.serialization.collection_size_type* frx(boost.serialization.collection_size_type* self, boost.serialization.collection_size_type* t_)
+	internal static unsafe boost.serialization.collection_size_type* Assign(boost.serialization.collection_size_type* self, boost.serialization.collection_size_type* t_)
 	{
 		*(int*)self = *(int*)t_;
 		return self;
 	}
 
-	internal static unsafe boost.numeric.ublas.nonassignable_.nonassignable* fry(boost.numeric.ublas.nonassignable_.nonassignable* self)
+	internal static unsafe boost.numeric.ublas.nonassignable_.nonassignable* Construct(boost.numeric.ublas.nonassignable_.nonassignable* self)
 	{
 		return self;
 	}
 
-	internal static unsafe void frz(boost.numeric.ublas.nonassignable_.nonassignable* self)
+	internal static unsafe void Destroy(boost.numeric.ublas.nonassignable_.nonassignable* self)
 	{
 	}
 
 	/// <summary>
-	/// Copies only two bytes. fte also copies two, and ftg copies one.
+	/// Copies only two bytes. Assign also copies two, and Assign copies one.
 	/// </summary>
 	[SpecialName]
-	internal static unsafe boost.archive.library_version_type* ftc(boost.archive.library_version_type* self, boost.archive.library_version_type* t_)
+	internal static unsafe boost.archive.library_version_type* Assign(boost.archive.library_version_type* self, boost.archive.library_version_type* t_)
 	{
 		*(ushort*)self = *(ushort*)t_;
 		return self;
 	}
 
 	[SpecialName]
-	internal static unsafe boost.archive.version_type* ftd(boost.archive.version_type* self, boost.archive.version_type* t_)
+	internal static unsafe boost.archive.version_type* Assign(boost.archive.version_type* self, boost.archive.version_type* t_)
 	{
 		*(int*)self = *(int*)t_;
 		return self;
 	}
 
 	[SpecialName]
-	internal static unsafe boost.archive.class_id_type* fte(boost.archive.class_id_type* self, boost.archive.class_id_type* t_)
+	internal static unsafe boost.archive.class_id_type* Assign(boost.archive.class_id_type* self, boost.archive.class_id_type* t_)
 	{
 		*(short*)self = *(short*)t_;
 		return self;
 	}
 
 	[SpecialName]
-	internal static unsafe boost.archive.object_id_type* ftf(boost.archive.object_id_type* self, boost.archive.object_id_type* t_)
+	internal static unsafe boost.archive.object_id_type* Assign(boost.archive.object_id_type* self, boost.archive.object_id_type* t_)
 	{
 		*(int*)self = *(int*)t_;
 		return self;
 	}
 
 	[SpecialName]
-	internal static unsafe boost.archive.tracking_type* ftg(boost.archive.tracking_type* self, boost.archive.tracking_type* t_)
+	internal static unsafe boost.archive.tracking_type* Assign(boost.archive.tracking_type* self, boost.archive.tracking_type* t_)
 	{
 		*(byte*)self = *(byte*)t_;
 		return self;
 	}
 
 	[SpecialName]
-	internal static unsafe boost.serialization.item_version_type* fto(boost.serialization.item_version_type* self, boost.serialization.item_version_type* t_)
+	internal static unsafe boost.serialization.item_version_type* Assign(boost.serialization.item_version_type* self, boost.serialization.item_version_type* t_)
 	{
 		*(int*)self = *(int*)t_;
 		return self;
@@ -152,7 +152,7 @@ internal partial class Module1
 	/// Copies two four-byte fields, at offsets 0 and 4.
 	/// </summary>
 	[SpecialName]
-	internal static unsafe boost.serialization.binary_object* ftp(boost.serialization.binary_object* self, boost.serialization.binary_object* rhs)
+	internal static unsafe boost.serialization.binary_object* Assign(boost.serialization.binary_object* self, boost.serialization.binary_object* rhs)
 	{
 		*(int*)self = *(int*)rhs;
 		*(int*)((nint)self + 4) = *(int*)((nint)rhs + 4);
@@ -160,113 +160,113 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Copies the base part with hcj and the member at offset 24 with ptl.
+	/// Copies the base part with AssignString and the member at offset 24 with AssignString.
 	/// </summary>
-	internal static unsafe Settings.hexbinary* fua(Settings.hexbinary* self, Settings.hexbinary* hb)
+	internal static unsafe Settings.hexbinary* CopyHexBinary(Settings.hexbinary* self, Settings.hexbinary* hb)
 	{
-		hcj((std.fa*)self, (std.fa*)hb);
-		ptl((std.ej*)((nint)self + 24), (std.ej*)((nint)hb + 24));
+		AssignString((std.fa*)self, (std.fa*)hb);
+		AssignString((std.ej*)((nint)self + 24), (std.ej*)((nint)hb + 24));
 		return self;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool fuh(Settings.CBinCmd1* self)
+	internal static unsafe bool CheckBinCmd(Settings.CBinCmd1* self)
 	{
-		// The result comes from exv on the body at offset 24.
-		return exv((fw._sBinCmd1*)((nint)self + 24));
+		// The result comes from CheckBinCmd on the body at offset 24.
+		return CheckBinCmd((fw._sBinCmd1*)((nint)self + 24));
 	}
 
 	/// <summary>
 	/// The record copies in this file share one shape. They copy the eight bytes at offset 8, then
 	/// a byte and an int at offsets that vary by record, then the body from offset 24 through its
-	/// own routine, then the members at fixed offsets through hcn or ptl.
+	/// own routine, then the members at fixed offsets through AssignString or AssignString.
 	/// </summary>
-	internal static unsafe Settings.CDataBaseInfo* fum(Settings.CDataBaseInfo* self, Settings.CDataBaseInfo* Data)
+	internal static unsafe Settings.CDataBaseInfo* CopyDataBaseInfo(Settings.CDataBaseInfo* self, Settings.CDataBaseInfo* Data)
 	{
 		*(long*)((nint)self + 8) = *(long*)((nint)Data + 8);
 		*(byte*)((nint)self + 168) = *(byte*)((nint)Data + 168);
 		*(int*)((nint)self + 172) = *(int*)((nint)Data + 172);
-		fuq(self, (fw._SDataBaseInfo*)((nint)Data + 24));
-		hcn((std.fb*)((nint)self + 184), (std.fb*)((nint)Data + 184));
-		hcn((std.fb*)((nint)self + 208), (std.fb*)((nint)Data + 208));
-		hcn((std.fb*)((nint)self + 232), (std.fb*)((nint)Data + 232));
-		hcn((std.fb*)((nint)self + 256), (std.fb*)((nint)Data + 256));
+		FillFromRecord(self, (fw._SDataBaseInfo*)((nint)Data + 24));
+		AssignString((std.fb*)((nint)self + 184), (std.fb*)((nint)Data + 184));
+		AssignString((std.fb*)((nint)self + 208), (std.fb*)((nint)Data + 208));
+		AssignString((std.fb*)((nint)self + 232), (std.fb*)((nint)Data + 232));
+		AssignString((std.fb*)((nint)self + 256), (std.fb*)((nint)Data + 256));
 		return self;
 	}
 
-	internal static unsafe Settings.CEbusAudioChannel* fuv(Settings.CEbusAudioChannel* self, Settings.CEbusAudioChannel* Data)
+	internal static unsafe Settings.CEbusAudioChannel* CopyEbusAudioChannel(Settings.CEbusAudioChannel* self, Settings.CEbusAudioChannel* Data)
 	{
 		*(long*)((nint)self + 8) = *(long*)((nint)Data + 8);
 		*(byte*)((nint)self + 96) = *(byte*)((nint)Data + 96);
 		*(int*)((nint)self + 100) = *(int*)((nint)Data + 100);
-		fuz(self, (fw._SEbusAudioChannel*)((nint)Data + 24));
-		hcn((std.fb*)((nint)self + 108), (std.fb*)((nint)Data + 108));
-		hcn((std.fb*)((nint)self + 132), (std.fb*)((nint)Data + 132));
+		FillFromRecord(self, (fw._SEbusAudioChannel*)((nint)Data + 24));
+		AssignString((std.fb*)((nint)self + 108), (std.fb*)((nint)Data + 108));
+		AssignString((std.fb*)((nint)self + 132), (std.fb*)((nint)Data + 132));
 		return self;
 	}
 
-	internal static unsafe Settings.CEbusReferenceChannel* fvc(Settings.CEbusReferenceChannel* self, Settings.CEbusReferenceChannel* Data)
+	internal static unsafe Settings.CEbusReferenceChannel* CopyEbusReferenceChannel(Settings.CEbusReferenceChannel* self, Settings.CEbusReferenceChannel* Data)
 	{
 		*(long*)((nint)self + 8) = *(long*)((nint)Data + 8);
 		*(byte*)((nint)self + 64) = *(byte*)((nint)Data + 64);
 		*(int*)((nint)self + 68) = *(int*)((nint)Data + 68);
-		fvg(self, (fw._SEbusReferenceChannel*)((nint)Data + 24));
-		hcn((std.fb*)((nint)self + 76), (std.fb*)((nint)Data + 76));
+		FillFromRecord(self, (fw._SEbusReferenceChannel*)((nint)Data + 24));
+		AssignString((std.fb*)((nint)self + 76), (std.fb*)((nint)Data + 76));
 		return self;
 	}
 
-	internal static unsafe Settings.CEnetValues* fvl(Settings.CEnetValues* self, Settings.CEnetValues* Data)
+	internal static unsafe Settings.CEnetValues* CopyEnetValues(Settings.CEnetValues* self, Settings.CEnetValues* Data)
 	{
 		*(long*)((nint)self + 8) = *(long*)((nint)Data + 8);
 		*(byte*)((nint)self + 110) = *(byte*)((nint)Data + 110);
 		*(int*)((nint)self + 112) = *(int*)((nint)Data + 112);
-		fvp(self, (fw._SEnetValues*)((nint)Data + 24));
-		ptl((std.ej*)((nint)self + 148), (std.ej*)((nint)Data + 148));
+		FillFromRecord(self, (fw._SEnetValues*)((nint)Data + 24));
+		AssignString((std.ej*)((nint)self + 148), (std.ej*)((nint)Data + 148));
 		return self;
 	}
 
-	internal static unsafe Settings.CFader* fvs(Settings.CFader* self, Settings.CFader* Data)
+	internal static unsafe Settings.CFader* CopyFader(Settings.CFader* self, Settings.CFader* Data)
 	{
 		*(long*)((nint)self + 8) = *(long*)((nint)Data + 8);
 		*(byte*)((nint)self + 69) = *(byte*)((nint)Data + 69);
 		*(int*)((nint)self + 72) = *(int*)((nint)Data + 72);
-		fvw(self, (fw._SFader*)((nint)Data + 24));
-		hcn((std.fb*)((nint)self + 84), (std.fb*)((nint)Data + 84));
+		FillFromRecord(self, (fw._SFader*)((nint)Data + 24));
+		AssignString((std.fb*)((nint)self + 84), (std.fb*)((nint)Data + 84));
 		return self;
 	}
 
-	internal static unsafe Settings.CGatingGroup* fwi(Settings.CGatingGroup* self, Settings.CGatingGroup* Data)
+	internal static unsafe Settings.CGatingGroup* CopyGatingGroup(Settings.CGatingGroup* self, Settings.CGatingGroup* Data)
 	{
 		*(long*)((nint)self + 8) = *(long*)((nint)Data + 8);
 		*(byte*)((nint)self + 66) = *(byte*)((nint)Data + 66);
 		*(int*)((nint)self + 68) = *(int*)((nint)Data + 68);
-		fwm(self, (fw._SGatingGroup*)((nint)Data + 24));
-		hcn((std.fb*)((nint)self + 76), (std.fb*)((nint)Data + 76));
+		FillFromRecord(self, (fw._SGatingGroup*)((nint)Data + 24));
+		AssignString((std.fb*)((nint)self + 76), (std.fb*)((nint)Data + 76));
 		return self;
 	}
 
-	internal static unsafe Settings.CLineInput* fwq(Settings.CLineInput* self, Settings.CLineInput* Data)
+	internal static unsafe Settings.CLineInput* CopyLineInput(Settings.CLineInput* self, Settings.CLineInput* Data)
 	{
 		*(long*)((nint)self + 8) = *(long*)((nint)Data + 8);
 		*(byte*)((nint)self + 220) = *(byte*)((nint)Data + 220);
 		*(int*)((nint)self + 224) = *(int*)((nint)Data + 224);
-		fwu(self, (fw._SLineInput*)((nint)Data + 24));
-		hcn((std.fb*)((nint)self + 236), (std.fb*)((nint)Data + 236));
-		// The embedded CDataBaseInfo is copied with fum, so a change to that record's layout
-		// applies here too. It sits at 280 here, 304 in fxy, 272 in fyp and 472 in fzn.
-		fum((Settings.CDataBaseInfo*)((nint)self + 280), (Settings.CDataBaseInfo*)((nint)Data + 280));
+		FillFromRecord(self, (fw._SLineInput*)((nint)Data + 24));
+		AssignString((std.fb*)((nint)self + 236), (std.fb*)((nint)Data + 236));
+		// The embedded CDataBaseInfo is copied with CopyDataBaseInfo, so a change to that record's layout
+		// applies here too. It sits at 280 here, 304 in CopyMicrophone, 272 in CopyOutput and 472 in CopyPowerAmp.
+		CopyDataBaseInfo((Settings.CDataBaseInfo*)((nint)self + 280), (Settings.CDataBaseInfo*)((nint)Data + 280));
 		return self;
 	}
 
-	internal static unsafe Settings.CMacro* fwz(Settings.CMacro* self, Settings.CMacro* Data)
+	internal static unsafe Settings.CMacro* CopyMacro(Settings.CMacro* self, Settings.CMacro* Data)
 	{
 		*(long*)((nint)self + 8) = *(long*)((nint)Data + 8);
 		*(int*)((nint)self + 24) = *(int*)((nint)Data + 24);
-		hcn((std.fb*)((nint)self + 28), (std.fb*)((nint)Data + 28));
+		AssignString((std.fb*)((nint)self + 28), (std.fb*)((nint)Data + 28));
 		*(short*)((nint)self + 52) = *(short*)((nint)Data + 52);
-		ptl((std.ej*)((nint)self + 56), (std.ej*)((nint)Data + 56));
-		ptl((std.ej*)((nint)self + 80), (std.ej*)((nint)Data + 80));
-		gyd((std.rp*)((nint)self + 104), (std.rp*)((nint)Data + 104));
+		AssignString((std.ej*)((nint)self + 56), (std.ej*)((nint)Data + 56));
+		AssignString((std.ej*)((nint)self + 80), (std.ej*)((nint)Data + 80));
+		Assign((std.rp*)((nint)self + 104), (std.rp*)((nint)Data + 104));
 		*(byte*)((nint)self + 112) = *(byte*)((nint)Data + 112);
 		return self;
 	}
@@ -275,7 +275,7 @@ internal partial class Module1
 	/// Fills only the id, the name and the short at 52. The strings at 56 and 80, the member at 104
 	/// and the byte at 112 keep whatever they held.
 	/// </summary>
-	internal static unsafe void fxd(Settings.CMacro* self, fw._SMacro* Data)
+	internal static unsafe void FillFromRecord(Settings.CMacro* self, fw._SMacro* Data)
 	{
 		*(int*)((nint)self + 24) = *(int*)Data;
 		char* lpszMacroName = (char*)((nint)Data + 4);
@@ -297,11 +297,11 @@ internal partial class Module1
 			// zero gives 2. An empty name skips the scan and gives 0.
 			uLen = (uint)(end - lpszMacroName);
 		}
-		fdz((std.fb*)((nint)self + 28), lpszMacroName, uLen);
+		AssignRange((std.fb*)((nint)self + 28), lpszMacroName, uLen);
 		*(short*)((nint)self + 52) = *(short*)((nint)Data + 38);
 	}
 
-	internal static unsafe Settings.CMatrixElement* fxf(Settings.CMatrixElement* self, byte sg, byte sc, byte dg, byte dc, uint r, uint c)
+	internal static unsafe Settings.CMatrixElement* BuildMatrixElement(Settings.CMatrixElement* self, byte sg, byte sc, byte dg, byte dc, uint r, uint c)
 	{
 		*(int*)self = (int)r;
 		*(int*)((nint)self + 4) = (int)c;
@@ -310,71 +310,71 @@ internal partial class Module1
 		*(byte*)((nint)self + 10) = dg;
 		*(byte*)((nint)self + 11) = dc;
 		// The key is built from bytes 8 to 11, so they must be stored before this call.
-		fxg(self);
+		BuildElementKey(self);
 		*(sbyte*)((nint)self + 12) = 0;
 		*(short*)((nint)self + 13) = 0;
 		return self;
 	}
 
-	internal static unsafe void fxg(Settings.CMatrixElement* self)
+	internal static unsafe void BuildElementKey(Settings.CMatrixElement* self)
 	{
 		*(int*)((nint)self + 16) = ((*(byte*)((nint)self + 8) * 256 + *(byte*)((nint)self + 9)) * 256 + *(byte*)((nint)self + 10)) * 256 + *(byte*)((nint)self + 11);
 	}
 
-	internal static unsafe Settings.CMatrix* fxi(Settings.CMatrix* self, Settings.CMatrix* o)
+	internal static unsafe Settings.CMatrix* CopyMatrix(Settings.CMatrix* self, Settings.CMatrix* o)
 	{
 		*(long*)((nint)self + 8) = *(long*)((nint)o + 8);
 		*(byte*)((nint)self + 27) = *(byte*)((nint)o + 27);
 		*(int*)((nint)self + 28) = *(int*)((nint)o + 28);
 		{
 			// Copies the two ints at the start of the matrix at offset 32, then its storage
-			// through hwd.
+			// through Assign.
 			boost.numeric.ublas.uy* rhs = (boost.numeric.ublas.uy*)((nint)o + 32);
 			boost.numeric.ublas.uy* T = (boost.numeric.ublas.uy*)((nint)self + 32);
 			*(int*)T = *(int*)rhs;
 			*(int*)((nint)T + 4) = *(int*)((nint)rhs + 4);
-			hwd((boost.numeric.ublas.aay*)((nint)T + 8), (boost.numeric.ublas.aay*)((nint)rhs + 8));
+			Assign((boost.numeric.ublas.aay*)((nint)T + 8), (boost.numeric.ublas.aay*)((nint)rhs + 8));
 		}
 
-		hvw((std.ui*)((nint)self + 64), (std.ui*)((nint)o + 64));
+		Assign((std.ui*)((nint)self + 64), (std.ui*)((nint)o + 64));
 		return self;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool fxk(Settings.CMatrix* self)
+	internal static unsafe bool CheckMatrix(Settings.CMatrix* self)
 	{
-		// The cell count is inputs (offset 56) times outputs (offset 60), so fxm or fxn must have
+		// The cell count is inputs (offset 56) times outputs (offset 60), so SetMatrixDimensions or SizeMatrix must have
 		// set both first. The product is formed as an int before the cast to uint.
 		uint _Un = (uint)(*(int*)((nint)self + 56) * *(int*)((nint)self + 60));
 		// 1431655765 is uint.MaxValue / 3 rounded down, so multiplying by 3 cannot wrap. A larger
 		// cell count saturates at uint.MaxValue instead. For 42 inputs by 46 outputs, 1932 cells
 		// give a count of 5796.
 		uint _Count = (_Un <= 1431655765U) ? _Un * 3U : uint.MaxValue;
-		fw._SMatrixValues* CompressedValues = (fw._SMatrixValues*)pqu(_Count);
-		fxp(self, (uint)*(int*)((nint)self + 56), (uint)*(int*)((nint)self + 60), CompressedValues);
+		fw._SMatrixValues* CompressedValues = (fw._SMatrixValues*)AllocateBuffer(_Count);
+		PackMatrixValues(self, (uint)*(int*)((nint)self + 56), (uint)*(int*)((nint)self + 60), CompressedValues);
 		// The model code at offset 28 is narrowed to a byte here, so only its low eight bits reach
-		// etw. The buffer is filled, checked and freed, and the matrix itself is not written back.
-		bool _Result = etw(CompressedValues, (byte)*(int*)((nint)self + 28), false);
-		ppo((void*)CompressedValues);
+		// CheckMatrix. The buffer is filled, checked and freed, and the matrix itself is not written back.
+		bool _Result = CheckMatrix(CompressedValues, (byte)*(int*)((nint)self + 28), false);
+		FreeBuffer((void*)CompressedValues);
 		return _Result;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool fxl(Settings.CMatrix* self)
+	internal static unsafe bool CheckAndRepairMatrix(Settings.CMatrix* self)
 	{
 		uint _Un = (uint)(*(int*)((nint)self + 56) * *(int*)((nint)self + 60));
 		uint _Count = (_Un <= 1431655765U) ? _Un * 3U : uint.MaxValue;
-		fw._SMatrixValues* CompressedValues = (fw._SMatrixValues*)pqu(_Count);
-		fxp(self, (uint)*(int*)((nint)self + 56), (uint)*(int*)((nint)self + 60), CompressedValues);
-		bool _Result = etw(CompressedValues, (byte)*(int*)((nint)self + 28), true);
-		// Unlike fxk, this passes true to etw and then writes the buffer back into the matrix
-		// through fxq. That must happen before ppo frees the buffer.
-		fxq(self, (uint)*(int*)((nint)self + 56), (uint)*(int*)((nint)self + 60), CompressedValues);
-		ppo((void*)CompressedValues);
+		fw._SMatrixValues* CompressedValues = (fw._SMatrixValues*)AllocateBuffer(_Count);
+		PackMatrixValues(self, (uint)*(int*)((nint)self + 56), (uint)*(int*)((nint)self + 60), CompressedValues);
+		bool _Result = CheckMatrix(CompressedValues, (byte)*(int*)((nint)self + 28), true);
+		// Unlike CheckMatrix, this passes true to CheckMatrix and then writes the buffer back into the matrix
+		// through UnpackMatrixValues. That must happen before FreeBuffer frees the buffer.
+		UnpackMatrixValues(self, (uint)*(int*)((nint)self + 56), (uint)*(int*)((nint)self + 60), CompressedValues);
+		FreeBuffer((void*)CompressedValues);
 		return _Result;
 	}
 
-	internal static unsafe void fxm(Settings.CMatrix* self)
+	internal static unsafe void SetMatrixDimensions(Settings.CMatrix* self)
 	{
 		int* totalInputs = (int*)((nint)self + 56);
 		int* totalOutputs = (int*)((nint)self + 60);
@@ -445,104 +445,104 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void fxn(Settings.CMatrix* self)
+	internal static unsafe void SizeMatrix(Settings.CMatrix* self)
 	{
 		// The sizes must be set before the matrix at offset 32 is resized to them. The flag at
-		// offset 52 is set only afterwards, and fxo reports it.
-		fxm(self);
-		gxq((boost.numeric.ublas.uy*)((nint)self + 32), (uint)*(int*)((nint)self + 56), (uint)*(int*)((nint)self + 60), false);
+		// offset 52 is set only afterwards, and IsMatrixSized reports it.
+		SetMatrixDimensions(self);
+		Resize((boost.numeric.ublas.uy*)((nint)self + 32), (uint)*(int*)((nint)self + 56), (uint)*(int*)((nint)self + 60), false);
 		*(sbyte*)((nint)self + 52) = 1;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool fxo(Settings.CMatrix* self)
+	internal static unsafe bool IsMatrixSized(Settings.CMatrix* self)
 	{
-		// True once fxn has run on this matrix.
+		// True once SizeMatrix has run on this matrix.
 		return *(byte*)((nint)self + 52) != 0;
 	}
 
-	internal static unsafe void fxv(boost.numeric.ublas.va* self)
+	internal static unsafe void Destroy(boost.numeric.ublas.va* self)
 	{
 	}
 
-	internal static unsafe void fxw(boost.numeric.ublas.vb* self)
+	internal static unsafe void Destroy(boost.numeric.ublas.vb* self)
 	{
 	}
 
-	internal static unsafe Settings.CMicrophone* fxy(Settings.CMicrophone* self, Settings.CMicrophone* Data)
+	internal static unsafe Settings.CMicrophone* CopyMicrophone(Settings.CMicrophone* self, Settings.CMicrophone* Data)
 	{
 		*(long*)((nint)self + 8) = *(long*)((nint)Data + 8);
 		*(byte*)((nint)self + 249) = *(byte*)((nint)Data + 249);
 		*(int*)((nint)self + 252) = *(int*)((nint)Data + 252);
-		fyc(self, (fw._SMicrophone*)((nint)Data + 24));
-		hcn((std.fb*)((nint)self + 260), (std.fb*)((nint)Data + 260));
-		fum((Settings.CDataBaseInfo*)((nint)self + 304), (Settings.CDataBaseInfo*)((nint)Data + 304));
-		hvf((std.ug*)((nint)self + 676), (std.ug*)((nint)Data + 676));
+		FillFromRecord(self, (fw._SMicrophone*)((nint)Data + 24));
+		AssignString((std.fb*)((nint)self + 260), (std.fb*)((nint)Data + 260));
+		CopyDataBaseInfo((Settings.CDataBaseInfo*)((nint)self + 304), (Settings.CDataBaseInfo*)((nint)Data + 304));
+		Assign((std.ug*)((nint)self + 676), (std.ug*)((nint)Data + 676));
 		return self;
 	}
 
-	internal static unsafe Settings.COutput* fyp(Settings.COutput* self, Settings.COutput* Data)
+	internal static unsafe Settings.COutput* CopyOutput(Settings.COutput* self, Settings.COutput* Data)
 	{
 		*(long*)((nint)self + 8) = *(long*)((nint)Data + 8);
 		*(byte*)((nint)self + 214) = *(byte*)((nint)Data + 214);
 		*(int*)((nint)self + 216) = *(int*)((nint)Data + 216);
-		fyt(self, (fw._SOutput*)((nint)Data + 24));
-		hcn((std.fb*)((nint)self + 228), (std.fb*)((nint)Data + 228));
-		fum((Settings.CDataBaseInfo*)((nint)self + 272), (Settings.CDataBaseInfo*)((nint)Data + 272));
+		FillFromRecord(self, (fw._SOutput*)((nint)Data + 24));
+		AssignString((std.fb*)((nint)self + 228), (std.fb*)((nint)Data + 228));
+		CopyDataBaseInfo((Settings.CDataBaseInfo*)((nint)self + 272), (Settings.CDataBaseInfo*)((nint)Data + 272));
 		return self;
 	}
 
-	internal static unsafe Settings.CPAVirtualReference* fyy(Settings.CPAVirtualReference* self, Settings.CPAVirtualReference* Data)
+	internal static unsafe Settings.CPAVirtualReference* CopyPaVirtualReference(Settings.CPAVirtualReference* self, Settings.CPAVirtualReference* Data)
 	{
 		*(long*)((nint)self + 8) = *(long*)((nint)Data + 8);
 		*(byte*)((nint)self + 63) = *(byte*)((nint)Data + 63);
 		*(int*)((nint)self + 64) = *(int*)((nint)Data + 64);
-		fzc(self, (fw._SVirtualReference*)((nint)Data + 24));
-		hcn((std.fb*)((nint)self + 76), (std.fb*)((nint)Data + 76));
+		FillFromRecord(self, (fw._SVirtualReference*)((nint)Data + 24));
+		AssignString((std.fb*)((nint)self + 76), (std.fb*)((nint)Data + 76));
 		return self;
 	}
 
-	internal static unsafe Settings.CPhonebookEntry* fzf(Settings.CPhonebookEntry* self, Settings.CPhonebookEntry* Data)
+	internal static unsafe Settings.CPhonebookEntry* CopyPhonebookEntry(Settings.CPhonebookEntry* self, Settings.CPhonebookEntry* Data)
 	{
 		*(long*)((nint)self + 8) = *(long*)((nint)Data + 8);
 		*(byte*)((nint)self + 104) = *(byte*)((nint)Data + 104);
 		*(int*)((nint)self + 108) = *(int*)((nint)Data + 108);
-		fzj(self, (fw._SPhonebookEntry*)((nint)Data + 24));
-		hcn((std.fb*)((nint)self + 112), (std.fb*)((nint)Data + 112));
-		ptl((std.ej*)((nint)self + 136), (std.ej*)((nint)Data + 136));
+		FillFromRecord(self, (fw._SPhonebookEntry*)((nint)Data + 24));
+		AssignString((std.fb*)((nint)self + 112), (std.fb*)((nint)Data + 112));
+		AssignString((std.ej*)((nint)self + 136), (std.ej*)((nint)Data + 136));
 		return self;
 	}
 
-	internal static unsafe Settings.CPowerAmp* fzn(Settings.CPowerAmp* self, Settings.CPowerAmp* Data)
+	internal static unsafe Settings.CPowerAmp* CopyPowerAmp(Settings.CPowerAmp* self, Settings.CPowerAmp* Data)
 	{
 		*(long*)((nint)self + 8) = *(long*)((nint)Data + 8);
 		*(byte*)((nint)self + 415) = *(byte*)((nint)Data + 415);
 		*(int*)((nint)self + 416) = *(int*)((nint)Data + 416);
-		fzr(self, (fw._SPowerAmp*)((nint)Data + 24));
-		hcn((std.fb*)((nint)self + 428), (std.fb*)((nint)Data + 428));
-		fum((Settings.CDataBaseInfo*)((nint)self + 472), (Settings.CDataBaseInfo*)((nint)Data + 472));
-		hat((std.rk*)((nint)self + 860), (std.rk*)((nint)Data + 860));
-		hbn((std.rm*)((nint)self + 892), (std.rm*)((nint)Data + 892));
-		hat((std.rk*)((nint)self + 904), (std.rk*)((nint)Data + 904));
+		FillFromRecord(self, (fw._SPowerAmp*)((nint)Data + 24));
+		AssignString((std.fb*)((nint)self + 428), (std.fb*)((nint)Data + 428));
+		CopyDataBaseInfo((Settings.CDataBaseInfo*)((nint)self + 472), (Settings.CDataBaseInfo*)((nint)Data + 472));
+		Assign((std.rk*)((nint)self + 860), (std.rk*)((nint)Data + 860));
+		Assign((std.rm*)((nint)self + 892), (std.rm*)((nint)Data + 892));
+		Assign((std.rk*)((nint)self + 904), (std.rk*)((nint)Data + 904));
 		*(double*)((nint)self + 920) = *(double*)((nint)Data + 920);
 		*(double*)((nint)self + 928) = *(double*)((nint)Data + 928);
 		*(short*)((nint)self + 936) = *(short*)((nint)Data + 936);
-		hvf((std.ug*)((nint)self + 940), (std.ug*)((nint)Data + 940));
+		Assign((std.ug*)((nint)self + 940), (std.ug*)((nint)Data + 940));
 		return self;
 	}
 
-	internal static unsafe Settings.CPreset* fzv(Settings.CPreset* self, Settings.CPreset* Data)
+	internal static unsafe Settings.CPreset* CopyPreset(Settings.CPreset* self, Settings.CPreset* Data)
 	{
 		*(long*)((nint)self + 8) = *(long*)((nint)Data + 8);
 		*(int*)((nint)self + 24) = *(int*)((nint)Data + 24);
-		hcn((std.fb*)((nint)self + 28), (std.fb*)((nint)Data + 28));
+		AssignString((std.fb*)((nint)self + 28), (std.fb*)((nint)Data + 28));
 		*(short*)((nint)self + 52) = *(short*)((nint)Data + 52);
 		*(ushort*)((nint)self + 54) = *(ushort*)((nint)Data + 54);
 		*(ushort*)((nint)self + 56) = *(ushort*)((nint)Data + 56);
 		*(byte*)((nint)self + 58) = *(byte*)((nint)Data + 58);
-		ptl((std.ej*)((nint)self + 60), (std.ej*)((nint)Data + 60));
-		ptl((std.ej*)((nint)self + 84), (std.ej*)((nint)Data + 84));
-		gyd((std.rp*)((nint)self + 108), (std.rp*)((nint)Data + 108));
+		AssignString((std.ej*)((nint)self + 60), (std.ej*)((nint)Data + 60));
+		AssignString((std.ej*)((nint)self + 84), (std.ej*)((nint)Data + 84));
+		Assign((std.rp*)((nint)self + 108), (std.rp*)((nint)Data + 108));
 		*(byte*)((nint)self + 116) = *(byte*)((nint)Data + 116);
 		return self;
 	}
@@ -551,7 +551,7 @@ internal partial class Module1
 	/// Fills only the fields from offset 24 through the string at 60. The string at 84, the member
 	/// at 108 and the byte at 116 keep whatever they held.
 	/// </summary>
-	internal static unsafe void fzz(Settings.CPreset* self, fw._SPreset* Data)
+	internal static unsafe void FillFromRecord(Settings.CPreset* self, fw._SPreset* Data)
 	{
 		*(int*)((nint)self + 24) = *(int*)Data;
 		char* lpszPresetName = (char*)((nint)Data + 4);
@@ -569,7 +569,7 @@ internal partial class Module1
 			} while (*(short*)end != 0);
 			uLen = (uint)(end - lpszPresetName);
 		}
-		fdz((std.fb*)((nint)self + 28), lpszPresetName, uLen);
+		AssignRange((std.fb*)((nint)self + 28), lpszPresetName, uLen);
 		*(short*)((nint)self + 52) = *(short*)((nint)Data + 38);
 		*(ushort*)((nint)self + 54) = *(ushort*)((nint)Data + 40);
 		*(ushort*)((nint)self + 56) = *(ushort*)((nint)Data + 42);
@@ -591,24 +591,24 @@ internal partial class Module1
 			} while (*p != 0);
 			uLen__1 = (uint)(p - pad1);
 		}
-		fdd((std.ej*)((nint)self + 60), pad1, uLen__1);
+		Assign((std.ej*)((nint)self + 60), pad1, uLen__1);
 	}
 
-	internal static unsafe Settings.CProcessingChannel* gad(Settings.CProcessingChannel* self, Settings.CProcessingChannel* Data)
+	internal static unsafe Settings.CProcessingChannel* CopyProcessingChannel(Settings.CProcessingChannel* self, Settings.CProcessingChannel* Data)
 	{
 		*(long*)((nint)self + 8) = *(long*)((nint)Data + 8);
 		*(byte*)((nint)self + 82) = *(byte*)((nint)Data + 82);
 		*(int*)((nint)self + 84) = *(int*)((nint)Data + 84);
-		gah(self, (fw._SProcessingChannel*)((nint)Data + 24));
-		hcn((std.fb*)((nint)self + 92), (std.fb*)((nint)Data + 92));
+		FillFromRecord(self, (fw._SProcessingChannel*)((nint)Data + 24));
+		AssignString((std.fb*)((nint)self + 92), (std.fb*)((nint)Data + 92));
 		*(double*)((nint)self + 144) = *(double*)((nint)Data + 144);
 		*(double*)((nint)self + 152) = *(double*)((nint)Data + 152);
 		*(short*)((nint)self + 160) = *(short*)((nint)Data + 160);
-		hvf((std.ug*)((nint)self + 164), (std.ug*)((nint)Data + 164));
+		Assign((std.ug*)((nint)self + 164), (std.ug*)((nint)Data + 164));
 		return self;
 	}
 
-	internal static unsafe Settings.CSiteWideValues* gau(Settings.CSiteWideValues* self, Settings.CSiteWideValues* Data)
+	internal static unsafe Settings.CSiteWideValues* CopySiteWideValues(Settings.CSiteWideValues* self, Settings.CSiteWideValues* Data)
 	{
 		*(long*)((nint)self + 8) = *(long*)((nint)Data + 8);
 		*(int*)((nint)self + 24) = *(int*)((nint)Data + 24);
@@ -618,52 +618,52 @@ internal partial class Module1
 		*(int*)((nint)self + 40) = *(int*)((nint)Data + 40);
 		*(int*)((nint)self + 44) = *(int*)((nint)Data + 44);
 		*(int*)((nint)self + 48) = *(int*)((nint)Data + 48);
-		ptl((std.ej*)((nint)self + 52), (std.ej*)((nint)Data + 52));
-		ptl((std.ej*)((nint)self + 76), (std.ej*)((nint)Data + 76));
-		ptl((std.ej*)((nint)self + 100), (std.ej*)((nint)Data + 100));
-		ptl((std.ej*)((nint)self + 124), (std.ej*)((nint)Data + 124));
-		ptl((std.ej*)((nint)self + 148), (std.ej*)((nint)Data + 148));
-		ptl((std.ej*)((nint)self + 172), (std.ej*)((nint)Data + 172));
-		ptl((std.ej*)((nint)self + 196), (std.ej*)((nint)Data + 196));
-		ptl((std.ej*)((nint)self + 220), (std.ej*)((nint)Data + 220));
-		ptl((std.ej*)((nint)self + 244), (std.ej*)((nint)Data + 244));
-		ptl((std.ej*)((nint)self + 268), (std.ej*)((nint)Data + 268));
-		ptl((std.ej*)((nint)self + 292), (std.ej*)((nint)Data + 292));
-		ptl((std.ej*)((nint)self + 316), (std.ej*)((nint)Data + 316));
-		ptl((std.ej*)((nint)self + 340), (std.ej*)((nint)Data + 340));
-		ptl((std.ej*)((nint)self + 364), (std.ej*)((nint)Data + 364));
-		ptl((std.ej*)((nint)self + 388), (std.ej*)((nint)Data + 388));
+		AssignString((std.ej*)((nint)self + 52), (std.ej*)((nint)Data + 52));
+		AssignString((std.ej*)((nint)self + 76), (std.ej*)((nint)Data + 76));
+		AssignString((std.ej*)((nint)self + 100), (std.ej*)((nint)Data + 100));
+		AssignString((std.ej*)((nint)self + 124), (std.ej*)((nint)Data + 124));
+		AssignString((std.ej*)((nint)self + 148), (std.ej*)((nint)Data + 148));
+		AssignString((std.ej*)((nint)self + 172), (std.ej*)((nint)Data + 172));
+		AssignString((std.ej*)((nint)self + 196), (std.ej*)((nint)Data + 196));
+		AssignString((std.ej*)((nint)self + 220), (std.ej*)((nint)Data + 220));
+		AssignString((std.ej*)((nint)self + 244), (std.ej*)((nint)Data + 244));
+		AssignString((std.ej*)((nint)self + 268), (std.ej*)((nint)Data + 268));
+		AssignString((std.ej*)((nint)self + 292), (std.ej*)((nint)Data + 292));
+		AssignString((std.ej*)((nint)self + 316), (std.ej*)((nint)Data + 316));
+		AssignString((std.ej*)((nint)self + 340), (std.ej*)((nint)Data + 340));
+		AssignString((std.ej*)((nint)self + 364), (std.ej*)((nint)Data + 364));
+		AssignString((std.ej*)((nint)self + 388), (std.ej*)((nint)Data + 388));
 		*(int*)((nint)self + 412) = *(int*)((nint)Data + 412);
-		ptl((std.ej*)((nint)self + 416), (std.ej*)((nint)Data + 416));
+		AssignString((std.ej*)((nint)self + 416), (std.ej*)((nint)Data + 416));
 		*(byte*)((nint)self + 440) = *(byte*)((nint)Data + 440);
 		*(byte*)((nint)self + 441) = *(byte*)((nint)Data + 441);
 		*(int*)((nint)self + 444) = *(int*)((nint)Data + 444);
 		*(ushort*)((nint)self + 448) = *(ushort*)((nint)Data + 448);
-		ptl((std.ej*)((nint)self + 452), (std.ej*)((nint)Data + 452));
-		ptl((std.ej*)((nint)self + 476), (std.ej*)((nint)Data + 476));
-		ptl((std.ej*)((nint)self + 500), (std.ej*)((nint)Data + 500));
-		ptl((std.ej*)((nint)self + 524), (std.ej*)((nint)Data + 524));
+		AssignString((std.ej*)((nint)self + 452), (std.ej*)((nint)Data + 452));
+		AssignString((std.ej*)((nint)self + 476), (std.ej*)((nint)Data + 476));
+		AssignString((std.ej*)((nint)self + 500), (std.ej*)((nint)Data + 500));
+		AssignString((std.ej*)((nint)self + 524), (std.ej*)((nint)Data + 524));
 		{
-			// Repeats the two steps of fua for each of the three hexbinary members at 548, 620 and
-			// 692, 72 bytes apart. A change to fua has to be repeated here.
+			// Repeats the two steps of CopyHexBinary for each of the three hexbinary members at 548, 620 and
+			// 692, 72 bytes apart. A change to CopyHexBinary has to be repeated here.
 			Settings.hexbinary* source = (Settings.hexbinary*)((nint)Data + 548);
 			Settings.hexbinary* target = (Settings.hexbinary*)((nint)self + 548);
-			hcj((std.fa*)target, (std.fa*)source);
-			ptl((std.ej*)((nint)target + 24), (std.ej*)((nint)source + 24));
+			AssignString((std.fa*)target, (std.fa*)source);
+			AssignString((std.ej*)((nint)target + 24), (std.ej*)((nint)source + 24));
 		}
 
 		{
 			Settings.hexbinary* source = (Settings.hexbinary*)((nint)Data + 620);
 			Settings.hexbinary* target = (Settings.hexbinary*)((nint)self + 620);
-			hcj((std.fa*)target, (std.fa*)source);
-			ptl((std.ej*)((nint)target + 24), (std.ej*)((nint)source + 24));
+			AssignString((std.fa*)target, (std.fa*)source);
+			AssignString((std.ej*)((nint)target + 24), (std.ej*)((nint)source + 24));
 		}
 
 		{
 			Settings.hexbinary* source = (Settings.hexbinary*)((nint)Data + 692);
 			Settings.hexbinary* target = (Settings.hexbinary*)((nint)self + 692);
-			hcj((std.fa*)target, (std.fa*)source);
-			ptl((std.ej*)((nint)target + 24), (std.ej*)((nint)source + 24));
+			AssignString((std.fa*)target, (std.fa*)source);
+			AssignString((std.ej*)((nint)target + 24), (std.ej*)((nint)source + 24));
 		}
 
 		*(int*)((nint)self + 764) = *(int*)((nint)Data + 764);
@@ -671,160 +671,160 @@ internal partial class Module1
 		return self;
 	}
 
-	internal static unsafe Settings.CTelcoRx* gbb(Settings.CTelcoRx* self, Settings.CTelcoRx* Data)
+	internal static unsafe Settings.CTelcoRx* CopyTelcoRx(Settings.CTelcoRx* self, Settings.CTelcoRx* Data)
 	{
 		*(long*)((nint)self + 8) = *(long*)((nint)Data + 8);
 		*(byte*)((nint)self + 160) = *(byte*)((nint)Data + 160);
 		*(int*)((nint)self + 164) = *(int*)((nint)Data + 164);
-		gbf(self, (fw._STelcoRx*)((nint)Data + 24));
-		hcn((std.fb*)((nint)self + 172), (std.fb*)((nint)Data + 172));
-		ptl((std.ej*)((nint)self + 248), (std.ej*)((nint)Data + 248));
-		ptl((std.ej*)((nint)self + 276), (std.ej*)((nint)Data + 276));
-		hcn((std.fb*)((nint)self + 356), (std.fb*)((nint)Data + 356));
+		FillFromRecord(self, (fw._STelcoRx*)((nint)Data + 24));
+		AssignString((std.fb*)((nint)self + 172), (std.fb*)((nint)Data + 172));
+		AssignString((std.ej*)((nint)self + 248), (std.ej*)((nint)Data + 248));
+		AssignString((std.ej*)((nint)self + 276), (std.ej*)((nint)Data + 276));
+		AssignString((std.fb*)((nint)self + 356), (std.fb*)((nint)Data + 356));
 		return self;
 	}
 
-	internal static unsafe Settings.CTelcoTx* gbj(Settings.CTelcoTx* self, Settings.CTelcoTx* Data)
+	internal static unsafe Settings.CTelcoTx* CopyTelcoTx(Settings.CTelcoTx* self, Settings.CTelcoTx* Data)
 	{
 		*(long*)((nint)self + 8) = *(long*)((nint)Data + 8);
 		*(byte*)((nint)self + 70) = *(byte*)((nint)Data + 70);
 		*(int*)((nint)self + 72) = *(int*)((nint)Data + 72);
-		gbn(self, (fw._STelcoTx*)((nint)Data + 24));
-		hcn((std.fb*)((nint)self + 84), (std.fb*)((nint)Data + 84));
+		FillFromRecord(self, (fw._STelcoTx*)((nint)Data + 24));
+		AssignString((std.fb*)((nint)self + 84), (std.fb*)((nint)Data + 84));
 		return self;
 	}
 
-	internal static unsafe Settings.CVoipRx* gbr(Settings.CVoipRx* self, Settings.CVoipRx* Data)
+	internal static unsafe Settings.CVoipRx* CopyVoipRx(Settings.CVoipRx* self, Settings.CVoipRx* Data)
 	{
 		*(long*)((nint)self + 8) = *(long*)((nint)Data + 8);
 		*(byte*)((nint)self + 246) = *(byte*)((nint)Data + 246);
 		*(int*)((nint)self + 248) = *(int*)((nint)Data + 248);
-		gbv(self, (fw._SVoipRx*)((nint)Data + 24));
-		hcn((std.fb*)((nint)self + 260), (std.fb*)((nint)Data + 260));
-		ptl((std.ej*)((nint)self + 328), (std.ej*)((nint)Data + 328));
-		ptl((std.ej*)((nint)self + 356), (std.ej*)((nint)Data + 356));
-		ptl((std.ej*)((nint)self + 412), (std.ej*)((nint)Data + 412));
-		ptl((std.ej*)((nint)self + 436), (std.ej*)((nint)Data + 436));
+		FillFromRecord(self, (fw._SVoipRx*)((nint)Data + 24));
+		AssignString((std.fb*)((nint)self + 260), (std.fb*)((nint)Data + 260));
+		AssignString((std.ej*)((nint)self + 328), (std.ej*)((nint)Data + 328));
+		AssignString((std.ej*)((nint)self + 356), (std.ej*)((nint)Data + 356));
+		AssignString((std.ej*)((nint)self + 412), (std.ej*)((nint)Data + 412));
+		AssignString((std.ej*)((nint)self + 436), (std.ej*)((nint)Data + 436));
 		return self;
 	}
 
-	internal static unsafe Settings.CVoipTx* gbz(Settings.CVoipTx* self, Settings.CVoipTx* Data)
+	internal static unsafe Settings.CVoipTx* CopyVoipTx(Settings.CVoipTx* self, Settings.CVoipTx* Data)
 	{
 		*(long*)((nint)self + 8) = *(long*)((nint)Data + 8);
 		*(byte*)((nint)self + 70) = *(byte*)((nint)Data + 70);
 		*(int*)((nint)self + 72) = *(int*)((nint)Data + 72);
-		gcc(self, (fw._SVoipTx*)((nint)Data + 24));
-		hcn((std.fb*)((nint)self + 84), (std.fb*)((nint)Data + 84));
+		FillFromRecord(self, (fw._SVoipTx*)((nint)Data + 24));
+		AssignString((std.fb*)((nint)self + 84), (std.fb*)((nint)Data + 84));
 		return self;
 	}
 
-	internal static unsafe Settings.CGetTLSChunkType* gcg(Settings.CGetTLSChunkType* self, Settings.CGetTLSChunkType* Data)
+	internal static unsafe Settings.CGetTLSChunkType* CopyGetTlsChunkType(Settings.CGetTLSChunkType* self, Settings.CGetTLSChunkType* Data)
 	{
 		*(long*)((nint)self + 8) = *(long*)((nint)Data + 8);
 		*(byte*)((nint)self + 8192) = *(byte*)((nint)Data + 8192);
 		*(int*)((nint)self + 8196) = *(int*)((nint)Data + 8196);
-		gcj(self, (fw._SGetTLSChunkType*)((nint)Data + 24));
-		ptl((std.ej*)((nint)self + 8200), (std.ej*)((nint)Data + 8200));
-		ptl((std.ej*)((nint)self + 8228), (std.ej*)((nint)Data + 8228));
+		FillFromRecord(self, (fw._SGetTLSChunkType*)((nint)Data + 24));
+		AssignString((std.ej*)((nint)self + 8200), (std.ej*)((nint)Data + 8200));
+		AssignString((std.ej*)((nint)self + 8228), (std.ej*)((nint)Data + 8228));
 		return self;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool gci(Settings.CGetTLSChunkType* self)
+	internal static unsafe bool CheckGetTlsChunkType(Settings.CGetTLSChunkType* self)
 	{
 		// Always reports true, whatever the record holds.
 		return true;
 	}
 
-	internal static unsafe std.ej* ptl(std.ej* self, std.ej* _Right) => self == _Right ? self : (std.ej*)StringAssign(self, _Right, 0U, uint.MaxValue, 1U);
+	internal static unsafe std.ej* AssignString(std.ej* self, std.ej* _Right) => self == _Right ? self : (std.ej*)StringAssign(self, _Right, 0U, uint.MaxValue, 1U);
 
-	internal static unsafe std.fb* hcn(std.fb* self, std.fb* _Right) => self == _Right ? self : (std.fb*)StringAssign(self, _Right, 0U, uint.MaxValue, 2U);
+	internal static unsafe std.fb* AssignString(std.fb* self, std.fb* _Right) => self == _Right ? self : (std.fb*)StringAssign(self, _Right, 0U, uint.MaxValue, 2U);
 
 	/// <summary>
 	/// The byte string that is the base part of a hexbinary.
 	/// </summary>
-	internal static unsafe std.fa* hcj(std.fa* self, std.fa* _Right) => self == _Right ? self : (std.fa*)StringAssign(self, _Right, 0U, uint.MaxValue, 1U);
+	internal static unsafe std.fa* AssignString(std.fa* self, std.fa* _Right) => self == _Right ? self : (std.fa*)StringAssign(self, _Right, 0U, uint.MaxValue, 1U);
 
-	internal static unsafe std.fb* fdz(std.fb* self, char* _Ptr, uint _Count) => (std.fb*)StringReplace(self, _Ptr, _Count, 0U, 2U);
+	internal static unsafe std.fb* AssignRange(std.fb* self, char* _Ptr, uint _Count) => (std.fb*)StringReplace(self, _Ptr, _Count, 0U, 2U);
 
 	/// <summary>
 	/// A binary command record is good when its header checksum is the one it carries.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool exv(fw._sBinCmd1* Cmd) => CalcBinCmdChecksum(Cmd) == Cmd->CheckSum;
+	internal static unsafe bool CheckBinCmd(fw._sBinCmd1* Cmd) => CalcBinCmdChecksum(Cmd) == Cmd->CheckSum;
 
 	// Each record body copies the fw record into the object at +24.
-	internal static unsafe void fuq(Settings.CDataBaseInfo* self, fw._SDataBaseInfo* Data) => *(fw._SDataBaseInfo*)((nint)self + 24) = *Data;
+	internal static unsafe void FillFromRecord(Settings.CDataBaseInfo* self, fw._SDataBaseInfo* Data) => *(fw._SDataBaseInfo*)((nint)self + 24) = *Data;
 
-	internal static unsafe void fuz(Settings.CEbusAudioChannel* self, fw._SEbusAudioChannel* Data) => *(fw._SEbusAudioChannel*)((nint)self + 24) = *Data;
+	internal static unsafe void FillFromRecord(Settings.CEbusAudioChannel* self, fw._SEbusAudioChannel* Data) => *(fw._SEbusAudioChannel*)((nint)self + 24) = *Data;
 
-	internal static unsafe void fvg(Settings.CEbusReferenceChannel* self, fw._SEbusReferenceChannel* Data) => *(fw._SEbusReferenceChannel*)((nint)self + 24) = *Data;
+	internal static unsafe void FillFromRecord(Settings.CEbusReferenceChannel* self, fw._SEbusReferenceChannel* Data) => *(fw._SEbusReferenceChannel*)((nint)self + 24) = *Data;
 
-	internal static unsafe void fvp(Settings.CEnetValues* self, fw._SEnetValues* Data) => *(fw._SEnetValues*)((nint)self + 24) = *Data;
+	internal static unsafe void FillFromRecord(Settings.CEnetValues* self, fw._SEnetValues* Data) => *(fw._SEnetValues*)((nint)self + 24) = *Data;
 
-	internal static unsafe void fvw(Settings.CFader* self, fw._SFader* Data) => *(fw._SFader*)((nint)self + 24) = *Data;
+	internal static unsafe void FillFromRecord(Settings.CFader* self, fw._SFader* Data) => *(fw._SFader*)((nint)self + 24) = *Data;
 
-	internal static unsafe void fwm(Settings.CGatingGroup* self, fw._SGatingGroup* Data) => *(fw._SGatingGroup*)((nint)self + 24) = *Data;
+	internal static unsafe void FillFromRecord(Settings.CGatingGroup* self, fw._SGatingGroup* Data) => *(fw._SGatingGroup*)((nint)self + 24) = *Data;
 
-	internal static unsafe void fwu(Settings.CLineInput* self, fw._SLineInput* Data) => *(fw._SLineInput*)((nint)self + 24) = *Data;
+	internal static unsafe void FillFromRecord(Settings.CLineInput* self, fw._SLineInput* Data) => *(fw._SLineInput*)((nint)self + 24) = *Data;
 
-	internal static unsafe void fyc(Settings.CMicrophone* self, fw._SMicrophone* Data) => *(fw._SMicrophone*)((nint)self + 24) = *Data;
+	internal static unsafe void FillFromRecord(Settings.CMicrophone* self, fw._SMicrophone* Data) => *(fw._SMicrophone*)((nint)self + 24) = *Data;
 
-	internal static unsafe void fyt(Settings.COutput* self, fw._SOutput* Data) => *(fw._SOutput*)((nint)self + 24) = *Data;
+	internal static unsafe void FillFromRecord(Settings.COutput* self, fw._SOutput* Data) => *(fw._SOutput*)((nint)self + 24) = *Data;
 
-	internal static unsafe void fzc(Settings.CPAVirtualReference* self, fw._SVirtualReference* Data) => *(fw._SVirtualReference*)((nint)self + 24) = *Data;
+	internal static unsafe void FillFromRecord(Settings.CPAVirtualReference* self, fw._SVirtualReference* Data) => *(fw._SVirtualReference*)((nint)self + 24) = *Data;
 
-	internal static unsafe void fzj(Settings.CPhonebookEntry* self, fw._SPhonebookEntry* Data) => *(fw._SPhonebookEntry*)((nint)self + 24) = *Data;
+	internal static unsafe void FillFromRecord(Settings.CPhonebookEntry* self, fw._SPhonebookEntry* Data) => *(fw._SPhonebookEntry*)((nint)self + 24) = *Data;
 
-	internal static unsafe void fzr(Settings.CPowerAmp* self, fw._SPowerAmp* Data) => *(fw._SPowerAmp*)((nint)self + 24) = *Data;
+	internal static unsafe void FillFromRecord(Settings.CPowerAmp* self, fw._SPowerAmp* Data) => *(fw._SPowerAmp*)((nint)self + 24) = *Data;
 
-	internal static unsafe void gah(Settings.CProcessingChannel* self, fw._SProcessingChannel* Data) => *(fw._SProcessingChannel*)((nint)self + 24) = *Data;
+	internal static unsafe void FillFromRecord(Settings.CProcessingChannel* self, fw._SProcessingChannel* Data) => *(fw._SProcessingChannel*)((nint)self + 24) = *Data;
 
-	internal static unsafe void gbf(Settings.CTelcoRx* self, fw._STelcoRx* Data) => *(fw._STelcoRx*)((nint)self + 24) = *Data;
+	internal static unsafe void FillFromRecord(Settings.CTelcoRx* self, fw._STelcoRx* Data) => *(fw._STelcoRx*)((nint)self + 24) = *Data;
 
-	internal static unsafe void gbn(Settings.CTelcoTx* self, fw._STelcoTx* Data) => *(fw._STelcoTx*)((nint)self + 24) = *Data;
+	internal static unsafe void FillFromRecord(Settings.CTelcoTx* self, fw._STelcoTx* Data) => *(fw._STelcoTx*)((nint)self + 24) = *Data;
 
-	internal static unsafe void gbv(Settings.CVoipRx* self, fw._SVoipRx* Data) => *(fw._SVoipRx*)((nint)self + 24) = *Data;
+	internal static unsafe void FillFromRecord(Settings.CVoipRx* self, fw._SVoipRx* Data) => *(fw._SVoipRx*)((nint)self + 24) = *Data;
 
-	internal static unsafe void gcc(Settings.CVoipTx* self, fw._SVoipTx* Data) => *(fw._SVoipTx*)((nint)self + 24) = *Data;
+	internal static unsafe void FillFromRecord(Settings.CVoipTx* self, fw._SVoipTx* Data) => *(fw._SVoipTx*)((nint)self + 24) = *Data;
 
-	internal static unsafe void gcj(Settings.CGetTLSChunkType* self, fw._SGetTLSChunkType* Data) => *(fw._SGetTLSChunkType*)((nint)self + 24) = *Data;
+	internal static unsafe void FillFromRecord(Settings.CGetTLSChunkType* self, fw._SGetTLSChunkType* Data) => *(fw._SGetTLSChunkType*)((nint)self + 24) = *Data;
 
-	internal static unsafe std.rk* hat(std.rk* self, std.rk* _Right) => (std.rk*)VectorAssign(self, _Right, 2U);
+	internal static unsafe std.rk* Assign(std.rk* self, std.rk* _Right) => (std.rk*)VectorAssign(self, _Right, 2U);
 
-	internal static unsafe std.rm* hbn(std.rm* self, std.rm* _Right) => (std.rm*)VectorAssign(self, _Right, 4U);
+	internal static unsafe std.rm* Assign(std.rm* self, std.rm* _Right) => (std.rm*)VectorAssign(self, _Right, 4U);
 
 	/// <summary>
 	/// The filter map: 88-byte nodes holding a ulong key and a CFilter.
 	/// </summary>
-	internal static unsafe std.ug* hvf(std.ug* self, std.ug* _Right) => (std.ug*)TreeAssign(self, _Right, 88U, 72U, null, null);
+	internal static unsafe std.ug* Assign(std.ug* self, std.ug* _Right) => (std.ug*)TreeAssign(self, _Right, 88U, 72U, null, null);
 
 	/// <summary>
 	/// The matrix element map: 40-byte nodes holding a uint key and a CMatrixElement.
 	/// </summary>
-	internal static unsafe std.ui* hvw(std.ui* self, std.ui* _Right) => (std.ui*)TreeAssign(self, _Right, 40U, 24U, null, null);
+	internal static unsafe std.ui* Assign(std.ui* self, std.ui* _Right) => (std.ui*)TreeAssign(self, _Right, 40U, 24U, null, null);
 
 	/// <summary>
 	/// A list of strings: 32-byte nodes with the string at +8.
 	/// </summary>
-	internal static unsafe std.rp* gyd(std.rp* self, std.rp* _Right) => (std.rp*)ListAssign(self, _Right, 32U, &CopyString, &DestroyString);
+	internal static unsafe std.rp* Assign(std.rp* self, std.rp* _Right) => (std.rp*)ListAssign(self, _Right, 32U, &CopyString, &DestroyString);
 
-	private static unsafe void CopyString(byte* self, byte* _Right) => ptl((std.ej*)self, (std.ej*)_Right);
+	private static unsafe void CopyString(byte* self, byte* _Right) => AssignString((std.ej*)self, (std.ej*)_Right);
 
-	private static unsafe void DestroyString(byte* self) => fnz((std.fa*)self, true, 0U);
+	private static unsafe void DestroyString(byte* self) => Tidy((std.fa*)self, true, 0U);
 
 	/// <summary>
 	/// The matrix storage: its count at 4 and its 20-byte elements at 8, copied whole.
 	/// </summary>
-	internal static unsafe boost.numeric.ublas.aay* hwd(boost.numeric.ublas.aay* self, boost.numeric.ublas.aay* _Right)
+	internal static unsafe boost.numeric.ublas.aay* Assign(boost.numeric.ublas.aay* self, boost.numeric.ublas.aay* _Right)
 	{
 		if (self == _Right)
 			return self;
 		uint count = *(uint*)((nint)_Right + 4);
 		if (count != *(uint*)((nint)self + 4))
 		{
-			ezg((void*)*(int*)((nint)self + 8), *(uint*)((nint)self + 4), 20U);
-			*(int*)((nint)self + 8) = (int)ezf(count, 20U, true);
+			DeallocateRaw((void*)*(int*)((nint)self + 8), *(uint*)((nint)self + 4), 20U);
+			*(int*)((nint)self + 8) = (int)AllocateRaw(count, 20U, true);
 			*(uint*)((nint)self + 4) = count;
 		}
 		memmove((void*)*(int*)((nint)self + 8), (void*)*(int*)((nint)_Right + 8), count * 20U);
@@ -835,17 +835,17 @@ internal partial class Module1
 	/// Resizes the matrix to _Size1 rows of _Size2 columns; new storage starts zeroed, and with
 	/// _Preserve the elements both sizes share keep their values.
 	/// </summary>
-	internal static unsafe void gxq(boost.numeric.ublas.uy* self, uint _Size1, uint _Size2, [MarshalAs(UnmanagedType.U1)] bool _Preserve)
+	internal static unsafe void Resize(boost.numeric.ublas.uy* self, uint _Size1, uint _Size2, [MarshalAs(UnmanagedType.U1)] bool _Preserve)
 	{
 		uint count = _Size1 * _Size2;
-		byte* data = (byte*)ezf(count, 20U, true);
+		byte* data = (byte*)AllocateRaw(count, 20U, true);
 		new Span<byte>(data, (int)(count * 20U)).Clear();
 		byte* old = (byte*)*(int*)((nint)self + 16);
 		uint oldRows = *(uint*)self;
 		uint oldColumns = *(uint*)((nint)self + 4);
 		for (uint i = 0; _Preserve && i < Math.Min(_Size1, oldRows); i++)
 			memmove(data + i * _Size2 * 20U, old + i * oldColumns * 20U, Math.Min(_Size2, oldColumns) * 20U);
-		ezg(old, *(uint*)((nint)self + 12), 20U);
+		DeallocateRaw(old, *(uint*)((nint)self + 12), 20U);
 		*(int*)((nint)self + 16) = (int)data;
 		*(uint*)((nint)self + 12) = count;
 		*(uint*)self = _Size1;
@@ -855,7 +855,7 @@ internal partial class Module1
 	/// <summary>
 	/// Packs the level code and level of each element, row by row, _Inputs rows of _Outputs.
 	/// </summary>
-	internal static unsafe void fxp(Settings.CMatrix* self, uint _Inputs, uint _Outputs, fw._SMatrixValues* Values)
+	internal static unsafe void PackMatrixValues(Settings.CMatrix* self, uint _Inputs, uint _Outputs, fw._SMatrixValues* Values)
 	{
 		boost.numeric.ublas.uy* matrix = (boost.numeric.ublas.uy*)((nint)self + 32);
 		for (uint i = 0; i < _Inputs; i++)
@@ -864,9 +864,9 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// The reverse of fxp: writes the packed values back into the elements.
+	/// The reverse of PackMatrixValues: writes the packed values back into the elements.
 	/// </summary>
-	internal static unsafe void fxq(Settings.CMatrix* self, uint _Inputs, uint _Outputs, fw._SMatrixValues* Values)
+	internal static unsafe void UnpackMatrixValues(Settings.CMatrix* self, uint _Inputs, uint _Outputs, fw._SMatrixValues* Values)
 	{
 		boost.numeric.ublas.uy* matrix = (boost.numeric.ublas.uy*)((nint)self + 32);
 		for (uint i = 0; i < _Inputs; i++)
@@ -875,9 +875,9 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// The scratch buffer of _Count bytes that fxk and fxl fill, and its release.
+	/// The scratch buffer of _Count bytes that CheckMatrix and CheckAndRepairMatrix fill, and its release.
 	/// </summary>
-	internal static unsafe void* pqu(uint _Count) => ezf(_Count, 1U, true);
+	internal static unsafe void* AllocateBuffer(uint _Count) => AllocateRaw(_Count, 1U, true);
 
-	internal static unsafe void ppo(void* _Ptr) => delete(_Ptr);
+	internal static unsafe void FreeBuffer(void* _Ptr) => delete(_Ptr);
 }

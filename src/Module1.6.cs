@@ -8,36 +8,36 @@ internal partial class Module1
 {
 	/// <summary>
 	/// Copies a dial-plan record member by member. First come the 8-byte value at offset 8, one
-	/// byte and one int. Then the block starting at Data+24 goes through gcy, and seven members go
-	/// through ptl, each at the same offset in both objects. These offsets must stay in step with
+	/// byte and one int. Then the block starting at Data+24 goes through FillFromRecord, and seven members go
+	/// through AssignString, each at the same offset in both objects. These offsets must stay in step with
 	/// the layout of Settings.CVoipDialPlan.
 	/// </summary>
-	internal static unsafe Settings.CVoipDialPlan* gcx(Settings.CVoipDialPlan* self, Settings.CVoipDialPlan* Data)
+	internal static unsafe Settings.CVoipDialPlan* CopyVoipDialPlan(Settings.CVoipDialPlan* self, Settings.CVoipDialPlan* Data)
 	{
 		*(long*)((nint)self + 8) = *(long*)((nint)Data + 8);
 		*((byte*)self + 217) = *((byte*)Data + 217);
 		*(int*)((nint)self + 220) = *(int*)((nint)Data + 220);
-		gcy(self, (fw._SVoipDialPlan*)((nint)Data + 24));
-		ptl((ej*)((nint)self + 256), (ej*)((nint)Data + 256));
-		ptl((ej*)((nint)self + 292), (ej*)((nint)Data + 292));
-		ptl((ej*)((nint)self + 328), (ej*)((nint)Data + 328));
-		ptl((ej*)((nint)self + 364), (ej*)((nint)Data + 364));
-		ptl((ej*)((nint)self + 400), (ej*)((nint)Data + 400));
-		ptl((ej*)((nint)self + 432), (ej*)((nint)Data + 432));
-		ptl((ej*)((nint)self + 456), (ej*)((nint)Data + 456));
+		FillFromRecord(self, (fw._SVoipDialPlan*)((nint)Data + 24));
+		AssignString((ej*)((nint)self + 256), (ej*)((nint)Data + 256));
+		AssignString((ej*)((nint)self + 292), (ej*)((nint)Data + 292));
+		AssignString((ej*)((nint)self + 328), (ej*)((nint)Data + 328));
+		AssignString((ej*)((nint)self + 364), (ej*)((nint)Data + 364));
+		AssignString((ej*)((nint)self + 400), (ej*)((nint)Data + 400));
+		AssignString((ej*)((nint)self + 432), (ej*)((nint)Data + 432));
+		AssignString((ej*)((nint)self + 456), (ej*)((nint)Data + 456));
 		return self;
 	}
 
 	/// <summary>
-	/// Same pattern as gcx, with the one member at offset 76 copied through hcn.
+	/// Same pattern as CopyVoipDialPlan, with the one member at offset 76 copied through AssignString.
 	/// </summary>
-	internal static unsafe Settings.CVirtualReference* gdv(Settings.CVirtualReference* self, Settings.CVirtualReference* Data)
+	internal static unsafe Settings.CVirtualReference* CopyVirtualReference(Settings.CVirtualReference* self, Settings.CVirtualReference* Data)
 	{
 		*(long*)((nint)self + 8) = *(long*)((nint)Data + 8);
 		*((byte*)self + 63) = *((byte*)Data + 63);
 		*(int*)((nint)self + 64) = *(int*)((nint)Data + 64);
-		gdz(self, (fw._SVirtualReference*)((nint)Data + 24));
-		hcn((fb*)((nint)self + 76), (fb*)((nint)Data + 76));
+		FillFromRecord(self, (fw._SVirtualReference*)((nint)Data + 24));
+		AssignString((fb*)((nint)self + 76), (fb*)((nint)Data + 76));
 		return self;
 	}
 
@@ -45,75 +45,75 @@ internal partial class Module1
 	/// Always reports true, and no value in the record is checked.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool gef(Settings.CSysConfigValues* self)
+	internal static unsafe bool CheckSysConfigValues(Settings.CSysConfigValues* self)
 	{
 		return true;
 	}
 
 	/// <summary>
 	/// Same pattern. The directly copied byte and int sit at 2082 and 2084, after the block at 24
-	/// that gfa handles.
+	/// that FillFromRecord handles.
 	/// </summary>
-	internal static unsafe Settings.CBFMicUnit* gew(Settings.CBFMicUnit* self, Settings.CBFMicUnit* Data)
+	internal static unsafe Settings.CBFMicUnit* CopyBeamFormingMicUnit(Settings.CBFMicUnit* self, Settings.CBFMicUnit* Data)
 	{
 		*(long*)((nint)self + 8) = *(long*)((nint)Data + 8);
 		*((byte*)self + 2082) = *((byte*)Data + 2082);
 		*(int*)((nint)self + 2084) = *(int*)((nint)Data + 2084);
-		gfa(self, (fw._SBFMicUnitValues*)((nint)Data + 24));
-		ptl((ej*)((nint)self + 2092), (ej*)((nint)Data + 2092));
-		ptl((ej*)((nint)self + 2128), (ej*)((nint)Data + 2128));
-		ptl((ej*)((nint)self + 2152), (ej*)((nint)Data + 2152));
-		ptl((ej*)((nint)self + 2176), (ej*)((nint)Data + 2176));
-		ptl((ej*)((nint)self + 2200), (ej*)((nint)Data + 2200));
+		FillFromRecord(self, (fw._SBFMicUnitValues*)((nint)Data + 24));
+		AssignString((ej*)((nint)self + 2092), (ej*)((nint)Data + 2092));
+		AssignString((ej*)((nint)self + 2128), (ej*)((nint)Data + 2128));
+		AssignString((ej*)((nint)self + 2152), (ej*)((nint)Data + 2152));
+		AssignString((ej*)((nint)self + 2176), (ej*)((nint)Data + 2176));
+		AssignString((ej*)((nint)self + 2200), (ej*)((nint)Data + 2200));
 		return self;
 	}
 
 	/// <summary>
-	/// Same pattern. Members from 700 to 796, spaced 12 bytes apart, go through hbu or hba instead
-	/// of ptl.
+	/// Same pattern. Members from 700 to 796, spaced 12 bytes apart, go through Assign or Assign instead
+	/// of AssignString.
 	/// </summary>
-	internal static unsafe Settings.CCobraNetValues* gfe(Settings.CCobraNetValues* self, Settings.CCobraNetValues* Data)
+	internal static unsafe Settings.CCobraNetValues* CopyCobraNetValues(Settings.CCobraNetValues* self, Settings.CCobraNetValues* Data)
 	{
 		*(long*)((nint)self + 8) = *(long*)((nint)Data + 8);
 		*((byte*)self + 432) = *((byte*)Data + 432);
 		*(int*)((nint)self + 436) = *(int*)((nint)Data + 436);
-		gfi(self, (fw._SCobraNetValues*)((nint)Data + 24));
-		ptl((ej*)((nint)self + 444), (ej*)((nint)Data + 444));
-		ptl((ej*)((nint)self + 468), (ej*)((nint)Data + 468));
-		ptl((ej*)((nint)self + 492), (ej*)((nint)Data + 492));
-		ptl((ej*)((nint)self + 528), (ej*)((nint)Data + 528));
-		ptl((ej*)((nint)self + 552), (ej*)((nint)Data + 552));
-		ptl((ej*)((nint)self + 604), (ej*)((nint)Data + 604));
-		ptl((ej*)((nint)self + 628), (ej*)((nint)Data + 628));
-		ptl((ej*)((nint)self + 652), (ej*)((nint)Data + 652));
-		hbu((rr*)((nint)self + 700), (rr*)((nint)Data + 700));
-		hba((rs*)((nint)self + 712), (rs*)((nint)Data + 712));
-		hbu((rr*)((nint)self + 724), (rr*)((nint)Data + 724));
-		hbu((rr*)((nint)self + 736), (rr*)((nint)Data + 736));
-		hba((rs*)((nint)self + 748), (rs*)((nint)Data + 748));
-		hbu((rr*)((nint)self + 760), (rr*)((nint)Data + 760));
-		hbu((rr*)((nint)self + 772), (rr*)((nint)Data + 772));
-		hbu((rr*)((nint)self + 784), (rr*)((nint)Data + 784));
-		hbu((rr*)((nint)self + 796), (rr*)((nint)Data + 796));
-		ptl((ej*)((nint)self + 808), (ej*)((nint)Data + 808));
-		ptl((ej*)((nint)self + 832), (ej*)((nint)Data + 832));
+		FillFromRecord(self, (fw._SCobraNetValues*)((nint)Data + 24));
+		AssignString((ej*)((nint)self + 444), (ej*)((nint)Data + 444));
+		AssignString((ej*)((nint)self + 468), (ej*)((nint)Data + 468));
+		AssignString((ej*)((nint)self + 492), (ej*)((nint)Data + 492));
+		AssignString((ej*)((nint)self + 528), (ej*)((nint)Data + 528));
+		AssignString((ej*)((nint)self + 552), (ej*)((nint)Data + 552));
+		AssignString((ej*)((nint)self + 604), (ej*)((nint)Data + 604));
+		AssignString((ej*)((nint)self + 628), (ej*)((nint)Data + 628));
+		AssignString((ej*)((nint)self + 652), (ej*)((nint)Data + 652));
+		Assign((rr*)((nint)self + 700), (rr*)((nint)Data + 700));
+		Assign((rs*)((nint)self + 712), (rs*)((nint)Data + 712));
+		Assign((rr*)((nint)self + 724), (rr*)((nint)Data + 724));
+		Assign((rr*)((nint)self + 736), (rr*)((nint)Data + 736));
+		Assign((rs*)((nint)self + 748), (rs*)((nint)Data + 748));
+		Assign((rr*)((nint)self + 760), (rr*)((nint)Data + 760));
+		Assign((rr*)((nint)self + 772), (rr*)((nint)Data + 772));
+		Assign((rr*)((nint)self + 784), (rr*)((nint)Data + 784));
+		Assign((rr*)((nint)self + 796), (rr*)((nint)Data + 796));
+		AssignString((ej*)((nint)self + 808), (ej*)((nint)Data + 808));
+		AssignString((ej*)((nint)self + 832), (ej*)((nint)Data + 832));
 		return self;
 	}
 
 	/// <summary>
 	/// Same pattern, with three runs of members copied in loops below.
 	/// </summary>
-	internal static unsafe Settings.CDanteValues* gfm(Settings.CDanteValues* self, Settings.CDanteValues* Data)
+	internal static unsafe Settings.CDanteValues* CopyDanteValues(Settings.CDanteValues* self, Settings.CDanteValues* Data)
 	{
 		*(long*)((nint)self + 8) = *(long*)((nint)Data + 8);
 		*((byte*)self + 807) = *((byte*)Data + 807);
 		*(int*)((nint)self + 808) = *(int*)((nint)Data + 808);
-		gfq(self, (fw._SDanteValues*)((nint)Data + 24));
-		ptl((ej*)((nint)self + 820), (ej*)((nint)Data + 820));
-		ptl((ej*)((nint)self + 844), (ej*)((nint)Data + 844));
-		ptl((ej*)((nint)self + 868), (ej*)((nint)Data + 868));
-		ptl((ej*)((nint)self + 904), (ej*)((nint)Data + 904));
-		ptl((ej*)((nint)self + 928), (ej*)((nint)Data + 928));
+		FillFromRecord(self, (fw._SDanteValues*)((nint)Data + 24));
+		AssignString((ej*)((nint)self + 820), (ej*)((nint)Data + 820));
+		AssignString((ej*)((nint)self + 844), (ej*)((nint)Data + 844));
+		AssignString((ej*)((nint)self + 868), (ej*)((nint)Data + 868));
+		AssignString((ej*)((nint)self + 904), (ej*)((nint)Data + 904));
+		AssignString((ej*)((nint)self + 928), (ej*)((nint)Data + 928));
 
 		// Byte distance from self to Data. A destination field address plus this offset gives the
 		// matching source field, e.g. self+952 maps to Data+952.
@@ -127,21 +127,21 @@ internal partial class Module1
 		do
 		{
 			*((int*)valueField) = *(int*)(data_offset + (nint)valueField);
-			ptl((ej*)entryField, (ej*)(data_offset + (nint)entryField));
+			AssignString((ej*)entryField, (ej*)(data_offset + (nint)entryField));
 
 			valueField = (Settings.CDanteValues*)((nint)valueField + 4);
 			entryField = (Settings.CDanteValues*)((nint)entryField + 24);
 			++i;
 		} while (i < 2);
-		ptl((ej*)((nint)self + 1008), (ej*)((nint)Data + 1008));
-		ptl((ej*)((nint)self + 1032), (ej*)((nint)Data + 1032));
+		AssignString((ej*)((nint)self + 1008), (ej*)((nint)Data + 1008));
+		AssignString((ej*)((nint)self + 1032), (ej*)((nint)Data + 1032));
 
 		Settings.CDanteValues* other_source = (Settings.CDanteValues*)((nint)self + 1056);
 		i = 0;
 		// Eight 24-byte members from 1056 to 1224, ending at 1248 where the next run begins.
 		do
 		{
-			ptl((ej*)other_source, (ej*)((nint)other_source + data_offset));
+			AssignString((ej*)other_source, (ej*)((nint)other_source + data_offset));
 			other_source = (Settings.CDanteValues*)((nint)other_source + 24);
 			++i;
 		} while (i < 8);
@@ -150,23 +150,23 @@ internal partial class Module1
 		// Eight more from 1248, ending at 1440 where the last single copies start.
 		do
 		{
-			ptl((ej*)other_source2, (ej*)((nint)other_source2 + data_offset));
+			AssignString((ej*)other_source2, (ej*)((nint)other_source2 + data_offset));
 			other_source2 = (Settings.CDanteValues*)((nint)other_source2 + 24);
 			++i;
 		} while (i < 8);
-		ptl((ej*)((nint)self + 1440), (ej*)((nint)Data + 1440));
-		ptl((ej*)((nint)self + 1464), (ej*)((nint)Data + 1464));
+		AssignString((ej*)((nint)self + 1440), (ej*)((nint)Data + 1440));
+		AssignString((ej*)((nint)self + 1464), (ej*)((nint)Data + 1464));
 		return self;
 	}
 
 
 	/// <summary>
-	/// Only the page-module collection at offset 32 is passed to fbk; nothing else in the designer
+	/// Only the page-module collection at offset 32 is passed to Tidy; nothing else in the designer
 	/// is touched.
 	/// </summary>
-	internal static unsafe void gfu(Settings.CWebDesigner* self)
+	internal static unsafe void FreePageModifiers(Settings.CWebDesigner* self)
 	{
-		fbk((fw.CXAPPageModCollection*)((nint)self + 32));
+		Tidy((fw.CXAPPageModCollection*)((nint)self + 32));
 	}
 
 	internal static unsafe void gfv(Settings.CWebDesigner* self)
@@ -177,7 +177,7 @@ internal partial class Module1
 	/// Always reports true without looking at the designer.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool gfw(Settings.CWebDesigner* self)
+	internal static unsafe bool CheckWebDesigner(Settings.CWebDesigner* self)
 	{
 		return true;
 	}
@@ -187,49 +187,49 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Same pattern. Byte 70 and int 72 are the offsets goq and goo use on zi.
+	/// Same pattern. Byte 70 and int 72 are the offsets SetChannel and SetTypeId use on zi.
 	/// </summary>
-	internal static unsafe Settings.CUSB_Rx* ggh(Settings.CUSB_Rx* self, Settings.CUSB_Rx* Data)
+	internal static unsafe Settings.CUSB_Rx* CopyUsbRx(Settings.CUSB_Rx* self, Settings.CUSB_Rx* Data)
 	{
 		*(long*)((nint)self + 8) = *(long*)((nint)Data + 8);
 		*((byte*)self + 70) = *((byte*)Data + 70);
 		*(int*)((nint)self + 72) = *(int*)((nint)Data + 72);
-		ggl(self, (fw._SUSB_Rx*)((nint)Data + 24));
-		hcn((fb*)((nint)self + 84), (fb*)((nint)Data + 84));
+		FillFromRecord(self, (fw._SUSB_Rx*)((nint)Data + 24));
+		AssignString((fb*)((nint)self + 84), (fb*)((nint)Data + 84));
 		return self;
 	}
 
 	/// <summary>
-	/// Same pattern. Byte 174 and int 176 match the offsets gox and gov use on zj. The six bytes at
+	/// Same pattern. Byte 174 and int 176 match the offsets SetChannel and SetTypeId use on zj. The six bytes at
 	/// 324 to 329 are copied one by one before the member at 340.
 	/// </summary>
-	internal static unsafe Settings.CBFMic* ggp(Settings.CBFMic* self, Settings.CBFMic* Data)
+	internal static unsafe Settings.CBFMic* CopyBeamFormingMic(Settings.CBFMic* self, Settings.CBFMic* Data)
 	{
 		*(long*)((nint)self + 8) = *(long*)((nint)Data + 8);
 		*((byte*)self + 174) = *((byte*)Data + 174);
 		*(int*)((nint)self + 176) = *(int*)((nint)Data + 176);
-		ggt(self, (fw._SBFMic*)((nint)Data + 24));
-		hcn((fb*)((nint)self + 188), (fb*)((nint)Data + 188));
+		FillFromRecord(self, (fw._SBFMic*)((nint)Data + 24));
+		AssignString((fb*)((nint)self + 188), (fb*)((nint)Data + 188));
 		*((byte*)self + 324) = *((byte*)Data + 324);
 		*((byte*)self + 325) = *((byte*)Data + 325);
 		*((byte*)self + 326) = *((byte*)Data + 326);
 		*((byte*)self + 327) = *((byte*)Data + 327);
 		*((byte*)self + 328) = *((byte*)Data + 328);
 		*((byte*)self + 329) = *((byte*)Data + 329);
-		hvf((ug*)((nint)self + 340), (ug*)((nint)Data + 340));
+		Assign((ug*)((nint)self + 340), (ug*)((nint)Data + 340));
 		return self;
 	}
 
 	/// <summary>
-	/// Same offsets as ggh for the receive side.
+	/// Same offsets as CopyUsbRx for the receive side.
 	/// </summary>
-	internal static unsafe Settings.CUSB_Tx* ggx(Settings.CUSB_Tx* self, Settings.CUSB_Tx* Data)
+	internal static unsafe Settings.CUSB_Tx* CopyUsbTx(Settings.CUSB_Tx* self, Settings.CUSB_Tx* Data)
 	{
 		*(long*)((nint)self + 8) = *(long*)((nint)Data + 8);
 		*((byte*)self + 70) = *((byte*)Data + 70);
 		*(int*)((nint)self + 72) = *(int*)((nint)Data + 72);
-		ghb(self, (fw._SUSB_Tx*)((nint)Data + 24));
-		hcn((fb*)((nint)self + 84), (fb*)((nint)Data + 84));
+		FillFromRecord(self, (fw._SUSB_Tx*)((nint)Data + 24));
+		AssignString((fb*)((nint)self + 84), (fb*)((nint)Data + 84));
 		return self;
 	}
 
@@ -239,7 +239,7 @@ internal partial class Module1
 	/// cut to the remaining length. Example: 3C 61 00 3E 16 78 compacts to 3C 61 3E 78 16 00, and
 	/// tail clearing leaves 3C 61 3E. The 78 after the last 0x3E is lost too.
 	/// </summary>
-	internal static void ghz(string doc)
+	internal static void CleanSettingsFile(string doc)
 	{
 		try
 		{
@@ -344,7 +344,7 @@ internal partial class Module1
 	/// type.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool giv(sq* _Left, sq* _Right)
+	internal static unsafe bool NotEquals(sq* _Left, sq* _Right)
 	{
 		return *(int*)_Left != *(int*)_Right;
 	}
@@ -353,474 +353,474 @@ internal partial class Module1
 	/// Converts one position type to another by copying only the first int. Any other bytes of
 	/// result are left as they were.
 	/// </summary>
-	internal static unsafe vv* gix(vx* source, vv* result)
+	internal static unsafe vv* ToIterator(vx* source, vv* result)
 	{
 		*(int*)result = *(int*)source;
 		return result;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool gja(sr* _Left, sr* _Right)
+	internal static unsafe bool NotEquals(sr* _Left, sr* _Right)
 	{
 		return *(int*)_Left != *(int*)_Right;
 	}
 
-	internal static unsafe vy* gjc(wa* source, vy* result)
+	internal static unsafe vy* ToIterator(wa* source, vy* result)
 	{
 		*(int*)result = *(int*)source;
 		return result;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool gjf(ss* _Left, ss* _Right)
+	internal static unsafe bool NotEquals(ss* _Left, ss* _Right)
 	{
 		return *(int*)_Left != *(int*)_Right;
 	}
 
-	internal static unsafe wb* gjh(wd* source, wb* result)
+	internal static unsafe wb* ToIterator(wd* source, wb* result)
 	{
 		*(int*)result = *(int*)source;
 		return result;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool gjk(st* _Left, st* _Right)
+	internal static unsafe bool NotEquals(st* _Left, st* _Right)
 	{
 		return *(int*)_Left != *(int*)_Right;
 	}
 
-	internal static unsafe we* gjm(wg* source, we* result)
+	internal static unsafe we* ToIterator(wg* source, we* result)
 	{
 		*(int*)result = *(int*)source;
 		return result;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool gjp(su* _Left, su* _Right)
+	internal static unsafe bool NotEquals(su* _Left, su* _Right)
 	{
 		return *(int*)_Left != *(int*)_Right;
 	}
 
-	internal static unsafe wh* gjr(wj* source, wh* result)
+	internal static unsafe wh* ToIterator(wj* source, wh* result)
 	{
 		*(int*)result = *(int*)source;
 		return result;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool gju(sv* _Left, sv* _Right)
+	internal static unsafe bool NotEquals(sv* _Left, sv* _Right)
 	{
 		return *(int*)_Left != *(int*)_Right;
 	}
 
-	internal static unsafe wk* gjw(wm* source, wk* result)
+	internal static unsafe wk* ToIterator(wm* source, wk* result)
 	{
 		*(int*)result = *(int*)source;
 		return result;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool gjz(sw* _Left, sw* _Right)
+	internal static unsafe bool NotEquals(sw* _Left, sw* _Right)
 	{
 		return *(int*)_Left != *(int*)_Right;
 	}
 
-	internal static unsafe wn* gkb(wp* source, wn* result)
+	internal static unsafe wn* ToIterator(wp* source, wn* result)
 	{
 		*(int*)result = *(int*)source;
 		return result;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool gke(sx* _Left, sx* _Right)
+	internal static unsafe bool NotEquals(sx* _Left, sx* _Right)
 	{
 		return *(int*)_Left != *(int*)_Right;
 	}
 
-	internal static unsafe wq* gkg(ws* source, wq* result)
+	internal static unsafe wq* ToIterator(ws* source, wq* result)
 	{
 		*(int*)result = *(int*)source;
 		return result;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool gkj(sy* _Left, sy* _Right)
+	internal static unsafe bool NotEquals(sy* _Left, sy* _Right)
 	{
 		return *(int*)_Left != *(int*)_Right;
 	}
 
-	internal static unsafe wt* gkl(wv* source, wt* result)
+	internal static unsafe wt* ToIterator(wv* source, wt* result)
 	{
 		*(int*)result = *(int*)source;
 		return result;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool gko(sz* _Left, sz* _Right)
+	internal static unsafe bool NotEquals(sz* _Left, sz* _Right)
 	{
 		return *(int*)_Left != *(int*)_Right;
 	}
 
-	internal static unsafe ww* gkq(wy* source, ww* result)
+	internal static unsafe ww* ToIterator(wy* source, ww* result)
 	{
 		*(int*)result = *(int*)source;
 		return result;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool gkt(ta* _Left, ta* _Right)
+	internal static unsafe bool NotEquals(ta* _Left, ta* _Right)
 	{
 		return *(int*)_Left != *(int*)_Right;
 	}
 
-	internal static unsafe wz* gkv(xb* source, wz* result)
+	internal static unsafe wz* ToIterator(xb* source, wz* result)
 	{
 		*(int*)result = *(int*)source;
 		return result;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool gky(tb* _Left, tb* _Right)
+	internal static unsafe bool NotEquals(tb* _Left, tb* _Right)
 	{
 		return *(int*)_Left != *(int*)_Right;
 	}
 
-	internal static unsafe xc* gla(xe* source, xc* result)
+	internal static unsafe xc* ToIterator(xe* source, xc* result)
 	{
 		*(int*)result = *(int*)source;
 		return result;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool gld(tc* _Left, tc* _Right)
+	internal static unsafe bool NotEquals(tc* _Left, tc* _Right)
 	{
 		return *(int*)_Left != *(int*)_Right;
 	}
 
-	internal static unsafe xf* glf(xh* source, xf* result)
+	internal static unsafe xf* ToIterator(xh* source, xf* result)
 	{
 		*(int*)result = *(int*)source;
 		return result;
 	}
 
 	/// <summary>
-	/// Both ints are zeroed before jkj runs, so the call sees a zeroed object. Its return becomes
-	/// the first int, and the second stays zero unless jkj changes it. The matching helpers below
+	/// Both ints are zeroed before BuyHeadNode runs, so the call sees a zeroed object. Its return becomes
+	/// the first int, and the second stays zero unless BuyHeadNode changes it. The matching helpers below
 	/// follow the same order.
 	/// </summary>
-	internal static unsafe vu* glk(vu* self)
+	internal static unsafe vu* Construct(vu* self)
 	{
 		*(int*)self = 0;
 		*(int*)((nint)self + 4) = 0;
-		*(int*)self = jkj((abs*)self);
+		*(int*)self = BuyHeadNode((abs*)self);
 		return self;
 	}
 
-	internal static unsafe vs* gll(vs* self)
+	internal static unsafe vs* Construct(vs* self)
 	{
 		*(int*)self = 0;
 		*(int*)((nint)self + 4) = 0;
-		*(int*)self = jkp((abw*)self);
+		*(int*)self = BuyHeadNode((abw*)self);
 		return self;
 	}
 
-	internal static unsafe vr* glm(vr* self)
+	internal static unsafe vr* Construct(vr* self)
 	{
 		*(int*)self = 0;
 		*(int*)((nint)self + 4) = 0;
-		*(int*)self = jkv((abz*)self);
+		*(int*)self = BuyHeadNode((abz*)self);
 		return self;
 	}
 
-	internal static unsafe vq* gln(vq* self)
+	internal static unsafe vq* Construct(vq* self)
 	{
 		*(int*)self = 0;
 		*(int*)((nint)self + 4) = 0;
-		*(int*)self = jlb((acc*)self);
+		*(int*)self = BuyHeadNode((acc*)self);
 		return self;
 	}
 
-	internal static unsafe vp* glo(vp* self)
+	internal static unsafe vp* Construct(vp* self)
 	{
 		*(int*)self = 0;
 		*(int*)((nint)self + 4) = 0;
-		*(int*)self = jlh((acf*)self);
+		*(int*)self = BuyHeadNode((acf*)self);
 		return self;
 	}
 
-	internal static unsafe vo* glp(vo* self)
+	internal static unsafe vo* Construct(vo* self)
 	{
 		*(int*)self = 0;
 		*(int*)((nint)self + 4) = 0;
-		*(int*)self = jln((aci*)self);
+		*(int*)self = BuyHeadNode((aci*)self);
 		return self;
 	}
 
-	internal static unsafe vn* glq(vn* self)
+	internal static unsafe vn* Construct(vn* self)
 	{
 		*(int*)self = 0;
 		*(int*)((nint)self + 4) = 0;
-		*(int*)self = jlt((acl*)self);
+		*(int*)self = BuyHeadNode((acl*)self);
 		return self;
 	}
 
-	internal static unsafe vm* glr(vm* self)
+	internal static unsafe vm* Construct(vm* self)
 	{
 		*(int*)self = 0;
 		*(int*)((nint)self + 4) = 0;
-		*(int*)self = jlz((aco*)self);
+		*(int*)self = BuyHeadNode((aco*)self);
 		return self;
 	}
 
-	internal static unsafe vl* gls(vl* self)
+	internal static unsafe vl* Construct(vl* self)
 	{
 		*(int*)self = 0;
 		*(int*)((nint)self + 4) = 0;
-		*(int*)self = jmf((acr*)self);
+		*(int*)self = BuyHeadNode((acr*)self);
 		return self;
 	}
 
-	internal static unsafe vk* glt(vk* self)
+	internal static unsafe vk* Construct(vk* self)
 	{
 		*(int*)self = 0;
 		*(int*)((nint)self + 4) = 0;
-		*(int*)self = jml((acu*)self);
+		*(int*)self = BuyHeadNode((acu*)self);
 		return self;
 	}
 
-	internal static unsafe vj* glu(vj* self)
+	internal static unsafe vj* Construct(vj* self)
 	{
 		*(int*)self = 0;
 		*(int*)((nint)self + 4) = 0;
-		*(int*)self = jmr((acx*)self);
+		*(int*)self = BuyHeadNode((acx*)self);
 		return self;
 	}
 
-	internal static unsafe vi* glv(vi* self)
+	internal static unsafe vi* Construct(vi* self)
 	{
 		*(int*)self = 0;
 		*(int*)((nint)self + 4) = 0;
-		*(int*)self = jmx((ada*)self);
+		*(int*)self = BuyHeadNode((ada*)self);
 		return self;
 	}
 
-	internal static unsafe vh* glw(vh* self)
+	internal static unsafe vh* Construct(vh* self)
 	{
 		*(int*)self = 0;
 		*(int*)((nint)self + 4) = 0;
-		*(int*)self = jnd((ade*)self);
+		*(int*)self = BuyHeadNode((ade*)self);
 		return self;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool glx(te* _Left, te* _Right)
+	internal static unsafe bool NotEquals(te* _Left, te* _Right)
 	{
 		return *(int*)_Left != *(int*)_Right;
 	}
 
-	internal static unsafe xj* gly(xl* source, xj* result)
+	internal static unsafe xj* ToIterator(xl* source, xj* result)
 	{
 		*(int*)result = *(int*)source;
 		return result;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool gmb(tf* _Left, tf* _Right)
+	internal static unsafe bool NotEquals(tf* _Left, tf* _Right)
 	{
 		return *(int*)_Left != *(int*)_Right;
 	}
 
-	internal static unsafe xm* gmc(xo* source, xm* result)
+	internal static unsafe xm* ToIterator(xo* source, xm* result)
 	{
 		*(int*)result = *(int*)source;
 		return result;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool gmf(tg* _Left, tg* _Right)
+	internal static unsafe bool NotEquals(tg* _Left, tg* _Right)
 	{
 		return *(int*)_Left != *(int*)_Right;
 	}
 
-	internal static unsafe xp* gmg(xr* source, xp* result)
+	internal static unsafe xp* ToIterator(xr* source, xp* result)
 	{
 		*(int*)result = *(int*)source;
 		return result;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool gmj(th* _Left, th* _Right)
+	internal static unsafe bool NotEquals(th* _Left, th* _Right)
 	{
 		return *(int*)_Left != *(int*)_Right;
 	}
 
-	internal static unsafe xs* gmk(xu* source, xs* result)
+	internal static unsafe xs* ToIterator(xu* source, xs* result)
 	{
 		*(int*)result = *(int*)source;
 		return result;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool gmn(ti* _Left, ti* _Right)
+	internal static unsafe bool NotEquals(ti* _Left, ti* _Right)
 	{
 		return *(int*)_Left != *(int*)_Right;
 	}
 
-	internal static unsafe xv* gmo(xx* source, xv* result)
+	internal static unsafe xv* ToIterator(xx* source, xv* result)
 	{
 		*(int*)result = *(int*)source;
 		return result;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool gmr(tj* _Left, tj* _Right)
+	internal static unsafe bool NotEquals(tj* _Left, tj* _Right)
 	{
 		return *(int*)_Left != *(int*)_Right;
 	}
 
-	internal static unsafe xy* gms(ya* source, xy* result)
+	internal static unsafe xy* ToIterator(ya* source, xy* result)
 	{
 		*(int*)result = *(int*)source;
 		return result;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool gmv(tk* _Left, tk* _Right)
+	internal static unsafe bool NotEquals(tk* _Left, tk* _Right)
 	{
 		return *(int*)_Left != *(int*)_Right;
 	}
 
-	internal static unsafe yb* gmw(yd* source, yb* result)
+	internal static unsafe yb* ToIterator(yd* source, yb* result)
 	{
 		*(int*)result = *(int*)source;
 		return result;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool gmz(tl* _Left, tl* _Right)
+	internal static unsafe bool NotEquals(tl* _Left, tl* _Right)
 	{
 		return *(int*)_Left != *(int*)_Right;
 	}
 
-	internal static unsafe ye* gna(yg* source, ye* result)
+	internal static unsafe ye* ToIterator(yg* source, ye* result)
 	{
 		*(int*)result = *(int*)source;
 		return result;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool gnd(tn* _Left, tn* _Right)
+	internal static unsafe bool NotEquals(tn* _Left, tn* _Right)
 	{
 		return *(int*)_Left != *(int*)_Right;
 	}
 
-	internal static unsafe yh* gne(yj* source, yh* result)
+	internal static unsafe yh* ToIterator(yj* source, yh* result)
 	{
 		*(int*)result = *(int*)source;
 		return result;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool gnh(to* _Left, to* _Right)
+	internal static unsafe bool NotEquals(to* _Left, to* _Right)
 	{
 		return *(int*)_Left != *(int*)_Right;
 	}
 
-	internal static unsafe yk* gni(ym* source, yk* result)
+	internal static unsafe yk* ToIterator(ym* source, yk* result)
 	{
 		*(int*)result = *(int*)source;
 		return result;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool gnl(tp* _Left, tp* _Right)
+	internal static unsafe bool NotEquals(tp* _Left, tp* _Right)
 	{
 		return *(int*)_Left != *(int*)_Right;
 	}
 
-	internal static unsafe yn* gnm(yp* source, yn* result)
+	internal static unsafe yn* ToIterator(yp* source, yn* result)
 	{
 		*(int*)result = *(int*)source;
 		return result;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool gnp(tq* _Left, tq* _Right)
+	internal static unsafe bool NotEquals(tq* _Left, tq* _Right)
 	{
 		return *(int*)_Left != *(int*)_Right;
 	}
 
-	internal static unsafe yq* gnq(ys* source, yq* result)
+	internal static unsafe yq* ToIterator(ys* source, yq* result)
 	{
 		*(int*)result = *(int*)source;
 		return result;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool gnt(tr* _Left, tr* _Right)
+	internal static unsafe bool NotEquals(tr* _Left, tr* _Right)
 	{
 		return *(int*)_Left != *(int*)_Right;
 	}
 
-	internal static unsafe yt* gnu(yv* source, yt* result)
+	internal static unsafe yt* ToIterator(yv* source, yt* result)
 	{
 		*(int*)result = *(int*)source;
 		return result;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool gnx(ts* _Left, ts* _Right)
+	internal static unsafe bool NotEquals(ts* _Left, ts* _Right)
 	{
 		return *(int*)_Left != *(int*)_Right;
 	}
 
-	internal static unsafe yw* gny(yy* source, yw* result)
+	internal static unsafe yw* ToIterator(yy* source, yw* result)
 	{
 		*(int*)result = *(int*)source;
 		return result;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool gob(tt* _Left, tt* _Right)
+	internal static unsafe bool NotEquals(tt* _Left, tt* _Right)
 	{
 		return *(int*)_Left != *(int*)_Right;
 	}
 
-	internal static unsafe yz* goc(zb* source, yz* result)
+	internal static unsafe yz* ToIterator(zb* source, yz* result)
 	{
 		*(int*)result = *(int*)source;
 		return result;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool gof(tu* _Left, tu* _Right)
+	internal static unsafe bool NotEquals(tu* _Left, tu* _Right)
 	{
 		return *(int*)_Left != *(int*)_Right;
 	}
 
-	internal static unsafe zc* gog(ze* source, zc* result)
+	internal static unsafe zc* ToIterator(ze* source, zc* result)
 	{
 		*(int*)result = *(int*)source;
 		return result;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool goj(tv* _Left, tv* _Right)
+	internal static unsafe bool NotEquals(tv* _Left, tv* _Right)
 	{
 		return *(int*)_Left != *(int*)_Right;
 	}
 
-	internal static unsafe zf* gok(zh* source, zf* result)
+	internal static unsafe zf* ToIterator(zh* source, zf* result)
 	{
 		*(int*)result = *(int*)source;
 		return result;
 	}
 
-	internal static unsafe vg* gon(vg* self)
+	internal static unsafe vg* Construct(vg* self)
 	{
 		*(int*)self = 0;
 		*(int*)((nint)self + 4) = 0;
-		*(int*)self = jnk((adf*)self);
+		*(int*)self = BuyHeadNode((adf*)self);
 		return self;
 	}
 
@@ -828,174 +828,174 @@ internal partial class Module1
 	/// The type id is stored as an int at offset 72 and the channel as a byte at 70. zk uses the
 	/// same offsets, while zj uses 176 and 174.
 	/// </summary>
-	internal static unsafe void goo(Settings.zi* self, fw.ETypeId TypeId)
+	internal static unsafe void SetTypeId(Settings.zi* self, fw.ETypeId TypeId)
 	{
 		*(int*)((nint)self + 72) = (int)TypeId;
 	}
 
-	internal static unsafe fw.ETypeId gop(Settings.zi* self)
+	internal static unsafe fw.ETypeId GetTypeId(Settings.zi* self)
 	{
 		return (fw.ETypeId)(*(int*)((nint)self + 72));
 	}
 
-	internal static unsafe void goq(Settings.zi* self, byte Channel)
+	internal static unsafe void SetChannel(Settings.zi* self, byte Channel)
 	{
 		*((byte*)self + 70) = Channel;
 	}
 
-	internal static unsafe byte gor(Settings.zi* self)
+	internal static unsafe byte GetChannel(Settings.zi* self)
 	{
 		return *((byte*)self + 70);
 	}
 
-	internal static unsafe void gov(Settings.zj* self, fw.ETypeId TypeId)
+	internal static unsafe void SetTypeId(Settings.zj* self, fw.ETypeId TypeId)
 	{
 		*(int*)((nint)self + 176) = (int)TypeId;
 	}
 
-	internal static unsafe fw.ETypeId gow(Settings.zj* self)
+	internal static unsafe fw.ETypeId GetTypeId(Settings.zj* self)
 	{
 		return (fw.ETypeId)(*(int*)((nint)self + 176));
 	}
 
-	internal static unsafe void gox(Settings.zj* self, byte Channel)
+	internal static unsafe void SetChannel(Settings.zj* self, byte Channel)
 	{
 		*((byte*)self + 174) = Channel;
 	}
 
-	internal static unsafe byte goy(Settings.zj* self)
+	internal static unsafe byte GetChannel(Settings.zj* self)
 	{
 		return *((byte*)self + 174);
 	}
 
-	internal static unsafe void gpc(Settings.zk* self, fw.ETypeId TypeId)
+	internal static unsafe void SetTypeId(Settings.zk* self, fw.ETypeId TypeId)
 	{
 		*(int*)((nint)self + 72) = (int)TypeId;
 	}
 
-	internal static unsafe fw.ETypeId gpd(Settings.zk* self)
+	internal static unsafe fw.ETypeId GetTypeId(Settings.zk* self)
 	{
 		return (fw.ETypeId)(*(int*)((nint)self + 72));
 	}
 
-	internal static unsafe void gpe(Settings.zk* self, byte Channel)
+	internal static unsafe void SetChannel(Settings.zk* self, byte Channel)
 	{
 		*((byte*)self + 70) = Channel;
 	}
 
-	internal static unsafe byte gpf(Settings.zk* self)
+	internal static unsafe byte GetChannel(Settings.zk* self)
 	{
 		return *((byte*)self + 70);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool gpl(tx* _Left, tx* _Right)
+	internal static unsafe bool NotEquals(tx* _Left, tx* _Right)
 	{
 		return *(int*)_Left != *(int*)_Right;
 	}
 
 	/// <summary>
-	/// Updates self in place through hqq and returns the same pointer.
+	/// Updates self in place through Increment and returns the same pointer.
 	/// </summary>
-	internal static unsafe tx* gpm(tx* self)
+	internal static unsafe tx* Increment(tx* self)
 	{
-		hqq((uw*)self);
+		Increment((uw*)self);
 		return self;
 	}
 
 	/// <summary>
 	/// The int at offset 4 is reinterpreted as unsigned, so -1 reads as 4294967295.
 	/// </summary>
-	internal static unsafe uint gpn(ty* self)
+	internal static unsafe uint Count(ty* self)
 	{
 		return (uint)(*(int*)((nint)self + 4));
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool gpp(tz* _Left, tz* _Right)
+	internal static unsafe bool NotEquals(tz* _Left, tz* _Right)
 	{
 		return *(int*)_Left != *(int*)_Right;
 	}
 
-	internal static unsafe tz* gpq(tz* self)
+	internal static unsafe tz* Increment(tz* self)
 	{
-		hqr((up*)self);
+		Increment((up*)self);
 		return self;
 	}
 
-	internal static unsafe zq* gpr(ua* source, zq* result)
+	internal static unsafe zq* ToIterator(ua* source, zq* result)
 	{
 		*(int*)result = *(int*)source;
 		return result;
 	}
 
-	internal static unsafe vc* gpu(vc* self)
+	internal static unsafe vc* Construct(vc* self)
 	{
 		*(int*)self = 0;
 		*(int*)((nint)self + 4) = 0;
-		*(int*)self = jyh((afs*)self);
+		*(int*)self = BuyHeadNode((afs*)self);
 		return self;
 	}
 
 	// Each record body copies the fw record into the object at +24.
-	internal static unsafe void gcy(Settings.CVoipDialPlan* self, fw._SVoipDialPlan* Data) => *(fw._SVoipDialPlan*)((nint)self + 24) = *Data;
+	internal static unsafe void FillFromRecord(Settings.CVoipDialPlan* self, fw._SVoipDialPlan* Data) => *(fw._SVoipDialPlan*)((nint)self + 24) = *Data;
 
-	internal static unsafe void gdz(Settings.CVirtualReference* self, fw._SVirtualReference* Data) => *(fw._SVirtualReference*)((nint)self + 24) = *Data;
+	internal static unsafe void FillFromRecord(Settings.CVirtualReference* self, fw._SVirtualReference* Data) => *(fw._SVirtualReference*)((nint)self + 24) = *Data;
 
-	internal static unsafe void gfa(Settings.CBFMicUnit* self, fw._SBFMicUnitValues* Data) => *(fw._SBFMicUnitValues*)((nint)self + 24) = *Data;
+	internal static unsafe void FillFromRecord(Settings.CBFMicUnit* self, fw._SBFMicUnitValues* Data) => *(fw._SBFMicUnitValues*)((nint)self + 24) = *Data;
 
-	internal static unsafe void gfi(Settings.CCobraNetValues* self, fw._SCobraNetValues* Data) => *(fw._SCobraNetValues*)((nint)self + 24) = *Data;
+	internal static unsafe void FillFromRecord(Settings.CCobraNetValues* self, fw._SCobraNetValues* Data) => *(fw._SCobraNetValues*)((nint)self + 24) = *Data;
 
-	internal static unsafe void gfq(Settings.CDanteValues* self, fw._SDanteValues* Data) => *(fw._SDanteValues*)((nint)self + 24) = *Data;
+	internal static unsafe void FillFromRecord(Settings.CDanteValues* self, fw._SDanteValues* Data) => *(fw._SDanteValues*)((nint)self + 24) = *Data;
 
-	internal static unsafe void ggl(Settings.CUSB_Rx* self, fw._SUSB_Rx* Data) => *(fw._SUSB_Rx*)((nint)self + 24) = *Data;
+	internal static unsafe void FillFromRecord(Settings.CUSB_Rx* self, fw._SUSB_Rx* Data) => *(fw._SUSB_Rx*)((nint)self + 24) = *Data;
 
-	internal static unsafe void ggt(Settings.CBFMic* self, fw._SBFMic* Data) => *(fw._SBFMic*)((nint)self + 24) = *Data;
+	internal static unsafe void FillFromRecord(Settings.CBFMic* self, fw._SBFMic* Data) => *(fw._SBFMic*)((nint)self + 24) = *Data;
 
-	internal static unsafe void ghb(Settings.CUSB_Tx* self, fw._SUSB_Tx* Data) => *(fw._SUSB_Tx*)((nint)self + 24) = *Data;
+	internal static unsafe void FillFromRecord(Settings.CUSB_Tx* self, fw._SUSB_Tx* Data) => *(fw._SUSB_Tx*)((nint)self + 24) = *Data;
 
-	internal static unsafe rs* hba(rs* self, rs* _Right) => (rs*)VectorAssign(self, _Right, 2U);
+	internal static unsafe rs* Assign(rs* self, rs* _Right) => (rs*)VectorAssign(self, _Right, 2U);
 
-	internal static unsafe rr* hbu(rr* self, rr* _Right) => (rr*)VectorAssign(self, _Right, 1U);
+	internal static unsafe rr* Assign(rr* self, rr* _Right) => (rr*)VectorAssign(self, _Right, 1U);
 
 	/// <summary>
 	/// Empties the designer's page-modifier collection and gives its storage back.
 	/// </summary>
-	internal static unsafe void fbk(fw.CXAPPageModCollection* self) => VectorFree(self, 4U);
+	internal static unsafe void Tidy(fw.CXAPPageModCollection* self) => VectorFree(self, 4U);
 
-	internal static unsafe void hqq(uw* self) => TreeNext(self);
+	internal static unsafe void Increment(uw* self) => TreeNext(self);
 
-	internal static unsafe void hqr(up* self) => TreeNext(self);
+	internal static unsafe void Increment(up* self) => TreeNext(self);
 
-	internal static unsafe int jkj(abs* self) => TreeHead(11824U);
+	internal static unsafe int BuyHeadNode(abs* self) => TreeHead(11824U);
 
-	internal static unsafe int jkp(abw* self) => TreeHead(11824U);
+	internal static unsafe int BuyHeadNode(abw* self) => TreeHead(11824U);
 
-	internal static unsafe int jkv(abz* self) => TreeHead(11824U);
+	internal static unsafe int BuyHeadNode(abz* self) => TreeHead(11824U);
 
-	internal static unsafe int jlb(acc* self) => TreeHead(11824U);
+	internal static unsafe int BuyHeadNode(acc* self) => TreeHead(11824U);
 
-	internal static unsafe int jlh(acf* self) => TreeHead(11824U);
+	internal static unsafe int BuyHeadNode(acf* self) => TreeHead(11824U);
 
-	internal static unsafe int jln(aci* self) => TreeHead(11824U);
+	internal static unsafe int BuyHeadNode(aci* self) => TreeHead(11824U);
 
-	internal static unsafe int jlt(acl* self) => TreeHead(11824U);
+	internal static unsafe int BuyHeadNode(acl* self) => TreeHead(11824U);
 
-	internal static unsafe int jlz(aco* self) => TreeHead(11824U);
+	internal static unsafe int BuyHeadNode(aco* self) => TreeHead(11824U);
 
-	internal static unsafe int jmf(acr* self) => TreeHead(11824U);
+	internal static unsafe int BuyHeadNode(acr* self) => TreeHead(11824U);
 
-	internal static unsafe int jml(acu* self) => TreeHead(11824U);
+	internal static unsafe int BuyHeadNode(acu* self) => TreeHead(11824U);
 
-	internal static unsafe int jmr(acx* self) => TreeHead(11824U);
+	internal static unsafe int BuyHeadNode(acx* self) => TreeHead(11824U);
 
-	internal static unsafe int jmx(ada* self) => TreeHead(11824U);
+	internal static unsafe int BuyHeadNode(ada* self) => TreeHead(11824U);
 
-	internal static unsafe int jnd(ade* self) => TreeHead(11824U);
+	internal static unsafe int BuyHeadNode(ade* self) => TreeHead(11824U);
 
-	internal static unsafe int jnk(adf* self) => TreeHead(72U);
+	internal static unsafe int BuyHeadNode(adf* self) => TreeHead(72U);
 
-	internal static unsafe int jyh(afs* self) => TreeHead(48U);
+	internal static unsafe int BuyHeadNode(afs* self) => TreeHead(48U);
 
 	/// <summary>
 	/// Makes the vector at self (first, last, end at 0, 4, 8) an equal, separate copy of _Right.
@@ -1009,8 +1009,8 @@ internal partial class Module1
 			return self;
 		if (bytes > (uint)(v[2] - v[0]))
 		{
-			ezg((void*)v[0], (uint)(v[2] - v[0]) / _Elemsize, _Elemsize);
-			v[0] = (int)ezf(bytes / _Elemsize, _Elemsize, true);
+			DeallocateRaw((void*)v[0], (uint)(v[2] - v[0]) / _Elemsize, _Elemsize);
+			v[0] = (int)AllocateRaw(bytes / _Elemsize, _Elemsize, true);
 			v[2] = v[0] + (int)bytes;
 		}
 		memmove((void*)v[0], (void*)r[0], bytes);
@@ -1023,7 +1023,7 @@ internal partial class Module1
 	// the first and the last node.
 	private static unsafe int TreeHead(uint _Nodesize)
 	{
-		int* head = (int*)ezf(1U, _Nodesize, true);
+		int* head = (int*)AllocateRaw(1U, _Nodesize, true);
 		head[0] = head[1] = head[2] = (int)head;
 		*((byte*)head + 12) = 1;
 		*((byte*)head + 13) = 1;
@@ -1067,7 +1067,7 @@ internal partial class Module1
 			byte* left = TreeLink(node, 0);
 			if (_Destroy != null)
 				_Destroy(node + 16);
-			ezg(node, 1U, _Nodesize);
+			DeallocateRaw(node, 1U, _Nodesize);
 			node = left;
 		}
 	}
@@ -1076,7 +1076,7 @@ internal partial class Module1
 	{
 		if (node[13] != 0)
 			return head;
-		byte* copy = (byte*)ezf(1U, _Nodesize, true);
+		byte* copy = (byte*)AllocateRaw(1U, _Nodesize, true);
 		new Span<byte>(copy, (int)_Nodesize).Clear();
 		*(int*)(copy + 4) = (int)parent;
 		*(short*)(copy + 12) = *(byte*)(node + 12);
@@ -1133,7 +1133,7 @@ internal partial class Module1
 	/// </summary>
 	private static unsafe int ListNode(uint _Nodesize, int _Next, int _Prev)
 	{
-		int* node = (int*)ezf(1U, _Nodesize, true);
+		int* node = (int*)AllocateRaw(1U, _Nodesize, true);
 		node[0] = _Next != 0 ? _Next : (int)node;
 		node[1] = _Prev != 0 ? _Prev : (int)node;
 		return (int)node;
@@ -1150,7 +1150,7 @@ internal partial class Module1
 		{
 			next = TreeLink(node, 0);
 			_Destroy(node + 8);
-			ezg(node, 1U, _Nodesize);
+			DeallocateRaw(node, 1U, _Nodesize);
 		}
 		*(int*)head = *(int*)(head + 4) = (int)head;
 		*(int*)((nint)self + 4) = 0;
@@ -1171,7 +1171,7 @@ internal partial class Module1
 		byte* rightHead = (byte*)*(int*)_Right;
 		for (byte* node = TreeLink(rightHead, 0); node != rightHead; node = TreeLink(node, 0))
 		{
-			byte* copy = (byte*)ezf(1U, _Nodesize, true);
+			byte* copy = (byte*)AllocateRaw(1U, _Nodesize, true);
 			new Span<byte>(copy, (int)_Nodesize).Clear();
 			_Copy(copy + 8, node + 8);
 			*(int*)copy = (int)head;

@@ -84,7 +84,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe std.ub* Increment(std.ub* iterator)
     {
-        hsa((std.ut*)iterator);
+        Increment((std.ut*)iterator);
         return iterator;
     }
 
@@ -112,7 +112,7 @@ internal partial class Module1
 
     internal static unsafe std.uc* Increment(std.uc* iterator)
     {
-        hrz((std.us*)iterator);
+        Increment((std.us*)iterator);
         return iterator;
     }
 
@@ -155,7 +155,7 @@ internal partial class Module1
     {
         *(int*)container = 0;
         *(int*)((byte*)container + 4) = 0;
-        *(int*)container = jys((std.aga*)container);
+        *(int*)container = BuyHeadNode((std.aga*)container);
         return container;
     }
 
@@ -164,7 +164,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe std.sh* CopyConstruct(std.sh* container, std.sh* _Right)
     {
-        htc((std.ud*)container, (std.ud*)_Right);
+        CopyConstruct((std.ud*)container, (std.ud*)_Right);
         return container;
     }
 
@@ -172,7 +172,7 @@ internal partial class Module1
     {
         *(int*)container = 0;
         *(int*)((byte*)container + 4) = 0;
-        *(int*)container = jyy((std.agf*)container);
+        *(int*)container = BuyHeadNode((std.agf*)container);
         return container;
     }
 
@@ -296,7 +296,7 @@ internal partial class Module1
     {
         *(int*)container = 0;
         *(int*)((byte*)container + 4) = 0;
-        *(int*)container = jzg((std.agm*)container);
+        *(int*)container = BuyHeadNode((std.agm*)container);
         return container;
     }
 
@@ -582,7 +582,7 @@ internal partial class Module1
 
     internal static unsafe std.uh* Increment(std.uh* iterator)
     {
-        hvh((std.agy*)iterator);
+        Increment((std.agy*)iterator);
         return iterator;
     }
 
@@ -624,7 +624,7 @@ internal partial class Module1
     {
         *(int*)matrix = *(int*)other;
         *(int*)((byte*)matrix + 4) = *(int*)((byte*)other + 4);
-        hwd((boost.numeric.ublas.aay*)((byte*)matrix + 8), (boost.numeric.ublas.aay*)((byte*)other + 8));
+        Assign((boost.numeric.ublas.aay*)((byte*)matrix + 8), (boost.numeric.ublas.aay*)((byte*)other + 8));
         return matrix;
     }
 
@@ -658,7 +658,7 @@ internal partial class Module1
 
     internal static unsafe std.uz* CopyConstruct(std.uz* container, std.uz* _Right)
     {
-        hvw((std.ui*)container, (std.ui*)_Right);
+        Assign((std.ui*)container, (std.ui*)_Right);
         return container;
     }
 
@@ -689,7 +689,7 @@ internal partial class Module1
     {
         *(int*)container = 0;
         *(int*)((byte*)container + 4) = 0;
-        *(int*)container = kab((std.ahh*)container, 0, 0);
+        *(int*)container = BuyNode((std.ahh*)container, 0, 0);
         return container;
     }
 
@@ -735,7 +735,7 @@ internal partial class Module1
 
     internal static unsafe std.rn* CopyConstruct(std.rn* container, std.rn* _Right)
     {
-        hvf((std.ug*)container, (std.ug*)_Right);
+        Assign((std.ug*)container, (std.ug*)_Right);
         return container;
     }
 
@@ -743,7 +743,7 @@ internal partial class Module1
     {
         *(int*)container = 0;
         *(int*)((byte*)container + 4) = 0;
-        *(int*)container = jzo((std.agx*)container);
+        *(int*)container = BuyHeadNode((std.agx*)container);
         return container;
     }
 
@@ -895,7 +895,7 @@ internal partial class Module1
 
     internal static unsafe void Destroy(std.rk* vector)
     {
-        hxa(vector);
+        Tidy(vector);
     }
 
     /// <summary>
@@ -927,7 +927,7 @@ internal partial class Module1
 
     internal static unsafe void Destroy(std.rs* vector)
     {
-        hxk(vector);
+        Tidy(vector);
     }
 
     internal static unsafe std.rs* Construct(std.rs* vector)
@@ -950,7 +950,7 @@ internal partial class Module1
 
     internal static unsafe void Destroy(std.rq* vector)
     {
-        hxs(vector);
+        Tidy(vector);
     }
 
     internal static unsafe std.rq* Construct(std.rq* vector)
@@ -979,7 +979,7 @@ internal partial class Module1
 
     internal static unsafe void Destroy(std.rm* vector)
     {
-        hyb(vector);
+        Tidy(vector);
     }
 
     internal static unsafe std.rm* Construct(std.rm* vector)
@@ -1008,7 +1008,7 @@ internal partial class Module1
 
     internal static unsafe void Destroy(std.rr* vector)
     {
-        hyj(vector);
+        Tidy(vector);
     }
 
     internal static unsafe std.rr* Construct(std.rr* vector)
@@ -1032,8 +1032,8 @@ internal partial class Module1
     /// </summary>
     internal static unsafe std.abi* Assign(std.abi* container, std.abi* _Right)
     {
-        hyq(container, false);
-        hyr(container, (uint)(*(int*)((byte*)_Right + 4)), *(int*)_Right, 1u);
+        Tidy(container, false);
+        Grow(container, (uint)(*(int*)((byte*)_Right + 4)), *(int*)_Right, 1u);
         return container;
     }
 
@@ -1051,7 +1051,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe boost.exception_detail.fy* CopyConstruct(boost.exception_detail.fy* pointer, boost.exception_detail.fy* other)
     {
-        hzb(pointer, *(int*)other);
+        Adopt(pointer, *(int*)other);
         return pointer;
     }
 
@@ -1072,7 +1072,7 @@ internal partial class Module1
         // When the buffer is full it is grown to at least one more character before writing.
         if (*size == *capacity)
         {
-            foa(text, (uint)*size + 1u, false);
+            Grow(text, (uint)*size + 1u, false);
         }
         // The buffer is chosen only after any growth, because growing can move the text from the
         // inline area to the heap. A pointer taken earlier could refer to the old storage.
@@ -1107,7 +1107,7 @@ internal partial class Module1
         {
             // Position 0 with uint.MaxValue as the count takes _Right from its start to its end,
             // whatever its length.
-            foy(text, _Right, 0u, uint.MaxValue);
+            Assign(text, _Right, 0u, uint.MaxValue);
         }
         return text;
     }
@@ -1120,8 +1120,8 @@ internal partial class Module1
         {
             // The target's current contents are handled by the first helper before the second
             // takes over _Right, so this order must be kept.
-            fnz(text, true, 0u);
-            foc(text, _Right);
+            Tidy(text, true, 0u);
+            MoveContents(text, _Right);
         }
         return text;
     }
@@ -1136,7 +1136,7 @@ internal partial class Module1
             end++;
         }
         uint length = (uint)(end - _Ptr);
-        return hcm(text, _Ptr, length);
+        return Append(text, _Ptr, length);
     }
 
     internal static unsafe std.fb* Assign(std.fb* text, char* _Ptr)
@@ -1149,14 +1149,14 @@ internal partial class Module1
         uint length = (uint)(end - _Ptr);
         // Replaces the contents with exactly length characters from _Ptr. The terminator itself is
         // not passed as data.
-        return fdz(text, _Ptr, length);
+        return AssignRange(text, _Ptr, length);
     }
 
     internal static unsafe std.fb* Assign(std.fb* text, std.fb* _Right)
     {
         if (text != _Right)
         {
-            fdz(text, _Right, 0u, uint.MaxValue);
+            AssignRange(text, _Right, 0u, uint.MaxValue);
         }
         return text;
     }
@@ -1183,7 +1183,7 @@ internal partial class Module1
         {
             // Growth must happen before the buffer is chosen below, for the same inline-or-heap
             // reason as the byte version.
-            fdc(text, (uint)*size + 1u, false);
+            Grow(text, (uint)*size + 1u, false);
         }
         sbyte* buffer = (uint)*capacity >= 16u ? (sbyte*)(*(int*)text) : (sbyte*)text;
         buffer[*size] = _Ch;
@@ -1196,92 +1196,92 @@ internal partial class Module1
     {
         // There is no self-check here. Whole-range assignment of the same object is left to the
         // helper.
-        return hcu(text, _Right, 0u, uint.MaxValue);
+        return Assign(text, _Right, 0u, uint.MaxValue);
     }
 
     internal static unsafe std.ej* CopyAssign(std.ej* text, std.ej* _Right)
     {
         // This behaves identically to Assign: the full range of _Right from position 0 is copied.
-        return hcu(text, _Right, 0u, uint.MaxValue);
+        return Assign(text, _Right, 0u, uint.MaxValue);
     }
 
     // String helpers the texts above call: room, substring assignment and appending.
-    internal static unsafe void foa(std.fa* text, uint _Newsize, bool _Trim) => StringGrow(text, _Newsize, _Trim);
+    internal static unsafe void Grow(std.fa* text, uint _Newsize, bool _Trim) => StringGrow(text, _Newsize, _Trim);
 
-    internal static unsafe void fdc(std.ej* text, uint _Newsize, bool _Trim) => StringGrow(text, _Newsize, _Trim);
+    internal static unsafe void Grow(std.ej* text, uint _Newsize, bool _Trim) => StringGrow(text, _Newsize, _Trim);
 
     private static unsafe void StringGrow(void* text, uint _Newsize, bool _Trim)
     {
         if (_Trim && _Newsize < 16u)
-            fnz((std.fa*)text, true, System.Math.Min(_Newsize, *(uint*)((byte*)text + 16)));
+            Tidy((std.fa*)text, true, System.Math.Min(_Newsize, *(uint*)((byte*)text + 16)));
         else
             StringReserve(text, _Newsize, 1u);
     }
 
-    internal static unsafe std.fa* foy(std.fa* text, std.fa* _Right, uint _Roff, uint _Count) => (std.fa*)StringAssign(text, _Right, _Roff, _Count, 1u);
+    internal static unsafe std.fa* Assign(std.fa* text, std.fa* _Right, uint _Roff, uint _Count) => (std.fa*)StringAssign(text, _Right, _Roff, _Count, 1u);
 
-    internal static unsafe std.ej* hcu(std.ej* text, std.ej* _Right, uint _Roff, uint _Count) => (std.ej*)StringAssign(text, _Right, _Roff, _Count, 1u);
+    internal static unsafe std.ej* Assign(std.ej* text, std.ej* _Right, uint _Roff, uint _Count) => (std.ej*)StringAssign(text, _Right, _Roff, _Count, 1u);
 
-    internal static unsafe std.fb* fdz(std.fb* text, std.fb* _Right, uint _Roff, uint _Count) => (std.fb*)StringAssign(text, _Right, _Roff, _Count, 2u);
+    internal static unsafe std.fb* AssignRange(std.fb* text, std.fb* _Right, uint _Roff, uint _Count) => (std.fb*)StringAssign(text, _Right, _Roff, _Count, 2u);
 
-    internal static unsafe std.fb* hcm(std.fb* text, char* _Ptr, uint _Count) => (std.fb*)StringReplace(text, _Ptr, _Count, *(uint*)((byte*)text + 16), 2u);
+    internal static unsafe std.fb* Append(std.fb* text, char* _Ptr, uint _Count) => (std.fb*)StringReplace(text, _Ptr, _Count, *(uint*)((byte*)text + 16), 2u);
 
     // Iterator steps of the short-keyed maps and of the matrix element map.
-    internal static unsafe void hsa(std.ut* iterator) => TreeNext(iterator);
+    internal static unsafe void Increment(std.ut* iterator) => TreeNext(iterator);
 
-    internal static unsafe void hrz(std.us* iterator) => TreeNext(iterator);
+    internal static unsafe void Increment(std.us* iterator) => TreeNext(iterator);
 
-    internal static unsafe void hvh(std.agy* iterator) => TreeNext(iterator);
+    internal static unsafe void Increment(std.agy* iterator) => TreeNext(iterator);
 
     // Head nodes of new maps, by node size: short keys (44), short keys to system values (80), int
     // keys (44), ulong keys to filters (88).
-    internal static unsafe int jys(std.aga* tree) => TreeHead(44u);
+    internal static unsafe int BuyHeadNode(std.aga* tree) => TreeHead(44u);
 
-    internal static unsafe int jyy(std.agf* tree) => TreeHead(80u);
+    internal static unsafe int BuyHeadNode(std.agf* tree) => TreeHead(80u);
 
-    internal static unsafe int jzg(std.agm* tree) => TreeHead(44u);
+    internal static unsafe int BuyHeadNode(std.agm* tree) => TreeHead(44u);
 
-    internal static unsafe int jzo(std.agx* tree) => TreeHead(88u);
+    internal static unsafe int BuyHeadNode(std.agx* tree) => TreeHead(88u);
 
     /// <summary>
     /// A node of a list of strings (32 bytes): with _Next and _Prev 0, the head of a new list.
     /// </summary>
-    internal static unsafe int kab(std.ahh* list, int _Next, int _Prev) => ListNode(32u, _Next, _Prev);
+    internal static unsafe int BuyNode(std.ahh* list, int _Next, int _Prev) => ListNode(32u, _Next, _Prev);
 
     /// <summary>
     /// Copy-constructs the map of short keys to system values (80-byte nodes) into raw memory.
     /// </summary>
-    internal static unsafe void htc(std.ud* container, std.ud* _Right)
+    internal static unsafe void CopyConstruct(std.ud* container, std.ud* _Right)
     {
         *(int*)container = 0;
         TreeAssign(container, _Right, 80u, 64u, null, null);
     }
 
     // Vector teardown: the storage is freed and the three words cleared.
-    internal static unsafe void hxa(std.rk* vector) => VectorFree(vector, 2u);
+    internal static unsafe void Tidy(std.rk* vector) => VectorFree(vector, 2u);
 
-    internal static unsafe void hxk(std.rs* vector) => VectorFree(vector, 2u);
+    internal static unsafe void Tidy(std.rs* vector) => VectorFree(vector, 2u);
 
-    internal static unsafe void hxs(std.rq* vector) => VectorFree(vector, 4u);
+    internal static unsafe void Tidy(std.rq* vector) => VectorFree(vector, 4u);
 
-    internal static unsafe void hyb(std.rm* vector) => VectorFree(vector, 4u);
+    internal static unsafe void Tidy(std.rm* vector) => VectorFree(vector, 4u);
 
-    internal static unsafe void hyj(std.rr* vector) => VectorFree(vector, 1u);
+    internal static unsafe void Tidy(std.rr* vector) => VectorFree(vector, 1u);
 
     private static unsafe void VectorFree(void* vector, uint _Elemsize)
     {
         int* v = (int*)vector;
-        ezg((void*)v[0], (uint)(v[2] - v[0]) / _Elemsize, _Elemsize);
+        DeallocateRaw((void*)v[0], (uint)(v[2] - v[0]) / _Elemsize, _Elemsize);
         v[0] = v[1] = v[2] = 0;
     }
 
     /// <summary>
     /// Empties the buffer of 4-byte values; with _Constructed its storage is freed.
     /// </summary>
-    internal static unsafe void hyq(std.abi* container, bool _Constructed)
+    internal static unsafe void Tidy(std.abi* container, bool _Constructed)
     {
         if (_Constructed)
-            ezg((void*)*(int*)container, *(uint*)((byte*)container + 4), 4u);
+            DeallocateRaw((void*)*(int*)container, *(uint*)((byte*)container + 4), 4u);
         *(int*)container = 0;
         *(int*)((byte*)container + 4) = 0;
     }
@@ -1290,14 +1290,14 @@ internal partial class Module1
     /// Grows the buffer to _Newsize values: those it held are kept, the rest are taken from _Ptr a
     /// step of _Inc apart, or zeroed when _Ptr is 0.
     /// </summary>
-    internal static unsafe void hyr(std.abi* container, uint _Newsize, int _Ptr, uint _Inc)
+    internal static unsafe void Grow(std.abi* container, uint _Newsize, int _Ptr, uint _Inc)
     {
-        int* data = (int*)ezf(_Newsize, 4u, true);
+        int* data = (int*)AllocateRaw(_Newsize, 4u, true);
         int* old = (int*)*(int*)container;
         uint kept = System.Math.Min(*(uint*)((byte*)container + 4), _Newsize);
         for (uint i = 0; i < _Newsize; i++)
             data[i] = i < kept ? old[i] : _Ptr != 0 ? ((int*)_Ptr)[(i - kept) * _Inc] : 0;
-        ezg(old, *(uint*)((byte*)container + 4), 4u);
+        DeallocateRaw(old, *(uint*)((byte*)container + 4), 4u);
         *(int*)container = (int)data;
         *(uint*)((byte*)container + 4) = _Newsize;
     }
@@ -1305,5 +1305,5 @@ internal partial class Module1
     /// <summary>
     /// Takes the address of the error info container; nothing here creates one to count.
     /// </summary>
-    internal static unsafe void hzb(boost.exception_detail.fy* pointer, int _Px) => *(int*)pointer = _Px;
+    internal static unsafe void Adopt(boost.exception_detail.fy* pointer, int _Px) => *(int*)pointer = _Px;
 }

@@ -2,18 +2,18 @@ internal partial class Module1
 {
 	internal static unsafe std.acy* Allocate(std.aop* allocator, uint _Count)
 	{
-		// Each overload passes ezf the count, a constant tied to its element type, and true. The
+		// Each overload passes AllocateRaw the count, a constant tied to its element type, and true. The
 		// acy and adb overloads share 11824, so changing one element type means checking the
 		// other.
-		return (std.acy*)ezf(_Count, 11824u, true);
+		return (std.acy*)AllocateRaw(_Count, 11824u, true);
 	}
 	internal static unsafe std.adb* Allocate(std.aoq* allocator, uint _Count)
 	{
-		return (std.adb*)ezf(_Count, 11824u, true);
+		return (std.adb*)AllocateRaw(_Count, 11824u, true);
 	}
 	internal static unsafe std.adg* Allocate(std.aot* allocator, uint _Count)
 	{
-		return (std.adg*)ezf(_Count, 72u, true);
+		return (std.adg*)AllocateRaw(_Count, 72u, true);
 	}
 	internal static unsafe std.aqs* AsBase(std.aqr* value)
 	{
@@ -25,60 +25,60 @@ internal partial class Module1
 	}
 	internal static unsafe std.afm* Allocate(std.aqu* allocator, uint _Count)
 	{
-		return (std.afm*)ezf(_Count, 64u, true);
+		return (std.afm*)AllocateRaw(_Count, 64u, true);
 	}
 	internal static unsafe std.afq* Allocate(std.aqv* allocator, uint _Count)
 	{
-		return (std.afq*)ezf(_Count, 48u, true);
+		return (std.afq*)AllocateRaw(_Count, 48u, true);
 	}
 	internal static unsafe std.afy* Allocate(std.app* allocator, uint _Count)
 	{
-		return (std.afy*)ezf(_Count, 44u, true);
+		return (std.afy*)AllocateRaw(_Count, 44u, true);
 	}
 	internal static unsafe std.agd* Allocate(std.apq* allocator, uint _Count)
 	{
-		return (std.agd*)ezf(_Count, 80u, true);
+		return (std.agd*)AllocateRaw(_Count, 80u, true);
 	}
 	internal static unsafe std.agk* Allocate(std.apr* allocator, uint _Count)
 	{
-		return (std.agk*)ezf(_Count, 44u, true);
+		return (std.agk*)AllocateRaw(_Count, 44u, true);
 	}
 	internal static unsafe std.agu* Allocate(std.ans* allocator, uint _Count)
 	{
-		return (std.agu*)ezf(_Count, 88u, true);
+		return (std.agu*)AllocateRaw(_Count, 88u, true);
 	}
 	internal static unsafe std.agz* Allocate(std.anw* allocator, uint _Count)
 	{
-		return (std.agz*)ezf(_Count, 40u, true);
+		return (std.agz*)AllocateRaw(_Count, 40u, true);
 	}
 	internal static unsafe std.ahf* Allocate(std.aps* allocator, uint _Count)
 	{
-		return (std.ahf*)ezf(_Count, 32u, true);
+		return (std.ahf*)AllocateRaw(_Count, 32u, true);
 	}
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	internal static unsafe bool NotEquals(std.ej* _Left, sbyte* _Right)
 	{
-		// Returns true when hco gives a nonzero result. For example, if hco returns 0, the inner
+		// Returns true when Compare gives a nonzero result. For example, if Compare returns 0, the inner
 		// test yields 1 and the outer test turns that into 0, so the result is false. Any nonzero
-		// hco result yields true.
-		return (byte)((byte)(hco(_Left, _Right) == 0 ? 1 : 0) == 0 ? 1 : 0) != 0;
+		// Compare result yields true.
+		return (byte)((byte)(Compare(_Left, _Right) == 0 ? 1 : 0) == 0 ? 1 : 0) != 0;
 	}
 
 	internal static unsafe std.arx* LowerBound(std.se* map, std.arx* result, short* _Keyval)
 	{
-		// lkh writes into the caller's result storage, and the same pointer is returned so the
+		// LowerBound writes into the caller's result storage, and the same pointer is returned so the
 		// call can be used inline. The caller owns that storage.
-		lkh((std.zv*)map, (std.afx*)result, _Keyval);
+		LowerBound((std.zv*)map, (std.afx*)result, _Keyval);
 		return result;
 	}
 	internal static unsafe std.ary* LowerBound(std.sh* map, std.ary* result, short* _Keyval)
 	{
-		lkm((std.ud*)map, (std.agc*)result, _Keyval);
+		LowerBound((std.ud*)map, (std.agc*)result, _Keyval);
 		return result;
 	}
 	internal static unsafe std.arz* LowerBound(std.sf* map, std.arz* result, int* _Keyval)
 	{
-		lkr((std.aad*)map, (std.agj*)result, _Keyval);
+		LowerBound((std.aad*)map, (std.agj*)result, _Keyval);
 		return result;
 	}
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -316,7 +316,7 @@ internal partial class Module1
 		return _Val;
 	}
 	/// <summary>
-	/// Releases only the unit held inside the node, handing it to ghx through its CUnit base. The
+	/// Releases only the unit held inside the node, handing it to Destroy through its CUnit base. The
 	/// node's own storage is not released here, and the allocator is not read.
 	/// </summary>
 	internal static unsafe void DestroyUnit(std.aix* allocator, std.vw* _Ptr)
@@ -324,7 +324,7 @@ internal partial class Module1
 		// The unit starts 8 bytes into the node. Every DestroyUnit overload relies on this same
 		// offset, so the node layouts must keep it.
 		Settings.CUnit_CT8000* unit = (Settings.CUnit_CT8000*)((byte*)_Ptr + 8);
-		ghx((Settings.CUnit*)unit);
+		Destroy((Settings.CUnit*)unit);
 	}
 	internal static unsafe std.vz* AddressOf(std.vz* _Val)
 	{
@@ -337,7 +337,7 @@ internal partial class Module1
 	internal static unsafe void DestroyUnit(std.aja* allocator, std.vz* _Ptr)
 	{
 		Settings.CUnit_Dante* unit = (Settings.CUnit_Dante*)((byte*)_Ptr + 8);
-		ghx((Settings.CUnit*)unit);
+		Destroy((Settings.CUnit*)unit);
 	}
 	internal static unsafe std.wc* AddressOf(std.wc* _Val)
 	{
@@ -346,7 +346,7 @@ internal partial class Module1
 	internal static unsafe void DestroyUnit(std.ajd* allocator, std.wc* _Ptr)
 	{
 		Settings.CUnit_CobraNet* unit = (Settings.CUnit_CobraNet*)((byte*)_Ptr + 8);
-		ghx((Settings.CUnit*)unit);
+		Destroy((Settings.CUnit*)unit);
 	}
 	internal static unsafe std.wf* AddressOf(std.wf* _Val)
 	{
@@ -355,7 +355,7 @@ internal partial class Module1
 	internal static unsafe void DestroyUnit(std.ajg* allocator, std.wf* _Ptr)
 	{
 		Settings.CUnit_BeamFormer* unit = (Settings.CUnit_BeamFormer*)((byte*)_Ptr + 8);
-		ghx((Settings.CUnit*)unit);
+		Destroy((Settings.CUnit*)unit);
 	}
 	internal static unsafe std.wi* AddressOf(std.wi* _Val)
 	{
@@ -364,7 +364,7 @@ internal partial class Module1
 	internal static unsafe void DestroyUnit(std.ajj* allocator, std.wi* _Ptr)
 	{
 		Settings.CUnit_VH20* unit = (Settings.CUnit_VH20*)((byte*)_Ptr + 8);
-		ghx((Settings.CUnit*)unit);
+		Destroy((Settings.CUnit*)unit);
 	}
 	internal static unsafe std.wl* AddressOf(std.wl* _Val)
 	{
@@ -373,7 +373,7 @@ internal partial class Module1
 	internal static unsafe void DestroyUnit(std.ajm* allocator, std.wl* _Ptr)
 	{
 		Settings.CUnit_TH20* unit = (Settings.CUnit_TH20*)((byte*)_Ptr + 8);
-		ghx((Settings.CUnit*)unit);
+		Destroy((Settings.CUnit*)unit);
 	}
 	internal static unsafe std.wo* AddressOf(std.wo* _Val)
 	{
@@ -382,7 +382,7 @@ internal partial class Module1
 	internal static unsafe void DestroyUnit(std.ajp* allocator, std.wo* _Ptr)
 	{
 		Settings.CUnit_SR1212A* unit = (Settings.CUnit_SR1212A*)((byte*)_Ptr + 8);
-		ghx((Settings.CUnit*)unit);
+		Destroy((Settings.CUnit*)unit);
 	}
 	internal static unsafe std.wr* AddressOf(std.wr* _Val)
 	{
@@ -391,7 +391,7 @@ internal partial class Module1
 	internal static unsafe void DestroyUnit(std.ajs* allocator, std.wr* _Ptr)
 	{
 		Settings.CUnit_SR1212* unit = (Settings.CUnit_SR1212*)((byte*)_Ptr + 8);
-		ghx((Settings.CUnit*)unit);
+		Destroy((Settings.CUnit*)unit);
 	}
 	internal static unsafe std.wu* AddressOf(std.wu* _Val)
 	{
@@ -400,7 +400,7 @@ internal partial class Module1
 	internal static unsafe void DestroyUnit(std.ajv* allocator, std.wu* _Ptr)
 	{
 		Settings.CUnit_8i* unit = (Settings.CUnit_8i*)((byte*)_Ptr + 8);
-		ghx((Settings.CUnit*)unit);
+		Destroy((Settings.CUnit*)unit);
 	}
 	internal static unsafe std.wx* AddressOf(std.wx* _Val)
 	{
@@ -409,7 +409,7 @@ internal partial class Module1
 	internal static unsafe void DestroyUnit(std.ajy* allocator, std.wx* _Ptr)
 	{
 		Settings.CUnit_880TA* unit = (Settings.CUnit_880TA*)((byte*)_Ptr + 8);
-		ghx((Settings.CUnit*)unit);
+		Destroy((Settings.CUnit*)unit);
 	}
 	internal static unsafe std.xa* AddressOf(std.xa* _Val)
 	{
@@ -418,7 +418,7 @@ internal partial class Module1
 	internal static unsafe void DestroyUnit(std.akb* allocator, std.xa* _Ptr)
 	{
 		Settings.CUnit_880T* unit = (Settings.CUnit_880T*)((byte*)_Ptr + 8);
-		ghx((Settings.CUnit*)unit);
+		Destroy((Settings.CUnit*)unit);
 	}
 	internal static unsafe std.xd* AddressOf(std.xd* _Val)
 	{
@@ -427,7 +427,7 @@ internal partial class Module1
 	internal static unsafe void DestroyUnit(std.ake* allocator, std.xd* _Ptr)
 	{
 		Settings.CUnit_880* unit = (Settings.CUnit_880*)((byte*)_Ptr + 8);
-		ghx((Settings.CUnit*)unit);
+		Destroy((Settings.CUnit*)unit);
 	}
 	internal static unsafe std.xg* AddressOf(std.xg* _Val)
 	{
@@ -436,7 +436,7 @@ internal partial class Module1
 	internal static unsafe void DestroyUnit(std.akh* allocator, std.xg* _Ptr)
 	{
 		Settings.CUnit_840T* unit = (Settings.CUnit_840T*)((byte*)_Ptr + 8);
-		ghx((Settings.CUnit*)unit);
+		Destroy((Settings.CUnit*)unit);
 	}
 	internal static unsafe std.akk* AddressOf(std.akk* _Val)
 	{
@@ -557,8 +557,8 @@ internal partial class Module1
 
 	internal static unsafe Settings.CMatrixElement* CopyElements(Settings.CMatrixElement* _First, Settings.CMatrixElement* _Last, Settings.CMatrixElement* _Dest)
 	{
-		// Returns whatever lcw returns, without changing it.
-		return lcw(_First, _Last, _Dest);
+		// Returns whatever CopyMemmove returns, without changing it.
+		return CopyMemmove(_First, _Last, _Dest);
 	}
 	/// <summary>
 	/// Takes the tag and does nothing with it.
@@ -568,9 +568,9 @@ internal partial class Module1
 	}
 	internal static unsafe Settings.CMatrixElement* CopyElementsUnchecked(Settings.CMatrixElement* _First, Settings.CMatrixElement* _Last, Settings.CMatrixElement* _Dest)
 	{
-		// The tag is an empty marker whose only job is to choose which lyz overload runs.
+		// The tag is an empty marker whose only job is to choose which CopyElementsUnchecked overload runs.
 		var _Ptr_iterator_tag = new std._General_ptr_iterator_tag();
-		return lyz(_First, _Last, _Dest, _Ptr_iterator_tag);
+		return CopyElementsUnchecked(_First, _Last, _Dest, _Ptr_iterator_tag);
 	}
 	internal static void IgnoreSecondTag(std.dk tag)
 	{
@@ -1059,14 +1059,14 @@ internal partial class Module1
 	/// <summary>
 	/// Compares two strings as unsigned bytes, then by length: negative, zero or positive.
 	/// </summary>
-	internal static unsafe int hco(std.ej* _Left, std.ej* _Right) => StringCompare(_Left, (sbyte*)StringChars(_Right, 1u), *(uint*)((byte*)_Right + 16));
+	internal static unsafe int Compare(std.ej* _Left, std.ej* _Right) => StringCompare(_Left, (sbyte*)StringChars(_Right, 1u), *(uint*)((byte*)_Right + 16));
 
-	internal static unsafe int hco(std.ej* _Left, sbyte* _Right) => StringCompare(_Left, _Right, fln(_Right));
+	internal static unsafe int Compare(std.ej* _Left, sbyte* _Right) => StringCompare(_Left, _Right, StringLength(_Right));
 
 	private static unsafe int StringCompare(std.ej* _Left, sbyte* _Right, uint _Count)
 	{
 		uint count = *(uint*)((byte*)_Left + 16);
-		int result = fqx((sbyte*)StringChars(_Left, 1u), _Right, count < _Count ? count : _Count);
+		int result = Compare((sbyte*)StringChars(_Left, 1u), _Right, count < _Count ? count : _Count);
 		return result != 0 ? result : count < _Count ? -1 : count > _Count ? 1 : 0;
 	}
 }

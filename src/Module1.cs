@@ -8,7 +8,7 @@ internal partial class Module1
     /// zeroed here. The pointer steps a fixed 3 bytes per cell, so cells are read as packed. The
     /// row counter carries from block to block, so each block sees absolute row indices.
     /// </summary>
-    internal unsafe static void etm(fw._SMatrixValues* Temp)
+    internal unsafe static void FillMatrixType1(fw._SMatrixValues* Temp)
     {
         int num = 0;
         do
@@ -102,7 +102,7 @@ internal partial class Module1
     /// 4 in columns 4, 5, 6, 9 and 10. Rows 4 to 7 hold 1 links. Rows 8 to 34 have a 6 shifted one
     /// column right.
     /// </summary>
-    internal unsafe static void etn(fw._SMatrixValues* Temp)
+    internal unsafe static void FillMatrixType3(fw._SMatrixValues* Temp)
     {
         int num = 0;
         do
@@ -184,7 +184,7 @@ internal partial class Module1
             while (i < 10);
         }
         // The row index is num and the 6 goes to column num + 1, so the last row, 34, marks column
-        // 35. ety expects this same shifted diagonal.
+        // 35. CheckMatrixType3 expects this same shifted diagonal.
         if (num < 35)
         {
             do
@@ -228,7 +228,7 @@ internal partial class Module1
     /// Fills a 21 × 21 table. Rows 0 and 1 link to columns 2 and 7 and to each other, and leave
     /// their own diagonal at 0. Row 2 takes the first 6 and links to columns 0, 1 and 7.
     /// </summary>
-    internal unsafe static void eto(fw._SMatrixValues* Temp)
+    internal unsafe static void FillMatrixType2(fw._SMatrixValues* Temp)
     {
         int num = 0;
         do
@@ -310,9 +310,9 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Writes the same cells as eto, value for value.
+    /// Writes the same cells as FillMatrixType2, value for value.
     /// </summary>
-    internal unsafe static void etp(fw._SMatrixValues* Temp)
+    internal unsafe static void FillMatrixType14(fw._SMatrixValues* Temp)
     {
         int num = 0;
         do
@@ -395,7 +395,7 @@ internal partial class Module1
     /// Fills 43 rows of 48 cells. Rows 0 to 7 have 3 on the diagonal and 4 in columns 8, 9, 10, 13
     /// and 14. Rows 8 to 11 hold 1 links. Rows 12 to 42 have a 6 shifted one column right.
     /// </summary>
-    internal unsafe static void etq(fw._SMatrixValues* Temp)
+    internal unsafe static void FillMatrixType13(fw._SMatrixValues* Temp)
     {
         int num = 0;
         do
@@ -518,7 +518,7 @@ internal partial class Module1
     /// Fills 42 rows of 30 cells. Rows 0 to 7 have code 4 in column 0, and rows 8 to 11 have code 1
     /// in column 4. Rows 12 to 41 have a 6 at column row − 12, so row 41 marks column 29, the last.
     /// </summary>
-    internal unsafe static void etr(fw._SMatrixValues* Temp)
+    internal unsafe static void FillMatrixType10(fw._SMatrixValues* Temp)
     {
         int num2;
         uint num3;
@@ -574,10 +574,10 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Same size as etm, 42 × 46. Rows 0 to 7 get 4 only in column 12. Rows 8 to 11 leave their
+    /// Same size as FillMatrixType1, 42 × 46. Rows 0 to 7 get 4 only in column 12. Rows 8 to 11 leave their
     /// diagonal at 0 in every row, row 11 included.
     /// </summary>
-    internal unsafe static void ets(fw._SMatrixValues* Temp)
+    internal unsafe static void FillMatrixType16(fw._SMatrixValues* Temp)
     {
         int num = 0;
         do
@@ -654,7 +654,7 @@ internal partial class Module1
     /// Fills 39 rows of 47 cells. Rows 0 to 7 have 3 on the diagonal and 4 in columns 12 and 13.
     /// Rows 8 to 11 hold 1 links, with the row-11 exception.
     /// </summary>
-    internal unsafe static void ett(fw._SMatrixValues* Temp)
+    internal unsafe static void FillMatrixType17(fw._SMatrixValues* Temp)
     {
         int num = 0;
         do
@@ -769,10 +769,10 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Fills 38 rows of 46 cells. Rows 0 to 7 are as in ets, and rows 8 to 11 as in etm with the
+    /// Fills 38 rows of 46 cells. Rows 0 to 7 are as in FillMatrixType16, and rows 8 to 11 as in FillMatrixType1 with the
     /// row-11 exception. Rows 12 to 37 carry the diagonal 6.
     /// </summary>
-    internal unsafe static void etu(fw._SMatrixValues* Temp)
+    internal unsafe static void FillMatrixType18(fw._SMatrixValues* Temp)
     {
         int num = 0;
         do
@@ -849,7 +849,7 @@ internal partial class Module1
     /// Lays out 19 rows of 18 cells, 342 in all. The first row has 4 in cell 0 and 0 elsewhere.
     /// Then come 18 rows in which every cell gets 6, not only the diagonal.
     /// </summary>
-    internal unsafe static void etv(fw._SMatrixValues* Temp)
+    internal unsafe static void FillMatrixType23(fw._SMatrixValues* Temp)
     {
         int i = 0;
         uint num;
@@ -879,69 +879,69 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Picks the checker by TypeID. Ids 1 and 16 share etx, which gets the id for an extra rule,
-    /// and ids 17 and 22 share eud. Any id not listed returns false without touching the table. The
+    /// Picks the checker by TypeID. Ids 1 and 16 share CheckMatrixType1, which gets the id for an extra rule,
+    /// and ids 17 and 22 share CheckMatrixType17. Any id not listed returns false without touching the table. The
     /// result and FixStatus are marshalled as one-byte values.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool etw(fw._SMatrixValues* Val, byte TypeID, [MarshalAs(UnmanagedType.U1)] bool FixStatus)
+    internal unsafe static bool CheckMatrix(fw._SMatrixValues* Val, byte TypeID, [MarshalAs(UnmanagedType.U1)] bool FixStatus)
     {
         bool result;
         if (TypeID == 1)
         {
-            result = Module1.etx(Val, TypeID, FixStatus);
+            result = Module1.CheckMatrixType1(Val, TypeID, FixStatus);
         }
         else if (TypeID == 3)
         {
-            result = Module1.ety(Val, FixStatus);
+            result = Module1.CheckMatrixType3(Val, FixStatus);
         }
         else if (TypeID == 2)
         {
-            result = Module1.etz(Val, FixStatus);
+            result = Module1.CheckMatrixType2(Val, FixStatus);
         }
         else if (TypeID == 16)
         {
-            result = Module1.etx(Val, TypeID, FixStatus);
+            result = Module1.CheckMatrixType1(Val, TypeID, FixStatus);
         }
         else if (TypeID == 14)
         {
-            result = Module1.eua(Val, FixStatus);
+            result = Module1.CheckMatrixType14(Val, FixStatus);
         }
         else if (TypeID == 13)
         {
-            result = Module1.eub(Val, FixStatus);
+            result = Module1.CheckMatrixType13(Val, FixStatus);
         }
         else if (TypeID == 10)
         {
-            result = Module1.euc(Val, FixStatus);
+            result = Module1.CheckMatrixType10(Val, FixStatus);
         }
         else if (TypeID == 17)
         {
-            result = Module1.eud(Val, FixStatus);
+            result = Module1.CheckMatrixType17(Val, FixStatus);
         }
         else if (TypeID == 18)
         {
-            result = Module1.eue(Val, FixStatus);
+            result = Module1.CheckMatrixType18(Val, FixStatus);
         }
         else if (TypeID == 22)
         {
-            result = Module1.eud(Val, FixStatus);
+            result = Module1.CheckMatrixType17(Val, FixStatus);
         }
         else
         {
-            result = ((TypeID == 23) && Module1.euf(Val, FixStatus));
+            result = ((TypeID == 23) && Module1.CheckMatrixType23(Val, FixStatus));
         }
         return result;
     }
 
     /// <summary>
-    /// Checks the 42 × 46 layout that etm fills. Codes are read as unsigned bytes, so a negative
+    /// Checks the 42 × 46 layout that FillMatrixType1 fills. Codes are read as unsigned bytes, so a negative
     /// code counts as large and fails. With FixStatus false it only reads. With FixStatus set it
     /// rewrites bad codes as it goes. A value out of range is never repaired and returns false at
     /// once, so a call can return false after it has already rewritten earlier cells.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool etx(fw._SMatrixValues* Temp, byte TypeID, [MarshalAs(UnmanagedType.U1)] bool FixStatus)
+    internal unsafe static bool CheckMatrixType1(fw._SMatrixValues* Temp, byte TypeID, [MarshalAs(UnmanagedType.U1)] bool FixStatus)
     {
         int num = 0;
         do
@@ -1058,10 +1058,10 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Checks the 35 × 40 layout that etn fills. Codes and values follow the same rules as in etx.
+    /// Checks the 35 × 40 layout that FillMatrixType3 fills. Codes and values follow the same rules as in CheckMatrixType1.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool ety(fw._SMatrixValues* Temp, [MarshalAs(UnmanagedType.U1)] bool FixStatus)
+    internal unsafe static bool CheckMatrixType3(fw._SMatrixValues* Temp, [MarshalAs(UnmanagedType.U1)] bool FixStatus)
     {
         int num = 0;
         do
@@ -1120,7 +1120,7 @@ internal partial class Module1
             while (num < 8);
         }
         // Rows 8 to 34 are checked with the expected 6 one column right of the row index, matching
-        // etn. i runs from 9 to 35.
+        // FillMatrixType3. i runs from 9 to 35.
         if (num < 35)
         {
             int i = num + 1;

@@ -11,7 +11,7 @@ internal partial class Module1
     {
         byte* p = (byte*)Val;
         // The name is swapped too, unit by unit up to its terminator.
-        eta((char*)(p + 4), 16u);
+        HtonString((char*)(p + 4), 16u);
         //'Quote C byte order as Network byte order is defined as big-endian 
         *(int*)p = (int)htonl((uint)*(int*)p);
         *(short*)(p + 39) = (short)htons((ushort)*(short*)(p + 39));
@@ -26,7 +26,7 @@ internal partial class Module1
 
     /// <summary>
     /// Returns true only when the length at offset 0 is at least 46, the text at 4 passes
-    /// esc, the flag at 38 is 0 or 1, the levels at 39, 41 and 43 each lie in -6500..2000
+    /// CheckString, the flag at 38 is 0 or 1, the levels at 39, 41 and 43 each lie in -6500..2000
     /// with the third not above the second, and the flag at 45 is 0 or 1. ErrorCode only separates
     /// pass from fail, and a later failing check overwrites an earlier code.
     /// </summary>
@@ -39,7 +39,7 @@ internal partial class Module1
         {
             ErrorCode = 1;
         }
-        if (!esc((char*)(p + 4)))
+        if (!CheckString((char*)(p + 4)))
         {
             ErrorCode = 2;
         }
@@ -70,7 +70,7 @@ internal partial class Module1
     internal static unsafe void HtonVoipTx(fw._SVoipTx* Val)
     {
         byte* p = (byte*)Val;
-        eta((char*)(p + 4), 16u);
+        HtonString((char*)(p + 4), 16u);
         //'Quote C byte order as Network byte order is defined as big-endian 
         *(int*)p = (int)htonl((uint)*(int*)p);
         *(short*)(p + 39) = (short)htons((ushort)*(short*)(p + 39));
@@ -366,10 +366,10 @@ internal partial class Module1
     internal static unsafe void HtonDataBaseInfo(fw._SDataBaseInfo* Val)
     {
         byte* p = (byte*)Val;
-        eta((char*)(p + 2), 16u);
-        eta((char*)(p + 36), 16u);
-        eta((char*)(p + 70), 16u);
-        eta((char*)(p + 104), 19u);
+        HtonString((char*)(p + 2), 16u);
+        HtonString((char*)(p + 36), 16u);
+        HtonString((char*)(p + 70), 16u);
+        HtonString((char*)(p + 104), 19u);
     }
 
     /// <summary>
@@ -425,7 +425,7 @@ internal partial class Module1
         {
             ErrorCode = 3;
         }
-        if (!esc((char*)(p + 4)))
+        if (!CheckString((char*)(p + 4)))
         {
             ErrorCode = 4;
         }
@@ -451,7 +451,7 @@ internal partial class Module1
     internal static unsafe void HtonLineInput(fw._SLineInput* Val)
     {
         byte* p = (byte*)Val;
-        eta((char*)(p + 4), 16u);
+        HtonString((char*)(p + 4), 16u);
         //'Quote C byte order as Network byte order is defined as big-endian 
         *(int*)p = (int)htonl((uint)*(int*)p);
         *(short*)(p + 39) = (short)htons((ushort)*(short*)(p + 39));
@@ -482,7 +482,7 @@ internal partial class Module1
         {
             ErrorCode = 3;
         }
-        if (!esc((char*)(p + 4)))
+        if (!CheckString((char*)(p + 4)))
         {
             ErrorCode = 4;
         }
@@ -676,7 +676,7 @@ internal partial class Module1
     internal static unsafe void HtonMicrophone(fw._SMicrophone* Val)
     {
         byte* p = (byte*)Val;
-        eta((char*)(p + 4), 16u);
+        HtonString((char*)(p + 4), 16u);
         //'Quote C byte order as Network byte order is defined as big-endian 
         *(int*)p = (int)htonl((uint)*(int*)p);
         *(short*)(p + 39) = (short)htons((ushort)*(short*)(p + 39));
@@ -706,7 +706,7 @@ internal partial class Module1
         {
             ErrorCode = 1;
         }
-        if (!esc((char*)(p + 4)))
+        if (!CheckString((char*)(p + 4)))
         {
             ErrorCode = 3;
         }
@@ -732,7 +732,7 @@ internal partial class Module1
     internal static unsafe void HtonOutput(fw._SOutput* Val)
     {
         byte* p = (byte*)Val;
-        eta((char*)(p + 4), 16u);
+        HtonString((char*)(p + 4), 16u);
         //'Quote C byte order as Network byte order is defined as big-endian 
         *(int*)p = (int)htonl((uint)*(int*)p);
         *(short*)(p + 39) = (short)htons((ushort)*(short*)(p + 39));
@@ -754,7 +754,7 @@ internal partial class Module1
         {
             ErrorCode = 1;
         }
-        if (!esc((char*)(p + 4)))
+        if (!CheckString((char*)(p + 4)))
         {
             ErrorCode = 2;
         }
@@ -780,7 +780,7 @@ internal partial class Module1
     internal static unsafe void HtonUsbRx(fw._SUSB_Rx* Val)
     {
         byte* p = (byte*)Val;
-        eta((char*)(p + 4), 16u);
+        HtonString((char*)(p + 4), 16u);
         //'Quote C byte order as Network byte order is defined as big-endian 
         *(int*)p = (int)htonl((uint)*(int*)p);
         *(short*)(p + 40) = (short)htons((ushort)*(short*)(p + 40));
@@ -800,7 +800,7 @@ internal partial class Module1
         {
             ErrorCode = 1;
         }
-        if (!esc((char*)(p + 4)))
+        if (!CheckString((char*)(p + 4)))
         {
             ErrorCode = 2;
         }
@@ -826,7 +826,7 @@ internal partial class Module1
     internal static unsafe void HtonUsbTx(fw._SUSB_Tx* Val)
     {
         byte* p = (byte*)Val;
-        eta((char*)(p + 4), 16u);
+        HtonString((char*)(p + 4), 16u);
         //'Quote C byte order as Network byte order is defined as big-endian 
         *(int*)p = (int)htonl((uint)*(int*)p);
         *(short*)(p + 39) = (short)htons((ushort)*(short*)(p + 39));
@@ -853,11 +853,11 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// A dialling prefix: at most 15 characters of a dial string as esh takes it.
+    /// A dialling prefix: at most 15 characters of a dial string as CheckDialString takes it.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool CheckPrefixString(sbyte* Val)
     {
-        return psu(Val, 16) != null && esh(Val);
+        return FindTerminator(Val, 16) != null && CheckDialString(Val);
     }
 }

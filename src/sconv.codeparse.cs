@@ -10,7 +10,7 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe void esa(SByte* CVal)
+    internal static unsafe void SwapNibbles(SByte* CVal)
     {
         UInt32 i;
         SByte* pIn;
@@ -42,7 +42,7 @@ internal partial class Module1
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool esb(SByte* cVal)
+    internal static unsafe bool CheckHostName(SByte* cVal)
     {
         UInt32 i;
         Int32 iErr = 0;
@@ -112,7 +112,7 @@ internal partial class Module1
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool esc(Char* tcVal)
+    internal static unsafe bool CheckString(Char* tcVal)
     {
         Char tcValIn;
         Char* tcIn;
@@ -156,7 +156,7 @@ internal partial class Module1
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool esd(SByte* cVal)
+    internal static unsafe bool CheckAlphanumeric(SByte* cVal)
     {
         if ((cVal == null))
         {
@@ -194,7 +194,7 @@ internal partial class Module1
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool ese(SByte* cVal)
+    internal static unsafe bool CheckPrintable(SByte* cVal)
     {
         if ((cVal == null))
         {
@@ -236,7 +236,7 @@ internal partial class Module1
     /// be neither all zeros nor all ones; a mask of 0 skips that test.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool esf(UInt32 IpAddr, Int32 Subnet)
+    internal static bool CheckIpAddress(UInt32 IpAddr, Int32 Subnet)
     {
         UInt32 HostAddr = htonl(IpAddr);
         UInt32 First = HostAddr >> 24;
@@ -249,7 +249,7 @@ internal partial class Module1
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool esg(UInt32 Subnet)
+    internal static bool CheckSubnetMask(UInt32 Subnet)
     {
         Int32 i;
         Int32 iErr = 0;
@@ -276,7 +276,7 @@ internal partial class Module1
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool esh(SByte* Val)
+    internal static unsafe bool CheckDialString(SByte* Val)
     {
         SByte strIn;
         SByte* strInCp;
@@ -306,7 +306,7 @@ internal partial class Module1
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool esi(SByte* Val)
+    internal static unsafe bool CheckAlphaDialString(SByte* Val)
     {
         SByte strIn;
         SByte* strInCp;
@@ -325,7 +325,7 @@ internal partial class Module1
         {
             if ((((48 > strIn) || (57 < strIn)) && (((strIn != 42) && (strIn != 35)) && (((strIn != 43) && (strIn != 44))))))
             {
-                // Same character set as esh, with ASCII letters also allowed.
+                // Same character set as CheckDialString, with ASCII letters also allowed.
                 if ((((97 > strIn) || (122 < strIn)) && ((65 > strIn) || (90 < strIn))))
                 {
                     i = 1;
@@ -339,7 +339,7 @@ internal partial class Module1
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool esj(SByte* Val)
+    internal static unsafe bool CheckFileName(SByte* Val)
     {
         SByte i;
         Int32 ierr = 0;
@@ -394,7 +394,7 @@ internal partial class Module1
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool esl(fw._SEnetValues* Val)
+    internal static unsafe bool CheckEnet(fw._SEnetValues* Val)
     {
         Byte* p = (Byte*)Val;
         Int32 iErr = 0;
@@ -402,37 +402,37 @@ internal partial class Module1
         // the flag at +13 must each be 0 or 1.
         if ((*p == 0))
         {
-            iErr = ((!(esf(*(UInt32*)(p + 1), 0))) ? (1) : (iErr));
-            iErr = ((!(esg(*(UInt32*)(p + 5)))) ? (2) : (iErr));
+            iErr = ((!(CheckIpAddress(*(UInt32*)(p + 1), 0))) ? (1) : (iErr));
+            iErr = ((!(CheckSubnetMask(*(UInt32*)(p + 5)))) ? (2) : (iErr));
             UInt32 u = *(UInt32*)(p + 9);
-            // Zero is accepted here as "not set". Any other value must pass esf.
+            // Zero is accepted here as "not set". Any other value must pass CheckIpAddress.
             if ((u != 0))
             {
-                iErr = ((!(esf(u, 0))) ? (3) : (iErr));
+                iErr = ((!(CheckIpAddress(u, 0))) ? (3) : (iErr));
             }
             // These two addresses are checked only when the flag at +13 equals 1.
             if ((*(p + 13) == 1))
             {
-                iErr = ((!(esf(*(UInt32*)(p + 14), 0))) ? (4) : (iErr));
-                iErr = ((!(esf(*(UInt32*)(p + 18), 0))) ? (5) : (iErr));
+                iErr = ((!(CheckIpAddress(*(UInt32*)(p + 14), 0))) ? (4) : (iErr));
+                iErr = ((!(CheckIpAddress(*(UInt32*)(p + 18), 0))) ? (5) : (iErr));
             }
         }
         return ((*p <= 1) && (*(p + 13) <= 1) && (iErr == 0));
     }
 
-    internal static unsafe void esm(fw._SEnetValues* Val)
+    internal static unsafe void HtonEnet(fw._SEnetValues* Val)
     {
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool ess(fw._SBFMic* Val)
+    internal static unsafe bool CheckBeamFormingMic(fw._SBFMic* Val)
     {
         Byte* p = (Byte*)Val;
         Int32 iErr = 0;
         // Each failing check overwrites iErr, so only the last failure's code survives. Callers
         // see nothing beyond true or false.
         iErr = (*(UInt32*)p >= 150) ? (iErr) : (1);
-        iErr = ((!(esc((Char*)(p + 4)))) ? (2) : (iErr));
+        iErr = ((!(CheckString((Char*)(p + 4)))) ? (2) : (iErr));
         Int16 cAz = *(Int16*)(p + 38);
         Int16 cLat = *(Int16*)(p + 40);
         Int16 i16 = *(Int16*)(p + 42);
@@ -499,12 +499,12 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void est(fw._SBFMic* Val)
+    internal static unsafe void HtonBeamFormingMic(fw._SBFMic* Val)
     {
         Byte* p = (Byte*)Val;
-        // Run this only after ess has passed. ess compares host-order numbers, and after these
+        // Run this only after CheckBeamFormingMic has passed. CheckBeamFormingMic compares host-order numbers, and after these
         // swaps the same fields would read differently. Single-byte fields are left as they are.
-        eta((Char*)(p + 4), 16);
+        HtonString((Char*)(p + 4), 16);
         *(UInt32*)p = htonl(*(UInt32*)p);
         *(UInt16*)(p + 38) = htons(*(UInt16*)(p + 38));
         *(UInt16*)(p + 40) = htons(*(UInt16*)(p + 40));
@@ -518,7 +518,7 @@ internal partial class Module1
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool esu(SByte* Val)
+    internal static unsafe bool CheckFourDigits(SByte* Val)
     {
         Int32 i = 0;
         do
@@ -537,24 +537,24 @@ internal partial class Module1
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool esw(fw._SBFMicUnitValues* Val, Byte DID)
+    internal static unsafe bool CheckBeamFormingUnit(fw._SBFMicUnitValues* Val, Byte DID)
     {
         Byte* p = (Byte*)Val;
         Int32 iErr = 0;
         iErr = (*(UInt32*)p >= 2058) ? (iErr) : (1);
-        iErr = ((!(esb((SByte*)(p + 4)))) ? (2) : (iErr));
+        iErr = ((!(CheckHostName((SByte*)(p + 4)))) ? (2) : (iErr));
         iErr = (*(p + 24) < 16) ? (iErr) : (3);
         iErr = (*(p + 161) < 29) ? (iErr) : (4);
         iErr = (*(p + 162) <= 16) ? (iErr) : (5);
         // 18 blocks, 68 bytes apart, each holding two wide names 34 bytes apart, at +166 and +200.
         for (Int32 k = 0;k <= 17;k += 1)
         {
-            iErr = ((!(esc((Char*)(p + k * 68 + 166)))) ? (6) : (iErr));
-            iErr = ((!(esc((Char*)(p + k * 68 + 200)))) ? (7) : (iErr));
+            iErr = ((!(CheckString((Char*)(p + k * 68 + 166)))) ? (6) : (iErr));
+            iErr = ((!(CheckString((Char*)(p + k * 68 + 200)))) ? (7) : (iErr));
         }
         for (Int32 j = 0;j <= 7;j += 1)
         {
-            iErr = ((!(esc((Char*)(p + j * 34 + 1390)))) ? (8) : (iErr));
+            iErr = ((!(CheckString((Char*)(p + j * 34 + 1390)))) ? (8) : (iErr));
             Byte byTemp = *(p + j + 1670);
             // Type 0 requires the paired ID at +1662 to be 0. Type 6 requires an ID of 1..18.
             // Every other type is an error.
@@ -580,7 +580,7 @@ internal partial class Module1
         }
         for (Int32 n = 0;n <= 9;n += 1)
         {
-            iErr = ((!(esc((Char*)(p + n * 34 + 1678)))) ? (12) : (iErr));
+            iErr = ((!(CheckString((Char*)(p + n * 34 + 1678)))) ? (12) : (iErr));
             if (*(p + n + 2018) <= 1)
             {
                 Byte byPos = *(p + n + 2028);
@@ -608,15 +608,15 @@ internal partial class Module1
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool esx(fw._SCobraNetValues* Val)
+    internal static unsafe bool CheckCobraNet(fw._SCobraNetValues* Val)
     {
         Byte* p = (Byte*)Val;
         Int32 iErr = 0;
         iErr = (*(UInt32*)p >= 408) ? (iErr) : (1);
-        iErr = ((!(esb((SByte*)(p + 4)))) ? (2) : (iErr));
+        iErr = ((!(CheckHostName((SByte*)(p + 4)))) ? (2) : (iErr));
         iErr = (*(p + 32) < 8) ? (iErr) : (3);
-        // Zero is accepted as "no address". Any other value must pass esf.
-        iErr = ((!(esf(*(UInt32*)(p + 104), 0))) ? ((*(UInt32*)(p + 104) == 0) ? (iErr) : (4)) : (iErr));
+        // Zero is accepted as "no address". Any other value must pass CheckIpAddress.
+        iErr = ((!(CheckIpAddress(*(UInt32*)(p + 104), 0))) ? ((*(UInt32*)(p + 104) == 0) ? (iErr) : (4)) : (iErr));
         if ((*(p + 300) <= 2))
         {
         }
@@ -716,16 +716,16 @@ internal partial class Module1
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool esy(fw._SDanteValues* Val)
+    internal static unsafe bool CheckDante(fw._SDanteValues* Val)
     {
         Byte* p = (Byte*)Val;
         Int32 iErr = 0;
         iErr = (*(UInt32*)p >= 783) ? (iErr) : (1);
-        iErr = ((!(esb((SByte*)(p + 4)))) ? (2) : (iErr));
+        iErr = ((!(CheckHostName((SByte*)(p + 4)))) ? (2) : (iErr));
         iErr = (*(p + 43) < 8) ? (iErr) : (3);
-        // Both addresses, at +115 and +119, may be zero. Otherwise each must pass esf.
-        iErr = ((!(esf(*(UInt32*)(p + 115), 0))) ? ((*(UInt32*)(p + 115) == 0) ? (iErr) : (4)) : (iErr));
-        if (((esf(*(UInt32*)(p + 119), 0) || (*(UInt32*)(p + 119) == 0)) && (iErr == 0)))
+        // Both addresses, at +115 and +119, may be zero. Otherwise each must pass CheckIpAddress.
+        iErr = ((!(CheckIpAddress(*(UInt32*)(p + 115), 0))) ? ((*(UInt32*)(p + 115) == 0) ? (iErr) : (4)) : (iErr));
+        if (((CheckIpAddress(*(UInt32*)(p + 119), 0) || (*(UInt32*)(p + 119) == 0)) && (iErr == 0)))
         {
             return true;
         }
@@ -735,12 +735,12 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void esz(Char* Val)
+    internal static unsafe void HtonName(Char* Val)
     {
-        eta(Val, 16);
+        HtonString(Val, 16);
     }
 
-    internal static unsafe void eta(Char* Val, UInt32 valLen)
+    internal static unsafe void HtonString(Char* Val, UInt32 valLen)
     {
         UInt32 i = 0;
         do
@@ -758,7 +758,7 @@ internal partial class Module1
         while ((i <= valLen));
     }
 
-    internal static unsafe void etb(fw._SUnitValues* Val)
+    internal static unsafe void HtonUnitValues(fw._SUnitValues* Val)
     {
         Byte* p = (Byte*)Val;
         *(UInt32*)p = htonl(*(UInt32*)p);
@@ -770,14 +770,14 @@ internal partial class Module1
         *(UInt32*)(p + 447) = htonl(*(UInt32*)(p + 447));
     }
 
-    internal static unsafe void etc(fw._SBFMicUnitValues* Val)
+    internal static unsafe void HtonBeamFormingUnit(fw._SBFMicUnitValues* Val)
     {
         Byte* p = (Byte*)Val;
         *(UInt32*)p = htonl(*(UInt32*)p);
         *(UInt32*)(p + 20) = htonl(*(UInt32*)(p + 20));
     }
 
-    internal static unsafe void etd(fw._SCobraNetValues* Val)
+    internal static unsafe void HtonCobraNet(fw._SCobraNetValues* Val)
     {
         Byte* p = (Byte*)Val;
         *(UInt32*)p = htonl(*(UInt32*)p);
@@ -805,7 +805,7 @@ internal partial class Module1
 
     }
 
-    internal static unsafe void ete(fw._SDanteValues* Val)
+    internal static unsafe void HtonDante(fw._SDanteValues* Val)
     {
         Byte* p = (Byte*)Val;
         *(UInt32*)p = htonl(*(UInt32*)p);
@@ -813,7 +813,7 @@ internal partial class Module1
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool etg(fw._SSiteWideValues* Val)
+    internal static unsafe bool CheckSiteWide(fw._SSiteWideValues* Val)
     {
         Byte* p = (Byte*)Val;
         Int32 iErr = 0;
@@ -849,10 +849,10 @@ internal partial class Module1
             iErr = 4;
         }
         // These four addresses are required. Zero is not treated as "unset" for them.
-        iErr = ((esf(*(UInt32*)(p + 4), 0))) ? (iErr) : (5);
-        iErr = ((esf(*(UInt32*)(p + 8), 0))) ? (iErr) : (6);
-        iErr = ((esf(*(UInt32*)(p + 12), 0))) ? (iErr) : (7);
-        iErr = ((esf(*(UInt32*)(p + 16), 0))) ? (iErr) : (8);
+        iErr = ((CheckIpAddress(*(UInt32*)(p + 4), 0))) ? (iErr) : (5);
+        iErr = ((CheckIpAddress(*(UInt32*)(p + 8), 0))) ? (iErr) : (6);
+        iErr = ((CheckIpAddress(*(UInt32*)(p + 12), 0))) ? (iErr) : (7);
+        iErr = ((CheckIpAddress(*(UInt32*)(p + 16), 0))) ? (iErr) : (8);
         if ((*(p + 703) <= 1) && (*(p + 704) <= 1))
         {
         }
@@ -864,23 +864,23 @@ internal partial class Module1
         // The router at +705 and the gateway at +668 are optional, so zero skips the check.
         if ((iRouter != 0))
         {
-            iErr = ((esf(iRouter, 0))) ? (iErr) : (10);
+            iErr = ((CheckIpAddress(iRouter, 0))) ? (iErr) : (10);
         }
         UInt32 iGateway = *(UInt32*)(p + 668);
         if ((iGateway != 0))
         {
-            iErr = ((esf(iGateway, 0))) ? (iErr) : (11);
+            iErr = ((CheckIpAddress(iGateway, 0))) ? (iErr) : (11);
         }
-        iErr = ((esd((SByte*)(p + 711)))) ? (iErr) : (12);
-        iErr = ((esd((SByte*)(p + 742)))) ? (iErr) : (13);
-        iErr = ((esd((SByte*)(p + 672)))) ? (iErr) : (14);
-        iErr = ((esd((SByte*)(p + 773)))) ? (iErr) : (15);
+        iErr = ((CheckAlphanumeric((SByte*)(p + 711)))) ? (iErr) : (12);
+        iErr = ((CheckAlphanumeric((SByte*)(p + 742)))) ? (iErr) : (13);
+        iErr = ((CheckAlphanumeric((SByte*)(p + 672)))) ? (iErr) : (14);
+        iErr = ((CheckAlphanumeric((SByte*)(p + 773)))) ? (iErr) : (15);
         SByte* pLocName;
         pLocName = (SByte*)(p + 804);
-        // An empty location name is allowed. A non-empty one must give a non-null result from psu.
+        // An empty location name is allowed. A non-empty one must give a non-null result from FindTerminator.
         if ((*pLocName != 0))
         {
-            iErr = ((psu(pLocName, 64) != null)) ? (iErr) : (16);
+            iErr = ((FindTerminator(pLocName, 64) != null)) ? (iErr) : (16);
         }
         Byte byVal = *(p + 898);
         if (((byVal == 1) || (byVal == 0)) && (iErr == 0))
@@ -896,13 +896,13 @@ internal partial class Module1
     /// <summary>
     /// Looks for the terminator of Val within Count bytes: its address, or null when there is none.
     /// </summary>
-    internal static unsafe SByte* psu(SByte* Val, Int32 Count)
+    internal static unsafe SByte* FindTerminator(SByte* Val, Int32 Count)
     {
         Int32 i = new ReadOnlySpan<SByte>(Val, Count).IndexOf((SByte)0);
         return ((i < 0) ? (null) : (Val + i));
     }
 
-    internal static unsafe void eth(fw._SSiteWideValues* Val)
+    internal static unsafe void HtonSiteWide(fw._SSiteWideValues* Val)
     {
         Byte* p = (Byte*)Val;
         *(UInt32*)p = htonl(*(UInt32*)p);
@@ -912,7 +912,7 @@ internal partial class Module1
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool etj(fw._SSnmpContactInfo* Val)
+    internal static unsafe bool CheckSnmpContactInfo(fw._SSnmpContactInfo* Val)
     {
         SByte* p = (SByte*)Val;
         Int32 iErr = 0;
@@ -943,52 +943,52 @@ internal partial class Module1
         return false;
     }
 
-    internal static unsafe void etk(fw._SSnmpContactInfo* Val)
+    internal static unsafe void HtonSnmpContactInfo(fw._SSnmpContactInfo* Val)
     {
     }
 
-    internal static unsafe void etl(fw._SMatrixValues* Val, Byte TypeID)
+    internal static unsafe void FillDefaultMatrix(fw._SMatrixValues* Val, Byte TypeID)
     {
         // Type IDs not listed here leave the record unchanged. IDs 17 and 22 share one conversion.
         if (((TypeID == (byte)1)))
         {
-            etm(Val);
+            FillMatrixType1(Val);
         }
         else if (((TypeID == (byte)3)))
         {
-            etn(Val);
+            FillMatrixType3(Val);
         }
         else if (((TypeID == (byte)2)))
         {
-            eto(Val);
+            FillMatrixType2(Val);
         }
         else if (((TypeID == (byte)14)))
         {
-            etp(Val);
+            FillMatrixType14(Val);
         }
         else if (((TypeID == (byte)13)))
         {
-            etq(Val);
+            FillMatrixType13(Val);
         }
         else if (((TypeID == (byte)10)))
         {
-            etr(Val);
+            FillMatrixType10(Val);
         }
         else if (((TypeID == (byte)16)))
         {
-            ets(Val);
+            FillMatrixType16(Val);
         }
         else if ((((TypeID == (byte)17) || (TypeID == (byte)22))))
         {
-            ett(Val);
+            FillMatrixType17(Val);
         }
         else if (((TypeID == (byte)18)))
         {
-            etu(Val);
+            FillMatrixType18(Val);
         }
         else if (((TypeID == (byte)23)))
         {
-            etv(Val);
+            FillMatrixType23(Val);
         }
     }
 }

@@ -20,12 +20,12 @@ public unsafe class ContainerTests
     {
         var source = (std.rk*)Native.Block(12);
         var vector = (std.rk*)Native.Block(12);
-        short* data = (short*)Module1.ezf(3, 2, true);
+        short* data = (short*)Module1.AllocateRaw(3, 2, true);
         data[0] = 1; data[1] = -2; data[2] = 3;
         *(int*)source = (int)data;
         *((int*)source + 1) = *((int*)source + 2) = (int)(data + 3);
         long before = LowHeap.InUse;
-        Module1.hat(vector, source);
+        Module1.Assign(vector, source);
         Assert.Equal((3u, (short)-2), (Module1.Count(vector), *Module1.ElementAt(vector, 1)));
         int end = *((int*)vector + 2);
         Module1.Clear(vector);
@@ -41,10 +41,10 @@ public unsafe class ContainerTests
         ushort value = 7;
         std.axo at;
         std.axk where = default;
-        Module1.mlv(vector, &at, where, 3, &value);
+        Module1.Insert(vector, &at, where, 3, &value);
         value = 9;
         *(int*)&where = *(int*)vector + 2;
-        Module1.mlv(vector, &at, where, 2, &value);
+        Module1.Insert(vector, &at, where, 2, &value);
         Assert.Equal(*(int*)vector + 2, *(int*)&at);
         Assert.Equal(new ushort[] { 7, 9, 9, 7, 7 }, new ReadOnlySpan<ushort>((ushort*)*(int*)vector, (int)Module1.Count(vector)).ToArray());
     }
@@ -54,7 +54,7 @@ public unsafe class ContainerTests
     {
         var a = (std.abi*)Native.Block(8);
         var b = (std.abi*)Native.Block(8);
-        Module1.hyr(b, 2, 0, 1);
+        Module1.Grow(b, 2, 0, 1);
         ((int*)*(int*)b)[1] = 42;
         Module1.Assign(a, b);
         Assert.Equal((2u, 42), (Module1.Count(a), ((int*)*(int*)a)[1]));
@@ -73,9 +73,9 @@ public unsafe class ContainerTests
         var copy = (std.ej*)Native.Block(24);
         Module1.CopyAssign(copy, text);
         Module1.Assign(copy, copy);
-        Assert.Equal(0, Module1.hco(copy, text));
+        Assert.Equal(0, Module1.Compare(copy, text));
         fixed (byte* other = "a line\0"u8)
-            Assert.True(Module1.hco(text, (sbyte*)other) > 0);
+            Assert.True(Module1.Compare(text, (sbyte*)other) > 0);
 
         var bytes = (std.fa*)Native.Block(24);
         Module1.PushBack(bytes, 200);
@@ -85,7 +85,7 @@ public unsafe class ContainerTests
         Module1.Begin(moved, &first);
         Module1.End(moved, &last);
         Assert.Equal((200, 1), (*(byte*)*(int*)&first, *(int*)&last - *(int*)&first));
-        Assert.True(Module1.fmw(bytes));
+        Assert.True(Module1.IsEmpty(bytes));
 
         var wide = (std.fb*)Native.Block(24);
         fixed (char* hello = "Hello, \0", world = "wide world\0")
@@ -105,23 +105,23 @@ public unsafe class ContainerTests
     public void MatrixIsCopiedIndexedAndSwapped()
     {
         var m = (boost.numeric.ublas.uy*)Native.Block(20);
-        Module1.gxq(m, 2, 3, false);
-        Module1.fxf(Module1.ElementAt(m, 1, 2), 1, 2, 3, 4, 1, 2);
+        Module1.Resize(m, 2, 3, false);
+        Module1.BuildMatrixElement(Module1.ElementAt(m, 1, 2), 1, 2, 3, 4, 1, 2);
         var copy = (boost.numeric.ublas.uy*)Native.Block(20);
         Module1.CopyConstruct(copy, m);
         Assert.Equal((2u, 3u), (Module1.RowCount(copy), Module1.ColumnCount(copy)));
         Assert.Equal(0x01020304, *(int*)((byte*)Module1.ConstElementAt(copy, 1, 2) + 16));
         Assert.NotEqual((nint)Module1.ElementAt(m, 0, 0), (nint)Module1.ElementAt(copy, 0, 0));
         var other = (boost.numeric.ublas.uy*)Native.Block(20);
-        Module1.gxq(other, 4, 1, false);
-        Module1.kxi(copy, other);
+        Module1.Resize(other, 4, 1, false);
+        Module1.Swap(copy, other);
         Assert.Equal((4u, 1u, 2u), (Module1.RowCount(copy), Module1.ColumnCount(copy), Module1.RowCount(other)));
         Assert.Equal(0x01020304, *(int*)((byte*)Module1.ElementAt(other, 1, 2) + 16));
         // Element ranges: the raw copy and the element by element one agree.
-        var range = (Settings.CMatrixElement*)Module1.ezf(6, 20, true);
+        var range = (Settings.CMatrixElement*)Module1.AllocateRaw(6, 20, true);
         Module1.CopyElements(Module1.ElementAt(m, 0, 0), Module1.ElementAt(m, 2, 0), range);
         Assert.Equal(0x01020304, *(int*)((byte*)(range + 5) + 16));
-        var range2 = (Settings.CMatrixElement*)Module1.ezf(6, 20, true);
+        var range2 = (Settings.CMatrixElement*)Module1.AllocateRaw(6, 20, true);
         Assert.Equal((nint)(range2 + 6), (nint)Module1.CopyElementsUnchecked(range, range + 6, range2));
         Assert.Equal(0x01020304, *(int*)((byte*)(range2 + 5) + 16));
     }
@@ -157,7 +157,7 @@ public unsafe class ContainerTests
         long before = LowHeap.InUse;
         byte* entry = Native.Block(11808);
         byte* unit = entry + 8;
-        Module1.mfo((Settings.CUnit_880*)unit);
+        Module1.Construct((Settings.CUnit_880*)unit);
         // Three microphones, each with a name on the heap and a filter in its map.
         nint[] nodes = new nint[3];
         for (int i = 0; i < 3; i++)
@@ -165,7 +165,7 @@ public unsafe class ContainerTests
             byte* node = Native.Block(712);
             *(long*)(node + 16) = i + 1;
             byte* mic = node + 24;
-            Module1.fxx((Settings.CMicrophone*)mic, fw.ETypeId.UnitType880, (byte)i);
+            Module1.Construct((Settings.CMicrophone*)mic, fw.ETypeId.UnitType880, (byte)i);
             fixed (char* name = "a microphone name\0")
                 Module1.Assign((std.fb*)(mic + 260), name);
             fixed (char* db = "database text\0")
@@ -175,11 +175,11 @@ public unsafe class ContainerTests
         }
         Native.Tree(unit + 3760, 712, nodes[1], nodes[0], nodes[2]);
         byte* preset = Native.Block(144);
-        Module1.fzu((Settings.CPreset*)(preset + 24));
+        Module1.Construct((Settings.CPreset*)(preset + 24));
         Native.Tree(unit + 3208, 144, (nint)preset);
-        Module1.foa((std.fa*)(unit + 10288 + 1464), 40, false);
+        Module1.Grow((std.fa*)(unit + 10288 + 1464), 40, false);
         Module1.DestroyUnit((std.aix*)null, (std.vw*)entry);
-        Module1.ezg(entry, 1, 11808);
+        Module1.DeallocateRaw(entry, 1, 11808);
         Assert.Equal(before, LowHeap.InUse);
     }
 }

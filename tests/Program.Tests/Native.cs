@@ -16,10 +16,10 @@ internal sealed unsafe class Native : IDisposable
         return (T*)p;
     }
 
-    // Zeroed module memory from ezf: an empty string, vector or matrix storage as it is.
+    // Zeroed module memory from AllocateRaw: an empty string, vector or matrix storage as it is.
     internal static byte* Block(uint size)
     {
-        var p = (byte*)Module1.ezf(1, size, true);
+        var p = (byte*)Module1.AllocateRaw(1, size, true);
         new Span<byte>(p, (int)size).Clear();
         return p;
     }

@@ -24,22 +24,22 @@ public unsafe class RecordObjectTests
         byte* b = Block(120);
         EmptyList(a + 104);
         EmptyList(b + 104);
-        Module1.fxd((Settings.CMacro*)a, record);
+        Module1.FillFromRecord((Settings.CMacro*)a, record);
         Assert.Equal((40, "Evening scene", (short)7), (*(int*)(a + 24), Wide(a + 28), *(short*)(a + 52)));
 
         fixed (byte* text = "a program string past the inline limit\0"u8)
         {
-            Module1.fdd((std.ej*)(a + 56), (sbyte*)text);
+            Module1.Assign((std.ej*)(a + 56), (sbyte*)text);
             // One entry in the list of strings at 104.
             byte* head = (byte*)*(int*)(a + 104);
             byte* node = Block(32);
-            Module1.fdd((std.ej*)(node + 8), (sbyte*)text + 2);
+            Module1.Assign((std.ej*)(node + 8), (sbyte*)text + 2);
             *(int*)node = *(int*)(node + 4) = (int)head;
             *(int*)head = *(int*)(head + 4) = (int)node;
             *(int*)(a + 108) = 1;
         }
         *(long*)(a + 8) = 0x1122334455667788;
-        Module1.fwz((Settings.CMacro*)b, (Settings.CMacro*)a);
+        Module1.CopyMacro((Settings.CMacro*)b, (Settings.CMacro*)a);
         Assert.Equal(0x1122334455667788, *(long*)(b + 8));
         Assert.Equal("Evening scene", Wide(b + 28));
         Assert.Equal("a program string past the inline limit", Narrow(b + 56));
@@ -56,7 +56,7 @@ public unsafe class RecordObjectTests
         byte* a = Block(952);
         byte* b = Block(952);
         // Two levels in the short vector at 860, a filter under key 5 in the map at 940.
-        short* levels = (short*)Module1.ezf(2, 2, true);
+        short* levels = (short*)Module1.AllocateRaw(2, 2, true);
         levels[0] = -100; levels[1] = 200;
         *(int*)(a + 860) = (int)levels;
         *(int*)(a + 864) = *(int*)(a + 868) = (int)(levels + 2);
@@ -65,7 +65,7 @@ public unsafe class RecordObjectTests
         *(int*)(node + 16 + 8 + 24) = 2000;
         Native.Tree(a + 940, 88, (nint)node);
         *(int*)(a + 24) = 391;
-        Module1.fzn((Settings.CPowerAmp*)b, (Settings.CPowerAmp*)a);
+        Module1.CopyPowerAmp((Settings.CPowerAmp*)b, (Settings.CPowerAmp*)a);
         Assert.Equal(391, *(int*)(b + 24));
         short* copiedLevels = (short*)*(int*)(b + 860);
         Assert.NotEqual((nint)levels, (nint)copiedLevels);
@@ -78,7 +78,7 @@ public unsafe class RecordObjectTests
         Assert.Equal((int)root, *(int*)copiedHead);
         // Copying over a filled object frees what it held.
         long before = LowHeap.InUse;
-        Module1.fzn((Settings.CPowerAmp*)b, (Settings.CPowerAmp*)a);
+        Module1.CopyPowerAmp((Settings.CPowerAmp*)b, (Settings.CPowerAmp*)a);
         Assert.Equal(before, LowHeap.InUse);
     }
 
@@ -87,24 +87,24 @@ public unsafe class RecordObjectTests
     {
         byte* m = Block(72);
         *(int*)(m + 28) = 1;
-        Module1.fxn((Settings.CMatrix*)m);
-        Assert.True(Module1.fxo((Settings.CMatrix*)m));
+        Module1.SizeMatrix((Settings.CMatrix*)m);
+        Assert.True(Module1.IsMatrixSized((Settings.CMatrix*)m));
         Assert.Equal((42, 46, 42u * 46u), (*(int*)(m + 56), *(int*)(m + 60), *(uint*)(m + 44)));
-        var packed = (fw._SMatrixValues*)Module1.ezf(42 * 46, 3, true);
-        Module1.etl(packed, 1);
-        Module1.fxq((Settings.CMatrix*)m, 42, 46, packed);
-        Assert.True(Module1.fxk((Settings.CMatrix*)m));
+        var packed = (fw._SMatrixValues*)Module1.AllocateRaw(42 * 46, 3, true);
+        Module1.FillDefaultMatrix(packed, 1);
+        Module1.UnpackMatrixValues((Settings.CMatrix*)m, 42, 46, packed);
+        Assert.True(Module1.CheckMatrix((Settings.CMatrix*)m));
         var element = (Settings.CMatrixElement*)(*(int*)(m + 48) + (10 * 46 + 3) * 20);
-        Module1.fxf(element, 1, 2, 3, 4, 10, 3);
+        Module1.BuildMatrixElement(element, 1, 2, 3, 4, 10, 3);
         Assert.Equal(0x01020304, *(int*)((byte*)element + 16));
         *((byte*)element + 12) = 9;
-        Assert.False(Module1.fxk((Settings.CMatrix*)m));
-        Assert.True(Module1.fxl((Settings.CMatrix*)m));
+        Assert.False(Module1.CheckMatrix((Settings.CMatrix*)m));
+        Assert.True(Module1.CheckAndRepairMatrix((Settings.CMatrix*)m));
         Assert.Equal(1, *((byte*)element + 12));
 
         byte* copy = Block(72);
         *(int*)(m + 64) = (int)Native.Head(40);
-        Module1.fxi((Settings.CMatrix*)copy, (Settings.CMatrix*)m);
+        Module1.CopyMatrix((Settings.CMatrix*)copy, (Settings.CMatrix*)m);
         Assert.Equal((42, 46, 1), (*(int*)(copy + 32), *(int*)(copy + 36), *(int*)(copy + 28)));
         Assert.NotEqual(*(int*)(m + 48), *(int*)(copy + 48));
         Assert.Equal(0x01020304, *(int*)(*(int*)(copy + 48) + (10 * 46 + 3) * 20 + 16));
@@ -116,12 +116,12 @@ public unsafe class RecordObjectTests
         string dir = Directory.CreateTempSubdirectory().FullName;
         string file = Path.Combine(dir, "settings.xml");
         File.WriteAllBytes(file, new byte[] { 0x3C, 0x61, 0x00, 0x3E, 0x16, 0x78, 0x01 });
-        Module1.ghz(file);
+        Module1.CleanSettingsFile(file);
         Assert.Equal(new byte[] { 0x3C, 0x61, 0x3E }, File.ReadAllBytes(file));
         File.WriteAllBytes(file, "abc"u8.ToArray());
-        Module1.ghz(file);
+        Module1.CleanSettingsFile(file);
         Assert.Equal("a"u8.ToArray(), File.ReadAllBytes(file));
-        Module1.ghz(Path.Combine(dir, "missing.xml"));
+        Module1.CleanSettingsFile(Path.Combine(dir, "missing.xml"));
         Assert.False(File.Exists(Path.Combine(dir, "missing.xml")));
         Directory.Delete(dir, true);
     }
@@ -130,16 +130,16 @@ public unsafe class RecordObjectTests
     public void ArchiveAndSerializationIdsAreAssigned()
     {
         int i = 0x01020304, j = 0;
-        Module1.frw((boost.serialization.version_type*)&j, (boost.serialization.version_type*)&i);
+        Module1.Assign((boost.serialization.version_type*)&j, (boost.serialization.version_type*)&i);
         Assert.Equal(i, j);
         j = 0;
-        Module1.ftc((boost.archive.library_version_type*)&j, (boost.archive.library_version_type*)&i);
+        Module1.Assign((boost.archive.library_version_type*)&j, (boost.archive.library_version_type*)&i);
         Assert.Equal(0x0304, j);
         j = 0;
-        Module1.ftg((boost.archive.tracking_type*)&j, (boost.archive.tracking_type*)&i);
+        Module1.Assign((boost.archive.tracking_type*)&j, (boost.archive.tracking_type*)&i);
         Assert.Equal(0x04, j);
         long from = 0x0102030405060708, to = 0;
-        Module1.ftp((boost.serialization.binary_object*)&to, (boost.serialization.binary_object*)&from);
+        Module1.Assign((boost.serialization.binary_object*)&to, (boost.serialization.binary_object*)&from);
         Assert.Equal(from, to);
         // Exception info pointers: none after Construct, the same container after a copy.
         var info = (boost.exception_detail.fy*)Block(4);
@@ -159,9 +159,9 @@ public unsafe class RecordObjectTests
         body->Size = 16;
         body->DataLength = 400;
         body->CheckSum = Module1.CalcBinCmdChecksum(body);
-        Assert.True(Module1.fuh((Settings.CBinCmd1*)cmd));
+        Assert.True(Module1.CheckBinCmd((Settings.CBinCmd1*)cmd));
         body->Unknown1 = 1;
-        Assert.False(Module1.fuh((Settings.CBinCmd1*)cmd));
+        Assert.False(Module1.CheckBinCmd((Settings.CBinCmd1*)cmd));
     }
 
     [Fact]
@@ -169,11 +169,11 @@ public unsafe class RecordObjectTests
     {
         byte* designer = Block(48);
         long before = LowHeap.InUse;
-        Module1.mew((Settings.CWebDesigner*)designer, (fw.CXAPPageModifier*)0x1000);
-        Module1.mew((Settings.CWebDesigner*)designer, (fw.CXAPPageModifier*)0x2000);
+        Module1.AddPageModifier((Settings.CWebDesigner*)designer, (fw.CXAPPageModifier*)0x1000);
+        Module1.AddPageModifier((Settings.CWebDesigner*)designer, (fw.CXAPPageModifier*)0x2000);
         int* modifiers = (int*)*(int*)(designer + 32);
         Assert.Equal((0x1000, 0x2000, 8), (modifiers[0], modifiers[1], *(int*)(designer + 36) - *(int*)(designer + 32)));
-        Module1.gfu((Settings.CWebDesigner*)designer);
+        Module1.FreePageModifiers((Settings.CWebDesigner*)designer);
         Assert.Equal((0, 0, 0), (*(int*)(designer + 32), *(int*)(designer + 36), *(int*)(designer + 40)));
         Assert.Equal(before, LowHeap.InUse);
     }

@@ -124,11 +124,11 @@ public unsafe class RecordTests
         for (int i = 0; i < 6; i++) p[483 + 13 * i] = (byte)'1';
         for (int i = 0; i < 4; i++) *(uint*)(p + 4 + 4 * i) = Module1.htonl(0xC0A80101);
         new Span<byte>(p + 804, 64).Fill((byte)'a');
-        Assert.False(Module1.etg(r));
+        Assert.False(Module1.CheckSiteWide(r));
         p[804 + 63] = 0;
-        Assert.True(Module1.etg(r));
+        Assert.True(Module1.CheckSiteWide(r));
         *(uint*)(p + 8) = 0;
-        Assert.False(Module1.etg(r));
+        Assert.False(Module1.CheckSiteWide(r));
     }
 
     [Fact]

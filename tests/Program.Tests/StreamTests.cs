@@ -9,12 +9,12 @@ public unsafe class StreamTests
         sbyte* pair = stackalloc sbyte[2];
         for (int v = 0; v < 256; v++)
         {
-            Module1.fmg(pair, (byte)v);
-            Assert.Equal((byte)v, Module1.fmf(pair));
+            Module1.CodePageToUnicode(pair, (byte)v);
+            Assert.Equal((byte)v, Module1.UnicodeToCodePage(pair));
         }
-        Module1.fmg(pair, 65);
+        Module1.CodePageToUnicode(pair, 65);
         Assert.Equal(new sbyte[] { 65, 0 }, new ReadOnlySpan<sbyte>(pair, 2).ToArray());
-        Module1.fmg(pair, 140);
+        Module1.CodePageToUnicode(pair, 140);
         Assert.Equal(new sbyte[] { 82, 1 }, new ReadOnlySpan<sbyte>(pair, 2).ToArray());
     }
 
@@ -24,11 +24,11 @@ public unsafe class StreamTests
         uint value;
         fixed (byte* ok = "1Fa\0"u8, bad = "1G\0"u8)
         {
-            Module1.fmi(&value, (sbyte*)ok, 8);
+            Module1.ParseHex(&value, (sbyte*)ok, 8);
             Assert.Equal(0x1FAu, value);
-            Module1.fmi(&value, (sbyte*)ok, 2);
+            Module1.ParseHex(&value, (sbyte*)ok, 2);
             Assert.Equal(0x1Fu, value);
-            Module1.fmi(&value, (sbyte*)bad, 8);
+            Module1.ParseHex(&value, (sbyte*)bad, 8);
             Assert.Equal(16u, value);
         }
     }
@@ -36,21 +36,21 @@ public unsafe class StreamTests
     [Fact]
     public void BitStreamAlignsOnlyWhileBitsRemain()
     {
-        var s = (vt.CVSimpleStream*)Module1.ezf(1, 24, true);
+        var s = (vt.CVSimpleStream*)Module1.AllocateRaw(1, 24, true);
         int* f = (int*)s;
         f[2] = 5; f[4] = 4; f[5] = 35;
-        Assert.True(Module1.fkd(s));
+        Assert.True(Module1.AlignToByte(s));
         Assert.Equal(5, f[4]);
         Assert.Equal(40, f[5]);
-        Assert.False(Module1.fkd(s));
+        Assert.False(Module1.AlignToByte(s));
         f[5] = 33;
-        Module1.fke(s);
+        Module1.SetByteCountFromBits(s);
         Assert.Equal(5, f[2]);
-        Module1.fkf(s);
-        Assert.Equal(5u, Module1.fjy(s));
+        Module1.SeekToByteCount(s);
+        Assert.Equal(5u, Module1.BytePosition(s));
         fixed (byte* data = new byte[] { 1, 2, 3, 250, 250 })
-            Assert.Equal(506u, Module1.fkg(s, data, 5));
-        Module1.ezg(s, 1, 24);
+            Assert.Equal(506u, Module1.SumBytes(s, data, 5));
+        Module1.DeallocateRaw(s, 1, 24);
     }
 
     [Fact]
@@ -58,46 +58,46 @@ public unsafe class StreamTests
     {
         tm t;
         long when = 86400L * 365;
-        Assert.Equal(0, Module1.flm(&t, &when));
+        Assert.Equal(0, Module1.LocalTime(&t, &when));
         var expected = DateTimeOffset.FromUnixTimeSeconds(when).LocalDateTime;
         Assert.Equal((expected.Year - 1900, expected.Month - 1, expected.Day), (t.tm_year, t.tm_mon, t.tm_mday));
 
-        var ios = (std.ios_base*)Module1.ezf(1, 56, true);
+        var ios = (std.ios_base*)Module1.AllocateRaw(1, 56, true);
         int* flags = (int*)((byte*)ios + 16);
         *flags = 0x0200 | 0x4000;
-        Module1.flw(ios);
-        Module1.flx(ios);
+        Module1.SetHex(ios);
+        Module1.SetUppercase(ios);
         Assert.Equal(0x0800 | 0x4000 | 4, *flags);
-        Module1.ezg(ios, 1, 56);
+        Module1.DeallocateRaw(ios, 1, 56);
     }
 
     [Fact]
     public void StringBufferReadsPutsBackAndRefusesAMismatch()
     {
-        var buf = (std.gu*)Module1.ezf(1, 64, true);
+        var buf = (std.gu*)Module1.AllocateRaw(1, 64, true);
         new Span<byte>(buf, 64).Clear();
-        var data = (sbyte*)Module1.ezf(4, 1, true);
+        var data = (sbyte*)Module1.AllocateRaw(4, 1, true);
         data[0] = 10; data[1] = unchecked((sbyte)0xFF); data[2] = 30;
-        Module1.pri((std.gy*)buf, data, data + 1, data + 2);
-        Assert.Equal(255, Module1.fni(buf));
-        Assert.Equal(10, Module1.fnj(buf, 10));
-        Assert.Equal(-1, Module1.fnj(buf, 99));
-        Module1.prj((std.gy*)buf, 1);
+        Module1.SetGetArea((std.gy*)buf, data, data + 1, data + 2);
+        Assert.Equal(255, Module1.Underflow(buf));
+        Assert.Equal(10, Module1.PutBack(buf, 10));
+        Assert.Equal(-1, Module1.PutBack(buf, 99));
+        Module1.AdvanceGetNext((std.gy*)buf, 1);
         *(int*)((byte*)buf + 60) = 2;
-        Assert.Equal(-1, Module1.fnj(buf, 99));
-        Assert.Equal(10, Module1.fnj(buf, 10));
+        Assert.Equal(-1, Module1.PutBack(buf, 99));
+        Assert.Equal(10, Module1.PutBack(buf, 10));
         // The readable end grows to the put position when reading runs out.
-        Module1.pri((std.gy*)buf, data, data + 2, data + 2);
-        Module1.prf((std.gy*)buf, data, data + 4);
-        Module1.prj((std.gy*)buf, 0);
+        Module1.SetGetArea((std.gy*)buf, data, data + 2, data + 2);
+        Module1.SetPutArea((std.gy*)buf, data, data + 4);
+        Module1.AdvanceGetNext((std.gy*)buf, 0);
         *(int*)((byte*)buf + 20) = (int)(data + 3);
-        Assert.Equal(30, Module1.fni(buf));
-        Assert.Equal((nint)(data + 3), (nint)Module1.prk((std.gy*)buf));
+        Assert.Equal(30, Module1.Underflow(buf));
+        Assert.Equal((nint)(data + 3), (nint)Module1.GetAreaEnd((std.gy*)buf));
         *(int*)((byte*)buf + 60) = 1;
         long before = LowHeap.InUse;
-        Module1.fog(buf);
+        Module1.Tidy(buf);
         Assert.Equal(before - 8, LowHeap.InUse);
-        Assert.Equal(-1, Module1.fni(buf));
-        Module1.ezg(buf, 1, 64);
+        Assert.Equal(-1, Module1.Underflow(buf));
+        Module1.DeallocateRaw(buf, 1, 64);
     }
 }

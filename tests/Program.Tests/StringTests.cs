@@ -6,17 +6,17 @@ public unsafe class StringTests
 {
     private static std.ej* NewString()
     {
-        var s = (std.ej*)Module1.ezf(1, 24, true);
-        Module1.fnz((std.fa*)s, false, 0);
+        var s = (std.ej*)Module1.AllocateRaw(1, 24, true);
+        Module1.Tidy((std.fa*)s, false, 0);
         return s;
     }
 
     private static string Text(std.ej* s)
     {
         std.cx first, last;
-        Module1.fkl(s, &first);
-        Module1.fkk(s, &last);
-        return Encoding.ASCII.GetString((byte*)*(int*)&first, Module1.flh(&last, &first));
+        Module1.Begin(s, &first);
+        Module1.End(s, &last);
+        return Encoding.ASCII.GetString((byte*)*(int*)&first, Module1.Difference(&last, &first));
     }
 
     [Fact]
@@ -26,30 +26,30 @@ public unsafe class StringTests
         var b = NewString();
         fixed (byte* shortText = "short\0"u8, longText = "a text well past fifteen\0"u8)
         {
-            Module1.fdd(a, (sbyte*)shortText);
+            Module1.Assign(a, (sbyte*)shortText);
             Assert.Equal("short", Text(a));
             Assert.Equal(15, *(int*)((byte*)a + 20));
-            Module1.fqf((std.fa*)a, (sbyte*)longText, (sbyte*)longText + 7, default(std.forward_iterator_tag));
+            Module1.AppendRange((std.fa*)a, (sbyte*)longText, (sbyte*)longText + 7, default(std.forward_iterator_tag));
             Assert.Equal("shorta text ", Text(a));
-            Module1.fdd(a, (sbyte*)longText);
-            Assert.Equal(24u, Module1.fki(a));
+            Module1.Assign(a, (sbyte*)longText);
+            Assert.Equal(24u, Module1.Size(a));
             Assert.True(*(uint*)((byte*)a + 20) >= 24);
-            Assert.True(Module1.fkx(a, (sbyte*)*(int*)a + 23));
-            Assert.False(Module1.fkx(a, (sbyte*)*(int*)a + 24));
+            Assert.True(Module1.IsInside(a, (sbyte*)*(int*)a + 23));
+            Assert.False(Module1.IsInside(a, (sbyte*)*(int*)a + 24));
             int block = *(int*)a;
-            Module1.fkn(b, a);
+            Module1.MoveAssign(b, a);
             Assert.Equal(block, *(int*)b);
             Assert.Equal("a text well past fifteen", Text(b));
-            Assert.True(Module1.fmw((std.fa*)a));
-            Module1.fdd(a, (sbyte*)shortText);
-            Module1.fkn(b, a);
+            Assert.True(Module1.IsEmpty((std.fa*)a));
+            Module1.Assign(a, (sbyte*)shortText);
+            Module1.MoveAssign(b, a);
             Assert.Equal("short", Text(b));
             Assert.Equal(15, *(int*)((byte*)b + 20));
         }
-        Module1.fnz((std.fa*)a, true, 0);
-        Module1.fnz((std.fa*)b, true, 0);
-        Module1.ezg(a, 1, 24);
-        Module1.ezg(b, 1, 24);
+        Module1.Tidy((std.fa*)a, true, 0);
+        Module1.Tidy((std.fa*)b, true, 0);
+        Module1.DeallocateRaw(a, 1, 24);
+        Module1.DeallocateRaw(b, 1, 24);
     }
 
     [Fact]
@@ -57,27 +57,27 @@ public unsafe class StringTests
     {
         var a = NewString();
         fixed (byte* longText = "0123456789abcdefghij\0"u8)
-            Module1.fdd(a, (sbyte*)longText);
+            Module1.Assign(a, (sbyte*)longText);
         long before = LowHeap.InUse;
-        Module1.fnz((std.fa*)a, true, 4);
+        Module1.Tidy((std.fa*)a, true, 4);
         Assert.Equal("0123", Text(a));
         Assert.True(LowHeap.InUse < before);
-        Module1.ezg(a, 1, 24);
+        Module1.DeallocateRaw(a, 1, 24);
     }
 
     [Fact]
     public void WideFillWritesFromTheOffset()
     {
-        var w = (std.fb*)Module1.ezf(1, 24, true);
+        var w = (std.fb*)Module1.AllocateRaw(1, 24, true);
         new Span<byte>(w, 24).Clear();
         *(int*)((byte*)w + 20) = 7;
-        Module1.fpb(w, 1, 3, 'x');
-        Module1.fpb(w, 5, 1, 'y');
+        Module1.Fill(w, 1, 3, 'x');
+        Module1.Fill(w, 5, 1, 'y');
         Assert.Equal("\0xxx\0y", new string((char*)w, 0, 6));
-        char* chars = (char*)Module1.ezf(4, 2, true);
-        Module1.eyx(chars, 4, 'z');
+        char* chars = (char*)Module1.AllocateRaw(4, 2, true);
+        Module1.Fill(chars, 4, 'z');
         Assert.Equal("zzzz", new string(chars, 0, 4));
-        Module1.ezg(chars, 4, 2);
-        Module1.ezg(w, 1, 24);
+        Module1.DeallocateRaw(chars, 4, 2);
+        Module1.DeallocateRaw(w, 1, 24);
     }
 }

@@ -5,7 +5,7 @@ public unsafe class UnitTests
 {
     private static byte* NewUnit(Action<nint> build)
     {
-        byte* unit = (byte*)Module1.ezf(1, 11800, true);
+        byte* unit = (byte*)Module1.AllocateRaw(1, 11800, true);
         build((nint)unit);
         return unit;
     }
@@ -32,27 +32,27 @@ public unsafe class UnitTests
     {
         var models = new (Action<nint> build, fw.ETypeId code)[]
         {
-            (p => Module1.mfn((Settings.CUnit_840T*)p), fw.ETypeId.UnitType840T),
-            (p => Module1.mfo((Settings.CUnit_880*)p), fw.ETypeId.UnitType880),
-            (p => Module1.mfp((Settings.CUnit_880T*)p), fw.ETypeId.UnitType880T),
-            (p => Module1.mfq((Settings.CUnit_880TA*)p), fw.ETypeId.UnitType880_TA),
-            (p => Module1.mfr((Settings.CUnit_8i*)p), fw.ETypeId.UnitType8i),
-            (p => Module1.mfs((Settings.CUnit_SR1212*)p), fw.ETypeId.UnitTypeCCS_SR1212),
-            (p => Module1.mft((Settings.CUnit_SR1212A*)p), fw.ETypeId.UnitTypeCCS_SR1212_A),
-            (p => Module1.mfu((Settings.CUnit_TH20*)p), fw.ETypeId.UnitTypeCCM_TH20),
-            (p => Module1.mfv((Settings.CUnit_VH20*)p), fw.ETypeId.UnitTypeCCM_VH20),
-            (p => Module1.mfw((Settings.CUnit_BeamFormer*)p), fw.ETypeId.UnitTypeUCC_BeamFormer),
-            (p => Module1.mfx((Settings.CUnit_CobraNet*)p), fw.ETypeId.UnitTypeUCC_CobraNet),
-            (p => Module1.mfy((Settings.CUnit_Dante*)p), fw.ETypeId.UnitTypeUccDante),
-            (p => Module1.mfz((Settings.CUnit_CT8000*)p), fw.ETypeId.UnitTypeUCC_CT8000),
+            (p => Module1.Construct((Settings.CUnit_840T*)p), fw.ETypeId.UnitType840T),
+            (p => Module1.Construct((Settings.CUnit_880*)p), fw.ETypeId.UnitType880),
+            (p => Module1.Construct((Settings.CUnit_880T*)p), fw.ETypeId.UnitType880T),
+            (p => Module1.Construct((Settings.CUnit_880TA*)p), fw.ETypeId.UnitType880_TA),
+            (p => Module1.Construct((Settings.CUnit_8i*)p), fw.ETypeId.UnitType8i),
+            (p => Module1.Construct((Settings.CUnit_SR1212*)p), fw.ETypeId.UnitTypeCCS_SR1212),
+            (p => Module1.Construct((Settings.CUnit_SR1212A*)p), fw.ETypeId.UnitTypeCCS_SR1212_A),
+            (p => Module1.Construct((Settings.CUnit_TH20*)p), fw.ETypeId.UnitTypeCCM_TH20),
+            (p => Module1.Construct((Settings.CUnit_VH20*)p), fw.ETypeId.UnitTypeCCM_VH20),
+            (p => Module1.Construct((Settings.CUnit_BeamFormer*)p), fw.ETypeId.UnitTypeUCC_BeamFormer),
+            (p => Module1.Construct((Settings.CUnit_CobraNet*)p), fw.ETypeId.UnitTypeUCC_CobraNet),
+            (p => Module1.Construct((Settings.CUnit_Dante*)p), fw.ETypeId.UnitTypeUccDante),
+            (p => Module1.Construct((Settings.CUnit_CT8000*)p), fw.ETypeId.UnitTypeUCC_CT8000),
         };
         long before = LowHeap.InUse;
         foreach (var (build, code) in models)
         {
             byte* unit = NewUnit(build);
             Assert.Equal(((int)code, (int)code, (int)code), (*(int*)(unit + 11792), *(int*)(unit + 1804), *(int*)(unit + 100)));
-            Module1.ghx((Settings.CUnit*)unit);
-            Module1.ezg(unit, 1, 11800);
+            Module1.Destroy((Settings.CUnit*)unit);
+            Module1.DeallocateRaw(unit, 1, 11800);
             Assert.Equal(before, LowHeap.InUse);
         }
     }
@@ -61,13 +61,13 @@ public unsafe class UnitTests
     public void PiecewiseUnitEntryCarriesItsModelsCodeAndItsNodeIsDestroyed()
     {
         long before = LowHeap.InUse;
-        byte* node = (byte*)Module1.ezf(1, 11824, true);
+        byte* node = (byte*)Module1.AllocateRaw(1, 11824, true);
         std.atw* key = Key(42);
-        Module1.pkj((std.xd*)(node + 16), default, key, null);
+        Module1.PiecewiseConstruct((std.xd*)(node + 16), default, key, null);
         Assert.Equal((42L, (int)fw.ETypeId.UnitType880), (*(long*)(node + 16), *(int*)(node + 24 + 11792)));
         Module1.DestroyNode((std.xe*)null, (std.acy*)node);
-        Module1.ezg((void*)*(int*)key, 1, 8);
-        Module1.ezg(key, 1, 4);
+        Module1.DeallocateRaw((void*)*(int*)key, 1, 8);
+        Module1.DeallocateRaw(key, 1, 4);
         Assert.Equal(before, LowHeap.InUse);
     }
 
@@ -76,45 +76,45 @@ public unsafe class UnitTests
     {
         std.atw*[] keys = { Key(7), Key(8), Key(3) };
         long before = LowHeap.InUse;
-        byte* source = NewUnit(p => Module1.mfo((Settings.CUnit_880*)p));
-        byte* target = NewUnit(p => Module1.mfr((Settings.CUnit_8i*)p));
+        byte* source = NewUnit(p => Module1.Construct((Settings.CUnit_880*)p));
+        byte* target = NewUnit(p => Module1.Construct((Settings.CUnit_8i*)p));
         // Two microphones in the map at 3760, a gating group at 3752, a telephone name, GPIO commands.
         nint[] mics = new nint[2];
         for (int i = 0; i < 2; i++)
         {
-            byte* node = (byte*)Module1.ezf(1, 712, true);
-            Module1.pkv((std.yf*)(node + 16), default, keys[i], null);
+            byte* node = (byte*)Module1.AllocateRaw(1, 712, true);
+            Module1.PiecewiseConstruct((std.yf*)(node + 16), default, keys[i], null);
             Name(node + 24 + 260, $"Microphone {i} on the lectern");
             mics[i] = (nint)node;
         }
         Native.Tree(source + 3760, 712, mics[1], mics[0]);
-        byte* group = (byte*)Module1.ezf(1, 144, true);
-        Module1.pky((std.yi*)(group + 16), default, keys[2], null);
+        byte* group = (byte*)Module1.AllocateRaw(1, 144, true);
+        Module1.PiecewiseConstruct((std.yi*)(group + 16), default, keys[2], null);
         Native.Tree(source + 3752, 144, (nint)group);
         Name(source + 3232 + 172, "Telephone line");
         Name(source + 3616 + 84, "Tx");
-        Module1.mfb((Settings.CGPIOCommands*)(source + 912), true, fw.ETypeId.UnitType880);
+        Module1.FillGpioCommands((Settings.CGPIOCommands*)(source + 912), true, fw.ETypeId.UnitType880);
 
         for (int copies = 0; copies < 2; copies++)
-            Module1.mgh((Settings.CUnit_880*)target, (Settings.CUnit_880*)source);
+            Module1.CopyUnit((Settings.CUnit_880*)target, (Settings.CUnit_880*)source);
 
         Assert.Equal((int)fw.ETypeId.UnitType880, *(int*)(target + 11792));
         Assert.Equal((2, 1), (*(int*)(target + 3764), *(int*)(target + 3756)));
         std.ye found;
         ulong seven = 7;
-        Module1.noc((std.yg*)(target + 3760), &found, &seven);
+        Module1.LowerBound((std.yg*)(target + 3760), &found, &seven);
         byte* copied = (byte*)*(int*)&found;
         Assert.Equal((7UL, "Microphone 0 on the lectern"), (*(ulong*)(copied + 16), Name(copied + 24 + 260)));
         Assert.NotEqual(*(int*)(mics[0] + 24 + 260), *(int*)(copied + 24 + 260));
         Assert.Equal(("Telephone line", "Tx"), (Name(target + 3232 + 172), Name(target + 3616 + 84)));
-        Assert.True(Module1.mfc((Settings.CGPIOCommands*)(target + 912)));
+        Assert.True(Module1.CheckGpioCommands((Settings.CGPIOCommands*)(target + 912)));
         Name((byte*)mics[0] + 24 + 260, "Changed");
         Assert.Equal("Microphone 0 on the lectern", Name(copied + 24 + 260));
 
-        Module1.ghx((Settings.CUnit*)source);
-        Module1.ghx((Settings.CUnit*)target);
-        Module1.ezg(source, 1, 11800);
-        Module1.ezg(target, 1, 11800);
+        Module1.Destroy((Settings.CUnit*)source);
+        Module1.Destroy((Settings.CUnit*)target);
+        Module1.DeallocateRaw(source, 1, 11800);
+        Module1.DeallocateRaw(target, 1, 11800);
         Assert.Equal(before, LowHeap.InUse);
     }
 
@@ -122,18 +122,18 @@ public unsafe class UnitTests
     public void GpioCommandIsSetPerSlotAndPinAndFoundAgain()
     {
         var commands = (Settings.CGPIOCommands*)Native.Block(856);
-        Assert.False(Module1.mfc(commands));
-        Module1.mfb(commands, true, fw.ETypeId.UnitType840T);
-        Assert.True(Module1.mfc(commands));
-        Assert.True(Module1.mfc(commands, 2, 25));
-        var record = Module1.mld(Module1.mlc((std.vf*)((byte*)commands + 48), 1), 24);
+        Assert.False(Module1.CheckGpioCommands(commands));
+        Module1.FillGpioCommands(commands, true, fw.ETypeId.UnitType840T);
+        Assert.True(Module1.CheckGpioCommands(commands));
+        Assert.True(Module1.CheckGpioCommands(commands, 2, 25));
+        var record = Module1.ElementAt(Module1.ElementAt((std.vf*)((byte*)commands + 48), 1), 24);
         Assert.Equal(new byte[] { 2, 25, 1, 3 }, new ReadOnlySpan<byte>(record, 4).ToArray());
         ((byte*)record)[2] = 0;
-        Assert.False(Module1.mfc(commands, 2, 25));
-        Assert.False(Module1.mfc(commands));
+        Assert.False(Module1.CheckGpioCommands(commands, 2, 25));
+        Assert.False(Module1.CheckGpioCommands(commands));
         // A mask of the 25 pins keeps only their bits.
         var mask = (std.zm*)Native.Block(4);
-        Module1.npu(mask, uint.MaxValue);
+        Module1.StoreTrimmedWord(mask, uint.MaxValue);
         Assert.Equal(0x1FFFFFFu, *(uint*)mask);
     }
 
@@ -147,14 +147,14 @@ public unsafe class UnitTests
         Native.Tree(map, 712, (nint)a, (nint)b, (nint)c);
         std.ye found;
         ulong key = 6;
-        Module1.noc((std.yg*)map, &found, &key);
+        Module1.LowerBound((std.yg*)map, &found, &key);
         Assert.Equal((nint)c, (nint)(*(int*)&found));
         key = 2;
-        Module1.noc((std.yg*)map, &found, &key);
+        Module1.LowerBound((std.yg*)map, &found, &key);
         Assert.Equal((nint)a, (nint)(*(int*)&found));
         Native.Tree(map = Native.Block(8), 712, (nint)b);
         key = 4;
-        Module1.noc((std.yg*)map, &found, &key);
+        Module1.LowerBound((std.yg*)map, &found, &key);
         Assert.Equal(*(int*)map, *(int*)&found);
 
         // Unsigned 32-bit keys.
@@ -164,7 +164,7 @@ public unsafe class UnitTests
         Native.Tree(ui, 40, (nint)large, (nint)small);
         std.aav at;
         uint key32 = 2;
-        Module1.nqe((std.ui*)ui, &at, &key32);
+        Module1.LowerBound((std.ui*)ui, &at, &key32);
         Assert.Equal((nint)large, (nint)(*(int*)&at));
 
         // Object types: signed, so a negative one comes first.
@@ -174,21 +174,21 @@ public unsafe class UnitTests
         Native.Tree(types, 24, (nint)zero, (nint)negative);
         std.afh type;
         var objectType = (com.EObjectType)(-5);
-        Module1.npr((std.zl*)types, &type, &objectType);
+        Module1.LowerBound((std.zl*)types, &type, &objectType);
         Assert.Equal((nint)negative, (nint)(*(int*)&type));
 
-        // String keys through hco.
+        // String keys through Compare.
         byte* names = Native.Block(8);
         byte* abd = Native.Block(64), abc = Native.Block(64);
         fixed (byte* t1 = "abd\0"u8, t2 = "abc\0"u8, t3 = "abcd\0"u8)
         {
-            Module1.fdd((std.ej*)(abd + 16), (sbyte*)t1);
-            Module1.fdd((std.ej*)(abc + 16), (sbyte*)t2);
+            Module1.Assign((std.ej*)(abd + 16), (sbyte*)t1);
+            Module1.Assign((std.ej*)(abc + 16), (sbyte*)t2);
             var wanted = (std.ej*)Native.Block(24);
-            Module1.fdd(wanted, (sbyte*)t3);
+            Module1.Assign(wanted, (sbyte*)t3);
             Native.Tree(names, 64, (nint)abd, (nint)abc);
             std.afl name;
-            Module1.npx((std.ty*)names, &name, wanted);
+            Module1.LowerBound((std.ty*)names, &name, wanted);
             Assert.Equal((nint)abd, (nint)(*(int*)&name));
         }
     }
@@ -199,31 +199,31 @@ public unsafe class UnitTests
         // pair size, name offset in the entry (or -1), builder, pair copy, destroy hook (or none)
         var kinds = new (uint size, int name, Action<nint, nint> build, Action<nint, nint> copy, Action<nint> destroy)[]
         {
-            (360, 8 + 188, (e, k) => Module1.pkl((std.xk*)e, default, (std.atw*)k, null), (t, s) => Module1.pjh((std.xk*)t, (std.xk*)s), e => Module1.ktp(null, (std.xk*)e)),
-            (112, 8 + 76, (e, k) => Module1.pkm((std.yo*)e, default, (std.atw*)k, null), (t, s) => Module1.pjr((std.yo*)t, (std.yo*)s), e => Module1.kul(null, (std.yo*)e)),
-            (120, -1, (e, k) => Module1.pkn((std.yr*)e, default, (std.atw*)k, null), (t, s) => Module1.pjs((std.yr*)t, (std.yr*)s), null),
-            (58936, -1, (e, k) => Module1.pko((std.xn*)e, default, (std.atw*)k, null), (t, s) => Module1.pji((std.xn*)t, (std.xn*)s), e => Module1.ktr(null, (std.xn*)e)),
-            (184, 8 + 92, (e, k) => Module1.pkp((std.xq*)e, default, (std.atw*)k, null), (t, s) => Module1.pjj((std.xq*)t, (std.xq*)s), e => Module1.ktt(null, (std.xq*)e)),
-            (128, 8 + 28, (e, k) => Module1.pkq((std.yu*)e, default, (std.atw*)k, null), (t, s) => Module1.pjt((std.yu*)t, (std.yu*)s), e => Module1.kup(null, (std.yu*)e)),
-            (960, 8 + 428, (e, k) => Module1.pkr((std.xt*)e, default, (std.atw*)k, null), (t, s) => Module1.pjk((std.xt*)t, (std.xt*)s), e => Module1.ktv(null, (std.xt*)e)),
-            (112, 8 + 76, (e, k) => Module1.pks((std.xw*)e, default, (std.atw*)k, null), (t, s) => Module1.pjl((std.xw*)t, (std.xw*)s), e => Module1.ktz(null, (std.xw*)e)),
-            (560, 8 + 228, (e, k) => Module1.pkt((std.xz*)e, default, (std.atw*)k, null), (t, s) => Module1.pjm((std.xz*)t, (std.xz*)s), e => Module1.kub(null, (std.xz*)e)),
-            (56, -1, (e, k) => Module1.pku((std.yc*)e, default, (std.atw*)k, null), (t, s) => Module1.pjn((std.yc*)t, (std.yc*)s), null),
-            (696, 8 + 260, (e, k) => Module1.pkv((std.yf*)e, default, (std.atw*)k, null), (t, s) => Module1.pjo((std.yf*)t, (std.yf*)s), e => Module1.kuf(null, (std.yf*)e)),
-            (128, 8 + 28, (e, k) => Module1.pkw((std.yx*)e, default, (std.atw*)k, null), (t, s) => Module1.pju((std.yx*)t, (std.yx*)s), e => Module1.kur(null, (std.yx*)e)),
-            (576, 8 + 236, (e, k) => Module1.pkx((std.za*)e, default, (std.atw*)k, null), (t, s) => Module1.pjv((std.za*)t, (std.za*)s), e => Module1.kut(null, (std.za*)e)),
-            (128, 8 + 76, (e, k) => Module1.pky((std.yi*)e, default, (std.atw*)k, null), (t, s) => Module1.pjp((std.yi*)t, (std.yi*)s), e => Module1.kuh(null, (std.yi*)e)),
-            (136, 8 + 84, (e, k) => Module1.pkz((std.yl*)e, default, (std.atw*)k, null), (t, s) => Module1.pjq((std.yl*)t, (std.yl*)s), e => Module1.kuj(null, (std.yl*)e)),
-            (120, 8 + 76, (e, k) => Module1.pla((std.zd*)e, default, (std.atw*)k, null), (t, s) => Module1.pjw((std.zd*)t, (std.zd*)s), e => Module1.kuv(null, (std.zd*)e)),
-            (168, 8 + 108, (e, k) => Module1.plb((std.zg*)e, default, (std.atw*)k, null), (t, s) => Module1.pjx((std.zg*)t, (std.zg*)s), e => Module1.kux(null, (std.zg*)e)),
-            (72, -1, (e, k) => Module1.plg((std.aas*)e, default, (std.atw*)k, null), (t, s) => Module1.mcz((std.aas*)t, (std.aas*)s), null),
+            (360, 8 + 188, (e, k) => Module1.PiecewiseConstruct((std.xk*)e, default, (std.atw*)k, null), (t, s) => Module1.Assign((std.xk*)t, (std.xk*)s), e => Module1.DestroyEntry(null, (std.xk*)e)),
+            (112, 8 + 76, (e, k) => Module1.PiecewiseConstruct((std.yo*)e, default, (std.atw*)k, null), (t, s) => Module1.Assign((std.yo*)t, (std.yo*)s), e => Module1.DestroyEntry(null, (std.yo*)e)),
+            (120, -1, (e, k) => Module1.PiecewiseConstruct((std.yr*)e, default, (std.atw*)k, null), (t, s) => Module1.Assign((std.yr*)t, (std.yr*)s), null),
+            (58936, -1, (e, k) => Module1.PiecewiseConstruct((std.xn*)e, default, (std.atw*)k, null), (t, s) => Module1.Assign((std.xn*)t, (std.xn*)s), e => Module1.DestroyEntry(null, (std.xn*)e)),
+            (184, 8 + 92, (e, k) => Module1.PiecewiseConstruct((std.xq*)e, default, (std.atw*)k, null), (t, s) => Module1.Assign((std.xq*)t, (std.xq*)s), e => Module1.DestroyEntry(null, (std.xq*)e)),
+            (128, 8 + 28, (e, k) => Module1.PiecewiseConstruct((std.yu*)e, default, (std.atw*)k, null), (t, s) => Module1.Assign((std.yu*)t, (std.yu*)s), e => Module1.DestroyEntry(null, (std.yu*)e)),
+            (960, 8 + 428, (e, k) => Module1.PiecewiseConstruct((std.xt*)e, default, (std.atw*)k, null), (t, s) => Module1.Assign((std.xt*)t, (std.xt*)s), e => Module1.DestroyEntry(null, (std.xt*)e)),
+            (112, 8 + 76, (e, k) => Module1.PiecewiseConstruct((std.xw*)e, default, (std.atw*)k, null), (t, s) => Module1.Assign((std.xw*)t, (std.xw*)s), e => Module1.DestroyEntry(null, (std.xw*)e)),
+            (560, 8 + 228, (e, k) => Module1.PiecewiseConstruct((std.xz*)e, default, (std.atw*)k, null), (t, s) => Module1.Assign((std.xz*)t, (std.xz*)s), e => Module1.DestroyEntry(null, (std.xz*)e)),
+            (56, -1, (e, k) => Module1.PiecewiseConstruct((std.yc*)e, default, (std.atw*)k, null), (t, s) => Module1.Assign((std.yc*)t, (std.yc*)s), null),
+            (696, 8 + 260, (e, k) => Module1.PiecewiseConstruct((std.yf*)e, default, (std.atw*)k, null), (t, s) => Module1.Assign((std.yf*)t, (std.yf*)s), e => Module1.DestroyEntry(null, (std.yf*)e)),
+            (128, 8 + 28, (e, k) => Module1.PiecewiseConstruct((std.yx*)e, default, (std.atw*)k, null), (t, s) => Module1.Assign((std.yx*)t, (std.yx*)s), e => Module1.DestroyEntry(null, (std.yx*)e)),
+            (576, 8 + 236, (e, k) => Module1.PiecewiseConstruct((std.za*)e, default, (std.atw*)k, null), (t, s) => Module1.Assign((std.za*)t, (std.za*)s), e => Module1.DestroyEntry(null, (std.za*)e)),
+            (128, 8 + 76, (e, k) => Module1.PiecewiseConstruct((std.yi*)e, default, (std.atw*)k, null), (t, s) => Module1.Assign((std.yi*)t, (std.yi*)s), e => Module1.DestroyEntry(null, (std.yi*)e)),
+            (136, 8 + 84, (e, k) => Module1.PiecewiseConstruct((std.yl*)e, default, (std.atw*)k, null), (t, s) => Module1.Assign((std.yl*)t, (std.yl*)s), e => Module1.DestroyEntry(null, (std.yl*)e)),
+            (120, 8 + 76, (e, k) => Module1.PiecewiseConstruct((std.zd*)e, default, (std.atw*)k, null), (t, s) => Module1.Assign((std.zd*)t, (std.zd*)s), e => Module1.DestroyEntry(null, (std.zd*)e)),
+            (168, 8 + 108, (e, k) => Module1.PiecewiseConstruct((std.zg*)e, default, (std.atw*)k, null), (t, s) => Module1.Assign((std.zg*)t, (std.zg*)s), e => Module1.DestroyEntry(null, (std.zg*)e)),
+            (72, -1, (e, k) => Module1.PiecewiseConstruct((std.aas*)e, default, (std.atw*)k, null), (t, s) => Module1.Assign((std.aas*)t, (std.aas*)s), null),
         };
         std.atw* first = Key(1), second = Key(2);
         foreach (var kind in kinds)
         {
             long before = LowHeap.InUse;
-            byte* a = (byte*)Module1.ezf(1, kind.size, true);
-            byte* b = (byte*)Module1.ezf(1, kind.size, true);
+            byte* a = (byte*)Module1.AllocateRaw(1, kind.size, true);
+            byte* b = (byte*)Module1.AllocateRaw(1, kind.size, true);
             kind.build((nint)a, (nint)first);
             kind.build((nint)b, (nint)second);
             if (kind.name >= 0)
@@ -241,8 +241,8 @@ public unsafe class UnitTests
             }
             kind.destroy?.Invoke((nint)a);
             kind.destroy?.Invoke((nint)b);
-            Module1.ezg(a, 1, kind.size);
-            Module1.ezg(b, 1, kind.size);
+            Module1.DeallocateRaw(a, 1, kind.size);
+            Module1.DeallocateRaw(b, 1, kind.size);
             Assert.Equal(before, LowHeap.InUse);
         }
     }
@@ -252,17 +252,17 @@ public unsafe class UnitTests
     {
         var key = (std.ej*)Native.Block(24);
         fixed (byte* text = "a key string past the inline limit\0"u8)
-            Module1.fdd(key, (sbyte*)text);
+            Module1.Assign(key, (sbyte*)text);
         var tuple = (int*)Native.Block(4);
         *tuple = (int)key;
         long before = LowHeap.InUse;
-        byte* entry = (byte*)Module1.ezf(1, 48, true);
-        Module1.ple((std.zo*)entry, default, (std.atz*)tuple, null);
-        Assert.Equal(0, Module1.hco((std.ej*)entry, key));
+        byte* entry = (byte*)Module1.AllocateRaw(1, 48, true);
+        Module1.PiecewiseConstruct((std.zo*)entry, default, (std.atz*)tuple, null);
+        Assert.Equal(0, Module1.Compare((std.ej*)entry, key));
         Assert.NotEqual(*(int*)key, *(int*)entry);
         Assert.Equal(0, *(int*)(entry + 24 + 16));
-        Module1.kuz(null, (std.zo*)entry);
-        Module1.ezg(entry, 1, 48);
+        Module1.DestroyEntry(null, (std.zo*)entry);
+        Module1.DeallocateRaw(entry, 1, 48);
         Assert.Equal(before, LowHeap.InUse);
     }
 }
