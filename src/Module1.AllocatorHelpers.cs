@@ -84,7 +84,7 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Both iterator tags are ignored, and the work goes to CopyElementsUnchecked with a general pointer tag.
+	/// Both iterator tags are ignored, and the work goes to CopyElementsUnchecked(Settings.CMatrixElement*, Settings.CMatrixElement*, Settings.CMatrixElement*, std._General_ptr_iterator_tag) with a general pointer tag.
 	/// </summary>
 	internal unsafe static Settings.CMatrixElement* CopyElements(Settings.CMatrixElement* _First, Settings.CMatrixElement* _Last, Settings.CMatrixElement* _Dest, random_access_iterator_tag sourceTag, random_access_iterator_tag destTag)
 	{
@@ -653,7 +653,7 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// The whole node goes to EntryFree with no offset, unlike the helpers that step 8 bytes in.
+	/// The whole node goes to EntryFree(std.zp*) with no offset, unlike the helpers that step 8 bytes in.
 	/// </summary>
 	internal unsafe static void Destroy(aqv* _Al, zp* _Ptr)
 	{
@@ -962,7 +962,7 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Runs Construct on the same address viewed as boost.att, then returns the original pointer so the
+	/// Runs Construct(boost.att*) on the same address viewed as boost.att, then returns the original pointer so the
 	/// call can be chained.
 	/// </summary>
 	internal unsafe static boost.ats* Construct(boost.ats* obj)
@@ -1188,7 +1188,7 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// The 32-bit result of LowerBoundNode is written into the caller's result slot. The same pointer is
+	/// The 32-bit result of LowerBoundNode(std.zv*, short*) is written into the caller's result slot. The same pointer is
 	/// returned so the call can be used as an expression.
 	/// </summary>
 	internal unsafe static afx* LowerBound(zv* tree, afx* result, short* _Keyval)
@@ -1403,7 +1403,7 @@ internal partial class Module1
 		return obj;
 	}
 
-	// Lower bounds of the short- and int-keyed maps, by their comparers IsLess and IsLess.
+	// Lower bounds of the short- and int-keyed maps, by their comparers IsLess(std.agb*, short*, short*) and IsLess(std.agn*, int*, int*).
 	internal unsafe static int LowerBoundNode(zv* tree, short* _Keyval) => TreeLowerBound(tree, _Keyval, (delegate*<void*, void*, void*, bool>)(delegate*<agb*, short*, short*, bool>)&IsLess);
 
 	internal unsafe static int LowerBoundNode(ud* tree, short* _Keyval) => TreeLowerBound(tree, _Keyval, (delegate*<void*, void*, void*, bool>)(delegate*<agb*, short*, short*, bool>)&IsLess);

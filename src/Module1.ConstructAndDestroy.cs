@@ -22,7 +22,7 @@ internal partial class Module1
     {
     }
     /// <summary>
-    /// Same construction as InitializePair: two zeroed words, and the same pointer is returned.
+    /// Same construction as InitializePair(std.ana*, std._One_then_variadic_args_t, std.agb*, std._Zero_then_variadic_args_t*): two zeroed words, and the same pointer is returned.
     /// </summary>
     internal static unsafe std.ang* InitializePair(std.ang* a, std._One_then_variadic_args_t __unnamed000, std.agn* _Val1, std._Zero_then_variadic_args_t* b)
     {
@@ -43,7 +43,7 @@ internal partial class Module1
     {
     }
     /// <summary>
-    /// Same construction as InitializePair: two zeroed words, and the same pointer is returned.
+    /// Same construction as InitializePair(std.ana*, std._One_then_variadic_args_t, std.agb*, std._Zero_then_variadic_args_t*): two zeroed words, and the same pointer is returned.
     /// </summary>
     internal static unsafe std.anp* InitializePair(std.anp* a, std._One_then_variadic_args_t __unnamed000, std.abt* _Val1, std._Zero_then_variadic_args_t* b)
     {
@@ -90,7 +90,7 @@ internal partial class Module1
         return (System.Int16*)((byte*)_Ptr + c);
     }
     /// <summary>
-    /// Same copy as UninitializedMove for UInt16. 3 elements move 6 bytes.
+    /// Same copy as UninitializedMove(std.rk*, short*, short*, short*) for UInt16. 3 elements move 6 bytes.
     /// </summary>
     internal static unsafe System.UInt16* UninitializedMove(std.rs* a, System.UInt16* _First, System.UInt16* _Last, System.UInt16* _Ptr)
     {
@@ -100,7 +100,7 @@ internal partial class Module1
         return (System.UInt16*)((byte*)_Ptr + c);
     }
     /// <summary>
-    /// Same copy as UninitializedMove for UInt32. 3 elements move 12 bytes.
+    /// Same copy as UninitializedMove(std.rk*, short*, short*, short*) for UInt32. 3 elements move 12 bytes.
     /// </summary>
     internal static unsafe System.UInt32* UninitializedMove(std.rq* a, System.UInt32* _First, System.UInt32* _Last, System.UInt32* _Ptr)
     {
@@ -110,7 +110,7 @@ internal partial class Module1
         return (System.UInt32*)((byte*)_Ptr + c);
     }
     /// <summary>
-    /// Same copy as UninitializedMove for Int32. 3 elements move 12 bytes.
+    /// Same copy as UninitializedMove(std.rk*, short*, short*, short*) for Int32. 3 elements move 12 bytes.
     /// </summary>
     internal static unsafe System.Int32* UninitializedMove(std.rm* a, System.Int32* _First, System.Int32* _Last, System.Int32* _Ptr)
     {
@@ -120,7 +120,7 @@ internal partial class Module1
         return (System.Int32*)((byte*)_Ptr + c);
     }
     /// <summary>
-    /// Same copy as UninitializedMove for bytes, so the byte count equals the element count.
+    /// Same copy as UninitializedMove(std.rk*, short*, short*, short*) for bytes, so the byte count equals the element count.
     /// </summary>
     internal static unsafe System.Byte* UninitializedMove(std.rr* a, System.Byte* _First, System.Byte* _Last, System.Byte* _Ptr)
     {
@@ -159,7 +159,7 @@ internal partial class Module1
         return _Val;
     }
     /// <summary>
-    /// Same pattern as DestroyEntry for a CVoipProxy payload at byte 8.
+    /// Same pattern as DestroyEntry(std.aou*, std.xk*) for a CVoipProxy payload at byte 8.
     /// </summary>
     internal static unsafe void DestroyEntry(std.aov* a, std.xn* _Ptr)
     {
@@ -172,7 +172,7 @@ internal partial class Module1
         return _Val;
     }
     /// <summary>
-    /// Same pattern as DestroyEntry for a CProcessingChannel payload at byte 8.
+    /// Same pattern as DestroyEntry(std.aou*, std.xk*) for a CProcessingChannel payload at byte 8.
     /// </summary>
     internal static unsafe void DestroyEntry(std.aow* a, std.xq* _Ptr)
     {
@@ -185,7 +185,7 @@ internal partial class Module1
         return _Val;
     }
     /// <summary>
-    /// Same pattern as DestroyEntry for a CPowerAmp payload at byte 8.
+    /// Same pattern as DestroyEntry(std.aou*, std.xk*) for a CPowerAmp payload at byte 8.
     /// </summary>
     internal static unsafe void DestroyEntry(std.aox* a, std.xt* _Ptr)
     {
@@ -210,7 +210,7 @@ internal partial class Module1
         return _Val;
     }
     /// <summary>
-    /// Same pattern as DestroyEntry for a COutput payload at byte 8.
+    /// Same pattern as DestroyEntry(std.aou*, std.xk*) for a COutput payload at byte 8.
     /// </summary>
     internal static unsafe void DestroyEntry(std.apb* a, std.xz* _Ptr)
     {
@@ -227,7 +227,7 @@ internal partial class Module1
         return _Val;
     }
     /// <summary>
-    /// Same pattern as DestroyEntry for a CMicrophone payload at byte 8.
+    /// Same pattern as DestroyEntry(std.aou*, std.xk*) for a CMicrophone payload at byte 8.
     /// </summary>
     internal static unsafe void DestroyEntry(std.apd* a, std.yf* _Ptr)
     {
@@ -268,7 +268,7 @@ internal partial class Module1
         return _Val;
     }
     /// <summary>
-    /// Same pattern as DestroyEntry for a CPreset payload at byte 8.
+    /// Same pattern as DestroyEntry(std.aou*, std.xk*) for a CPreset payload at byte 8.
     /// </summary>
     internal static unsafe void DestroyEntry(std.api* a, std.yu* _Ptr)
     {
@@ -281,7 +281,7 @@ internal partial class Module1
         return _Val;
     }
     /// <summary>
-    /// Same pattern as DestroyEntry for a CMacro payload at byte 8.
+    /// Same pattern as DestroyEntry(std.aou*, std.xk*) for a CMacro payload at byte 8.
     /// </summary>
     internal static unsafe void DestroyEntry(std.apj* a, std.yx* _Ptr)
     {
@@ -294,7 +294,7 @@ internal partial class Module1
         return _Val;
     }
     /// <summary>
-    /// Same pattern as DestroyEntry for a CLineInput payload at byte 8.
+    /// Same pattern as DestroyEntry(std.aou*, std.xk*) for a CLineInput payload at byte 8.
     /// </summary>
     internal static unsafe void DestroyEntry(std.apk* a, std.za* _Ptr)
     {
@@ -565,7 +565,7 @@ internal partial class Module1
         return ((System.UInt32)(*((int*)a + 1)));
     }
     /// <summary>
-    /// Swaps through Swap and returns a for chaining.
+    /// Swaps through Swap(boost.numeric.ublas.uy*, boost.numeric.ublas.uy*) and returns a for chaining.
     /// </summary>
     internal static unsafe boost.numeric.ublas.uy* AssignBySwap(boost.numeric.ublas.uy* a, boost.numeric.ublas.uy* m)
     {
@@ -632,7 +632,7 @@ internal partial class Module1
     }
     /// <summary>
     /// Swaps two objects of this type field by field. The first two 32-bit words are exchanged
-    /// here, and the storage block that starts at byte 8 is handed to Swap. No element is copied, so
+    /// here, and the storage block that starts at byte 8 is handed to Swap(boost.numeric.ublas.aay*, boost.numeric.ublas.aay*). No element is copied, so
     /// the cost does not depend on the size.
     /// </summary>
     internal static unsafe void Swap(boost.numeric.ublas.uy* a, boost.numeric.ublas.uy* m)
@@ -729,7 +729,7 @@ internal partial class Module1
         }
     }
     /// <summary>
-    /// Same fixed cap as MaxSize, regardless of the arguments.
+    /// Same fixed cap as MaxSize(std.rp*), regardless of the arguments.
     /// </summary>
     internal static unsafe System.UInt32 MaxSize(std.ahi* a, std._Nil A_0)
     {
@@ -739,7 +739,7 @@ internal partial class Module1
     {
     }
     /// <summary>
-    /// Same 32-bit read of the first word as Dereference.
+    /// Same 32-bit read of the first word as Dereference(std.cw*).
     /// </summary>
     internal static unsafe System.Byte* Dereference(std.ii* a)
     {
@@ -774,7 +774,7 @@ internal partial class Module1
         }
     }
     /// <summary>
-    /// Same reversal as Reverse, for unsigned bytes. Each pair goes through the signed swap, which
+    /// Same reversal as Reverse(sbyte*, sbyte*), for unsigned bytes. Each pair goes through the signed swap, which
     /// moves the bit pattern unchanged.
     /// </summary>
     internal static unsafe void Reverse(System.Byte* _First, System.Byte* _Last)
@@ -804,7 +804,7 @@ internal partial class Module1
         return _Arg;
     }
     /// <summary>
-    /// Both words are zeroed before BuyHeadNode runs, so the call sees a zeroed object. Its result is then
+    /// Both words are zeroed before BuyHeadNode(std.ahc*) runs, so the call sees a zeroed object. Its result is then
     /// stored in word 0.
     /// </summary>
     internal static unsafe std.ahc* Construct(std.ahc* a, std.ahd* _Parg, std.ahb* _Al)
@@ -828,7 +828,7 @@ internal partial class Module1
         return _Arg;
     }
     /// <summary>
-    /// Same order as Construct. Zero first, then store the result of BuyHeadNode in word 0.
+    /// Same order as Construct(std.ahc*, std.ahd*, std.ahb*). Zero first, then store the result of BuyHeadNode(std.agx*) in word 0.
     /// </summary>
     internal static unsafe std.agx* Construct(std.agx* a, std.abt* _Parg, std.agw* _Al)
     {
@@ -872,7 +872,7 @@ internal partial class Module1
         return a;
     }
     /// <summary>
-    /// Same copy as UninitializedMove. The tag argument only selects this overload and is never read.
+    /// Same copy as UninitializedMove(std.rk*, short*, short*, short*). The tag argument only selects this overload and is never read.
     /// </summary>
     internal static unsafe System.Int16* CopyMemmove(System.Int16* _First, System.Int16* _Last, System.Int16* _Dest, std._Trivially_copyable_ptr_iterator_tag __unnamed003)
     {
@@ -882,7 +882,7 @@ internal partial class Module1
         return (System.Int16*)((byte*)_Dest + a);
     }
     /// <summary>
-    /// Same copy as CopyMemmove. The allocator argument is not read.
+    /// Same copy as CopyMemmove(short*, short*, short*, std._Trivially_copyable_ptr_iterator_tag). The allocator argument is not read.
     /// </summary>
     internal static unsafe System.Int16* UninitializedCopy(System.Int16* _First, System.Int16* _Last, System.Int16* _Dest, std.agr* _Al)
     {
@@ -934,7 +934,7 @@ internal partial class Module1
         return a;
     }
     /// <summary>
-    /// Same copy as UninitializedMove. The tag argument only selects this overload.
+    /// Same copy as UninitializedMove(std.rs*, ushort*, ushort*, ushort*). The tag argument only selects this overload.
     /// </summary>
     internal static unsafe System.UInt16* CopyMemmove(System.UInt16* _First, System.UInt16* _Last, System.UInt16* _Dest, std._Trivially_copyable_ptr_iterator_tag __unnamed003)
     {
@@ -982,7 +982,7 @@ internal partial class Module1
         return a;
     }
     /// <summary>
-    /// Same copy as UninitializedMove. The tag argument only selects this overload.
+    /// Same copy as UninitializedMove(std.rq*, uint*, uint*, uint*). The tag argument only selects this overload.
     /// </summary>
     internal static unsafe System.UInt32* CopyMemmove(System.UInt32* _First, System.UInt32* _Last, System.UInt32* _Dest, std._Trivially_copyable_ptr_iterator_tag __unnamed003)
     {
@@ -1030,7 +1030,7 @@ internal partial class Module1
         return a;
     }
     /// <summary>
-    /// Same copy as UninitializedMove. The tag argument only selects this overload.
+    /// Same copy as UninitializedMove(std.rm*, int*, int*, int*). The tag argument only selects this overload.
     /// </summary>
     internal static unsafe System.Int32* CopyMemmove(System.Int32* _First, System.Int32* _Last, System.Int32* _Dest, std._Trivially_copyable_ptr_iterator_tag __unnamed003)
     {
@@ -1078,7 +1078,7 @@ internal partial class Module1
         return a;
     }
     /// <summary>
-    /// Same copy as UninitializedMove. The tag argument only selects this overload.
+    /// Same copy as UninitializedMove(std.rr*, byte*, byte*, byte*). The tag argument only selects this overload.
     /// </summary>
     internal static unsafe System.Byte* CopyMemmove(System.Byte* _First, System.Byte* _Last, System.Byte* _Dest, std._Trivially_copyable_ptr_iterator_tag __unnamed003)
     {
@@ -1100,8 +1100,8 @@ internal partial class Module1
         return true;
     }
     /// <summary>
-    /// Every unit variant below is cast to CUnit and released through the same routine, Destroy. The
-    /// payload sits 8 bytes into the node, as in DestroyEntry. The cast relies on each variant being usable
+    /// Every unit variant below is cast to CUnit and released through the same routine, Destroy(Settings.CUnit*). The
+    /// payload sits 8 bytes into the node, as in DestroyEntry(std.aou*, std.xk*). The cast relies on each variant being usable
     /// as a CUnit at that address.
     /// </summary>
     internal static unsafe void DestroyUnit(std.aoe* _Al, std.vw* _Ptr)

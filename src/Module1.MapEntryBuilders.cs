@@ -63,8 +63,8 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Follows the same pattern as Construct for virtual-reference entries: copy the key, copy the value
-    /// at offset 8, and free the storage if that copy throws. Construct and Construct through Construct repeat it for
+    /// Follows the same pattern as Construct(std.aqi*, std.yi*, std.yi*) for virtual-reference entries: copy the key, copy the value
+    /// at offset 8, and free the storage if that copy throws. Construct(std.aqj*, std.yl*, std.yl*) and Construct(std.aql*, std.yr*, std.yr*) through Construct(std.aqq*, std.zg*, std.zg*) repeat it for
     /// faders, timed events, presets, macros, line inputs and the two network channel kinds.
     /// </summary>
     internal static unsafe void Construct(std.aqk* a, std.yo* _Ptr, std.yo* b)
@@ -242,7 +242,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Assign through Assign follow Assign for each remaining part type. The class cast at offset 8 must be
+    /// Assign(std.xn*, std.xn*) through Assign(std.zg*, std.zg*) follow Assign(std.xk*, std.xk*) for each remaining part type. The class cast at offset 8 must be
     /// the value type of that entry, otherwise the wrong copy routine runs over the memory.
     /// </summary>
     [SpecialName]
@@ -386,7 +386,7 @@ internal partial class Module1
         // The unit value starts 8 bytes in, directly after the 8-byte key; every entry type in
         // this file uses the same split.
         var unit = (Settings.CUnit_CT8000*)((IntPtr)a + 8);
-        // Construct receives the unit through its CUnit base together with the id that matches the class
+        // Construct(Settings.CUnit*, fw.ETypeId) receives the unit through its CUnit base together with the id that matches the class
         // cast on the line above. Every unit builder pairs exactly one class with one ETypeId, so
         // adding a unit family means changing both together. A mismatched pair would tag the
         // record with another family's id.
@@ -395,8 +395,8 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Same as PiecewiseConstruct for network-audio units. PiecewiseConstruct through PiecewiseConstruct differ from it only in the unit class
-    /// and the type id passed to Construct.
+    /// Same as PiecewiseConstruct(std.vw*, std.piecewise_construct_t, std.atw*, std.es*) for network-audio units. PiecewiseConstruct(std.vz*, std.piecewise_construct_t, std.atw*, std.es*) through PiecewiseConstruct(std.xg*, std.piecewise_construct_t, std.atw*, std.es*) differ from it only in the unit class
+    /// and the type id passed to Construct(Settings.CUnit*, fw.ETypeId).
     /// </summary>
     internal static unsafe std.vz* PiecewiseConstruct(std.vz* a, std.piecewise_construct_t __unnamed000, std.atw* _Val1,
         std.es* _Val2)
@@ -652,8 +652,8 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Builds a zo entry by passing the key and value tuples on to PiecewiseConstructIndexed together with
-    /// default-constructed uv and uu tag values. PiecewiseConstructIndexed does the construction; this method only
+    /// Builds a zo entry by passing the key and value tuples on to PiecewiseConstructIndexed(std.zo*, std.atz*, std.es*, std.uv, std.uu) together with
+    /// default-constructed uv and uu tag values. PiecewiseConstructIndexed(std.zo*, std.atz*, std.es*, std.uv, std.uu) does the construction; this method only
     /// returns a.
     /// </summary>
     internal static unsafe std.zo* PiecewiseConstruct(std.zo* a, std.piecewise_construct_t __unnamed000, std.atz* _Val1, std.es* _Val2)
@@ -674,8 +674,8 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Overload of the piecewise builders that also receives uv and uu tag values. PiecewiseConstructIndexed through PiecewiseConstructIndexed
-    /// build the same key and value as PiecewiseConstruct through PiecewiseConstruct for the same entry type, so a change to one
+    /// Overload of the piecewise builders that also receives uv and uu tag values. PiecewiseConstructIndexed(std.vw*, std.atw*, std.es*, std.uv, std.uu) through PiecewiseConstructIndexed(std.yc*, std.atw*, std.es*, std.uv, std.uu)
+    /// build the same key and value as PiecewiseConstruct(std.vw*, std.piecewise_construct_t, std.atw*, std.es*) through PiecewiseConstruct(std.yc*, std.piecewise_construct_t, std.atw*, std.es*) for the same entry type, so a change to one
     /// builder needs the same change in its twin.
     /// </summary>
     internal static unsafe std.vw* PiecewiseConstructIndexed(std.vw* a, std.atw* _Val1, std.es* _Val2, std.uv __unnamed002, std.uu __unnamed003)
@@ -783,7 +783,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// PiecewiseConstructIndexed onward mirror PiecewiseConstruct onward: the same part classes with the same UnitTypeUnknown and 0
+    /// PiecewiseConstructIndexed(std.xk*, std.atw*, std.es*, std.uv, std.uu) onward mirror PiecewiseConstruct(std.xk*, std.piecewise_construct_t, std.atw*, std.es*) onward: the same part classes with the same UnitTypeUnknown and 0
     /// defaults.
     /// </summary>
     internal static unsafe std.xk* PiecewiseConstructIndexed(std.xk* a, std.atw* _Val1, std.es* _Val2, std.uv __unnamed002, std.uu __unnamed003)

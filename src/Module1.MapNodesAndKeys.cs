@@ -373,7 +373,7 @@ internal partial class Module1
             {
                 CopyPhonebookEntry(target, source);
             }
-            // This flag is set only after CopyPhonebookEntry returns, so it stays false only when the copy
+            // This flag is set only after CopyPhonebookEntry(Settings.CPhonebookEntry*, Settings.CPhonebookEntry*) returns, so it stays false only when the copy
             // throws.
             constructed = true;
         }
@@ -427,7 +427,7 @@ internal partial class Module1
     internal static unsafe std.aar* AddressOf(std.aar* value) { return value; }
 
     /// <summary>
-    /// Construct prepares the storage for this collection, and the same pointer is returned so the call
+    /// Construct(std.aii*) prepares the storage for this collection, and the same pointer is returned so the call
     /// can be chained.
     /// </summary>
     internal static unsafe std.sq* Construct(std.sq* @this)
@@ -466,8 +466,8 @@ internal partial class Module1
         // The cast to CUnit below assumes the CUnit part starts at offset zero of the derived
         // unit, so the same address serves both.
         Settings.CUnit_CT8000* unit = (Settings.CUnit_CT8000*)((byte*)value + 8);
-        // Destroy runs on the embedded unit before the node is released. Reversing these two calls
-        // would make Destroy read memory that DeallocateRaw has already given back.
+        // Destroy(Settings.CUnit*) runs on the embedded unit before the node is released. Reversing these two calls
+        // would make Destroy(Settings.CUnit*) read memory that DeallocateRaw has already given back.
         Destroy((Settings.CUnit*)unit);
         // This must use the same 11824 as FreeNode. Every unit node type in this file uses that
         // size, so a unit type whose node grows beyond it needs its own figure in both places.
@@ -798,7 +798,7 @@ internal partial class Module1
     internal static unsafe void DestroyNode(std.xl* allocator, std.adh* node)
     {
         std.xk* value = (std.xk*)((byte*)node + 16);
-        // Destroy runs on the CBFMic at node + 24 before the 376 bytes are released.
+        // Destroy(Settings.CBFMic*) runs on the CBFMic at node + 24 before the 376 bytes are released.
         Destroy((Settings.CBFMic*)((byte*)value + 8));
         DeallocateRaw((void*)node, 1u, 376u);
     }
@@ -827,7 +827,7 @@ internal partial class Module1
     internal static unsafe void DestroyNode(std.xo* allocator, std.adk* node)
     {
         std.xn* value = (std.xn*)((byte*)node + 16);
-        // Destroy runs on the CVoipProxy before the node is released. It follows the same layout as
+        // Destroy(Settings.CVoipProxy*) runs on the CVoipProxy before the node is released. It follows the same layout as
         // the other trees, with the value at node + 16 and the proxy 8 bytes further on.
         Destroy((Settings.CVoipProxy*)((byte*)value + 8));
         DeallocateRaw((void*)node, 1u, 58952u);
@@ -856,7 +856,7 @@ internal partial class Module1
     internal static unsafe void DestroyNode(std.xr* allocator, std.adn* node)
     {
         std.xq* value = (std.xq*)((byte*)node + 16);
-        // Destroy runs on the CProcessingChannel at node + 24 before the 200 bytes are released.
+        // Destroy(Settings.CProcessingChannel*) runs on the CProcessingChannel at node + 24 before the 200 bytes are released.
         Destroy((Settings.CProcessingChannel*)((byte*)value + 8));
         DeallocateRaw((void*)node, 1u, 200u);
     }
@@ -884,7 +884,7 @@ internal partial class Module1
     internal static unsafe void DestroyNode(std.xu* allocator, std.adq* node)
     {
         std.xt* value = (std.xt*)((byte*)node + 16);
-        // Destroy runs on the CPowerAmp at node + 24 before the 976 bytes are released.
+        // Destroy(Settings.CPowerAmp*) runs on the CPowerAmp at node + 24 before the 976 bytes are released.
         Destroy((Settings.CPowerAmp*)((byte*)value + 8));
         DeallocateRaw((void*)node, 1u, 976u);
     }
@@ -910,7 +910,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Unlike the other trees, the whole value at node + 16 is passed to EntryFree rather than a field 8
+    /// Unlike the other trees, the whole value at node + 16 is passed to EntryFree(std.xw*, uint) rather than a field 8
     /// bytes further in. The 0 argument is passed unchanged, and the release that follows uses 128
     /// as well.
     /// </summary>

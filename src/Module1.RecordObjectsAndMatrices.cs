@@ -78,7 +78,7 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// One-field assignment copying four bytes. The same holds for Assign, Assign, Assign and Assign.
+	/// One-field assignment copying four bytes. The same holds for Assign(boost.serialization.collection_size_type*, boost.serialization.collection_size_type*), Assign(boost.archive.version_type*, boost.archive.version_type*), Assign(boost.archive.object_id_type*, boost.archive.object_id_type*) and Assign(boost.serialization.item_version_type*, boost.serialization.item_version_type*).
 	/// </summary>
 	[SpecialName]
 	internal static unsafe boost.serialization.version_type* Assign(boost.serialization.version_type* self, boost.serialization.version_type* t_)
@@ -104,7 +104,7 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Copies only two bytes. Assign also copies two, and Assign copies one.
+	/// Copies only two bytes. Assign(boost.archive.class_id_type*, boost.archive.class_id_type*) also copies two, and Assign(boost.archive.tracking_type*, boost.archive.tracking_type*) copies one.
 	/// </summary>
 	[SpecialName]
 	internal static unsafe boost.archive.library_version_type* Assign(boost.archive.library_version_type* self, boost.archive.library_version_type* t_)
@@ -160,7 +160,7 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Copies the base part with AssignString and the member at offset 24 with AssignString.
+	/// Copies the base part with AssignString(std.fa*, std.fa*) and the member at offset 24 with AssignString(std.ej*, std.ej*).
 	/// </summary>
 	internal static unsafe Settings.hexbinary* CopyHexBinary(Settings.hexbinary* self, Settings.hexbinary* hb)
 	{
@@ -172,14 +172,14 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool CheckBinCmd(Settings.CBinCmd1* self)
 	{
-		// The result comes from CheckBinCmd on the body at offset 24.
+		// The result comes from CheckBinCmd(fw._sBinCmd1*) on the body at offset 24.
 		return CheckBinCmd((fw._sBinCmd1*)((nint)self + 24));
 	}
 
 	/// <summary>
 	/// The record copies in this file share one shape. They copy the eight bytes at offset 8, then
 	/// a byte and an int at offsets that vary by record, then the body from offset 24 through its
-	/// own routine, then the members at fixed offsets through AssignString or AssignString.
+	/// own routine, then the members at fixed offsets through AssignString(std.fb*, std.fb*) or AssignString(std.ej*, std.ej*).
 	/// </summary>
 	internal static unsafe Settings.CDataBaseInfo* CopyDataBaseInfo(Settings.CDataBaseInfo* self, Settings.CDataBaseInfo* Data)
 	{
@@ -328,7 +328,7 @@ internal partial class Module1
 		*(int*)((nint)self + 28) = *(int*)((nint)o + 28);
 		{
 			// Copies the two ints at the start of the matrix at offset 32, then its storage
-			// through Assign.
+			// through Assign(boost.numeric.ublas.aay*, boost.numeric.ublas.aay*).
 			boost.numeric.ublas.uy* rhs = (boost.numeric.ublas.uy*)((nint)o + 32);
 			boost.numeric.ublas.uy* T = (boost.numeric.ublas.uy*)((nint)self + 32);
 			*(int*)T = *(int*)rhs;
@@ -353,7 +353,7 @@ internal partial class Module1
 		fw._SMatrixValues* CompressedValues = (fw._SMatrixValues*)AllocateBuffer(_Count);
 		PackMatrixValues(self, (uint)*(int*)((nint)self + 56), (uint)*(int*)((nint)self + 60), CompressedValues);
 		// The model code at offset 28 is narrowed to a byte here, so only its low eight bits reach
-		// CheckMatrix. The buffer is filled, checked and freed, and the matrix itself is not written back.
+		// CheckMatrix(fw._SMatrixValues*, byte, bool). The buffer is filled, checked and freed, and the matrix itself is not written back.
 		bool _Result = CheckMatrix(CompressedValues, (byte)*(int*)((nint)self + 28), false);
 		FreeBuffer((void*)CompressedValues);
 		return _Result;
@@ -367,7 +367,7 @@ internal partial class Module1
 		fw._SMatrixValues* CompressedValues = (fw._SMatrixValues*)AllocateBuffer(_Count);
 		PackMatrixValues(self, (uint)*(int*)((nint)self + 56), (uint)*(int*)((nint)self + 60), CompressedValues);
 		bool _Result = CheckMatrix(CompressedValues, (byte)*(int*)((nint)self + 28), true);
-		// Unlike CheckMatrix, this passes true to CheckMatrix and then writes the buffer back into the matrix
+		// Unlike CheckMatrix(Settings.CMatrix*), this passes true to CheckMatrix(fw._SMatrixValues*, byte, bool) and then writes the buffer back into the matrix
 		// through UnpackMatrixValues. That must happen before FreeBuffer frees the buffer.
 		UnpackMatrixValues(self, (uint)*(int*)((nint)self + 56), (uint)*(int*)((nint)self + 60), CompressedValues);
 		FreeBuffer((void*)CompressedValues);
@@ -875,7 +875,7 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// The scratch buffer of _Count bytes that CheckMatrix and CheckAndRepairMatrix fill, and its release.
+	/// The scratch buffer of _Count bytes that CheckMatrix(Settings.CMatrix*) and CheckAndRepairMatrix fill, and its release.
 	/// </summary>
 	internal static unsafe void* AllocateBuffer(uint _Count) => AllocateRaw(_Count, 1U, true);
 

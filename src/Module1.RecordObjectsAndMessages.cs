@@ -8,8 +8,8 @@ internal partial class Module1
 {
 	/// <summary>
 	/// Copies a dial-plan record member by member. First come the 8-byte value at offset 8, one
-	/// byte and one int. Then the block starting at Data+24 goes through FillFromRecord, and seven members go
-	/// through AssignString, each at the same offset in both objects. These offsets must stay in step with
+	/// byte and one int. Then the block starting at Data+24 goes through FillFromRecord(Settings.CVoipDialPlan*, fw._SVoipDialPlan*), and seven members go
+	/// through AssignString(std.ej*, std.ej*), each at the same offset in both objects. These offsets must stay in step with
 	/// the layout of Settings.CVoipDialPlan.
 	/// </summary>
 	internal static unsafe Settings.CVoipDialPlan* CopyVoipDialPlan(Settings.CVoipDialPlan* self, Settings.CVoipDialPlan* Data)
@@ -29,7 +29,7 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Same pattern as CopyVoipDialPlan, with the one member at offset 76 copied through AssignString.
+	/// Same pattern as CopyVoipDialPlan, with the one member at offset 76 copied through AssignString(std.fb*, std.fb*).
 	/// </summary>
 	internal static unsafe Settings.CVirtualReference* CopyVirtualReference(Settings.CVirtualReference* self, Settings.CVirtualReference* Data)
 	{
@@ -52,7 +52,7 @@ internal partial class Module1
 
 	/// <summary>
 	/// Same pattern. The directly copied byte and int sit at 2082 and 2084, after the block at 24
-	/// that FillFromRecord handles.
+	/// that FillFromRecord(Settings.CBFMicUnit*, fw._SBFMicUnitValues*) handles.
 	/// </summary>
 	internal static unsafe Settings.CBFMicUnit* CopyBeamFormingMicUnit(Settings.CBFMicUnit* self, Settings.CBFMicUnit* Data)
 	{
@@ -69,8 +69,8 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Same pattern. Members from 700 to 796, spaced 12 bytes apart, go through Assign or Assign instead
-	/// of AssignString.
+	/// Same pattern. Members from 700 to 796, spaced 12 bytes apart, go through Assign(std.rr*, std.rr*) or Assign(std.rs*, std.rs*) instead
+	/// of AssignString(std.ej*, std.ej*).
 	/// </summary>
 	internal static unsafe Settings.CCobraNetValues* CopyCobraNetValues(Settings.CCobraNetValues* self, Settings.CCobraNetValues* Data)
 	{
@@ -161,7 +161,7 @@ internal partial class Module1
 
 
 	/// <summary>
-	/// Only the page-module collection at offset 32 is passed to Tidy; nothing else in the designer
+	/// Only the page-module collection at offset 32 is passed to Tidy(fw.CXAPPageModCollection*); nothing else in the designer
 	/// is touched.
 	/// </summary>
 	internal static unsafe void FreePageModifiers(Settings.CWebDesigner* self)
@@ -187,7 +187,7 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Same pattern. Byte 70 and int 72 are the offsets SetChannel and SetTypeId use on zi.
+	/// Same pattern. Byte 70 and int 72 are the offsets SetChannel(Settings.zi*, byte) and SetTypeId(Settings.zi*, fw.ETypeId) use on zi.
 	/// </summary>
 	internal static unsafe Settings.CUSB_Rx* CopyUsbRx(Settings.CUSB_Rx* self, Settings.CUSB_Rx* Data)
 	{
@@ -200,7 +200,7 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Same pattern. Byte 174 and int 176 match the offsets SetChannel and SetTypeId use on zj. The six bytes at
+	/// Same pattern. Byte 174 and int 176 match the offsets SetChannel(Settings.zj*, byte) and SetTypeId(Settings.zj*, fw.ETypeId) use on zj. The six bytes at
 	/// 324 to 329 are copied one by one before the member at 340.
 	/// </summary>
 	internal static unsafe Settings.CBFMic* CopyBeamFormingMic(Settings.CBFMic* self, Settings.CBFMic* Data)
@@ -504,8 +504,8 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Both ints are zeroed before BuyHeadNode runs, so the call sees a zeroed object. Its return becomes
-	/// the first int, and the second stays zero unless BuyHeadNode changes it. The matching helpers below
+	/// Both ints are zeroed before BuyHeadNode(std.abs*) runs, so the call sees a zeroed object. Its return becomes
+	/// the first int, and the second stays zero unless BuyHeadNode(std.abs*) changes it. The matching helpers below
 	/// follow the same order.
 	/// </summary>
 	internal static unsafe vu* Construct(vu* self)
@@ -895,7 +895,7 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Updates self in place through Increment and returns the same pointer.
+	/// Updates self in place through Increment(std.uw*) and returns the same pointer.
 	/// </summary>
 	internal static unsafe tx* Increment(tx* self)
 	{

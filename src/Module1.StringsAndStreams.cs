@@ -97,7 +97,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// The self check matters: without it, Tidy would release a's data and MoveContents would then read the
+    /// The self check matters: without it, Tidy(std.fa*, bool, uint) would release a's data and MoveContents(std.ej*, std.ej*) would then read the
     /// released data.
     /// </summary>
     internal static unsafe std.ej* MoveAssign(std.ej* a, std.ej* _Right)
@@ -131,7 +131,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Same move as MoveContents for this layout: inline contents are copied with their terminator (size + 1
+    /// Same move as MoveContents(std.fa*, std.fa*) for this layout: inline contents are copied with their terminator (size + 1
     /// bytes), and a separate block changes owner by pointer.
     /// </summary>
     internal static unsafe void MoveContents(std.ej* a, std.ej* _Right)
@@ -1076,7 +1076,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// The string buffer's teardown: its block goes back through Tidy.
+    /// The string buffer's teardown: its block goes back through Tidy(std.gu*).
     /// </summary>
     internal static unsafe void Destroy(std.ez* a) => Module1.Tidy((std.gu*)a);
 

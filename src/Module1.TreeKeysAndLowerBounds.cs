@@ -26,7 +26,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Performs the same null-guarded 4-byte copy as Construct. A null _Ptr means nothing is written and
+    /// Performs the same null-guarded 4-byte copy as Construct(std.aqi*, std.aeg**, std.aeg**). A null _Ptr means nothing is written and
     /// _Src is not read.
     /// </summary>
     internal static unsafe void Construct(std.aqj* _Al, std.aej** _Ptr, std.aej** _Src)
@@ -43,7 +43,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Same null-guarded 4-byte copy as Construct.
+    /// Same null-guarded 4-byte copy as Construct(std.aqi*, std.aeg**, std.aeg**).
     /// </summary>
     internal static unsafe void Construct(std.aqk* _Al, std.aem** _Ptr, std.aem** _Src)
     {
@@ -137,7 +137,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Same null-guarded 4-byte copy as Construct, for the node type whose key is read by NodeKey.
+    /// Same null-guarded 4-byte copy as Construct(std.aqi*, std.aeg**, std.aeg**), for the node type whose key is read by NodeKey(std.zl*, std.amm*).
     /// </summary>
     internal static unsafe void Construct(std.aqt* _Al, std.amm** _Ptr, std.amm** _Src)
     {
@@ -148,7 +148,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Reinterprets the object as the std.abt comparer that IsLess takes, with no offset added. This
+    /// Reinterprets the object as the std.abt comparer that IsLess(std.abt*, ulong*, ulong*) takes, with no offset added. This
     /// holds only while the abt data begins at the object's first byte.
     /// </summary>
     internal static unsafe std.abt* GetComparer(std.abs* _This)
@@ -167,7 +167,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Writes the 4-byte result of LowerBoundNode into the caller's storage and returns the same pointer, so
+    /// Writes the 4-byte result of LowerBoundNode(std.vx*, ulong*) into the caller's storage and returns the same pointer, so
     /// the call can sit inside a larger expression. Only the first 4 bytes of the result are
     /// written; any bytes after them keep their previous contents.
     /// </summary>
@@ -183,7 +183,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Same 16-byte key offset as NodeKey. A node whose key moved would need this changed too.
+    /// Same 16-byte key offset as NodeKey(std.vx*, std.abq*). A node whose key moved would need this changed too.
     /// </summary>
     internal static unsafe ulong* NodeKey(std.wa* _This, std.abu* _Pnode)
     {
@@ -191,7 +191,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Same pattern as LowerBound: the 4-byte result of LowerBoundNode goes into _Result, and the same pointer comes
+    /// Same pattern as LowerBound(std.vx*, std.vv*, ulong*): the 4-byte result of LowerBoundNode(std.wa*, ulong*) goes into _Result, and the same pointer comes
     /// back.
     /// </summary>
     internal static unsafe std.vy* LowerBound(std.wa* _This, std.vy* _Result, ulong* _Keyval)
@@ -401,7 +401,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Delegates to LowerBoundNode and keeps only its 4-byte result in the first word of _Result.
+    /// Delegates to LowerBoundNode(std.xl*, ulong*) and keeps only its 4-byte result in the first word of _Result.
     /// </summary>
     internal static unsafe std.xj* LowerBound(std.xl* _This, std.xj* _Result, ulong* _Keyval)
     {
@@ -410,7 +410,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Zeroes both words, as InitializeEmpty does. A second reset leaves the same all-zero state.
+    /// Zeroes both words, as InitializeEmpty(std.adi*) does. A second reset leaves the same all-zero state.
     /// </summary>
     internal static unsafe std.adl* InitializeEmpty(std.adl* _This)
     {
@@ -781,7 +781,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Zeroes both 4-byte words and returns _This, as InitializeEmpty does.
+    /// Zeroes both 4-byte words and returns _This, as InitializeEmpty(std.adi*) does.
     /// </summary>
     internal static unsafe std.apn* InitializeEmpty(std.apn* _This)
     {
@@ -805,7 +805,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Like LowerBound, writes the 4-byte result of LowerBoundNode into _Result and returns that same pointer.
+    /// Like LowerBound(std.vx*, std.vv*, ulong*), writes the 4-byte result of LowerBoundNode(std.zl*, com.EObjectType*) into _Result and returns that same pointer.
     /// </summary>
     internal static unsafe std.afh* LowerBound(std.zl* _This, std.afh* _Result, com.EObjectType* _Keyval)
     {
@@ -848,7 +848,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// std.ej keys also start 16 bytes into the node. IsLess orders them, so the address returned here
+    /// std.ej keys also start 16 bytes into the node. IsLess(std.afp*, std.ej*, std.ej*) orders them, so the address returned here
     /// is what Compare receives.
     /// </summary>
     internal static unsafe std.ej* NodeKey(std.ty* _This, std.afm* _Pnode)
@@ -857,7 +857,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Writes only the first 4 bytes of the result, from LowerBoundNode, and returns _Result unchanged.
+    /// Writes only the first 4 bytes of the result, from LowerBoundNode(std.ty*, std.ej*), and returns _Result unchanged.
     /// </summary>
     internal static unsafe std.afl* LowerBound(std.ty* _This, std.afl* _Result, std.ej* _Keyval)
     {
@@ -898,7 +898,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Writes the 4-byte result of LowerBoundNode and returns _Result.
+    /// Writes the 4-byte result of LowerBoundNode(std.ug*, ulong*) and returns _Result.
     /// </summary>
     internal static unsafe std.aar* LowerBound(std.ug* _This, std.aar* _Result, ulong* _Keyval)
     {
@@ -921,7 +921,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Writes the 4-byte result of LowerBoundNode and returns the same pointer, as LowerBound does.
+    /// Writes the 4-byte result of LowerBoundNode(std.ui*, uint*) and returns the same pointer, as LowerBound(std.vx*, std.vv*, ulong*) does.
     /// </summary>
     internal static unsafe std.aav* LowerBound(std.ui* _This, std.aav* _Result, uint* _Keyval)
     {
@@ -1287,7 +1287,7 @@ internal partial class Module1
 
     /// <summary>
     /// The std.ej key is the first field of the stored value. Moving it would break every lookup
-    /// that goes through IsLess.
+    /// that goes through IsLess(std.afp*, std.ej*, std.ej*).
     /// </summary>
     internal static unsafe std.ej* KeyOf(std.ty* _This, std.zo* _Val)
     {
@@ -1324,7 +1324,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// The tag is never read. The effect matches TrimUnusedBits exactly: the word keeps only its low 25 bits.
+    /// The tag is never read. The effect matches TrimUnusedBits(std.zm*) exactly: the word keeps only its low 25 bits.
     /// </summary>
     internal static unsafe void TrimUnusedBits(std.zm* _This, std.dj _Tag)
     {

@@ -101,7 +101,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Same as Root, but it addresses the field at offset 8 of the node pointed to by self.
+    /// Same as Root(std.yj*), but it addresses the field at offset 8 of the node pointed to by self.
     /// </summary>
     internal static unsafe std.aeg** Rmost(std.yj* self)
     {
@@ -109,7 +109,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Same walk as TreeErase for 144-byte nodes. Each payload at offset 16 goes through EntryFree with 0
+    /// Same walk as TreeErase(std.yg*, std.aed*) for 144-byte nodes. Each payload at offset 16 goes through EntryFree(std.yi*, uint) with 0
     /// before its node is released.
     /// </summary>
     internal static unsafe void TreeErase(std.yj* self, std.aeg* _Rootnode)
@@ -121,7 +121,7 @@ internal partial class Module1
             {
                 TreeErase(self, (std.aeg*)*(int*)((int)ind + 8));
                 ind = (std.aeg*)*(int*)ind;
-                // Unlike TreeErase, the payload is passed from offset 16 itself, with no extra 8-byte
+                // Unlike TreeErase(std.yg*, std.aed*), the payload is passed from offset 16 itself, with no extra 8-byte
                 // shift.
                 EntryFree((std.yi*)((int)_Rootnode + 16), 0u);
                 DeallocateRaw(_Rootnode, 1u, 144u);
@@ -147,7 +147,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Releases _Count nodes of 152 bytes each, the size TreeErase also frees with.
+    /// Releases _Count nodes of 152 bytes each, the size TreeErase(std.ym*, std.aej*) also frees with.
     /// </summary>
     internal static unsafe void Deallocate(std.aqj* self, std.aej* _Ptr, uint _Count)
     {
@@ -185,7 +185,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Same teardown pattern for 152-byte nodes, with EntryFree applied to the payload at offset 16.
+    /// Same teardown pattern for 152-byte nodes, with EntryFree(std.yl*, uint) applied to the payload at offset 16.
     /// </summary>
     internal static unsafe void TreeErase(std.ym* self, std.aej* _Rootnode)
     {
@@ -255,7 +255,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Same teardown pattern for 128-byte nodes, with EntryFree applied to the payload at offset 16.
+    /// Same teardown pattern for 128-byte nodes, with EntryFree(std.yo*, uint) applied to the payload at offset 16.
     /// </summary>
     internal static unsafe void TreeErase(std.yp* self, std.aem* _Rootnode)
     {
@@ -375,7 +375,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Same teardown pattern for 144-byte nodes. The CPreset sits at offset 24 and goes through Destroy
+    /// Same teardown pattern for 144-byte nodes. The CPreset sits at offset 24 and goes through Destroy(Settings.CPreset*)
     /// before its node is freed.
     /// </summary>
     internal static unsafe void TreeErase(std.yv* self, std.aes* _Rootnode)
@@ -446,7 +446,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Same teardown pattern for 144-byte nodes. The CMacro at offset 24 goes through Destroy first.
+    /// Same teardown pattern for 144-byte nodes. The CMacro at offset 24 goes through Destroy(Settings.CMacro*) first.
     /// </summary>
     internal static unsafe void TreeErase(std.yy* self, std.aev* _Rootnode)
     {
@@ -481,7 +481,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// 592 bytes per node, matching what TreeErase frees for each line-input node.
+    /// 592 bytes per node, matching what TreeErase(std.zb*, std.aey*) frees for each line-input node.
     /// </summary>
     internal static unsafe void Deallocate(std.aqo* self, std.aey* _Ptr, uint _Count)
     {
@@ -519,7 +519,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Same teardown pattern for 592-byte nodes. The CLineInput at offset 24 goes through Destroy
+    /// Same teardown pattern for 592-byte nodes. The CLineInput at offset 24 goes through Destroy(Settings.CLineInput*)
     /// first.
     /// </summary>
     internal static unsafe void TreeErase(std.zb* self, std.aey* _Rootnode)
@@ -590,7 +590,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Same teardown pattern for 136-byte nodes, with EntryFree applied to the payload at offset 16.
+    /// Same teardown pattern for 136-byte nodes, with EntryFree(std.zd*, uint) applied to the payload at offset 16.
     /// </summary>
     internal static unsafe void TreeErase(std.ze* self, std.afb* _Rootnode)
     {
@@ -660,7 +660,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Same teardown pattern for 184-byte nodes, with EntryFree applied to the payload at offset 16.
+    /// Same teardown pattern for 184-byte nodes, with EntryFree(std.zg*, uint) applied to the payload at offset 16.
     /// </summary>
     internal static unsafe void TreeErase(std.zh* self, std.afe* _Rootnode)
     {
@@ -695,7 +695,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Runs Construct on the same object viewed as apx, then returns self unchanged so the call can be
+    /// Runs Construct(std.apx*) on the same object viewed as apx, then returns self unchanged so the call can be
     /// chained.
     /// </summary>
     internal static unsafe std.tw* Construct(std.tw* self)
@@ -738,7 +738,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Releases _Count nodes of 24 bytes each. TreeErase frees single nodes with the same size.
+    /// Releases _Count nodes of 24 bytes each. TreeErase(std.zl*, std.amm*) frees single nodes with the same size.
     /// </summary>
     internal static unsafe void Deallocate(std.aqt* self, std.amm* _Ptr, uint _Count)
     {
@@ -819,7 +819,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// The 64-byte size must match Allocate, which allocates these nodes.
+    /// The 64-byte size must match Allocate(std.amp*, uint), which allocates these nodes.
     /// </summary>
     internal static unsafe void Deallocate(std.aqu* self, std.afm* _Ptr, uint _Count)
     {
@@ -842,7 +842,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// The 48-byte size must match Allocate, which allocates these nodes.
+    /// The 48-byte size must match Allocate(std.ams*, uint), which allocates these nodes.
     /// </summary>
     internal static unsafe void Deallocate(std.aqv* self, std.afq* _Ptr, uint _Count)
     {
@@ -893,8 +893,8 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// A fixed bound that never reads _Al. 1073741823 is 2^30 − 1, half of the 2^31 − 1 used by AllocatorMaxSize
-    /// and AllocatorMaxSize.
+    /// A fixed bound that never reads _Al. 1073741823 is 2^30 − 1, half of the 2^31 − 1 used by AllocatorMaxSize(std.any*)
+    /// and AllocatorMaxSize(std.ann*).
     /// </summary>
     internal static unsafe uint AllocatorMaxSize(std.anz* _Al)
     {
@@ -947,7 +947,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Same as Construct: only the node address is stored in the first word, and _Plist is ignored.
+    /// Same as Construct(std.tw*, std.amm*, std.apn*): only the node address is stored in the first word, and _Plist is ignored.
     /// </summary>
     internal static unsafe std.apw* Construct(std.apw* self, std.adg* _Pnode, std.akj* _Plist)
     {
@@ -1204,7 +1204,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// NodeIsNil reads offset 13 and NodeColor reads offset 12 of amm nodes, matching IsNil and Color.
+    /// NodeIsNil reads offset 13 and NodeColor(std.amm*) reads offset 12 of amm nodes, matching IsNil(std.amm*) and Color(std.amm*).
     /// </summary>
     internal static unsafe sbyte* NodeIsNil(std.amm* _Pnode)
     {
@@ -1228,7 +1228,7 @@ internal partial class Module1
 
     /// <summary>
     /// The allocation sizes below must stay equal to the sizes their nodes are freed with: 64 here
-    /// matches Deallocate, and 48 in Allocate matches Deallocate.
+    /// matches Deallocate(std.aqu*, std.afm*, uint), and 48 in Allocate(std.ams*, uint) matches Deallocate(std.aqv*, std.afq*, uint).
     /// </summary>
     internal static unsafe std.afm* Allocate(std.amp* self, uint _Count)
     {
@@ -1251,7 +1251,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// 44 bytes per node, the same size Allocate requests for its node type.
+    /// 44 bytes per node, the same size Allocate(std.ani*, uint) requests for its node type.
     /// </summary>
     internal static unsafe std.afy* Allocate(std.amz* self, uint _Count)
     {
@@ -1310,7 +1310,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Returns the same constant as AllocatorMaxSize for the same argument type, and never reads self.
+    /// Returns the same constant as AllocatorMaxSize(std.ann*) for the same argument type, and never reads self.
     /// </summary>
     internal static unsafe uint MaxSize(std.ann* self)
     {
@@ -1323,7 +1323,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// The same 2^30 − 1 bound as AllocatorMaxSize. MaxSize below matches AllocatorMaxSize in the same way.
+    /// The same 2^30 − 1 bound as AllocatorMaxSize(std.anz*). MaxSize(std.aoa*) below matches AllocatorMaxSize(std.aoa*) in the same way.
     /// </summary>
     internal static unsafe uint MaxSize(std.anz* self)
     {
@@ -1336,7 +1336,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Same 11824-byte request as Allocate but for an aoe owner. The overflow point is the same, at
+    /// Same 11824-byte request as Allocate(std.aix*, uint) but for an aoe owner. The overflow point is the same, at
     /// _Count of 363242.
     /// </summary>
     internal static unsafe std.abq* Allocate(std.aoe* self, uint _Count)
@@ -1551,7 +1551,7 @@ internal partial class Module1
 
     /// <summary>
     /// A unit's destructor, through which every model is released: each block's strings, vectors,
-    /// maps and lists give back what they hold, at the offsets the unit copy CopyUnit uses. The unit's
+    /// maps and lists give back what they hold, at the offsets the unit copy CopyUnit(Settings.CUnit*, Settings.CUnit*) uses. The unit's
     /// own storage stays.
     /// </summary>
     internal static unsafe void Destroy(Settings.CUnit* unit)

@@ -53,7 +53,7 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Uses the same construct-or-release pattern as Construct. Here the whole zo copy is done by CopyConstruct.
+	/// Uses the same construct-or-release pattern as Construct(std.ans*, std.aas*, std.aas*). Here the whole zo copy is done by CopyConstruct(std.zo*, std.zo*).
 	/// </summary>
 	internal static unsafe void Construct(aqu* allocator, zo* _Ptr, zo* source)
 	{
@@ -125,7 +125,7 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Assignment for zw. It has the same layout as Construct (a 16-bit key, then CSysConfigValues at
+	/// Assignment for zw. It has the same layout as Construct(std.apq*, std.zw*, std.zw*) (a 16-bit key, then CSysConfigValues at
 	/// offset 8) but no rollback.
 	/// </summary>
 	[SpecialName]
@@ -183,7 +183,7 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Same piecewise build as PiecewiseConstruct. The index-pack arguments only select this overload.
+	/// Same piecewise build as PiecewiseConstruct(std.zw*, std.piecewise_construct_t, std.aua*, std.es*). The index-pack arguments only select this overload.
 	/// </summary>
 	internal static unsafe zw* PiecewiseConstruct(zw* target, aua* _Val1, es* _Val2, uv firstIndices, uu secondIndices)
 	{
@@ -199,7 +199,7 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Both words are zeroed before BuyHeadNode runs, so BuyHeadNode, which receives the object itself, sees a
+	/// Both words are zeroed before BuyHeadNode(std.afo*) runs, so BuyHeadNode(std.afo*), which receives the object itself, sees a
 	/// zeroed object. Its result then replaces the first word.
 	/// </summary>
 	internal static unsafe afo* Construct(afo* target, afp* _Parg, amp* _Al)
@@ -323,7 +323,7 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// The same type code is written at three offsets. SetTypeId writes these same three offsets, plus
+	/// The same type code is written at three offsets. SetTypeId(Settings.CUnit*, fw.ETypeId) writes these same three offsets, plus
 	/// four more, on a CUnit.
 	/// </summary>
 	internal static unsafe void SetTypeId(CGPIO* gpio, ETypeId TypeId)
@@ -334,7 +334,7 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Offset 11792 is the field that CopyUnit copies raw at the end. After a unit copy, the target
+	/// Offset 11792 is the field that CopyUnit(Settings.CUnit*, Settings.CUnit*) copies raw at the end. After a unit copy, the target
 	/// carries the source's code there.
 	/// </summary>
 	internal static unsafe void SetTypeId(CUnit* unit, ETypeId TypeId)
@@ -349,7 +349,7 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Each of these wrappers passes its class's fixed type code to Construct.
+	/// Each of these wrappers passes its class's fixed type code to Construct(Settings.CUnit*, fw.ETypeId).
 	/// </summary>
 	internal static unsafe CUnit_840T* Construct(CUnit_840T* unit)
 	{
@@ -430,7 +430,7 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Every model-specific copy below delegates to CopyUnit. None of them adds fields of its own.
+	/// Every model-specific copy below delegates to CopyUnit(Settings.CUnit*, Settings.CUnit*). None of them adds fields of its own.
 	/// </summary>
 	internal static unsafe CUnit_840T* CopyUnit(CUnit_840T* target, CUnit_840T* source)
 	{
@@ -1044,7 +1044,7 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Same default pattern as above, but BuyNode is given two extra zero arguments.
+	/// Same default pattern as above, but BuyNode(std.adt*, int, int) is given two extra zero arguments.
 	/// </summary>
 	internal static unsafe rz* Construct(rz* target)
 	{
@@ -1066,7 +1066,7 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Identical to ElementAt.
+	/// Identical to ElementAt(std.vf*, uint).
 	/// </summary>
 	internal static unsafe zn* ConstElementAt(vf* items, uint _Pos)
 	{
@@ -1075,7 +1075,7 @@ internal partial class Module1
 
 	/// <summary>
 	/// Indexes 16-byte _sBinCmd1 entries, for example _Pos 5 gives offset 80. One 400-byte record
-	/// from ElementAt is exactly 25 of these entries.
+	/// from ElementAt(std.vf*, uint) is exactly 25 of these entries.
 	/// </summary>
 	internal static unsafe _sBinCmd1* ElementAt(zn* items, uint _Pos)
 	{
@@ -1143,7 +1143,7 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Forwards to InsertN and returns result so the call can be chained.
+	/// Forwards to InsertN(std.rs*, std.axo*, std.axk, uint, ushort*) and returns result so the call can be chained.
 	/// </summary>
 	internal static unsafe axo* Insert(rs* container, axo* result, axk _Where, uint _Count, ushort* _Val)
 	{
@@ -1161,7 +1161,7 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Forwards to InsertN and returns result, like Insert.
+	/// Forwards to InsertN(std.rq*, std.axq*, std.um, uint, uint*) and returns result, like Insert(std.rs*, std.axo*, std.axk, uint, ushort*).
 	/// </summary>
 	internal static unsafe axq* Insert(rq* container, axq* result, um _Where, uint _Count, uint* _Val)
 	{
@@ -1170,8 +1170,8 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// A unit's constructor: every block in place and empty at the offsets CopyUnit copies, its maps and
-	/// lists with their heads, then its type code stamped through SetTypeId.
+	/// A unit's constructor: every block in place and empty at the offsets CopyUnit(Settings.CUnit*, Settings.CUnit*) copies, its maps and
+	/// lists with their heads, then its type code stamped through SetTypeId(Settings.CUnit*, fw.ETypeId).
 	/// </summary>
 	internal static unsafe void Construct(CUnit* unit, ETypeId TypeId)
 	{
@@ -1202,7 +1202,7 @@ internal partial class Module1
 
 	/// <summary>
 	/// The GPIO block's copy: its values and the 2 × 25 commands of its GPIO commands at 912 byte
-	/// for byte, their list of strings at 1760 through Assign.
+	/// for byte, their list of strings at 1760 through Assign(std.rp*, std.rp*).
 	/// </summary>
 	internal static unsafe void CopyGpio(CGPIO* target, CGPIO* source)
 	{

@@ -66,7 +66,7 @@ internal partial class Module1
 
 	internal static unsafe std.arx* LowerBound(std.se* map, std.arx* result, short* _Keyval)
 	{
-		// LowerBound writes into the caller's result storage, and the same pointer is returned so the
+		// LowerBound(std.zv*, std.afx*, short*) writes into the caller's result storage, and the same pointer is returned so the
 		// call can be used inline. The caller owns that storage.
 		LowerBound((std.zv*)map, (std.afx*)result, _Keyval);
 		return result;
@@ -316,7 +316,7 @@ internal partial class Module1
 		return _Val;
 	}
 	/// <summary>
-	/// Releases only the unit held inside the node, handing it to Destroy through its CUnit base. The
+	/// Releases only the unit held inside the node, handing it to Destroy(Settings.CUnit*) through its CUnit base. The
 	/// node's own storage is not released here, and the allocator is not read.
 	/// </summary>
 	internal static unsafe void DestroyUnit(std.aix* allocator, std.vw* _Ptr)
@@ -557,7 +557,7 @@ internal partial class Module1
 
 	internal static unsafe Settings.CMatrixElement* CopyElements(Settings.CMatrixElement* _First, Settings.CMatrixElement* _Last, Settings.CMatrixElement* _Dest)
 	{
-		// Returns whatever CopyMemmove returns, without changing it.
+		// Returns whatever CopyMemmove(Settings.CMatrixElement*, Settings.CMatrixElement*, Settings.CMatrixElement*) returns, without changing it.
 		return CopyMemmove(_First, _Last, _Dest);
 	}
 	/// <summary>
@@ -568,7 +568,7 @@ internal partial class Module1
 	}
 	internal static unsafe Settings.CMatrixElement* CopyElementsUnchecked(Settings.CMatrixElement* _First, Settings.CMatrixElement* _Last, Settings.CMatrixElement* _Dest)
 	{
-		// The tag is an empty marker whose only job is to choose which CopyElementsUnchecked overload runs.
+		// The tag is an empty marker whose only job is to choose which CopyElementsUnchecked(Settings.CMatrixElement*, Settings.CMatrixElement*, Settings.CMatrixElement*, std._General_ptr_iterator_tag) overload runs.
 		var _Ptr_iterator_tag = new std._General_ptr_iterator_tag();
 		return CopyElementsUnchecked(_First, _Last, _Dest, _Ptr_iterator_tag);
 	}
