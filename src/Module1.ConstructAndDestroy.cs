@@ -687,7 +687,7 @@ internal partial class Module1
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe System.Boolean IsEqual(std.ii* a, std.ii* _Right)
     {
-        return (System.Byte)(*((System.Int32*)a) == *((System.Int32*)_Right) ? 1 : 0) != 0;
+        return *((System.Int32*)a) == *((System.Int32*)_Right);
     }
     /// <summary>
     /// Signed difference of the first words. The result is meaningful only when both hold values
@@ -793,7 +793,7 @@ internal partial class Module1
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe System.Boolean IsEqual(std.ej* _Left, System.SByte* _Right)
     {
-        return (System.Byte)(Module1.Compare(_Left, _Right) == 0 ? 1 : 0) != 0;
+        return Compare(_Left, _Right) == 0;
     }
     internal static unsafe Settings.CMatrixElement* kzr(Settings.CMatrixElement* _Src)
     {

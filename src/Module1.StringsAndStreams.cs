@@ -3,9 +3,9 @@ using System.Runtime.InteropServices;
 
 internal partial class Module1
 {
-    internal static unsafe uint BytePosition(vt.CVSimpleStream* a) => (uint)*(int*)((nint)(nint)a + 16);
+    internal static unsafe uint BytePosition(vt.CVSimpleStream* a) => (uint)*(int*)((nint)a + 16);
 
-    internal static unsafe uint BitPosition(vt.CVSimpleStream* a) => (uint)*(int*)((nint)(nint)a + 20);
+    internal static unsafe uint BitPosition(vt.CVSimpleStream* a) => (uint)*(int*)((nint)a + 20);
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool AlignToByte(vt.CVSimpleStream* a)
@@ -14,10 +14,10 @@ internal partial class Module1
             return false;
         // Example: bit position 35 with byte position 4 gives remainder 3, so the byte position
         // becomes 5 and the bit position 40. An aligned position such as 40 stays 40.
-        int num = *(int*)((nint)(nint)a + 20) & 7;
+        int num = *(int*)((nint)a + 20) & 7;
         if (num != 0)
-            *(int*)((nint)(nint)a + 16) = *(int*)((nint)(nint)a + 16) + 1;
-        *(int*)((nint)(nint)a + 20) = *(int*)((nint)(nint)a + 16) << 3;
+            *(int*)((nint)a + 16) = *(int*)((nint)a + 16) + 1;
+        *(int*)((nint)a + 20) = *(int*)((nint)a + 16) << 3;
         return true;
     }
 
@@ -28,14 +28,14 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool SetByteCountFromBits(vt.CVSimpleStream* a)
     {
-        *(int*)((nint)(nint)a + 8) = *(int*)((nint)(nint)a + 20) + 7 >>> 3;
+        *(int*)((nint)a + 8) = *(int*)((nint)a + 20) + 7 >>> 3;
         return true;
     }
 
     /// <summary>
     /// Moves the byte position at +16 back to the byte count last stored at +8 by SetByteCountFromBits.
     /// </summary>
-    internal static unsafe void SeekToByteCount(vt.CVSimpleStream* a) => *(int*)((nint)(nint)a + 16) = *(int*)((nint)(nint)a + 8);
+    internal static unsafe void SeekToByteCount(vt.CVSimpleStream* a) => *(int*)((nint)a + 16) = *(int*)((nint)a + 8);
 
     /// <summary>
     /// Returns the plain sum of all DataSize bytes, for example {1, 2, 3} gives 6. A zero size
@@ -56,18 +56,18 @@ internal partial class Module1
             uint num5 = DataSize - 1U;
             do
             {
-                num3 = *(byte*)((int)num4 + (nint)(nint)Data + 1 - 1) + num3;
-                num2 = *(byte*)((nint)(nint)Data + 1 + (int)num4) + num2;
+                num3 = *(byte*)((int)num4 + (nint)Data + 1 - 1) + num3;
+                num2 = *(byte*)((nint)Data + 1 + (int)num4) + num2;
                 num4 += 2U;
             }
             while (num4 < num5);
         }
         if (num4 < DataSize)
-            num1 = (uint) * (byte*)((int)num4 + (nint)(nint)Data);
+            num1 = (uint) * (byte*)((int)num4 + (nint)Data);
         return num2 + num3 + num1;
     }
 
-    internal static unsafe uint Size(std.ej* a) => (uint)*(int*)((nint)(nint)a + 16);
+    internal static unsafe uint Size(std.ej* a) => (uint)*(int*)((nint)a + 16);
 
     /// <summary>
     /// Writes the end position, which is start plus the size at +16; Begin writes the start.
@@ -77,18 +77,18 @@ internal partial class Module1
         std.cv* cvPtr1;
         // A value of 16 or more at +20 means the data is behind the pointer stored at +0.
         // Otherwise it lies inline from +0 itself.
-        if (16U <= *(uint*)((nint)(nint)a + 20))
+        if (16U <= *(uint*)((nint)a + 20))
             cvPtr1 = (std.cv*)(*(int*)(nint)a);
         else
             cvPtr1 = (std.cv*)a;
-        *(int*)(nint)b = (int)*(int*)((nint)(nint)a + 16) + (int)cvPtr1;
+        *(int*)(nint)b = (int)*(int*)((nint)a + 16) + (int)cvPtr1;
         return b;
     }
 
     internal static unsafe std.cv* Begin(std.ej* a, std.cv* b)
     {
         std.cv* cvPtr;
-        if (16U <= *(uint*)((nint)(nint)a + 20))
+        if (16U <= *(uint*)((nint)a + 20))
             cvPtr = (std.cv*)(*(int*)(nint)a);
         else
             cvPtr = (std.cv*)a;
@@ -136,10 +136,10 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void MoveContents(std.ej* a, std.ej* _Right)
     {
-        if (*(uint*)((nint)(nint)_Right + 20) < 16U)
+        if (*(uint*)((nint)_Right + 20) < 16U)
         {
             uint num;
-            if ((num = (uint)*(int*)((nint)(nint)_Right + 16) + 1U) > 0U)
+            if ((num = (uint)*(int*)((nint)_Right + 16) + 1U) > 0U)
                 Module1.memmove(a, _Right, num);
         }
         else
@@ -148,8 +148,8 @@ internal partial class Module1
                 *(int*)(nint)a = *(int*)(nint)_Right;
             *(int*)(nint)_Right = 0;
         }
-        *(int*)((nint)(nint)a + 16) = *(int*)((nint)(nint)_Right + 16);
-        *(int*)((nint)(nint)a + 20) = *(int*)((nint)(nint)_Right + 20);
+        *(int*)((nint)a + 16) = *(int*)((nint)_Right + 16);
+        *(int*)((nint)a + 20) = *(int*)((nint)_Right + 20);
         Module1.Tidy((std.fa*)_Right, false, 0U);
     }
 
@@ -166,7 +166,7 @@ internal partial class Module1
     {
         if (_Ptr != null)
         {
-            uint num = *(uint*)((nint)(nint)a + 20);
+            uint num = *(uint*)((nint)a + 20);
             sbyte* numPtr1;
             if (16U <= num)
                 numPtr1 = (sbyte*)(*(int*)(nint)a);
@@ -175,7 +175,7 @@ internal partial class Module1
             if ((nuint)(nint)_Ptr >= (nuint)(nint)numPtr1)
             {
                 sbyte* numPtr2 = 16U > num ? (sbyte*)a : (sbyte*)(*(int*)(nint)a);
-                if ((nuint)((nint)numPtr2 + *(int*)((nint)(nint)a + 16)) > (nuint)(nint)_Ptr)
+                if ((nuint)((nint)numPtr2 + *(int*)((nint)a + 16)) > (nuint)(nint)_Ptr)
                     return true;
             }
         }
@@ -185,7 +185,7 @@ internal partial class Module1
     internal static unsafe std.ic* Construct(std.ic* a) => a;
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsEqual(std.cx* a, std.cx* _Right) => (*(int*)(nint)a == *(int*)(nint)_Right ? 1 : 0) != 0;
+    internal static unsafe bool IsEqual(std.cx* a, std.cx* _Right) => *(int*)a == *(int*)_Right;
 
     internal static unsafe void fkz(std.cx* a, std.cx* A_0)
     {
@@ -259,7 +259,7 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool CharsEqual(sbyte* _Left, sbyte* _Right) => ((int)*_Left == (int)*_Right ? 1 : 0) != 0;
+    internal static unsafe bool CharsEqual(sbyte* _Left, sbyte* _Right) => *_Left == *_Right;
 
     internal static unsafe sbyte ToChar(int* _Meta) => (sbyte)*_Meta;
 
@@ -269,7 +269,7 @@ internal partial class Module1
     internal static unsafe int ToInt(sbyte* _Ch) => (int)(byte)*_Ch;
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IntsEqual(int* _Left, int* _Right) => (*_Left == *_Right ? 1 : 0) != 0;
+    internal static unsafe bool IntsEqual(int* _Left, int* _Right) => *_Left == *_Right;
 
     /// <summary>
     /// Maps -1 to 0, so a result that is not -1 never looks like the -1 returned by Eof.
@@ -296,7 +296,7 @@ internal partial class Module1
 
     internal static unsafe void DestroyMemberBuffer(std.ez* a)
     {
-        std.ez* a1 = (std.ez*)((nint)(nint)a + 104);
+        std.ez* a1 = (std.ez*)((nint)a + 104);
         Module1.Destroy(a1);
         Module1.Destroy((std.gz*)a1);
     }
@@ -329,7 +329,7 @@ internal partial class Module1
     internal static unsafe byte UnicodeToCodePage(sbyte* PPtr)
     {
         byte num1 = (byte)*PPtr;
-        byte num2 = (byte)*(sbyte*)((nint)(nint)PPtr + 1);
+        byte num2 = (byte)*(sbyte*)((nint)PPtr + 1);
         if (num2 == (byte)0)
             return num1;
         bool useLowTable;
@@ -527,7 +527,7 @@ internal partial class Module1
                 break;
         }
         *(byte*)PPtr = num1;
-        *(byte*)((nint)(nint)PPtr + 1) = num2;
+        *(byte*)((nint)PPtr + 1) = num2;
     }
 
     /// <summary>
@@ -601,32 +601,32 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsEmpty(std.fa* a) => (*(int*)((nint)(nint)a + 16) == 0 ? 1 : 0) != 0;
+    internal static unsafe bool IsEmpty(std.fa* a) => *(int*)((nint)a + 16) == 0;
 
-    internal static unsafe uint Size(std.fa* a) => (uint)*(int*)((nint)(nint)a + 16);
+    internal static unsafe uint Size(std.fa* a) => (uint)*(int*)((nint)a + 16);
 
     internal static unsafe std.fz* Construct(std.fz* a) => a;
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsEmpty(std.fb* a) => (*(int*)((nint)(nint)a + 16) == 0 ? 1 : 0) != 0;
+    internal static unsafe bool IsEmpty(std.fb* a) => *(int*)((nint)a + 16) == 0;
 
-    internal static unsafe uint Size(std.fb* a) => (uint)*(int*)((nint)(nint)a + 16);
+    internal static unsafe uint Size(std.fb* a) => (uint)*(int*)((nint)a + 16);
 
     internal static unsafe std.cx* End(std.ej* a, std.cx* b)
     {
         std.cx* cxPtr1;
-        if (16U <= *(uint*)((nint)(nint)a + 20))
+        if (16U <= *(uint*)((nint)a + 20))
             cxPtr1 = (std.cx*)(*(int*)(nint)a);
         else
             cxPtr1 = (std.cx*)a;
-        *(int*)(nint)b = (int)*(int*)((nint)(nint)a + 16) + (int)cxPtr1;
+        *(int*)(nint)b = (int)*(int*)((nint)a + 16) + (int)cxPtr1;
         return b;
     }
 
     internal static unsafe std.cx* Begin(std.ej* a, std.cx* b)
     {
         std.cx* cxPtr;
-        if (16U <= *(uint*)((nint)(nint)a + 20))
+        if (16U <= *(uint*)((nint)a + 20))
             cxPtr = (std.cx*)(*(int*)(nint)a);
         else
             cxPtr = (std.cx*)a;
@@ -646,11 +646,11 @@ internal partial class Module1
             return (int)(byte)*Module1.GetAreaNext((std.gy*)a);
         // Flag 4 at +60 blocks reading. Otherwise the readable end can grow to the mark at +56,
         // after that mark has been raised to PutAreaNext if it lagged behind.
-        if ((*(int*)((nint)(nint)a + 60) & 4) == 0 && Module1.PutAreaNext((std.gy*)a) != null && ((nuint)(nint)Module1.GetAreaNext((std.gy*)a) < (nuint)(nint)Module1.PutAreaNext((std.gy*)a) || (nuint)(nint)Module1.GetAreaNext((std.gy*)a) < *(uint*)((nint)(nint)a + 56)))
+        if ((*(int*)((nint)a + 60) & 4) == 0 && Module1.PutAreaNext((std.gy*)a) != null && ((nuint)(nint)Module1.GetAreaNext((std.gy*)a) < (nuint)(nint)Module1.PutAreaNext((std.gy*)a) || (nuint)(nint)Module1.GetAreaNext((std.gy*)a) < *(uint*)((nint)a + 56)))
         {
-            if (*(uint*)((nint)(nint)a + 56) < (nuint)(nint)Module1.PutAreaNext((std.gy*)a))
-                *(int*)((nint)(nint)a + 56) = (int)Module1.PutAreaNext((std.gy*)a);
-            Module1.SetGetArea((std.gy*)a, Module1.GetAreaFirst((std.gy*)a), Module1.GetAreaNext((std.gy*)a), (sbyte*)(*(int*)((nint)(nint)a + 56)));
+            if (*(uint*)((nint)a + 56) < (nuint)(nint)Module1.PutAreaNext((std.gy*)a))
+                *(int*)((nint)a + 56) = (int)Module1.PutAreaNext((std.gy*)a);
+            Module1.SetGetArea((std.gy*)a, Module1.GetAreaFirst((std.gy*)a), Module1.GetAreaNext((std.gy*)a), (sbyte*)(*(int*)((nint)a + 56)));
             return (int)(byte)*Module1.GetAreaNext((std.gy*)a);
         }
         return -1;
@@ -664,7 +664,7 @@ internal partial class Module1
     {
         if (Module1.GetAreaNext((std.gy*)a) != null && (nuint)(nint)Module1.GetAreaNext((std.gy*)a) > (nuint)(nint)Module1.GetAreaFirst((std.gy*)a))
         {
-            if (-1 != _Meta && (int)(sbyte)_Meta != (int)*((sbyte*)(nint)Module1.GetAreaNext((std.gy*)a) - 1) && (*(int*)((nint)(nint)a + 60) & 2) != 0)
+            if (-1 != _Meta && (int)(sbyte)_Meta != (int)*((sbyte*)(nint)Module1.GetAreaNext((std.gy*)a) - 1) && (*(int*)((nint)a + 60) & 2) != 0)
                 return -1;
             Module1.AdvanceGetNext((std.gy*)a, -1);
             if (-1 != _Meta)
@@ -694,7 +694,7 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe uint* SizeField(std.hf* a) => (uint*)((nint)(nint)a + 16);
+    internal static unsafe uint* SizeField(std.hf* a) => (uint*)((nint)a + 16);
 
     internal static unsafe std.hp* ToBase(std.hf* a) => (std.hp*)a;
 
@@ -708,7 +708,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void Tidy(std.fa* a, [MarshalAs(UnmanagedType.U1)] bool _Built, uint _Newsize)
     {
-        if (_Built && 16U <= *(uint*)((nint)(nint)a + 20))
+        if (_Built && 16U <= *(uint*)((nint)a + 20))
         {
             byte* numPtr1 = (byte*)(*(int*)(nint)a);
             // This copy reads from the block, so it has to run before DeallocateRaw frees it.
@@ -719,17 +719,17 @@ internal partial class Module1
                 int num1 = (int)((nint)a - (nint)numPtr1);
                 do
                 {
-                    *(sbyte*)(num1 + (nint)(nint)numPtr2) = (sbyte)*(byte*)(nint)numPtr2;
+                    *(sbyte*)(num1 + (nint)numPtr2) = (sbyte)*(byte*)(nint)numPtr2;
                     --num;
                     ++numPtr2;
                 }
                 while (num > 0U);
             }
-            Module1.DeallocateRaw(numPtr1, *(uint*)((nint)(nint)a + 20) + 1U, 1U);
+            Module1.DeallocateRaw(numPtr1, *(uint*)((nint)a + 20) + 1U, 1U);
         }
-        *(int*)((nint)(nint)a + 20) = 15;
-        *(int*)((nint)(nint)a + 16) = (int)_Newsize;
-        *(sbyte*)((nint)(int)_Newsize + (nint)(nint)a) = (sbyte)0;
+        *(int*)((nint)a + 20) = 15;
+        *(int*)((nint)a + 16) = (int)_Newsize;
+        *(sbyte*)((nint)(int)_Newsize + (nint)a) = (sbyte)0;
     }
 
     internal static unsafe std.fz* GetAllocator(std.fa* a, std.fz* b) => b;
@@ -740,9 +740,9 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void MoveContents(std.fa* a, std.fa* _Right)
     {
-        if (*(uint*)((nint)(nint)_Right + 20) < 16U)
+        if (*(uint*)((nint)_Right + 20) < 16U)
         {
-            Module1.MoveChars((byte*)a, (byte*)_Right, (uint)*(int*)((nint)(nint)_Right + 16) + 1U);
+            Module1.MoveChars((byte*)a, (byte*)_Right, (uint)*(int*)((nint)_Right + 16) + 1U);
         }
         else
         {
@@ -752,13 +752,13 @@ internal partial class Module1
                 *(int*)(nint)a = *(int*)(nint)_Right;
             *(int*)(nint)_Right = 0;
         }
-        *(int*)((nint)(nint)a + 16) = *(int*)((nint)(nint)_Right + 16);
-        *(int*)((nint)(nint)a + 20) = *(int*)((nint)(nint)_Right + 20);
+        *(int*)((nint)a + 16) = *(int*)((nint)_Right + 16);
+        *(int*)((nint)a + 20) = *(int*)((nint)_Right + 20);
         Module1.Tidy(_Right, false, 0U);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsOk(std.gw.sentry* a) => (int)*(sbyte*)((nint)(nint)a + 4) != 0;
+    internal static unsafe bool IsOk(std.gw.sentry* a) => (int)*(sbyte*)((nint)a + 4) != 0;
 
     internal static unsafe sbyte* ptm(std.hz* a, sbyte* _Val) => _Val;
 
@@ -786,7 +786,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void Tidy(std.gu* a)
     {
-        if ((*(int*)((nint)(nint)a + 60) & 1) != 0)
+        if ((*(int*)((nint)a + 60) & 1) != 0)
         {
             sbyte* numPtr1 = Module1.PutAreaNext((std.gy*)a) != null ? Module1.PutAreaEnd((std.gy*)a) : Module1.GetAreaEnd((std.gy*)a);
             uint num = (uint)((int)numPtr1 - (int)Module1.GetAreaFirst((std.gy*)a));
@@ -794,8 +794,8 @@ internal partial class Module1
         }
         Module1.SetGetArea((std.gy*)a, (sbyte*)0, (sbyte*)0, (sbyte*)0);
         Module1.SetPutArea((std.gy*)a, (sbyte*)null, (sbyte*)null);
-        *(int*)((nint)(nint)a + 56) = 0;
-        *(int*)((nint)(nint)a + 60) &= -2;
+        *(int*)((nint)a + 56) = 0;
+        *(int*)((nint)a + 60) &= -2;
     }
 
     internal static unsafe sbyte* foj(sbyte* _Val) => _Val;
@@ -866,9 +866,9 @@ internal partial class Module1
 
     internal static unsafe void Deallocate(std.hv* a, byte* _Ptr, uint _Count) => Module1.DeallocateRaw(_Ptr, _Count, 1U);
 
-    internal static unsafe uint* CapacityField(std.hf* a) => (uint*)((nint)(nint)a + 20);
+    internal static unsafe uint* CapacityField(std.hf* a) => (uint*)((nint)a + 20);
 
-    internal static unsafe uint* ptp(std.hf* a) => (uint*)((nint)(nint)a + 16);
+    internal static unsafe uint* ptp(std.hf* a) => (uint*)((nint)a + 16);
 
     internal static unsafe std.hp._Bxty* GetBuffer(std.hf* a) => (std.hp._Bxty*)a;
 
@@ -886,15 +886,15 @@ internal partial class Module1
     {
         if (_Count == 1U)
         {
-            std.fb* numPtr = 8U <= *(uint*)((nint)(nint)a + 20) ? (std.fb*)(*(int*)(nint)a) : (std.fb*)a;
+            std.fb* numPtr = 8U <= *(uint*)((nint)a + 20) ? (std.fb*)(*(int*)(nint)a) : (std.fb*)a;
             uint num = _Off * 2U;
-            *(char*)((int)num + (nint)(nint)numPtr) = _Ch;
+            *(char*)((int)num + (nint)numPtr) = _Ch;
         }
         else
         {
-            std.fb* numPtr1 = 8U <= *(uint*)((nint)(nint)a + 20) ? (std.fb*)(*(int*)(nint)a) : (std.fb*)a;
+            std.fb* numPtr1 = 8U <= *(uint*)((nint)a + 20) ? (std.fb*)(*(int*)(nint)a) : (std.fb*)a;
             uint num1 = _Count;
-            char* chPtr = (char*)((int)(_Off * 2U) + (nint)(nint)numPtr1);
+            char* chPtr = (char*)((int)(_Off * 2U) + (nint)numPtr1);
             if (0U >= _Count)
                 return;
             do
@@ -939,7 +939,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe uint ClampCount(std.fa* a, uint _Off, uint _Size)
     {
-        uint num = (uint)*(int*)((nint)(nint)a + 16) - _Off;
+        uint num = (uint)*(int*)((nint)a + 16) - _Off;
         return _Size > num ? num : _Size;
     }
 

@@ -58,10 +58,8 @@ internal partial class Module1
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	internal static unsafe bool NotEquals(std.ej* _Left, sbyte* _Right)
 	{
-		// Returns true when Compare gives a nonzero result. For example, if Compare returns 0, the inner
-		// test yields 1 and the outer test turns that into 0, so the result is false. Any nonzero
-		// Compare result yields true.
-		return (byte)((byte)(Compare(_Left, _Right) == 0 ? 1 : 0) == 0 ? 1 : 0) != 0;
+		// True when Compare gives a nonzero result.
+		return Compare(_Left, _Right) != 0;
 	}
 
 	internal static unsafe std.arx* LowerBound(std.se* map, std.arx* result, short* _Keyval)
