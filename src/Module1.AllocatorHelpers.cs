@@ -1,4 +1,3 @@
-using System.Runtime.InteropServices;
 using std;
 
 internal partial class Module1
@@ -6,7 +5,6 @@ internal partial class Module1
 	/// <summary>
 	/// Reports true for any pair. Neither pointer is read, so null arguments are accepted.
 	/// </summary>
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static bool AllocatorsEqual(anc* _Left, anc* _Right)
 	{
 		return true;
@@ -41,7 +39,6 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static bool AllocatorsEqual(agw* _Left, agw* _Right)
 	{
 		return true;
@@ -56,7 +53,6 @@ internal partial class Module1
 	{
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static bool AllocatorsEqual(ahb* _Left, ahb* _Right)
 	{
 		return true;
@@ -1297,7 +1293,6 @@ internal partial class Module1
 	/// Strict less-than on the key values. Equal keys return false both ways, which is how the tree
 	/// tells that two keys are equivalent.
 	/// </summary>
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static bool IsLess(agb* comparer, short* _Left, short* _Right)
 	{
 		return *_Left < *_Right;
@@ -1339,7 +1334,6 @@ internal partial class Module1
 	/// Same strict ordering for int keys. Swapping the arguments of an equal pair still yields
 	/// false.
 	/// </summary>
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static bool IsLess(agn* comparer, int* _Left, int* _Right)
 	{
 		return *_Left < *_Right;

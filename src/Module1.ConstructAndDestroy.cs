@@ -684,7 +684,6 @@ internal partial class Module1
     /// <summary>
     /// Reports equality only when the first 32-bit words match.
     /// </summary>
-    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe System.Boolean IsEqual(std.ii* a, std.ii* _Right)
     {
         return *((System.Int32*)a) == *((System.Int32*)_Right);
@@ -790,7 +789,6 @@ internal partial class Module1
             _First++;
         }
     }
-    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe System.Boolean IsEqual(std.ej* _Left, System.SByte* _Right)
     {
         return Compare(_Left, _Right) == 0;
@@ -818,7 +816,6 @@ internal partial class Module1
     {
         return _Arg;
     }
-    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe System.Boolean AllocatorsEqual(std.ahi* _Left, std.ahi* _Right)
     {
         return true;
@@ -862,7 +859,6 @@ internal partial class Module1
             *_Ptr = *a;
         }
     }
-    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe System.Boolean AllocatorsEqual(std.agr* _Left, std.agr* _Right)
     {
         return true;
@@ -924,7 +920,6 @@ internal partial class Module1
             *_Ptr = *a;
         }
     }
-    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe System.Boolean AllocatorsEqual(std.aft* _Left, std.aft* _Right)
     {
         return true;
@@ -972,7 +967,6 @@ internal partial class Module1
             *_Ptr = *a;
         }
     }
-    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe System.Boolean AllocatorsEqual(std.agg* _Left, std.agg* _Right)
     {
         return true;
@@ -1020,7 +1014,6 @@ internal partial class Module1
             *_Ptr = *a;
         }
     }
-    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe System.Boolean AllocatorsEqual(std.ago* _Left, std.ago* _Right)
     {
         return true;
@@ -1068,7 +1061,6 @@ internal partial class Module1
             *_Ptr = *a;
         }
     }
-    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe System.Boolean AllocatorsEqual(std.hv* _Left, std.hv* _Right)
     {
         return true;
@@ -1094,7 +1086,6 @@ internal partial class Module1
         Module1.memmove((void*)_Dest, (void*)_First, a);
         return (System.Byte*)((byte*)_Dest + a);
     }
-    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe System.Boolean AllocatorsEqual(std.hx* _Left, std.hx* _Right)
     {
         return true;

@@ -1,5 +1,4 @@
 using System;
-using System.Runtime.CompilerServices;
 
 internal partial class Module1
 {
@@ -233,7 +232,6 @@ internal partial class Module1
     /// is overwritten before the value is copied, and nothing is freed here. If the value copy
     /// throws, a is left holding the new key.
     /// </summary>
-    [SpecialName]
     internal static unsafe std.xk* Assign(std.xk* a, std.xk* A_0)
     {
         *(long*)a = *(long*)A_0;
@@ -245,7 +243,6 @@ internal partial class Module1
     /// Assign(std.xn*, std.xn*) through Assign(std.zg*, std.zg*) follow Assign(std.xk*, std.xk*) for each remaining part type. The class cast at offset 8 must be
     /// the value type of that entry, otherwise the wrong copy routine runs over the memory.
     /// </summary>
-    [SpecialName]
     internal static unsafe std.xn* Assign(std.xn* a, std.xn* A_0)
     {
         *(long*)a = *(long*)A_0;
@@ -253,7 +250,6 @@ internal partial class Module1
         return a;
     }
 
-    [SpecialName]
     internal static unsafe std.xq* Assign(std.xq* a, std.xq* A_0)
     {
         *(long*)a = *(long*)A_0;
@@ -261,7 +257,6 @@ internal partial class Module1
         return a;
     }
 
-    [SpecialName]
     internal static unsafe std.xt* Assign(std.xt* a, std.xt* A_0)
     {
         *(long*)a = *(long*)A_0;
@@ -269,7 +264,6 @@ internal partial class Module1
         return a;
     }
 
-    [SpecialName]
     internal static unsafe std.xw* Assign(std.xw* a, std.xw* A_0)
     {
         *(long*)a = *(long*)A_0;
@@ -277,7 +271,6 @@ internal partial class Module1
         return a;
     }
 
-    [SpecialName]
     internal static unsafe std.xz* Assign(std.xz* a, std.xz* A_0)
     {
         *(long*)a = *(long*)A_0;
@@ -285,7 +278,6 @@ internal partial class Module1
         return a;
     }
 
-    [SpecialName]
     internal static unsafe std.yc* Assign(std.yc* a, std.yc* A_0)
     {
         *(long*)a = *(long*)A_0;
@@ -293,7 +285,6 @@ internal partial class Module1
         return a;
     }
 
-    [SpecialName]
     internal static unsafe std.yf* Assign(std.yf* a, std.yf* A_0)
     {
         *(long*)a = *(long*)A_0;
@@ -301,7 +292,6 @@ internal partial class Module1
         return a;
     }
 
-    [SpecialName]
     internal static unsafe std.yi* Assign(std.yi* a, std.yi* A_0)
     {
         *(long*)a = *(long*)A_0;
@@ -309,7 +299,6 @@ internal partial class Module1
         return a;
     }
 
-    [SpecialName]
     internal static unsafe std.yl* Assign(std.yl* a, std.yl* A_0)
     {
         *(long*)a = *(long*)A_0;
@@ -317,7 +306,6 @@ internal partial class Module1
         return a;
     }
 
-    [SpecialName]
     internal static unsafe std.yo* Assign(std.yo* a, std.yo* A_0)
     {
         *(long*)a = *(long*)A_0;
@@ -325,7 +313,6 @@ internal partial class Module1
         return a;
     }
 
-    [SpecialName]
     internal static unsafe std.yr* Assign(std.yr* a, std.yr* A_0)
     {
         *(long*)a = *(long*)A_0;
@@ -333,7 +320,6 @@ internal partial class Module1
         return a;
     }
 
-    [SpecialName]
     internal static unsafe std.yu* Assign(std.yu* a, std.yu* A_0)
     {
         *(long*)a = *(long*)A_0;
@@ -341,7 +327,6 @@ internal partial class Module1
         return a;
     }
 
-    [SpecialName]
     internal static unsafe std.yx* Assign(std.yx* a, std.yx* A_0)
     {
         *(long*)a = *(long*)A_0;
@@ -349,7 +334,6 @@ internal partial class Module1
         return a;
     }
 
-    [SpecialName]
     internal static unsafe std.za* Assign(std.za* a, std.za* A_0)
     {
         *(long*)a = *(long*)A_0;
@@ -357,7 +341,6 @@ internal partial class Module1
         return a;
     }
 
-    [SpecialName]
     internal static unsafe std.zd* Assign(std.zd* a, std.zd* A_0)
     {
         *(long*)a = *(long*)A_0;
@@ -365,7 +348,6 @@ internal partial class Module1
         return a;
     }
 
-    [SpecialName]
     internal static unsafe std.zg* Assign(std.zg* a, std.zg* A_0)
     {
         *(long*)a = *(long*)A_0;

@@ -1,4 +1,3 @@
-using System.Runtime.InteropServices;
 
 internal partial class Module1
 {
@@ -7,103 +6,86 @@ internal partial class Module1
     /// false both ways, so the tree treats them as the same key and keeps only one. All the ulong
     /// overloads below follow this rule.
     /// </summary>
-    [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsLess(std.xl* comparer, ulong* left, ulong* right)
     {
         return *left < *right;
     }
 
-    [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsLess(std.xo* comparer, ulong* left, ulong* right)
     {
         return *left < *right;
     }
 
-    [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsLess(std.xr* comparer, ulong* left, ulong* right)
     {
         return *left < *right;
     }
 
-    [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsLess(std.xu* comparer, ulong* left, ulong* right)
     {
         return *left < *right;
     }
 
-    [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsLess(std.xx* comparer, ulong* left, ulong* right)
     {
         return *left < *right;
     }
 
-    [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsLess(std.ya* comparer, ulong* left, ulong* right)
     {
         return *left < *right;
     }
 
-    [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsLess(std.yd* comparer, ulong* left, ulong* right)
     {
         return *left < *right;
     }
 
-    [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsLess(std.yg* comparer, ulong* left, ulong* right)
     {
         return *left < *right;
     }
 
-    [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsLess(std.yj* comparer, ulong* left, ulong* right)
     {
         return *left < *right;
     }
 
-    [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsLess(std.ym* comparer, ulong* left, ulong* right)
     {
         return *left < *right;
     }
 
-    [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsLess(std.yp* comparer, ulong* left, ulong* right)
     {
         return *left < *right;
     }
 
-    [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsLess(std.ys* comparer, ulong* left, ulong* right)
     {
         return *left < *right;
     }
 
-    [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsLess(std.yv* comparer, ulong* left, ulong* right)
     {
         return *left < *right;
     }
 
-    [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsLess(std.yy* comparer, ulong* left, ulong* right)
     {
         return *left < *right;
     }
 
-    [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsLess(std.zb* comparer, ulong* left, ulong* right)
     {
         return *left < *right;
     }
 
-    [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsLess(std.ze* comparer, ulong* left, ulong* right)
     {
         return *left < *right;
     }
 
-    [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsLess(std.zh* comparer, ulong* left, ulong* right)
     {
         return *left < *right;
@@ -113,7 +95,6 @@ internal partial class Module1
     /// Orders EObjectType keys by their integer value, so an enum member with a negative value
     /// sorts before every non-negative one.
     /// </summary>
-    [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsLess(std.zl* comparer, com.EObjectType* left, com.EObjectType* right)
     {
         return (int)*left < (int)*right;
@@ -123,19 +104,16 @@ internal partial class Module1
     /// Compare is used as a three-way compare: a negative result means left sorts first. Zero or a
     /// positive result gives false, so equal ej keys count as duplicates.
     /// </summary>
-    [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsLess(std.ty* comparer, std.ej* left, std.ej* right)
     {
         return Compare(left, right) < 0;
     }
 
-    [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsLess(std.ua* comparer, std.ej* left, std.ej* right)
     {
         return Compare(left, right) < 0;
     }
 
-    [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsLess(std.ug* comparer, ulong* left, ulong* right)
     {
         return *left < *right;
@@ -145,7 +123,6 @@ internal partial class Module1
     /// Same strict ordering as the ulong overloads, but over 32-bit keys. A uint key is never
     /// sign-extended, so a value such as 4000000000 sorts after 1.
     /// </summary>
-    [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsLess(std.ui* comparer, uint* left, uint* right)
     {
         return *left < *right;

@@ -1,4 +1,3 @@
-using System.Runtime.InteropServices;
 
 internal partial class Module1
 {
@@ -883,8 +882,7 @@ internal partial class Module1
     /// and ids 17 and 22 share CheckMatrixType17. Any id not listed returns false without touching the table. The
     /// result and FixStatus are marshalled as one-byte values.
     /// </summary>
-    [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool CheckMatrix(fw._SMatrixValues* Val, byte TypeID, [MarshalAs(UnmanagedType.U1)] bool FixStatus)
+    internal unsafe static bool CheckMatrix(fw._SMatrixValues* Val, byte TypeID, bool FixStatus)
     {
         bool result;
         if (TypeID == 1)
@@ -940,8 +938,7 @@ internal partial class Module1
     /// rewrites bad codes as it goes. A value out of range is never repaired and returns false at
     /// once, so a call can return false after it has already rewritten earlier cells.
     /// </summary>
-    [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool CheckMatrixType1(fw._SMatrixValues* Temp, byte TypeID, [MarshalAs(UnmanagedType.U1)] bool FixStatus)
+    internal unsafe static bool CheckMatrixType1(fw._SMatrixValues* Temp, byte TypeID, bool FixStatus)
     {
         int num = 0;
         do
@@ -1060,8 +1057,7 @@ internal partial class Module1
     /// <summary>
     /// Checks the 35 × 40 layout that FillMatrixType3 fills. Codes and values follow the same rules as in CheckMatrixType1.
     /// </summary>
-    [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool CheckMatrixType3(fw._SMatrixValues* Temp, [MarshalAs(UnmanagedType.U1)] bool FixStatus)
+    internal unsafe static bool CheckMatrixType3(fw._SMatrixValues* Temp, bool FixStatus)
     {
         int num = 0;
         do

@@ -1,4 +1,3 @@
-using System.Runtime.InteropServices;
 
 internal partial class Module1
 {
@@ -30,7 +29,6 @@ internal partial class Module1
     /// with the third not above the second, and the flag at 45 is 0 or 1. ErrorCode only separates
     /// pass from fail, and a later failing check overwrites an earlier code.
     /// </summary>
-    [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool CheckVoipTx(fw._SVoipTx* Val)
     {
         byte* p = (byte*)Val;
@@ -83,7 +81,6 @@ internal partial class Module1
     /// and 49 are flags of 0 or 1, the values at 17 and 18 must be 1 or 2, and the value at 19 at
     /// most 24.
     /// </summary>
-    [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool CheckVoipCommon(fw._SVoipCommon* Val)
     {
         byte* p = (byte*)Val;
@@ -163,7 +160,6 @@ internal partial class Module1
         *(short*)(p + 46) = (short)htons((ushort)*(short*)(p + 46));
     }
 
-    [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool CheckVoipProxy(fw._SVoipProxy* Val)
     {
         byte* p = (byte*)Val;
@@ -222,7 +218,6 @@ internal partial class Module1
     /// The strings start at 11, 31, 51, 71 and 91; the byte 15 places after each start, at 26, 46,
     /// 66, 86 and 106, must be zero. The bytes at 10, 27, 29, 49, 70 and 90 must be 0 or 1.
     /// </summary>
-    [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool CheckVoipDialPlan(fw._SVoipDialPlan* Val)
     {
         byte* p = (byte*)Val;
@@ -352,7 +347,6 @@ internal partial class Module1
     /// <summary>
     /// Accepts every record without reading it.
     /// </summary>
-    [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool CheckDataBaseInfo(fw._SDataBaseInfo* Val)
     {
         return true;
@@ -376,7 +370,6 @@ internal partial class Module1
     /// Offsets are relative to the block, which sits at 189 in line input and microphone records.
     /// The values at 1 and 2 are signed bytes, limited to -50..0 and -30..20.
     /// </summary>
-    [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool CheckAgc(fw._SAgc* Val)
     {
         byte* p = (byte*)Val;
@@ -411,7 +404,6 @@ internal partial class Module1
         *(ushort*)(p + 5) = htons(*(ushort*)(p + 5));
     }
 
-    [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool CheckLineInput(fw._SLineInput* Val)
     {
         byte* p = (byte*)Val;
@@ -469,7 +461,6 @@ internal partial class Module1
     /// 22 allow 1..8. Unit 23 takes only types 17, 18 and 22, up to 4. Units 6 and 8 take any type
     /// up to 8.
     /// </summary>
-    [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool CheckMicrophone(fw._SMicrophone* Val, byte TypeID)
     {
         byte* p = (byte*)Val;
@@ -697,7 +688,6 @@ internal partial class Module1
     /// Same level rules as the line input, plus a flag at 189. There is no AGC block here, and
     /// HtonOutput converts only the database block at 45.
     /// </summary>
-    [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool CheckOutput(fw._SOutput* Val)
     {
         byte* p = (byte*)Val;
@@ -745,7 +735,6 @@ internal partial class Module1
     /// Here the three levels start at offset 40, not 39, and HtonUsbRx swaps the same offsets. USB
     /// levels must lie in -1200..1200, narrower than the -6500..2000 of the other audio records.
     /// </summary>
-    [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool CheckUsbRx(fw._SUSB_Rx* Val)
     {
         byte* p = (byte*)Val;
@@ -791,7 +780,6 @@ internal partial class Module1
     /// <summary>
     /// Same level range as CheckUsbRx, but with the levels at 39, 41 and 43.
     /// </summary>
-    [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool CheckUsbTx(fw._SUSB_Tx* Val)
     {
         byte* p = (byte*)Val;
@@ -837,7 +825,6 @@ internal partial class Module1
     /// <summary>
     /// The dial plan's digit string: at most 15 characters, each a digit. An empty string passes.
     /// </summary>
-    [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool CheckDigitString(sbyte* Val)
     {
         int i = 0;
@@ -855,7 +842,6 @@ internal partial class Module1
     /// <summary>
     /// A dialling prefix: at most 15 characters of a dial string as CheckDialString takes it.
     /// </summary>
-    [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool CheckPrefixString(sbyte* Val)
     {
         return FindTerminator(Val, 16) != null && CheckDialString(Val);

@@ -19,7 +19,7 @@ internal partial class Module1
 		return (int)((nint)_Last - (nint)_First);
 	}
 
-	internal static unsafe char* wmemset(char* _S, [MarshalAs(UnmanagedType.U2)] char _C, uint _N)
+	internal static unsafe char* wmemset(char* _S, char _C, uint _N)
 	{
 		char* _Ans = _S;
 		// A zero count writes nothing and still returns the start.
@@ -80,14 +80,12 @@ internal partial class Module1
 	/// <summary>
 	/// One-field assignment copying four bytes. The same holds for Assign(boost.serialization.collection_size_type*, boost.serialization.collection_size_type*), Assign(boost.archive.version_type*, boost.archive.version_type*), Assign(boost.archive.object_id_type*, boost.archive.object_id_type*) and Assign(boost.serialization.item_version_type*, boost.serialization.item_version_type*).
 	/// </summary>
-	[SpecialName]
 	internal static unsafe boost.serialization.version_type* Assign(boost.serialization.version_type* self, boost.serialization.version_type* t_)
 	{
 		*(int*)self = *(int*)t_;
 		return self;
 	}
 
-	[SpecialName]
 	internal static unsafe boost.serialization.collection_size_type* Assign(boost.serialization.collection_size_type* self, boost.serialization.collection_size_type* t_)
 	{
 		*(int*)self = *(int*)t_;
@@ -106,42 +104,36 @@ internal partial class Module1
 	/// <summary>
 	/// Copies only two bytes. Assign(boost.archive.class_id_type*, boost.archive.class_id_type*) also copies two, and Assign(boost.archive.tracking_type*, boost.archive.tracking_type*) copies one.
 	/// </summary>
-	[SpecialName]
 	internal static unsafe boost.archive.library_version_type* Assign(boost.archive.library_version_type* self, boost.archive.library_version_type* t_)
 	{
 		*(ushort*)self = *(ushort*)t_;
 		return self;
 	}
 
-	[SpecialName]
 	internal static unsafe boost.archive.version_type* Assign(boost.archive.version_type* self, boost.archive.version_type* t_)
 	{
 		*(int*)self = *(int*)t_;
 		return self;
 	}
 
-	[SpecialName]
 	internal static unsafe boost.archive.class_id_type* Assign(boost.archive.class_id_type* self, boost.archive.class_id_type* t_)
 	{
 		*(short*)self = *(short*)t_;
 		return self;
 	}
 
-	[SpecialName]
 	internal static unsafe boost.archive.object_id_type* Assign(boost.archive.object_id_type* self, boost.archive.object_id_type* t_)
 	{
 		*(int*)self = *(int*)t_;
 		return self;
 	}
 
-	[SpecialName]
 	internal static unsafe boost.archive.tracking_type* Assign(boost.archive.tracking_type* self, boost.archive.tracking_type* t_)
 	{
 		*(byte*)self = *(byte*)t_;
 		return self;
 	}
 
-	[SpecialName]
 	internal static unsafe boost.serialization.item_version_type* Assign(boost.serialization.item_version_type* self, boost.serialization.item_version_type* t_)
 	{
 		*(int*)self = *(int*)t_;
@@ -151,7 +143,6 @@ internal partial class Module1
 	/// <summary>
 	/// Copies two four-byte fields, at offsets 0 and 4.
 	/// </summary>
-	[SpecialName]
 	internal static unsafe boost.serialization.binary_object* Assign(boost.serialization.binary_object* self, boost.serialization.binary_object* rhs)
 	{
 		*(int*)self = *(int*)rhs;
@@ -169,7 +160,6 @@ internal partial class Module1
 		return self;
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool CheckBinCmd(Settings.CBinCmd1* self)
 	{
 		// The result comes from CheckBinCmd(fw._sBinCmd1*) on the body at offset 24.
@@ -340,7 +330,6 @@ internal partial class Module1
 		return self;
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool CheckMatrix(Settings.CMatrix* self)
 	{
 		// The cell count is inputs (offset 56) times outputs (offset 60), so SetMatrixDimensions or SizeMatrix must have
@@ -359,7 +348,6 @@ internal partial class Module1
 		return _Result;
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool CheckAndRepairMatrix(Settings.CMatrix* self)
 	{
 		uint _Un = (uint)(*(int*)((nint)self + 56) * *(int*)((nint)self + 60));
@@ -454,7 +442,6 @@ internal partial class Module1
 		*(sbyte*)((nint)self + 52) = 1;
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool IsMatrixSized(Settings.CMatrix* self)
 	{
 		// True once SizeMatrix has run on this matrix.
@@ -729,7 +716,6 @@ internal partial class Module1
 		return self;
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool CheckGetTlsChunkType(Settings.CGetTLSChunkType* self)
 	{
 		// Always reports true, whatever the record holds.
@@ -750,7 +736,6 @@ internal partial class Module1
 	/// <summary>
 	/// A binary command record is good when its header checksum is the one it carries.
 	/// </summary>
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool CheckBinCmd(fw._sBinCmd1* Cmd) => CalcBinCmdChecksum(Cmd) == Cmd->CheckSum;
 
 	// Each record body copies the fw record into the object at +24.
@@ -835,7 +820,7 @@ internal partial class Module1
 	/// Resizes the matrix to _Size1 rows of _Size2 columns; new storage starts zeroed, and with
 	/// _Preserve the elements both sizes share keep their values.
 	/// </summary>
-	internal static unsafe void Resize(boost.numeric.ublas.uy* self, uint _Size1, uint _Size2, [MarshalAs(UnmanagedType.U1)] bool _Preserve)
+	internal static unsafe void Resize(boost.numeric.ublas.uy* self, uint _Size1, uint _Size2, bool _Preserve)
 	{
 		uint count = _Size1 * _Size2;
 		byte* data = (byte*)AllocateRaw(count, 20U, true);

@@ -2,12 +2,7 @@ using System;
 
 internal partial class Module1
 {
-    /// <summary>
-    /// MarshalAs U1 makes native callers see the result as one byte, 1 for true and 0 for false.
-    /// </summary>
-    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool
-ValidatePowerAmp(fw._SPowerAmp* Val)
+    internal static unsafe bool ValidatePowerAmp(fw._SPowerAmp* Val)
     {
         bool functionReturnValue = default;
         const int OK = 0x0;
@@ -128,9 +123,7 @@ SwapPowerAmp(fw._SPowerAmp* Val)
         HtonDataBaseInfo(&Val->DatabaseInfo);
     }
 
-    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool
-ValidateMultiChannel(fw._SMultiChannel* Val, byte TypeID)
+    internal static unsafe bool ValidateMultiChannel(fw._SMultiChannel* Val, byte TypeID)
     {
         bool functionReturnValue = default;
         const int OK = 0x0;
@@ -214,9 +207,7 @@ SwapMultiChannel(fw._SMultiChannel* Val)
         Val->MinThreshold = (short)htons((ushort)Val->MinThreshold);
     }
 
-    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool
-ValidateFader(fw._SFader* Val)
+    internal static unsafe bool ValidateFader(fw._SFader* Val)
     {
         bool functionReturnValue = default;
         const int OK = 0x0;
@@ -265,9 +256,7 @@ SwapFader(fw._SFader* Val)
         Val->MinThreshold = (short)htons((ushort)Val->MinThreshold);
     }
 
-    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool
-ValidateEbusAudioChannel(fw._SEbusAudioChannel* Val)
+    internal static unsafe bool ValidateEbusAudioChannel(fw._SEbusAudioChannel* Val)
     {
         bool functionReturnValue = default;
         const int OK = 0x0;
@@ -322,9 +311,7 @@ SwapEbusAudioChannel(fw._SEbusAudioChannel* Val)
         Val->IDNumber = (int)htonl((uint)Val->IDNumber);
     }
 
-    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool
-ValidateEbusReferenceChannel(fw._SEbusReferenceChannel* Val, byte TypeID)
+    internal static unsafe bool ValidateEbusReferenceChannel(fw._SEbusReferenceChannel* Val, byte TypeID)
     {
         bool functionReturnValue = default;
         const int OK = 0x0;
@@ -566,9 +553,7 @@ SwapEbusReferenceChannel(fw._SEbusReferenceChannel* Val)
         Val->IDNumber = (int)htonl((uint)Val->IDNumber);
     }
 
-    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool
-ValidatePhonebookEntry(fw._SPhonebookEntry* Val)
+    internal static unsafe bool ValidatePhonebookEntry(fw._SPhonebookEntry* Val)
     {
         bool functionReturnValue = default;
         const int OK = 0x0;
@@ -627,9 +612,7 @@ SwapPhonebookEntry(fw._SPhonebookEntry* Val)
         HtonString(Val->CompanyName, 16);
     }
 
-    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool
-ValidateVirtualReference(fw._SVirtualReference* Val, byte TypeID)
+    internal static unsafe bool ValidateVirtualReference(fw._SVirtualReference* Val, byte TypeID)
     {
         bool functionReturnValue = default;
         const int OK = 0x0;
@@ -738,9 +721,7 @@ SwapVirtualReference(fw._SVirtualReference* Val)
         Val->IDNumber = (int)htonl((uint)Val->IDNumber);
     }
 
-    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool
-ValidateVirtualReferenceOut(fw._SVirtualReference* Val, byte TypeID)
+    internal static unsafe bool ValidateVirtualReferenceOut(fw._SVirtualReference* Val, byte TypeID)
     {
         bool functionReturnValue = default;
         const int OK = 0x0;
@@ -816,9 +797,7 @@ SwapVirtualReferenceOut(fw._SVirtualReference* Val)
         Val->IDNumber = (int)htonl((uint)Val->IDNumber);
     }
 
-    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool
-ValidateGatingGroup(fw._SGatingGroup* Val)
+    internal static unsafe bool ValidateGatingGroup(fw._SGatingGroup* Val)
     {
         bool functionReturnValue = default;
         const int OK = 0x0;
@@ -866,9 +845,7 @@ SwapGatingGroup(fw._SGatingGroup* Val)
         Val->IDNumber = (int)htonl((uint)Val->IDNumber);
     }
 
-    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool
-ValidateSignalGenerator(fw._SSignalGenerator* Val, byte TypeID)
+    internal static unsafe bool ValidateSignalGenerator(fw._SSignalGenerator* Val, byte TypeID)
     {
         bool functionReturnValue = default;
         const int OK = 0x0;
@@ -1071,9 +1048,7 @@ SwapSignalGenerator(fw._SSignalGenerator* Val)
         Val->LogarithmicSweep = htons(Val->LogarithmicSweep);
     }
 
-    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool
-ValidateProgramString(fw._SProgramString* Val)
+    internal static unsafe bool ValidateProgramString(fw._SProgramString* Val)
     {
         bool functionReturnValue = default;
 
@@ -1096,9 +1071,7 @@ SwapProgramString(fw._SProgramString* Val)
         Val->IDNumber = (int)htonl((uint)Val->IDNumber);
     }
 
-    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool
-ValidateMacro(fw._SMacro* Val)
+    internal static unsafe bool ValidateMacro(fw._SMacro* Val)
     {
         bool functionReturnValue = default;
         const int OK = 0x0;
@@ -1146,9 +1119,7 @@ SwapMacro(fw._SMacro* Val)
         Val->IDIndex = (short)htons((ushort)Val->IDIndex);
     }
 
-    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool
-ValidatePreset(fw._SPreset* Val)
+    internal static unsafe bool ValidatePreset(fw._SPreset* Val)
     {
         bool functionReturnValue = default;
         const int OK = 0x0;

@@ -1,5 +1,4 @@
 using System;
-using System.Runtime.InteropServices;
 
 internal partial class Module1
 {
@@ -7,7 +6,6 @@ internal partial class Module1
 
     internal static unsafe uint BitPosition(vt.CVSimpleStream* a) => (uint)*(int*)((nint)a + 20);
 
-    [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool AlignToByte(vt.CVSimpleStream* a)
     {
         if (!Module1.BitsFit(a, 1U))
@@ -25,7 +23,6 @@ internal partial class Module1
     /// Stores at +8 the number of bytes the bits at +20 occupy, rounded up: 35 bits give (35 + 7)
     /// &gt;&gt;&gt; 3 = 5.
     /// </summary>
-    [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool SetByteCountFromBits(vt.CVSimpleStream* a)
     {
         *(int*)((nint)a + 8) = *(int*)((nint)a + 20) + 7 >>> 3;
@@ -161,7 +158,6 @@ internal partial class Module1
     /// True only when _Ptr points inside the current contents, from the start up to but not
     /// including start + size. Null gives false.
     /// </summary>
-    [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsInside(std.ej* a, sbyte* _Ptr)
     {
         if (_Ptr != null)
@@ -184,14 +180,12 @@ internal partial class Module1
 
     internal static unsafe std.ic* Construct(std.ic* a) => a;
 
-    [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsEqual(std.cx* a, std.cx* _Right) => *(int*)a == *(int*)_Right;
 
     internal static unsafe void fkz(std.cx* a, std.cx* A_0)
     {
     }
 
-    [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool AllocatorsDiffer(std.hz* _Left, std.hz* _Right) => false;
 
     internal static unsafe std.ej* Move(std.ej* _Arg) => _Arg;
@@ -208,7 +202,6 @@ internal partial class Module1
 
     internal static unsafe int Difference(std.cv* a, std.cx* _Right) => *(int*)(nint)a - *(int*)(nint)_Right;
 
-    [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool AllocatorsEqual(std.hz* _Left, std.hz* _Right) => true;
 
     internal static unsafe void fld(std.hz* _Left, std.hz* _Right, std.dj __unnamed002)
@@ -217,7 +210,6 @@ internal partial class Module1
 
     internal static unsafe std.hz* CopyConstruct(std.hz* a, std.hz* _Right) => a;
 
-    [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsEqual(std.ic* A_0, std.ic* A_1) => true;
 
     /// <summary>
@@ -228,7 +220,7 @@ internal partial class Module1
     /// <summary>
     /// Writes _Ch into _Count characters and returns _First. A zero count writes nothing.
     /// </summary>
-    internal static unsafe char* Fill(char* _First, uint _Count, [MarshalAs(UnmanagedType.U2)] char _Ch)
+    internal static unsafe char* Fill(char* _First, uint _Count, char _Ch)
     {
         char* chPtr = _First;
         if (0U >= _Count)
@@ -258,7 +250,6 @@ internal partial class Module1
         return (uint)((int)numPtr - (int)_First);
     }
 
-    [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool CharsEqual(sbyte* _Left, sbyte* _Right) => *_Left == *_Right;
 
     internal static unsafe sbyte ToChar(int* _Meta) => (sbyte)*_Meta;
@@ -268,7 +259,6 @@ internal partial class Module1
     /// </summary>
     internal static unsafe int ToInt(sbyte* _Ch) => (int)(byte)*_Ch;
 
-    [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IntsEqual(int* _Left, int* _Right) => *_Left == *_Right;
 
     /// <summary>
@@ -600,14 +590,12 @@ internal partial class Module1
         *(int*)Dst = (int)num;
     }
 
-    [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsEmpty(std.fa* a) => *(int*)((nint)a + 16) == 0;
 
     internal static unsafe uint Size(std.fa* a) => (uint)*(int*)((nint)a + 16);
 
     internal static unsafe std.fz* Construct(std.fz* a) => a;
 
-    [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsEmpty(std.fb* a) => *(int*)((nint)a + 16) == 0;
 
     internal static unsafe uint Size(std.fb* a) => (uint)*(int*)((nint)a + 16);
@@ -706,7 +694,7 @@ internal partial class Module1
     /// buffer then ends with capacity 15, size _Newsize and a terminating zero. The copy needs
     /// _Newsize of at most 15.
     /// </summary>
-    internal static unsafe void Tidy(std.fa* a, [MarshalAs(UnmanagedType.U1)] bool _Built, uint _Newsize)
+    internal static unsafe void Tidy(std.fa* a, bool _Built, uint _Newsize)
     {
         if (_Built && 16U <= *(uint*)((nint)a + 20))
         {
@@ -757,7 +745,6 @@ internal partial class Module1
         Module1.Tidy(_Right, false, 0U);
     }
 
-    [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsOk(std.gw.sentry* a) => (int)*(sbyte*)((nint)a + 4) != 0;
 
     internal static unsafe sbyte* ptm(std.hz* a, sbyte* _Val) => _Val;
@@ -882,7 +869,7 @@ internal partial class Module1
     /// Fills _Count two-byte characters from index _Off. The inline limit is 8 here, because each
     /// element takes 2 bytes. _Off 3 starts at byte 6.
     /// </summary>
-    internal static unsafe void Fill(std.fb* a, uint _Off, uint _Count, [MarshalAs(UnmanagedType.U2)] char _Ch)
+    internal static unsafe void Fill(std.fb* a, uint _Off, uint _Count, char _Ch)
     {
         if (_Count == 1U)
         {
@@ -1031,7 +1018,7 @@ internal partial class Module1
     /// <summary>
     /// The module's allocation of _Count elements of _Sz bytes; a zero count gives null.
     /// </summary>
-    internal static unsafe void* AllocateRaw(uint _Count, uint _Sz, [MarshalAs(UnmanagedType.U1)] bool _Try_aligned_allocation)
+    internal static unsafe void* AllocateRaw(uint _Count, uint _Sz, bool _Try_aligned_allocation)
     {
         if (_Count == 0U)
             return null;
@@ -1046,7 +1033,6 @@ internal partial class Module1
     /// True when count more bits fit: the bit position at +20 plus count stays within the byte
     /// count at +8.
     /// </summary>
-    [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool BitsFit(vt.CVSimpleStream* a, uint count) => (ulong)*(uint*)((nint)a + 20) + count <= (ulong)*(uint*)((nint)a + 8) * 8UL;
 
     internal static unsafe sbyte* GetAreaFirst(std.gy* a) => (sbyte*)(*(int*)((nint)a + 4));

@@ -41,7 +41,6 @@ internal partial class Module1
         }
     }
 
-    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool CheckHostName(SByte* cVal)
     {
         UInt32 i;
@@ -111,7 +110,6 @@ internal partial class Module1
         return false;
     }
 
-    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool CheckString(Char* tcVal)
     {
         Char tcValIn;
@@ -155,7 +153,6 @@ internal partial class Module1
         return true;
     }
 
-    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool CheckAlphanumeric(SByte* cVal)
     {
         if ((cVal == null))
@@ -193,7 +190,6 @@ internal partial class Module1
         return true;
     }
 
-    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool CheckPrintable(SByte* cVal)
     {
         if ((cVal == null))
@@ -235,7 +231,6 @@ internal partial class Module1
     /// 224.0.0.0 upwards fail, so 0 fails too. With a mask (network order too), the host part may
     /// be neither all zeros nor all ones; a mask of 0 skips that test.
     /// </summary>
-    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static bool CheckIpAddress(UInt32 IpAddr, Int32 Subnet)
     {
         UInt32 HostAddr = htonl(IpAddr);
@@ -248,7 +243,6 @@ internal partial class Module1
         return (Subnet == 0) || ((HostPart != 0) && (HostPart != ~htonl(unchecked((UInt32)Subnet))));
     }
 
-    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static bool CheckSubnetMask(UInt32 Subnet)
     {
         Int32 i;
@@ -275,7 +269,6 @@ internal partial class Module1
         return (iErr == 0);
     }
 
-    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool CheckDialString(SByte* Val)
     {
         SByte strIn;
@@ -305,7 +298,6 @@ internal partial class Module1
         return true;
     }
 
-    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool CheckAlphaDialString(SByte* Val)
     {
         SByte strIn;
@@ -338,7 +330,6 @@ internal partial class Module1
         return (i == 0);
     }
 
-    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool CheckFileName(SByte* Val)
     {
         SByte i;
@@ -393,7 +384,6 @@ internal partial class Module1
         }
     }
 
-    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool CheckEnet(fw._SEnetValues* Val)
     {
         Byte* p = (Byte*)Val;
@@ -424,7 +414,6 @@ internal partial class Module1
     {
     }
 
-    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool CheckBeamFormingMic(fw._SBFMic* Val)
     {
         Byte* p = (Byte*)Val;
@@ -517,7 +506,6 @@ internal partial class Module1
         *(UInt16*)(p + 58) = htons(*(UInt16*)(p + 58));
     }
 
-    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool CheckFourDigits(SByte* Val)
     {
         Int32 i = 0;
@@ -536,7 +524,6 @@ internal partial class Module1
         return true;
     }
 
-    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool CheckBeamFormingUnit(fw._SBFMicUnitValues* Val, Byte DID)
     {
         Byte* p = (Byte*)Val;
@@ -607,7 +594,6 @@ internal partial class Module1
         return false;
     }
 
-    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool CheckCobraNet(fw._SCobraNetValues* Val)
     {
         Byte* p = (Byte*)Val;
@@ -715,7 +701,6 @@ internal partial class Module1
         return false;
     }
 
-    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool CheckDante(fw._SDanteValues* Val)
     {
         Byte* p = (Byte*)Val;
@@ -812,7 +797,6 @@ internal partial class Module1
         *(UInt32*)(p + 39) = htonl(*(UInt32*)(p + 39));
     }
 
-    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool CheckSiteWide(fw._SSiteWideValues* Val)
     {
         Byte* p = (Byte*)Val;
@@ -911,7 +895,6 @@ internal partial class Module1
         *(UInt16*)(p + 709) = htons(*(UInt16*)(p + 709));
     }
 
-    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool CheckSnmpContactInfo(fw._SSnmpContactInfo* Val)
     {
         SByte* p = (SByte*)Val;

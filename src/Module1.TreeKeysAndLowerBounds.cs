@@ -1,5 +1,4 @@
 using System;
-using System.Runtime.InteropServices;
 
 internal partial class Module1
 {
@@ -817,7 +816,6 @@ internal partial class Module1
     /// Orders object types by their integer value using strict less-than. Equal keys give false in
     /// both directions, so an ordered map treats them as one key.
     /// </summary>
-    [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsLess(std.afk* _This, com.EObjectType* _Left, com.EObjectType* _Right)
     {
         return *(int*)_Left < *(int*)_Right;
@@ -883,7 +881,6 @@ internal partial class Module1
     /// Less-than for std.ej keys follows the sign of Compare, and only a negative result counts as
     /// less. Two keys for which Compare returns zero give false both ways, so they act as the same key.
     /// </summary>
-    [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsLess(std.afp* _This, std.ej* _Left, std.ej* _Right)
     {
         return Compare(_Left, _Right) < 0;
@@ -933,7 +930,6 @@ internal partial class Module1
     /// Compares 64-bit keys as unsigned. 0xFFFFFFFFFFFFFFFF therefore sorts after every other key,
     /// rather than before zero as it would if read as signed.
     /// </summary>
-    [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsLess(std.abt* _This, ulong* _Left, ulong* _Right)
     {
         return *_Left < *_Right;
@@ -943,7 +939,6 @@ internal partial class Module1
     /// Uses the same strict unsigned order for 32-bit keys, so 0xFFFFFFFF sorts last and equal keys
     /// give false both ways.
     /// </summary>
-    [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsLess(std.ahd* _This, uint* _Left, uint* _Right)
     {
         return *_Left < *_Right;
@@ -1335,7 +1330,6 @@ internal partial class Module1
     /// Always reports equal for any two arguments, null included, and reads neither. Code that
     /// branches on inequality never takes that branch.
     /// </summary>
-    [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool AllocatorsEqual(std.aqd* _Left, std.aqd* _Right)
     {
         return true;
@@ -1344,79 +1338,66 @@ internal partial class Module1
     /// <summary>
     /// Likewise always true, for this and each overload that follows.
     /// </summary>
-    [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool AllocatorsEqual(std.apy* _Left, std.apy* _Right)
     {
         return true;
     }
 
-    [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool AllocatorsEqual(std.apz* _Left, std.apz* _Right)
     {
         return true;
     }
 
-    [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool AllocatorsEqual(std.aqa* _Left, std.aqa* _Right)
     {
         return true;
     }
 
-    [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool AllocatorsEqual(std.aqb* _Left, std.aqb* _Right)
     {
         return true;
     }
 
-    [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool AllocatorsEqual(std.aqe* _Left, std.aqe* _Right)
     {
         return true;
     }
 
-    [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool AllocatorsEqual(std.aqf* _Left, std.aqf* _Right)
     {
         return true;
     }
 
-    [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool AllocatorsEqual(std.aqg* _Left, std.aqg* _Right)
     {
         return true;
     }
 
-    [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool AllocatorsEqual(std.aqh* _Left, std.aqh* _Right)
     {
         return true;
     }
 
-    [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool AllocatorsEqual(std.aqi* _Left, std.aqi* _Right)
     {
         return true;
     }
 
-    [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool AllocatorsEqual(std.aqj* _Left, std.aqj* _Right)
     {
         return true;
     }
 
-    [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool AllocatorsEqual(std.aqk* _Left, std.aqk* _Right)
     {
         return true;
     }
 
-    [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool AllocatorsEqual(std.aql* _Left, std.aql* _Right)
     {
         return true;
     }
 
-    [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool AllocatorsEqual(std.aqm* _Left, std.aqm* _Right)
     {
         return true;

@@ -1,5 +1,3 @@
-using System.Runtime.CompilerServices;
-using System.Runtime.InteropServices;
 using Settings;
 using std;
 using fw;
@@ -128,7 +126,6 @@ internal partial class Module1
 	/// Assignment for zw. It has the same layout as Construct(std.apq*, std.zw*, std.zw*) (a 16-bit key, then CSysConfigValues at
 	/// offset 8) but no rollback.
 	/// </summary>
-	[SpecialName]
 	internal static unsafe zw* Assign(zw* target, zw* source)
 	{
 		*(short*)target = *(short*)source;
@@ -136,7 +133,6 @@ internal partial class Module1
 		return target;
 	}
 
-	[SpecialName]
 	internal static unsafe aas* Assign(aas* target, aas* source)
 	{
 		*(long*)target = *(long*)source;
@@ -154,7 +150,6 @@ internal partial class Module1
 		return target;
 	}
 
-	[SpecialName]
 	internal static unsafe aqu* Construct(aqu* target, aqu* source)
 	{
 		return target;
@@ -273,7 +268,7 @@ internal partial class Module1
 	/// Calls FillGpioCommand for every slot/pin pair: slots 1 to 2 and pins 1 to 25, both 1-based and
 	/// inclusive, for 50 calls in all.
 	/// </summary>
-	internal static unsafe void FillGpioCommands(CGPIOCommands* commands, [MarshalAs(UnmanagedType.U1)] bool Active, ETypeId TypeID)
+	internal static unsafe void FillGpioCommands(CGPIOCommands* commands, bool Active, ETypeId TypeID)
 	{
 		uint gpioSlot = 1u;
 		// A do-while is enough because both ranges are fixed and non-empty.
@@ -294,7 +289,6 @@ internal partial class Module1
 	/// <summary>
 	/// Returns true only if the per-pin overload CheckGpioCommands succeeds for all 50 slot/pin pairs.
 	/// </summary>
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool CheckGpioCommands(CGPIOCommands* commands)
 	{
 		uint gpioSlot = 1u;
@@ -1447,7 +1441,7 @@ internal partial class Module1
 	// is the header's own.
 	private static unsafe _sBinCmd1* GpioCommand(CGPIOCommands* commands, uint gpioSlot, uint gpioPin) => ElementAt(ElementAt((vf*)((byte*)commands + 48), gpioSlot - 1u), gpioPin - 1u);
 
-	internal static unsafe void FillGpioCommand(CGPIOCommands* commands, uint gpioSlot, uint gpioPin, [MarshalAs(UnmanagedType.U1)] bool Active, uint TypeID)
+	internal static unsafe void FillGpioCommand(CGPIOCommands* commands, uint gpioSlot, uint gpioPin, bool Active, uint TypeID)
 	{
 		_sBinCmd1* command = GpioCommand(commands, gpioSlot, gpioPin);
 		new System.Span<byte>(command, 16).Clear();
@@ -1463,7 +1457,6 @@ internal partial class Module1
 	/// <summary>
 	/// True when the command of this slot and pin names them and carries its checksum.
 	/// </summary>
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool CheckGpioCommands(CGPIOCommands* commands, uint gpioSlot, uint gpioPin)
 	{
 		_sBinCmd1* command = GpioCommand(commands, gpioSlot, gpioPin);

@@ -55,7 +55,6 @@ internal partial class Module1
 	{
 		return (std.ahf*)AllocateRaw(_Count, 32u, true);
 	}
-	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	internal static unsafe bool NotEquals(std.ej* _Left, sbyte* _Right)
 	{
 		// True when Compare gives a nonzero result.
@@ -79,7 +78,6 @@ internal partial class Module1
 		LowerBound((std.aad*)map, (std.agj*)result, _Keyval);
 		return result;
 	}
-	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	internal static unsafe bool AllocatorsDiffer(std.ahi* _Left, std.ahi* _Right)
 	{
 		// Always false. Storage obtained through one allocator of this type may therefore be
@@ -113,7 +111,6 @@ internal partial class Module1
 			*_Ptr = *value;
 		}
 	}
-	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	internal static unsafe bool AllocatorsDiffer(std.agr* _Left, std.agr* _Right)
 	{
 		return false;
@@ -170,7 +167,6 @@ internal partial class Module1
 			*_Ptr = *value;
 		}
 	}
-	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	internal static unsafe bool AllocatorsDiffer(std.aft* _Left, std.aft* _Right)
 	{
 		return false;
@@ -211,7 +207,6 @@ internal partial class Module1
 			*(int*)_Ptr = *(int*)value;
 		}
 	}
-	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	internal static unsafe bool AllocatorsDiffer(std.agg* _Left, std.agg* _Right)
 	{
 		return false;
@@ -250,7 +245,6 @@ internal partial class Module1
 			*_Ptr = *value;
 		}
 	}
-	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	internal static unsafe bool AllocatorsDiffer(std.ago* _Left, std.ago* _Right)
 	{
 		return false;
@@ -285,7 +279,6 @@ internal partial class Module1
 			*_Ptr = *value;
 		}
 	}
-	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	internal static unsafe bool AllocatorsDiffer(std.hv* _Left, std.hv* _Right)
 	{
 		return false;
@@ -304,7 +297,6 @@ internal partial class Module1
 		memmove((void*)_Ptr, (void*)_First, _Count);
 		return _Ptr + (int)_Count;
 	}
-	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	internal static unsafe bool AllocatorsDiffer(std.hx* _Left, std.hx* _Right)
 	{
 		return false;
@@ -477,7 +469,6 @@ internal partial class Module1
 	{
 		return _Val;
 	}
-	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	internal static unsafe bool AllocatorsDiffer(std.anc* _Left, std.anc* _Right)
 	{
 		return false;
@@ -528,7 +519,6 @@ internal partial class Module1
 	{
 		return _Val;
 	}
-	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	internal static unsafe bool AllocatorsDiffer(std.agw* _Left, std.agw* _Right)
 	{
 		return false;
@@ -547,7 +537,6 @@ internal partial class Module1
 	internal static unsafe void DestroyTrivial(std.ahb* allocator, std.aau* _Ptr)
 	{
 	}
-	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	internal static unsafe bool AllocatorsDiffer(std.ahb* _Left, std.ahb* _Right)
 	{
 		return false;
