@@ -1,6 +1,5 @@
 using System;
 using std;
-using System.Runtime.InteropServices;
 using System.IO;
 
 
@@ -44,7 +43,6 @@ internal partial class Module1
 	/// <summary>
 	/// Always reports true, and no value in the record is checked.
 	/// </summary>
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool CheckSysConfigValues(Settings.CSysConfigValues* self)
 	{
 		return true;
@@ -176,7 +174,6 @@ internal partial class Module1
 	/// <summary>
 	/// Always reports true without looking at the designer.
 	/// </summary>
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool CheckWebDesigner(Settings.CWebDesigner* self)
 	{
 		return true;
@@ -243,8 +240,8 @@ internal partial class Module1
 	{
 		try
 		{
-			int ii, littleendian;
-			byte zerobyte;
+			int next, tail;
+			byte current;
 
 			// FileShare.None keeps other readers and writers out while the bytes are rewritten in
 			// place. The stream is closed on every way out, a failure included.
@@ -253,14 +250,14 @@ internal partial class Module1
 			var b = new byte[filelength];
 			fs.Read(b, 0, filelength);
 
-			bool shift = false;
-			ii = 0;
+			bool changed = false;
+			next = 0;
 
 			for (int i = 0; i < filelength; ++i)
 			{
-				zerobyte = b[i];
+				current = b[i];
 
-				switch (zerobyte)
+				switch (current)
 				{
 					// A control byte at i is overwritten by the next non-control byte after it,
 					// and that byte's old slot becomes 0x00. Later iterations see the zero and
@@ -270,23 +267,23 @@ internal partial class Module1
 					case 0x03:
 					case 0x16:
 						{
-							shift = true;
-							ii = i + 1;
+							changed = true;
+							next = i + 1;
 
 							// If no non-control byte remains, position i keeps its control byte,
 							// and the tail pass below clears it.
-							while (ii < filelength)
+							while (next < filelength)
 							{
-								zerobyte = b[ii];
+								current = b[next];
 
-								if (zerobyte == 0x00 || zerobyte == 0x01 || zerobyte == 0x03 || zerobyte == 0x16)
+								if (current == 0x00 || current == 0x01 || current == 0x03 || current == 0x16)
 								{
-									++ii;
+									++next;
 									continue;
 								}
 
-								b[i] = b[ii];
-								b[ii] = 0x00;
+								b[i] = b[next];
+								b[next] = 0x00;
 								break;
 							}
 						}
@@ -297,15 +294,15 @@ internal partial class Module1
 			// Scans back to the last 0x3E and zeroes every byte after it. Index 0 is never checked
 			// or cleared, so a file with no 0x3E keeps only its first byte. An empty file skips
 			// this loop and is left unchanged.
-			for (littleendian = b.Length - 1; littleendian > 0 && b[littleendian] != 0x3E; --littleendian)
+			for (tail = b.Length - 1; tail > 0 && b[tail] != 0x3E; --tail)
 			{
-				shift = true;
-				b[littleendian] = 0x00;
+				changed = true;
+				b[tail] = 0x00;
 			}
 
 			// The file is only rewritten when a control byte was seen or a tail byte was cleared.
 			// Otherwise it is closed as it was.
-			if (shift == true)
+			if (changed)
 			{
 				int bytes_removed = 0;
 				// Counts trailing zeros, including ones that were already zero in the file. If
@@ -326,8 +323,6 @@ internal partial class Module1
 				fs.Flush();
 			}
 
-			fs.Close();
-
 		}
 		catch (Exception ex)
 		{
@@ -343,7 +338,6 @@ internal partial class Module1
 	/// ints count as the same position. The paired helpers below repeat this for each collection
 	/// type.
 	/// </summary>
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool NotEquals(sq* _Left, sq* _Right)
 	{
 		return *(int*)_Left != *(int*)_Right;
@@ -359,7 +353,6 @@ internal partial class Module1
 		return result;
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool NotEquals(sr* _Left, sr* _Right)
 	{
 		return *(int*)_Left != *(int*)_Right;
@@ -371,7 +364,6 @@ internal partial class Module1
 		return result;
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool NotEquals(ss* _Left, ss* _Right)
 	{
 		return *(int*)_Left != *(int*)_Right;
@@ -383,7 +375,6 @@ internal partial class Module1
 		return result;
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool NotEquals(st* _Left, st* _Right)
 	{
 		return *(int*)_Left != *(int*)_Right;
@@ -395,7 +386,6 @@ internal partial class Module1
 		return result;
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool NotEquals(su* _Left, su* _Right)
 	{
 		return *(int*)_Left != *(int*)_Right;
@@ -407,7 +397,6 @@ internal partial class Module1
 		return result;
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool NotEquals(sv* _Left, sv* _Right)
 	{
 		return *(int*)_Left != *(int*)_Right;
@@ -419,7 +408,6 @@ internal partial class Module1
 		return result;
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool NotEquals(sw* _Left, sw* _Right)
 	{
 		return *(int*)_Left != *(int*)_Right;
@@ -431,7 +419,6 @@ internal partial class Module1
 		return result;
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool NotEquals(sx* _Left, sx* _Right)
 	{
 		return *(int*)_Left != *(int*)_Right;
@@ -443,7 +430,6 @@ internal partial class Module1
 		return result;
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool NotEquals(sy* _Left, sy* _Right)
 	{
 		return *(int*)_Left != *(int*)_Right;
@@ -455,7 +441,6 @@ internal partial class Module1
 		return result;
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool NotEquals(sz* _Left, sz* _Right)
 	{
 		return *(int*)_Left != *(int*)_Right;
@@ -467,7 +452,6 @@ internal partial class Module1
 		return result;
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool NotEquals(ta* _Left, ta* _Right)
 	{
 		return *(int*)_Left != *(int*)_Right;
@@ -479,7 +463,6 @@ internal partial class Module1
 		return result;
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool NotEquals(tb* _Left, tb* _Right)
 	{
 		return *(int*)_Left != *(int*)_Right;
@@ -491,7 +474,6 @@ internal partial class Module1
 		return result;
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool NotEquals(tc* _Left, tc* _Right)
 	{
 		return *(int*)_Left != *(int*)_Right;
@@ -612,7 +594,6 @@ internal partial class Module1
 		return self;
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool NotEquals(te* _Left, te* _Right)
 	{
 		return *(int*)_Left != *(int*)_Right;
@@ -624,7 +605,6 @@ internal partial class Module1
 		return result;
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool NotEquals(tf* _Left, tf* _Right)
 	{
 		return *(int*)_Left != *(int*)_Right;
@@ -636,7 +616,6 @@ internal partial class Module1
 		return result;
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool NotEquals(tg* _Left, tg* _Right)
 	{
 		return *(int*)_Left != *(int*)_Right;
@@ -648,7 +627,6 @@ internal partial class Module1
 		return result;
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool NotEquals(th* _Left, th* _Right)
 	{
 		return *(int*)_Left != *(int*)_Right;
@@ -660,7 +638,6 @@ internal partial class Module1
 		return result;
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool NotEquals(ti* _Left, ti* _Right)
 	{
 		return *(int*)_Left != *(int*)_Right;
@@ -672,7 +649,6 @@ internal partial class Module1
 		return result;
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool NotEquals(tj* _Left, tj* _Right)
 	{
 		return *(int*)_Left != *(int*)_Right;
@@ -684,7 +660,6 @@ internal partial class Module1
 		return result;
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool NotEquals(tk* _Left, tk* _Right)
 	{
 		return *(int*)_Left != *(int*)_Right;
@@ -696,7 +671,6 @@ internal partial class Module1
 		return result;
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool NotEquals(tl* _Left, tl* _Right)
 	{
 		return *(int*)_Left != *(int*)_Right;
@@ -708,7 +682,6 @@ internal partial class Module1
 		return result;
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool NotEquals(tn* _Left, tn* _Right)
 	{
 		return *(int*)_Left != *(int*)_Right;
@@ -720,7 +693,6 @@ internal partial class Module1
 		return result;
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool NotEquals(to* _Left, to* _Right)
 	{
 		return *(int*)_Left != *(int*)_Right;
@@ -732,7 +704,6 @@ internal partial class Module1
 		return result;
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool NotEquals(tp* _Left, tp* _Right)
 	{
 		return *(int*)_Left != *(int*)_Right;
@@ -744,7 +715,6 @@ internal partial class Module1
 		return result;
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool NotEquals(tq* _Left, tq* _Right)
 	{
 		return *(int*)_Left != *(int*)_Right;
@@ -756,7 +726,6 @@ internal partial class Module1
 		return result;
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool NotEquals(tr* _Left, tr* _Right)
 	{
 		return *(int*)_Left != *(int*)_Right;
@@ -768,7 +737,6 @@ internal partial class Module1
 		return result;
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool NotEquals(ts* _Left, ts* _Right)
 	{
 		return *(int*)_Left != *(int*)_Right;
@@ -780,7 +748,6 @@ internal partial class Module1
 		return result;
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool NotEquals(tt* _Left, tt* _Right)
 	{
 		return *(int*)_Left != *(int*)_Right;
@@ -792,7 +759,6 @@ internal partial class Module1
 		return result;
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool NotEquals(tu* _Left, tu* _Right)
 	{
 		return *(int*)_Left != *(int*)_Right;
@@ -804,7 +770,6 @@ internal partial class Module1
 		return result;
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool NotEquals(tv* _Left, tv* _Right)
 	{
 		return *(int*)_Left != *(int*)_Right;
@@ -888,7 +853,6 @@ internal partial class Module1
 		return *((byte*)self + 70);
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool NotEquals(tx* _Left, tx* _Right)
 	{
 		return *(int*)_Left != *(int*)_Right;
@@ -911,7 +875,6 @@ internal partial class Module1
 		return (uint)(*(int*)((nint)self + 4));
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool NotEquals(tz* _Left, tz* _Right)
 	{
 		return *(int*)_Left != *(int*)_Right;
