@@ -1414,7 +1414,7 @@ internal partial class Module1
 	/// <summary>
 	/// Copies [_First, _Last) to _Dest element by element, front to back; returns the end written.
 	/// </summary>
-	internal unsafe static Settings.CMatrixElement* CopyElementsUnchecked(Settings.CMatrixElement* _First, Settings.CMatrixElement* _Last, Settings.CMatrixElement* _Dest, _General_ptr_iterator_tag __unnamed003)
+	internal unsafe static Settings.CMatrixElement* CopyElementsUnchecked(Settings.CMatrixElement* _First, Settings.CMatrixElement* _Last, Settings.CMatrixElement* _Dest, _General_ptr_iterator_tag tag)
 	{
 		for (; _First != _Last; ++_First, ++_Dest)
 			*_Dest = *_First;

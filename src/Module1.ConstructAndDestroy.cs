@@ -6,7 +6,7 @@ internal partial class Module1
     /// Builds the object in place. It zeroes the first two 32-bit words and returns the same
     /// pointer so calls can chain. _Val1 is not read.
     /// </summary>
-    internal static unsafe std.ana* InitializePair(std.ana* a, std._One_then_variadic_args_t __unnamed000, std.agb* _Val1, std._Zero_then_variadic_args_t* b)
+    internal static unsafe std.ana* InitializePair(std.ana* a, std._One_then_variadic_args_t tag, std.agb* _Val1, std._Zero_then_variadic_args_t* b)
     {
         std._Zero_then_variadic_args_t c;
         c = *b;
@@ -24,7 +24,7 @@ internal partial class Module1
     /// <summary>
     /// Same construction as InitializePair(std.ana*, std._One_then_variadic_args_t, std.agb*, std._Zero_then_variadic_args_t*): two zeroed words, and the same pointer is returned.
     /// </summary>
-    internal static unsafe std.ang* InitializePair(std.ang* a, std._One_then_variadic_args_t __unnamed000, std.agn* _Val1, std._Zero_then_variadic_args_t* b)
+    internal static unsafe std.ang* InitializePair(std.ang* a, std._One_then_variadic_args_t tag, std.agn* _Val1, std._Zero_then_variadic_args_t* b)
     {
         std._Zero_then_variadic_args_t c;
         c = *b;
@@ -45,7 +45,7 @@ internal partial class Module1
     /// <summary>
     /// Same construction as InitializePair(std.ana*, std._One_then_variadic_args_t, std.agb*, std._Zero_then_variadic_args_t*): two zeroed words, and the same pointer is returned.
     /// </summary>
-    internal static unsafe std.anp* InitializePair(std.anp* a, std._One_then_variadic_args_t __unnamed000, std.abt* _Val1, std._Zero_then_variadic_args_t* b)
+    internal static unsafe std.anp* InitializePair(std.anp* a, std._One_then_variadic_args_t tag, std.abt* _Val1, std._Zero_then_variadic_args_t* b)
     {
         std._Zero_then_variadic_args_t c;
         c = *b;
@@ -69,7 +69,7 @@ internal partial class Module1
     /// <summary>
     /// Zeroes two words for an empty starting state and returns the same pointer.
     /// </summary>
-    internal static unsafe std.anx* InitializeEmpty(std.anx* a, std._Zero_then_variadic_args_t A_0)
+    internal static unsafe std.anx* InitializeEmpty(std.anx* a, std._Zero_then_variadic_args_t tag)
     {
         *((int*)a + 0) = 0;
         *((int*)a + 1) = 0;
@@ -592,22 +592,22 @@ internal partial class Module1
     /// <summary>
     /// Returns the second argument. The first is ignored.
     /// </summary>
-    internal static System.UInt32 SecondSize(System.UInt32 __unnamed000, System.UInt32 size_j)
+    internal static System.UInt32 SecondSize(System.UInt32 size_i, System.UInt32 size_j)
     {
         return size_j;
     }
     /// <summary>
     /// Returns the first argument. The second is ignored.
     /// </summary>
-    internal static System.UInt32 FirstSize(System.UInt32 size_i, System.UInt32 __unnamed001)
+    internal static System.UInt32 FirstSize(System.UInt32 size_i, System.UInt32 size_j)
     {
         return size_i;
     }
-    internal static System.UInt32 SecondIndex(System.UInt32 __unnamed000, System.UInt32 index2)
+    internal static System.UInt32 SecondIndex(System.UInt32 index1, System.UInt32 index2)
     {
         return index2;
     }
-    internal static System.UInt32 FirstIndex(System.UInt32 index1, System.UInt32 __unnamed001)
+    internal static System.UInt32 FirstIndex(System.UInt32 index1, System.UInt32 index2)
     {
         return index1;
     }
@@ -730,11 +730,11 @@ internal partial class Module1
     /// <summary>
     /// Same fixed cap as MaxSize(std.rp*), regardless of the arguments.
     /// </summary>
-    internal static unsafe System.UInt32 MaxSize(std.ahi* a, std._Nil A_0)
+    internal static unsafe System.UInt32 MaxSize(std.ahi* a, std._Nil tag)
     {
         return 134217727;
     }
-    internal static unsafe void IgnoreIterators(std.ii* a, std.ii* A_0)
+    internal static unsafe void IgnoreIterators(std.ii* a, std.ii* _Right)
     {
     }
     /// <summary>
@@ -863,14 +863,14 @@ internal partial class Module1
     {
         return true;
     }
-    internal static unsafe std._Really_trivial_ptr_iterator_tag* PointerIteratorTag(std._Really_trivial_ptr_iterator_tag* a, System.Int16** A_0, System.Int16** A_1)
+    internal static unsafe std._Really_trivial_ptr_iterator_tag* PointerIteratorTag(std._Really_trivial_ptr_iterator_tag* a, System.Int16** _Source, System.Int16** _Dest)
     {
         return a;
     }
     /// <summary>
     /// Same copy as UninitializedMove(std.rk*, short*, short*, short*). The tag argument only selects this overload and is never read.
     /// </summary>
-    internal static unsafe System.Int16* CopyMemmove(System.Int16* _First, System.Int16* _Last, System.Int16* _Dest, std._Trivially_copyable_ptr_iterator_tag __unnamed003)
+    internal static unsafe System.Int16* CopyMemmove(System.Int16* _First, System.Int16* _Last, System.Int16* _Dest, std._Trivially_copyable_ptr_iterator_tag tag)
     {
         System.UInt32 a;
         a = (System.UInt32)((byte*)_Last - (byte*)_First);
@@ -891,7 +891,7 @@ internal partial class Module1
     {
         return _Arg;
     }
-    internal static unsafe std.anl* InitializePair(std.anl* a, std._One_then_variadic_args_t __unnamed000, std.agr* _Val1)
+    internal static unsafe std.anl* InitializePair(std.anl* a, std._One_then_variadic_args_t tag, std.agr* _Val1)
     {
         *((int*)a + 0) = 0;
         *((int*)a + 1) = 0;
@@ -924,14 +924,14 @@ internal partial class Module1
     {
         return true;
     }
-    internal static unsafe std._Really_trivial_ptr_iterator_tag* PointerIteratorTag(std._Really_trivial_ptr_iterator_tag* a, System.UInt16** A_0, System.UInt16** A_1)
+    internal static unsafe std._Really_trivial_ptr_iterator_tag* PointerIteratorTag(std._Really_trivial_ptr_iterator_tag* a, System.UInt16** _Source, System.UInt16** _Dest)
     {
         return a;
     }
     /// <summary>
     /// Same copy as UninitializedMove(std.rs*, ushort*, ushort*, ushort*). The tag argument only selects this overload.
     /// </summary>
-    internal static unsafe System.UInt16* CopyMemmove(System.UInt16* _First, System.UInt16* _Last, System.UInt16* _Dest, std._Trivially_copyable_ptr_iterator_tag __unnamed003)
+    internal static unsafe System.UInt16* CopyMemmove(System.UInt16* _First, System.UInt16* _Last, System.UInt16* _Dest, std._Trivially_copyable_ptr_iterator_tag tag)
     {
         System.UInt32 a;
         a = (System.UInt32)((byte*)_Last - (byte*)_First);
@@ -971,14 +971,14 @@ internal partial class Module1
     {
         return true;
     }
-    internal static unsafe std._Really_trivial_ptr_iterator_tag* PointerIteratorTag(std._Really_trivial_ptr_iterator_tag* a, System.UInt32** A_0, System.UInt32** A_1)
+    internal static unsafe std._Really_trivial_ptr_iterator_tag* PointerIteratorTag(std._Really_trivial_ptr_iterator_tag* a, System.UInt32** _Source, System.UInt32** _Dest)
     {
         return a;
     }
     /// <summary>
     /// Same copy as UninitializedMove(std.rq*, uint*, uint*, uint*). The tag argument only selects this overload.
     /// </summary>
-    internal static unsafe System.UInt32* CopyMemmove(System.UInt32* _First, System.UInt32* _Last, System.UInt32* _Dest, std._Trivially_copyable_ptr_iterator_tag __unnamed003)
+    internal static unsafe System.UInt32* CopyMemmove(System.UInt32* _First, System.UInt32* _Last, System.UInt32* _Dest, std._Trivially_copyable_ptr_iterator_tag tag)
     {
         System.UInt32 a;
         a = (System.UInt32)((byte*)_Last - (byte*)_First);
@@ -1018,14 +1018,14 @@ internal partial class Module1
     {
         return true;
     }
-    internal static unsafe std._Really_trivial_ptr_iterator_tag* PointerIteratorTag(std._Really_trivial_ptr_iterator_tag* a, System.Int32** A_0, System.Int32** A_1)
+    internal static unsafe std._Really_trivial_ptr_iterator_tag* PointerIteratorTag(std._Really_trivial_ptr_iterator_tag* a, System.Int32** _Source, System.Int32** _Dest)
     {
         return a;
     }
     /// <summary>
     /// Same copy as UninitializedMove(std.rm*, int*, int*, int*). The tag argument only selects this overload.
     /// </summary>
-    internal static unsafe System.Int32* CopyMemmove(System.Int32* _First, System.Int32* _Last, System.Int32* _Dest, std._Trivially_copyable_ptr_iterator_tag __unnamed003)
+    internal static unsafe System.Int32* CopyMemmove(System.Int32* _First, System.Int32* _Last, System.Int32* _Dest, std._Trivially_copyable_ptr_iterator_tag tag)
     {
         System.UInt32 a;
         a = (System.UInt32)((byte*)_Last - (byte*)_First);
@@ -1065,14 +1065,14 @@ internal partial class Module1
     {
         return true;
     }
-    internal static unsafe std._Really_trivial_ptr_iterator_tag* PointerIteratorTag(std._Really_trivial_ptr_iterator_tag* a, System.Byte** A_0, System.Byte** A_1)
+    internal static unsafe std._Really_trivial_ptr_iterator_tag* PointerIteratorTag(std._Really_trivial_ptr_iterator_tag* a, System.Byte** _Source, System.Byte** _Dest)
     {
         return a;
     }
     /// <summary>
     /// Same copy as UninitializedMove(std.rr*, byte*, byte*, byte*). The tag argument only selects this overload.
     /// </summary>
-    internal static unsafe System.Byte* CopyMemmove(System.Byte* _First, System.Byte* _Last, System.Byte* _Dest, std._Trivially_copyable_ptr_iterator_tag __unnamed003)
+    internal static unsafe System.Byte* CopyMemmove(System.Byte* _First, System.Byte* _Last, System.Byte* _Dest, std._Trivially_copyable_ptr_iterator_tag tag)
     {
         System.UInt32 a;
         a = (System.UInt32)((byte*)_Last - (byte*)_First);
@@ -1173,10 +1173,10 @@ internal partial class Module1
         a = (Settings.CUnit_840T*)((byte*)_Ptr + 8);
         Module1.Destroy((Settings.CUnit*)a);
     }
-    internal static unsafe void PropagateOnMove(std.aft* A_0, std.aft* A_1, std.dk A_2)
+    internal static unsafe void PropagateOnMove(std.aft* _Left, std.aft* _Right, std.dk tag)
     {
     }
-    internal static unsafe void SwapAllocators(std.hv* A_0, std.hv* A_1, std.dk A_2)
+    internal static unsafe void SwapAllocators(std.hv* _Left, std.hv* _Right, std.dk tag)
     {
     }
 

@@ -228,14 +228,14 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Assigns entry A_0 over the existing entry a and returns a so calls can be chained. The key
+    /// Assigns entry source over the existing entry a and returns a so calls can be chained. The key
     /// is overwritten before the value is copied, and nothing is freed here. If the value copy
     /// throws, a is left holding the new key.
     /// </summary>
-    internal static unsafe std.xk* Assign(std.xk* a, std.xk* A_0)
+    internal static unsafe std.xk* Assign(std.xk* a, std.xk* source)
     {
-        *(long*)a = *(long*)A_0;
-        CopyBeamFormingMic((Settings.CBFMic*)((IntPtr)a + 8), (Settings.CBFMic*)((IntPtr)A_0 + 8));
+        *(long*)a = *(long*)source;
+        CopyBeamFormingMic((Settings.CBFMic*)((IntPtr)a + 8), (Settings.CBFMic*)((IntPtr)source + 8));
         return a;
     }
 
@@ -243,115 +243,115 @@ internal partial class Module1
     /// Assign(std.xn*, std.xn*) through Assign(std.zg*, std.zg*) follow Assign(std.xk*, std.xk*) for each remaining part type. The class cast at offset 8 must be
     /// the value type of that entry, otherwise the wrong copy routine runs over the memory.
     /// </summary>
-    internal static unsafe std.xn* Assign(std.xn* a, std.xn* A_0)
+    internal static unsafe std.xn* Assign(std.xn* a, std.xn* source)
     {
-        *(long*)a = *(long*)A_0;
-        Construct((Settings.CVoipProxy*)((IntPtr)a + 8), (Settings.CVoipProxy*)((IntPtr)A_0 + 8));
+        *(long*)a = *(long*)source;
+        Construct((Settings.CVoipProxy*)((IntPtr)a + 8), (Settings.CVoipProxy*)((IntPtr)source + 8));
         return a;
     }
 
-    internal static unsafe std.xq* Assign(std.xq* a, std.xq* A_0)
+    internal static unsafe std.xq* Assign(std.xq* a, std.xq* source)
     {
-        *(long*)a = *(long*)A_0;
-        CopyProcessingChannel((Settings.CProcessingChannel*)((IntPtr)a + 8), (Settings.CProcessingChannel*)((IntPtr)A_0 + 8));
+        *(long*)a = *(long*)source;
+        CopyProcessingChannel((Settings.CProcessingChannel*)((IntPtr)a + 8), (Settings.CProcessingChannel*)((IntPtr)source + 8));
         return a;
     }
 
-    internal static unsafe std.xt* Assign(std.xt* a, std.xt* A_0)
+    internal static unsafe std.xt* Assign(std.xt* a, std.xt* source)
     {
-        *(long*)a = *(long*)A_0;
-        CopyPowerAmp((Settings.CPowerAmp*)((IntPtr)a + 8), (Settings.CPowerAmp*)((IntPtr)A_0 + 8));
+        *(long*)a = *(long*)source;
+        CopyPowerAmp((Settings.CPowerAmp*)((IntPtr)a + 8), (Settings.CPowerAmp*)((IntPtr)source + 8));
         return a;
     }
 
-    internal static unsafe std.xw* Assign(std.xw* a, std.xw* A_0)
+    internal static unsafe std.xw* Assign(std.xw* a, std.xw* source)
     {
-        *(long*)a = *(long*)A_0;
-        CopyPaVirtualReference((Settings.CPAVirtualReference*)((IntPtr)a + 8), (Settings.CPAVirtualReference*)((IntPtr)A_0 + 8));
+        *(long*)a = *(long*)source;
+        CopyPaVirtualReference((Settings.CPAVirtualReference*)((IntPtr)a + 8), (Settings.CPAVirtualReference*)((IntPtr)source + 8));
         return a;
     }
 
-    internal static unsafe std.xz* Assign(std.xz* a, std.xz* A_0)
+    internal static unsafe std.xz* Assign(std.xz* a, std.xz* source)
     {
-        *(long*)a = *(long*)A_0;
-        CopyOutput((Settings.COutput*)((IntPtr)a + 8), (Settings.COutput*)((IntPtr)A_0 + 8));
+        *(long*)a = *(long*)source;
+        CopyOutput((Settings.COutput*)((IntPtr)a + 8), (Settings.COutput*)((IntPtr)source + 8));
         return a;
     }
 
-    internal static unsafe std.yc* Assign(std.yc* a, std.yc* A_0)
+    internal static unsafe std.yc* Assign(std.yc* a, std.yc* source)
     {
-        *(long*)a = *(long*)A_0;
-        Construct((Settings.CMultiChannel*)((IntPtr)a + 8), (Settings.CMultiChannel*)((IntPtr)A_0 + 8));
+        *(long*)a = *(long*)source;
+        Construct((Settings.CMultiChannel*)((IntPtr)a + 8), (Settings.CMultiChannel*)((IntPtr)source + 8));
         return a;
     }
 
-    internal static unsafe std.yf* Assign(std.yf* a, std.yf* A_0)
+    internal static unsafe std.yf* Assign(std.yf* a, std.yf* source)
     {
-        *(long*)a = *(long*)A_0;
-        CopyMicrophone((Settings.CMicrophone*)((IntPtr)a + 8), (Settings.CMicrophone*)((IntPtr)A_0 + 8));
+        *(long*)a = *(long*)source;
+        CopyMicrophone((Settings.CMicrophone*)((IntPtr)a + 8), (Settings.CMicrophone*)((IntPtr)source + 8));
         return a;
     }
 
-    internal static unsafe std.yi* Assign(std.yi* a, std.yi* A_0)
+    internal static unsafe std.yi* Assign(std.yi* a, std.yi* source)
     {
-        *(long*)a = *(long*)A_0;
-        CopyGatingGroup((Settings.CGatingGroup*)((IntPtr)a + 8), (Settings.CGatingGroup*)((IntPtr)A_0 + 8));
+        *(long*)a = *(long*)source;
+        CopyGatingGroup((Settings.CGatingGroup*)((IntPtr)a + 8), (Settings.CGatingGroup*)((IntPtr)source + 8));
         return a;
     }
 
-    internal static unsafe std.yl* Assign(std.yl* a, std.yl* A_0)
+    internal static unsafe std.yl* Assign(std.yl* a, std.yl* source)
     {
-        *(long*)a = *(long*)A_0;
-        CopyFader((Settings.CFader*)((IntPtr)a + 8), (Settings.CFader*)((IntPtr)A_0 + 8));
+        *(long*)a = *(long*)source;
+        CopyFader((Settings.CFader*)((IntPtr)a + 8), (Settings.CFader*)((IntPtr)source + 8));
         return a;
     }
 
-    internal static unsafe std.yo* Assign(std.yo* a, std.yo* A_0)
+    internal static unsafe std.yo* Assign(std.yo* a, std.yo* source)
     {
-        *(long*)a = *(long*)A_0;
-        CopyVirtualReference((Settings.CVirtualReference*)((IntPtr)a + 8), (Settings.CVirtualReference*)((IntPtr)A_0 + 8));
+        *(long*)a = *(long*)source;
+        CopyVirtualReference((Settings.CVirtualReference*)((IntPtr)a + 8), (Settings.CVirtualReference*)((IntPtr)source + 8));
         return a;
     }
 
-    internal static unsafe std.yr* Assign(std.yr* a, std.yr* A_0)
+    internal static unsafe std.yr* Assign(std.yr* a, std.yr* source)
     {
-        *(long*)a = *(long*)A_0;
-        Construct((Settings.CTimedEvent*)((IntPtr)a + 8), (Settings.CTimedEvent*)((IntPtr)A_0 + 8));
+        *(long*)a = *(long*)source;
+        Construct((Settings.CTimedEvent*)((IntPtr)a + 8), (Settings.CTimedEvent*)((IntPtr)source + 8));
         return a;
     }
 
-    internal static unsafe std.yu* Assign(std.yu* a, std.yu* A_0)
+    internal static unsafe std.yu* Assign(std.yu* a, std.yu* source)
     {
-        *(long*)a = *(long*)A_0;
-        CopyPreset((Settings.CPreset*)((IntPtr)a + 8), (Settings.CPreset*)((IntPtr)A_0 + 8));
+        *(long*)a = *(long*)source;
+        CopyPreset((Settings.CPreset*)((IntPtr)a + 8), (Settings.CPreset*)((IntPtr)source + 8));
         return a;
     }
 
-    internal static unsafe std.yx* Assign(std.yx* a, std.yx* A_0)
+    internal static unsafe std.yx* Assign(std.yx* a, std.yx* source)
     {
-        *(long*)a = *(long*)A_0;
-        CopyMacro((Settings.CMacro*)((IntPtr)a + 8), (Settings.CMacro*)((IntPtr)A_0 + 8));
+        *(long*)a = *(long*)source;
+        CopyMacro((Settings.CMacro*)((IntPtr)a + 8), (Settings.CMacro*)((IntPtr)source + 8));
         return a;
     }
 
-    internal static unsafe std.za* Assign(std.za* a, std.za* A_0)
+    internal static unsafe std.za* Assign(std.za* a, std.za* source)
     {
-        *(long*)a = *(long*)A_0;
-        CopyLineInput((Settings.CLineInput*)((IntPtr)a + 8), (Settings.CLineInput*)((IntPtr)A_0 + 8));
+        *(long*)a = *(long*)source;
+        CopyLineInput((Settings.CLineInput*)((IntPtr)a + 8), (Settings.CLineInput*)((IntPtr)source + 8));
         return a;
     }
 
-    internal static unsafe std.zd* Assign(std.zd* a, std.zd* A_0)
+    internal static unsafe std.zd* Assign(std.zd* a, std.zd* source)
     {
-        *(long*)a = *(long*)A_0;
-        CopyEbusReferenceChannel((Settings.CEbusReferenceChannel*)((IntPtr)a + 8), (Settings.CEbusReferenceChannel*)((IntPtr)A_0 + 8));
+        *(long*)a = *(long*)source;
+        CopyEbusReferenceChannel((Settings.CEbusReferenceChannel*)((IntPtr)a + 8), (Settings.CEbusReferenceChannel*)((IntPtr)source + 8));
         return a;
     }
 
-    internal static unsafe std.zg* Assign(std.zg* a, std.zg* A_0)
+    internal static unsafe std.zg* Assign(std.zg* a, std.zg* source)
     {
-        *(long*)a = *(long*)A_0;
-        CopyEbusAudioChannel((Settings.CEbusAudioChannel*)((IntPtr)a + 8), (Settings.CEbusAudioChannel*)((IntPtr)A_0 + 8));
+        *(long*)a = *(long*)source;
+        CopyEbusAudioChannel((Settings.CEbusAudioChannel*)((IntPtr)a + 8), (Settings.CEbusAudioChannel*)((IntPtr)source + 8));
         return a;
     }
 
@@ -361,7 +361,7 @@ internal partial class Module1
     /// key is read through that address. The value is not copied from anything in _Val2; it is
     /// built fresh with only its type id.
     /// </summary>
-    internal static unsafe std.vw* PiecewiseConstruct(std.vw* a, std.piecewise_construct_t __unnamed000, std.atw* _Val1,
+    internal static unsafe std.vw* PiecewiseConstruct(std.vw* a, std.piecewise_construct_t tag, std.atw* _Val1,
         std.es* _Val2)
     {
         *(long*)a = *(long*)*(int*)_Val1;
@@ -380,7 +380,7 @@ internal partial class Module1
     /// Same as PiecewiseConstruct(std.vw*, std.piecewise_construct_t, std.atw*, std.es*) for network-audio units. PiecewiseConstruct(std.vz*, std.piecewise_construct_t, std.atw*, std.es*) through PiecewiseConstruct(std.xg*, std.piecewise_construct_t, std.atw*, std.es*) differ from it only in the unit class
     /// and the type id passed to Construct(Settings.CUnit*, fw.ETypeId).
     /// </summary>
-    internal static unsafe std.vz* PiecewiseConstruct(std.vz* a, std.piecewise_construct_t __unnamed000, std.atw* _Val1,
+    internal static unsafe std.vz* PiecewiseConstruct(std.vz* a, std.piecewise_construct_t tag, std.atw* _Val1,
         std.es* _Val2)
     {
         *(long*)a = *(long*)*(int*)_Val1;
@@ -389,7 +389,7 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe std.wc* PiecewiseConstruct(std.wc* a, std.piecewise_construct_t __unnamed000, std.atw* _Val1,
+    internal static unsafe std.wc* PiecewiseConstruct(std.wc* a, std.piecewise_construct_t tag, std.atw* _Val1,
         std.es* _Val2)
     {
         *(long*)a = *(long*)*(int*)_Val1;
@@ -398,7 +398,7 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe std.wf* PiecewiseConstruct(std.wf* a, std.piecewise_construct_t __unnamed000, std.atw* _Val1,
+    internal static unsafe std.wf* PiecewiseConstruct(std.wf* a, std.piecewise_construct_t tag, std.atw* _Val1,
         std.es* _Val2)
     {
         *(long*)a = *(long*)*(int*)_Val1;
@@ -407,7 +407,7 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe std.wi* PiecewiseConstruct(std.wi* a, std.piecewise_construct_t __unnamed000, std.atw* _Val1,
+    internal static unsafe std.wi* PiecewiseConstruct(std.wi* a, std.piecewise_construct_t tag, std.atw* _Val1,
         std.es* _Val2)
     {
         *(long*)a = *(long*)*(int*)_Val1;
@@ -416,7 +416,7 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe std.wl* PiecewiseConstruct(std.wl* a, std.piecewise_construct_t __unnamed000, std.atw* _Val1,
+    internal static unsafe std.wl* PiecewiseConstruct(std.wl* a, std.piecewise_construct_t tag, std.atw* _Val1,
         std.es* _Val2)
     {
         *(long*)a = *(long*)*(int*)_Val1;
@@ -425,7 +425,7 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe std.wo* PiecewiseConstruct(std.wo* a, std.piecewise_construct_t __unnamed000, std.atw* _Val1,
+    internal static unsafe std.wo* PiecewiseConstruct(std.wo* a, std.piecewise_construct_t tag, std.atw* _Val1,
         std.es* _Val2)
     {
         *(long*)a = *(long*)*(int*)_Val1;
@@ -434,7 +434,7 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe std.wr* PiecewiseConstruct(std.wr* a, std.piecewise_construct_t __unnamed000, std.atw* _Val1,
+    internal static unsafe std.wr* PiecewiseConstruct(std.wr* a, std.piecewise_construct_t tag, std.atw* _Val1,
         std.es* _Val2)
     {
         *(long*)a = *(long*)*(int*)_Val1;
@@ -443,7 +443,7 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe std.wu* PiecewiseConstruct(std.wu* a, std.piecewise_construct_t __unnamed000, std.atw* _Val1,
+    internal static unsafe std.wu* PiecewiseConstruct(std.wu* a, std.piecewise_construct_t tag, std.atw* _Val1,
         std.es* _Val2)
     {
         *(long*)a = *(long*)*(int*)_Val1;
@@ -452,7 +452,7 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe std.wx* PiecewiseConstruct(std.wx* a, std.piecewise_construct_t __unnamed000, std.atw* _Val1,
+    internal static unsafe std.wx* PiecewiseConstruct(std.wx* a, std.piecewise_construct_t tag, std.atw* _Val1,
         std.es* _Val2)
     {
         *(long*)a = *(long*)*(int*)_Val1;
@@ -461,7 +461,7 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe std.xa* PiecewiseConstruct(std.xa* a, std.piecewise_construct_t __unnamed000, std.atw* _Val1,
+    internal static unsafe std.xa* PiecewiseConstruct(std.xa* a, std.piecewise_construct_t tag, std.atw* _Val1,
         std.es* _Val2)
     {
         *(long*)a = *(long*)*(int*)_Val1;
@@ -470,7 +470,7 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe std.xd* PiecewiseConstruct(std.xd* a, std.piecewise_construct_t __unnamed000, std.atw* _Val1,
+    internal static unsafe std.xd* PiecewiseConstruct(std.xd* a, std.piecewise_construct_t tag, std.atw* _Val1,
         std.es* _Val2)
     {
         *(long*)a = *(long*)*(int*)_Val1;
@@ -479,7 +479,7 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe std.xg* PiecewiseConstruct(std.xg* a, std.piecewise_construct_t __unnamed000, std.atw* _Val1,
+    internal static unsafe std.xg* PiecewiseConstruct(std.xg* a, std.piecewise_construct_t tag, std.atw* _Val1,
         std.es* _Val2)
     {
         *(long*)a = *(long*)*(int*)_Val1;
@@ -488,7 +488,7 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe std.xk* PiecewiseConstruct(std.xk* a, std.piecewise_construct_t __unnamed000, std.atw* _Val1,
+    internal static unsafe std.xk* PiecewiseConstruct(std.xk* a, std.piecewise_construct_t tag, std.atw* _Val1,
         std.es* _Val2)
     {
         *(long*)a = *(long*)*(int*)_Val1;
@@ -498,7 +498,7 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe std.yo* PiecewiseConstruct(std.yo* a, std.piecewise_construct_t __unnamed000, std.atw* _Val1,
+    internal static unsafe std.yo* PiecewiseConstruct(std.yo* a, std.piecewise_construct_t tag, std.atw* _Val1,
         std.es* _Val2)
     {
         *(long*)a = *(long*)*(int*)_Val1;
@@ -506,7 +506,7 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe std.yr* PiecewiseConstruct(std.yr* a, std.piecewise_construct_t __unnamed000, std.atw* _Val1,
+    internal static unsafe std.yr* PiecewiseConstruct(std.yr* a, std.piecewise_construct_t tag, std.atw* _Val1,
         std.es* _Val2)
     {
         *(long*)a = *(long*)*(int*)_Val1;
@@ -516,7 +516,7 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe std.xn* PiecewiseConstruct(std.xn* a, std.piecewise_construct_t __unnamed000, std.atw* _Val1,
+    internal static unsafe std.xn* PiecewiseConstruct(std.xn* a, std.piecewise_construct_t tag, std.atw* _Val1,
         std.es* _Val2)
     {
         *(long*)a = *(long*)*(int*)_Val1;
@@ -524,7 +524,7 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe std.xq* PiecewiseConstruct(std.xq* a, std.piecewise_construct_t __unnamed000, std.atw* _Val1,
+    internal static unsafe std.xq* PiecewiseConstruct(std.xq* a, std.piecewise_construct_t tag, std.atw* _Val1,
         std.es* _Val2)
     {
         *(long*)a = *(long*)*(int*)_Val1;
@@ -534,7 +534,7 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe std.yu* PiecewiseConstruct(std.yu* a, std.piecewise_construct_t __unnamed000, std.atw* _Val1,
+    internal static unsafe std.yu* PiecewiseConstruct(std.yu* a, std.piecewise_construct_t tag, std.atw* _Val1,
         std.es* _Val2)
     {
         *(long*)a = *(long*)*(int*)_Val1;
@@ -542,7 +542,7 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe std.xt* PiecewiseConstruct(std.xt* a, std.piecewise_construct_t __unnamed000, std.atw* _Val1,
+    internal static unsafe std.xt* PiecewiseConstruct(std.xt* a, std.piecewise_construct_t tag, std.atw* _Val1,
         std.es* _Val2)
     {
         *(long*)a = *(long*)*(int*)_Val1;
@@ -550,7 +550,7 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe std.xw* PiecewiseConstruct(std.xw* a, std.piecewise_construct_t __unnamed000, std.atw* _Val1,
+    internal static unsafe std.xw* PiecewiseConstruct(std.xw* a, std.piecewise_construct_t tag, std.atw* _Val1,
         std.es* _Val2)
     {
         *(long*)a = *(long*)*(int*)_Val1;
@@ -558,7 +558,7 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe std.xz* PiecewiseConstruct(std.xz* a, std.piecewise_construct_t __unnamed000, std.atw* _Val1,
+    internal static unsafe std.xz* PiecewiseConstruct(std.xz* a, std.piecewise_construct_t tag, std.atw* _Val1,
         std.es* _Val2)
     {
         *(long*)a = *(long*)*(int*)_Val1;
@@ -566,7 +566,7 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe std.yc* PiecewiseConstruct(std.yc* a, std.piecewise_construct_t __unnamed000, std.atw* _Val1,
+    internal static unsafe std.yc* PiecewiseConstruct(std.yc* a, std.piecewise_construct_t tag, std.atw* _Val1,
         std.es* _Val2)
     {
         *(long*)a = *(long*)*(int*)_Val1;
@@ -575,7 +575,7 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe std.yf* PiecewiseConstruct(std.yf* a, std.piecewise_construct_t __unnamed000, std.atw* _Val1,
+    internal static unsafe std.yf* PiecewiseConstruct(std.yf* a, std.piecewise_construct_t tag, std.atw* _Val1,
         std.es* _Val2)
     {
         *(long*)a = *(long*)*(int*)_Val1;
@@ -583,7 +583,7 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe std.yx* PiecewiseConstruct(std.yx* a, std.piecewise_construct_t __unnamed000, std.atw* _Val1,
+    internal static unsafe std.yx* PiecewiseConstruct(std.yx* a, std.piecewise_construct_t tag, std.atw* _Val1,
         std.es* _Val2)
     {
         *(long*)a = *(long*)*(int*)_Val1;
@@ -591,7 +591,7 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe std.za* PiecewiseConstruct(std.za* a, std.piecewise_construct_t __unnamed000, std.atw* _Val1,
+    internal static unsafe std.za* PiecewiseConstruct(std.za* a, std.piecewise_construct_t tag, std.atw* _Val1,
         std.es* _Val2)
     {
         *(long*)a = *(long*)*(int*)_Val1;
@@ -599,7 +599,7 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe std.yi* PiecewiseConstruct(std.yi* a, std.piecewise_construct_t __unnamed000, std.atw* _Val1,
+    internal static unsafe std.yi* PiecewiseConstruct(std.yi* a, std.piecewise_construct_t tag, std.atw* _Val1,
         std.es* _Val2)
     {
         *(long*)a = *(long*)*(int*)_Val1;
@@ -607,7 +607,7 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe std.yl* PiecewiseConstruct(std.yl* a, std.piecewise_construct_t __unnamed000, std.atw* _Val1,
+    internal static unsafe std.yl* PiecewiseConstruct(std.yl* a, std.piecewise_construct_t tag, std.atw* _Val1,
         std.es* _Val2)
     {
         *(long*)a = *(long*)*(int*)_Val1;
@@ -615,7 +615,7 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe std.zd* PiecewiseConstruct(std.zd* a, std.piecewise_construct_t __unnamed000, std.atw* _Val1,
+    internal static unsafe std.zd* PiecewiseConstruct(std.zd* a, std.piecewise_construct_t tag, std.atw* _Val1,
         std.es* _Val2)
     {
         *(long*)a = *(long*)*(int*)_Val1;
@@ -625,7 +625,7 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe std.zg* PiecewiseConstruct(std.zg* a, std.piecewise_construct_t __unnamed000, std.atw* _Val1,
+    internal static unsafe std.zg* PiecewiseConstruct(std.zg* a, std.piecewise_construct_t tag, std.atw* _Val1,
         std.es* _Val2)
     {
         *(long*)a = *(long*)*(int*)_Val1;
@@ -638,7 +638,7 @@ internal partial class Module1
     /// default-constructed uv and uu tag values. PiecewiseConstructIndexed(std.zo*, std.atz*, std.es*, std.uv, std.uu) does the construction; this method only
     /// returns a.
     /// </summary>
-    internal static unsafe std.zo* PiecewiseConstruct(std.zo* a, std.piecewise_construct_t __unnamed000, std.atz* _Val1, std.es* _Val2)
+    internal static unsafe std.zo* PiecewiseConstruct(std.zo* a, std.piecewise_construct_t tag, std.atz* _Val1, std.es* _Val2)
     {
         PiecewiseConstructIndexed(a, _Val1, _Val2, default(std.uv), default(std.uu));
         return a;
@@ -648,7 +648,7 @@ internal partial class Module1
     /// Filter entries copy the key the same way as the other builders, then build the filter value
     /// with no arguments.
     /// </summary>
-    internal static unsafe std.aas* PiecewiseConstruct(std.aas* a, std.piecewise_construct_t __unnamed000, std.atw* _Val1, std.es* _Val2)
+    internal static unsafe std.aas* PiecewiseConstruct(std.aas* a, std.piecewise_construct_t tag, std.atw* _Val1, std.es* _Val2)
     {
         *(long*)a = *(long*)*(int*)_Val1;
         Construct((Settings.CFilter*)((IntPtr)a + 8));
@@ -660,7 +660,7 @@ internal partial class Module1
     /// build the same key and value as PiecewiseConstruct(std.vw*, std.piecewise_construct_t, std.atw*, std.es*) through PiecewiseConstruct(std.yc*, std.piecewise_construct_t, std.atw*, std.es*) for the same entry type, so a change to one
     /// builder needs the same change in its twin.
     /// </summary>
-    internal static unsafe std.vw* PiecewiseConstructIndexed(std.vw* a, std.atw* _Val1, std.es* _Val2, std.uv __unnamed002, std.uu __unnamed003)
+    internal static unsafe std.vw* PiecewiseConstructIndexed(std.vw* a, std.atw* _Val1, std.es* _Val2, std.uv keyIndexes, std.uu valueIndexes)
     {
         *(long*)a = *(long*)*(int*)_Val1;
         var unit = (Settings.CUnit_CT8000*)((IntPtr)a + 8);
@@ -668,7 +668,7 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe std.vz* PiecewiseConstructIndexed(std.vz* a, std.atw* _Val1, std.es* _Val2, std.uv __unnamed002, std.uu __unnamed003)
+    internal static unsafe std.vz* PiecewiseConstructIndexed(std.vz* a, std.atw* _Val1, std.es* _Val2, std.uv keyIndexes, std.uu valueIndexes)
     {
         *(long*)a = *(long*)*(int*)_Val1;
         var unit = (Settings.CUnit_Dante*)((IntPtr)a + 8);
@@ -676,7 +676,7 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe std.wc* PiecewiseConstructIndexed(std.wc* a, std.atw* _Val1, std.es* _Val2, std.uv __unnamed002, std.uu __unnamed003)
+    internal static unsafe std.wc* PiecewiseConstructIndexed(std.wc* a, std.atw* _Val1, std.es* _Val2, std.uv keyIndexes, std.uu valueIndexes)
     {
         *(long*)a = *(long*)*(int*)_Val1;
         var unit = (Settings.CUnit_CobraNet*)((IntPtr)a + 8);
@@ -684,7 +684,7 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe std.wf* PiecewiseConstructIndexed(std.wf* a, std.atw* _Val1, std.es* _Val2, std.uv __unnamed002, std.uu __unnamed003)
+    internal static unsafe std.wf* PiecewiseConstructIndexed(std.wf* a, std.atw* _Val1, std.es* _Val2, std.uv keyIndexes, std.uu valueIndexes)
     {
         *(long*)a = *(long*)*(int*)_Val1;
         var unit = (Settings.CUnit_BeamFormer*)((IntPtr)a + 8);
@@ -692,7 +692,7 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe std.wi* PiecewiseConstructIndexed(std.wi* a, std.atw* _Val1, std.es* _Val2, std.uv __unnamed002, std.uu __unnamed003)
+    internal static unsafe std.wi* PiecewiseConstructIndexed(std.wi* a, std.atw* _Val1, std.es* _Val2, std.uv keyIndexes, std.uu valueIndexes)
     {
         *(long*)a = *(long*)*(int*)_Val1;
         var unit = (Settings.CUnit_VH20*)((IntPtr)a + 8);
@@ -700,7 +700,7 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe std.wl* PiecewiseConstructIndexed(std.wl* a, std.atw* _Val1, std.es* _Val2, std.uv __unnamed002, std.uu __unnamed003)
+    internal static unsafe std.wl* PiecewiseConstructIndexed(std.wl* a, std.atw* _Val1, std.es* _Val2, std.uv keyIndexes, std.uu valueIndexes)
     {
         *(long*)a = *(long*)*(int*)_Val1;
         var unit = (Settings.CUnit_TH20*)((IntPtr)a + 8);
@@ -708,7 +708,7 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe std.wo* PiecewiseConstructIndexed(std.wo* a, std.atw* _Val1, std.es* _Val2, std.uv __unnamed002, std.uu __unnamed003)
+    internal static unsafe std.wo* PiecewiseConstructIndexed(std.wo* a, std.atw* _Val1, std.es* _Val2, std.uv keyIndexes, std.uu valueIndexes)
     {
         *(long*)a = *(long*)*(int*)_Val1;
         var unit = (Settings.CUnit_SR1212A*)((IntPtr)a + 8);
@@ -716,7 +716,7 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe std.wr* PiecewiseConstructIndexed(std.wr* a, std.atw* _Val1, std.es* _Val2, std.uv __unnamed002, std.uu __unnamed003)
+    internal static unsafe std.wr* PiecewiseConstructIndexed(std.wr* a, std.atw* _Val1, std.es* _Val2, std.uv keyIndexes, std.uu valueIndexes)
     {
         *(long*)a = *(long*)*(int*)_Val1;
         var unit = (Settings.CUnit_SR1212*)((IntPtr)a + 8);
@@ -724,7 +724,7 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe std.wu* PiecewiseConstructIndexed(std.wu* a, std.atw* _Val1, std.es* _Val2, std.uv __unnamed002, std.uu __unnamed003)
+    internal static unsafe std.wu* PiecewiseConstructIndexed(std.wu* a, std.atw* _Val1, std.es* _Val2, std.uv keyIndexes, std.uu valueIndexes)
     {
         *(long*)a = *(long*)*(int*)_Val1;
         var unit = (Settings.CUnit_8i*)((IntPtr)a + 8);
@@ -732,7 +732,7 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe std.wx* PiecewiseConstructIndexed(std.wx* a, std.atw* _Val1, std.es* _Val2, std.uv __unnamed002, std.uu __unnamed003)
+    internal static unsafe std.wx* PiecewiseConstructIndexed(std.wx* a, std.atw* _Val1, std.es* _Val2, std.uv keyIndexes, std.uu valueIndexes)
     {
         *(long*)a = *(long*)*(int*)_Val1;
         var unit = (Settings.CUnit_880TA*)((IntPtr)a + 8);
@@ -740,7 +740,7 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe std.xa* PiecewiseConstructIndexed(std.xa* a, std.atw* _Val1, std.es* _Val2, std.uv __unnamed002, std.uu __unnamed003)
+    internal static unsafe std.xa* PiecewiseConstructIndexed(std.xa* a, std.atw* _Val1, std.es* _Val2, std.uv keyIndexes, std.uu valueIndexes)
     {
         *(long*)a = *(long*)*(int*)_Val1;
         var unit = (Settings.CUnit_880T*)((IntPtr)a + 8);
@@ -748,7 +748,7 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe std.xd* PiecewiseConstructIndexed(std.xd* a, std.atw* _Val1, std.es* _Val2, std.uv __unnamed002, std.uu __unnamed003)
+    internal static unsafe std.xd* PiecewiseConstructIndexed(std.xd* a, std.atw* _Val1, std.es* _Val2, std.uv keyIndexes, std.uu valueIndexes)
     {
         *(long*)a = *(long*)*(int*)_Val1;
         var unit = (Settings.CUnit_880*)((IntPtr)a + 8);
@@ -756,7 +756,7 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe std.xg* PiecewiseConstructIndexed(std.xg* a, std.atw* _Val1, std.es* _Val2, std.uv __unnamed002, std.uu __unnamed003)
+    internal static unsafe std.xg* PiecewiseConstructIndexed(std.xg* a, std.atw* _Val1, std.es* _Val2, std.uv keyIndexes, std.uu valueIndexes)
     {
         *(long*)a = *(long*)*(int*)_Val1;
         var unit = (Settings.CUnit_840T*)((IntPtr)a + 8);
@@ -768,70 +768,70 @@ internal partial class Module1
     /// PiecewiseConstructIndexed(std.xk*, std.atw*, std.es*, std.uv, std.uu) onward mirror PiecewiseConstruct(std.xk*, std.piecewise_construct_t, std.atw*, std.es*) onward: the same part classes with the same UnitTypeUnknown and 0
     /// defaults.
     /// </summary>
-    internal static unsafe std.xk* PiecewiseConstructIndexed(std.xk* a, std.atw* _Val1, std.es* _Val2, std.uv __unnamed002, std.uu __unnamed003)
+    internal static unsafe std.xk* PiecewiseConstructIndexed(std.xk* a, std.atw* _Val1, std.es* _Val2, std.uv keyIndexes, std.uu valueIndexes)
     {
         *(long*)a = *(long*)*(int*)_Val1;
         Construct((Settings.CBFMic*)((IntPtr)a + 8), fw.ETypeId.UnitTypeUnknown, 0);
         return a;
     }
 
-    internal static unsafe std.yo* PiecewiseConstructIndexed(std.yo* a, std.atw* _Val1, std.es* _Val2, std.uv __unnamed002, std.uu __unnamed003)
+    internal static unsafe std.yo* PiecewiseConstructIndexed(std.yo* a, std.atw* _Val1, std.es* _Val2, std.uv keyIndexes, std.uu valueIndexes)
     {
         *(long*)a = *(long*)*(int*)_Val1;
         Construct((Settings.CVirtualReference*)((IntPtr)a + 8), fw.ETypeId.UnitTypeUnknown, 0);
         return a;
     }
 
-    internal static unsafe std.yr* PiecewiseConstructIndexed(std.yr* a, std.atw* _Val1, std.es* _Val2, std.uv __unnamed002, std.uu __unnamed003)
+    internal static unsafe std.yr* PiecewiseConstructIndexed(std.yr* a, std.atw* _Val1, std.es* _Val2, std.uv keyIndexes, std.uu valueIndexes)
     {
         *(long*)a = *(long*)*(int*)_Val1;
         Construct((Settings.CTimedEvent*)((IntPtr)a + 8));
         return a;
     }
 
-    internal static unsafe std.xn* PiecewiseConstructIndexed(std.xn* a, std.atw* _Val1, std.es* _Val2, std.uv __unnamed002, std.uu __unnamed003)
+    internal static unsafe std.xn* PiecewiseConstructIndexed(std.xn* a, std.atw* _Val1, std.es* _Val2, std.uv keyIndexes, std.uu valueIndexes)
     {
         *(long*)a = *(long*)*(int*)_Val1;
         Construct((Settings.CVoipProxy*)((IntPtr)a + 8));
         return a;
     }
 
-    internal static unsafe std.xq* PiecewiseConstructIndexed(std.xq* a, std.atw* _Val1, std.es* _Val2, std.uv __unnamed002, std.uu __unnamed003)
+    internal static unsafe std.xq* PiecewiseConstructIndexed(std.xq* a, std.atw* _Val1, std.es* _Val2, std.uv keyIndexes, std.uu valueIndexes)
     {
         *(long*)a = *(long*)*(int*)_Val1;
         Construct((Settings.CProcessingChannel*)((IntPtr)a + 8), 0);
         return a;
     }
 
-    internal static unsafe std.yu* PiecewiseConstructIndexed(std.yu* a, std.atw* _Val1, std.es* _Val2, std.uv __unnamed002, std.uu __unnamed003)
+    internal static unsafe std.yu* PiecewiseConstructIndexed(std.yu* a, std.atw* _Val1, std.es* _Val2, std.uv keyIndexes, std.uu valueIndexes)
     {
         *(long*)a = *(long*)*(int*)_Val1;
         Construct((Settings.CPreset*)((IntPtr)a + 8));
         return a;
     }
 
-    internal static unsafe std.xt* PiecewiseConstructIndexed(std.xt* a, std.atw* _Val1, std.es* _Val2, std.uv __unnamed002, std.uu __unnamed003)
+    internal static unsafe std.xt* PiecewiseConstructIndexed(std.xt* a, std.atw* _Val1, std.es* _Val2, std.uv keyIndexes, std.uu valueIndexes)
     {
         *(long*)a = *(long*)*(int*)_Val1;
         Construct((Settings.CPowerAmp*)((IntPtr)a + 8), fw.ETypeId.UnitTypeUnknown, 0);
         return a;
     }
 
-    internal static unsafe std.xw* PiecewiseConstructIndexed(std.xw* a, std.atw* _Val1, std.es* _Val2, std.uv __unnamed002, std.uu __unnamed003)
+    internal static unsafe std.xw* PiecewiseConstructIndexed(std.xw* a, std.atw* _Val1, std.es* _Val2, std.uv keyIndexes, std.uu valueIndexes)
     {
         *(long*)a = *(long*)*(int*)_Val1;
         Construct((Settings.CPAVirtualReference*)((IntPtr)a + 8), fw.ETypeId.UnitTypeUnknown, 0);
         return a;
     }
 
-    internal static unsafe std.xz* PiecewiseConstructIndexed(std.xz* a, std.atw* _Val1, std.es* _Val2, std.uv __unnamed002, std.uu __unnamed003)
+    internal static unsafe std.xz* PiecewiseConstructIndexed(std.xz* a, std.atw* _Val1, std.es* _Val2, std.uv keyIndexes, std.uu valueIndexes)
     {
         *(long*)a = *(long*)*(int*)_Val1;
         Construct((Settings.COutput*)((IntPtr)a + 8), fw.ETypeId.UnitTypeUnknown, 0);
         return a;
     }
 
-    internal static unsafe std.yc* PiecewiseConstructIndexed(std.yc* a, std.atw* _Val1, std.es* _Val2, std.uv __unnamed002, std.uu __unnamed003)
+    internal static unsafe std.yc* PiecewiseConstructIndexed(std.yc* a, std.atw* _Val1, std.es* _Val2, std.uv keyIndexes, std.uu valueIndexes)
     {
         *(long*)a = *(long*)*(int*)_Val1;
         Construct((Settings.CMultiChannel*)((IntPtr)a + 8), fw.ETypeId.UnitTypeUnknown);

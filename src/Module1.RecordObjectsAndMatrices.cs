@@ -13,7 +13,7 @@ internal partial class Module1
 	[MethodImpl(MethodImplOptions.PreserveSig)]
 	internal static unsafe void delete(void* pointer) => LowHeap.Release(pointer);
 
-	internal static unsafe int Distance(sbyte* _First, sbyte* _Last, std.random_access_iterator_tag __unnamed002)
+	internal static unsafe int Distance(sbyte* _First, sbyte* _Last, std.random_access_iterator_tag tag)
 	{
 		// Byte distance between the two pointers, truncated to int.
 		return (int)((nint)_Last - (nint)_First);

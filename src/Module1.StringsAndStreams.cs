@@ -182,7 +182,7 @@ internal partial class Module1
 
     internal static unsafe bool IsEqual(std.cx* a, std.cx* _Right) => *(int*)a == *(int*)_Right;
 
-    internal static unsafe void fkz(std.cx* a, std.cx* A_0)
+    internal static unsafe void fkz(std.cx* a, std.cx* _Right)
     {
     }
 
@@ -204,13 +204,13 @@ internal partial class Module1
 
     internal static unsafe bool AllocatorsEqual(std.hz* _Left, std.hz* _Right) => true;
 
-    internal static unsafe void fld(std.hz* _Left, std.hz* _Right, std.dj __unnamed002)
+    internal static unsafe void fld(std.hz* _Left, std.hz* _Right, std.dj tag)
     {
     }
 
     internal static unsafe std.hz* CopyConstruct(std.hz* a, std.hz* _Right) => a;
 
-    internal static unsafe bool IsEqual(std.ic* A_0, std.ic* A_1) => true;
+    internal static unsafe bool IsEqual(std.ic* _Left, std.ic* _Right) => true;
 
     /// <summary>
     /// Returns the error code of _localtime64_s, which is 0 on success.
@@ -916,7 +916,7 @@ internal partial class Module1
 
     internal static unsafe std.hv* ptv(std.hk* a) => (std.hv*)a;
 
-    internal static unsafe uint MaxSize(std.hv* a, std._Nil A_0) => uint.MaxValue;
+    internal static unsafe uint MaxSize(std.hv* a, std._Nil tag) => uint.MaxValue;
 
     internal static unsafe byte* Allocate(std.hv* a, uint _Count) => ((byte*)Module1.AllocateRaw(_Count, 1U, true));
 
@@ -972,7 +972,7 @@ internal partial class Module1
     /// <summary>
     /// Reserve gets the range length first, then the input-iterator overload copies the characters.
     /// </summary>
-    internal static unsafe void AppendRange(std.fa* a, sbyte* _First, sbyte* _Last, std.forward_iterator_tag __unnamed002)
+    internal static unsafe void AppendRange(std.fa* a, sbyte* _First, sbyte* _Last, std.forward_iterator_tag tag)
     {
         Module1.Reserve(a, (uint)((int)_Last - (int)_First));
         std.input_iterator_tag inputIterator = default(std.input_iterator_tag);
@@ -1091,7 +1091,7 @@ internal partial class Module1
 
     internal static unsafe void Reserve(std.fa* a, uint _Newcap) => StringReserve(a, _Newcap, 1U);
 
-    internal static unsafe void AppendRange(std.fa* a, sbyte* _First, sbyte* _Last, std.input_iterator_tag __unnamed002)
+    internal static unsafe void AppendRange(std.fa* a, sbyte* _First, sbyte* _Last, std.input_iterator_tag tag)
     {
         for (; _First != _Last; ++_First)
             StringReplace(a, _First, 1U, (uint)*(int*)((nint)a + 16), 1U);
