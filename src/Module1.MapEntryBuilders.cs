@@ -660,7 +660,7 @@ internal partial class Module1
     /// build the same key and value as PiecewiseConstruct(std.vw*, std.piecewise_construct_t, std.atw*, std.es*) through PiecewiseConstruct(std.yc*, std.piecewise_construct_t, std.atw*, std.es*) for the same entry type, so a change to one
     /// builder needs the same change in its twin.
     /// </summary>
-    internal static unsafe std.vw* PiecewiseConstructIndexed(std.vw* a, std.atw* _Val1, std.es* _Val2, std.uv keyIndexes, std.uu valueIndexes)
+    internal static unsafe std.vw* PiecewiseConstructIndexed(std.vw* a, std.atw* _Val1, std.es* _Val2, std.uv _Indices1, std.uu _Indices2)
     {
         *(long*)a = *(long*)*(int*)_Val1;
         var unit = (Settings.CUnit_CT8000*)((IntPtr)a + 8);
@@ -668,7 +668,7 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe std.vz* PiecewiseConstructIndexed(std.vz* a, std.atw* _Val1, std.es* _Val2, std.uv keyIndexes, std.uu valueIndexes)
+    internal static unsafe std.vz* PiecewiseConstructIndexed(std.vz* a, std.atw* _Val1, std.es* _Val2, std.uv _Indices1, std.uu _Indices2)
     {
         *(long*)a = *(long*)*(int*)_Val1;
         var unit = (Settings.CUnit_Dante*)((IntPtr)a + 8);
@@ -676,7 +676,7 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe std.wc* PiecewiseConstructIndexed(std.wc* a, std.atw* _Val1, std.es* _Val2, std.uv keyIndexes, std.uu valueIndexes)
+    internal static unsafe std.wc* PiecewiseConstructIndexed(std.wc* a, std.atw* _Val1, std.es* _Val2, std.uv _Indices1, std.uu _Indices2)
     {
         *(long*)a = *(long*)*(int*)_Val1;
         var unit = (Settings.CUnit_CobraNet*)((IntPtr)a + 8);
@@ -684,7 +684,7 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe std.wf* PiecewiseConstructIndexed(std.wf* a, std.atw* _Val1, std.es* _Val2, std.uv keyIndexes, std.uu valueIndexes)
+    internal static unsafe std.wf* PiecewiseConstructIndexed(std.wf* a, std.atw* _Val1, std.es* _Val2, std.uv _Indices1, std.uu _Indices2)
     {
         *(long*)a = *(long*)*(int*)_Val1;
         var unit = (Settings.CUnit_BeamFormer*)((IntPtr)a + 8);
@@ -692,7 +692,7 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe std.wi* PiecewiseConstructIndexed(std.wi* a, std.atw* _Val1, std.es* _Val2, std.uv keyIndexes, std.uu valueIndexes)
+    internal static unsafe std.wi* PiecewiseConstructIndexed(std.wi* a, std.atw* _Val1, std.es* _Val2, std.uv _Indices1, std.uu _Indices2)
     {
         *(long*)a = *(long*)*(int*)_Val1;
         var unit = (Settings.CUnit_VH20*)((IntPtr)a + 8);
@@ -700,7 +700,7 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe std.wl* PiecewiseConstructIndexed(std.wl* a, std.atw* _Val1, std.es* _Val2, std.uv keyIndexes, std.uu valueIndexes)
+    internal static unsafe std.wl* PiecewiseConstructIndexed(std.wl* a, std.atw* _Val1, std.es* _Val2, std.uv _Indices1, std.uu _Indices2)
     {
         *(long*)a = *(long*)*(int*)_Val1;
         var unit = (Settings.CUnit_TH20*)((IntPtr)a + 8);
@@ -708,7 +708,7 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe std.wo* PiecewiseConstructIndexed(std.wo* a, std.atw* _Val1, std.es* _Val2, std.uv keyIndexes, std.uu valueIndexes)
+    internal static unsafe std.wo* PiecewiseConstructIndexed(std.wo* a, std.atw* _Val1, std.es* _Val2, std.uv _Indices1, std.uu _Indices2)
     {
         *(long*)a = *(long*)*(int*)_Val1;
         var unit = (Settings.CUnit_SR1212A*)((IntPtr)a + 8);
@@ -716,7 +716,7 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe std.wr* PiecewiseConstructIndexed(std.wr* a, std.atw* _Val1, std.es* _Val2, std.uv keyIndexes, std.uu valueIndexes)
+    internal static unsafe std.wr* PiecewiseConstructIndexed(std.wr* a, std.atw* _Val1, std.es* _Val2, std.uv _Indices1, std.uu _Indices2)
     {
         *(long*)a = *(long*)*(int*)_Val1;
         var unit = (Settings.CUnit_SR1212*)((IntPtr)a + 8);
@@ -724,7 +724,7 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe std.wu* PiecewiseConstructIndexed(std.wu* a, std.atw* _Val1, std.es* _Val2, std.uv keyIndexes, std.uu valueIndexes)
+    internal static unsafe std.wu* PiecewiseConstructIndexed(std.wu* a, std.atw* _Val1, std.es* _Val2, std.uv _Indices1, std.uu _Indices2)
     {
         *(long*)a = *(long*)*(int*)_Val1;
         var unit = (Settings.CUnit_8i*)((IntPtr)a + 8);
@@ -732,7 +732,7 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe std.wx* PiecewiseConstructIndexed(std.wx* a, std.atw* _Val1, std.es* _Val2, std.uv keyIndexes, std.uu valueIndexes)
+    internal static unsafe std.wx* PiecewiseConstructIndexed(std.wx* a, std.atw* _Val1, std.es* _Val2, std.uv _Indices1, std.uu _Indices2)
     {
         *(long*)a = *(long*)*(int*)_Val1;
         var unit = (Settings.CUnit_880TA*)((IntPtr)a + 8);
@@ -740,7 +740,7 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe std.xa* PiecewiseConstructIndexed(std.xa* a, std.atw* _Val1, std.es* _Val2, std.uv keyIndexes, std.uu valueIndexes)
+    internal static unsafe std.xa* PiecewiseConstructIndexed(std.xa* a, std.atw* _Val1, std.es* _Val2, std.uv _Indices1, std.uu _Indices2)
     {
         *(long*)a = *(long*)*(int*)_Val1;
         var unit = (Settings.CUnit_880T*)((IntPtr)a + 8);
@@ -748,7 +748,7 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe std.xd* PiecewiseConstructIndexed(std.xd* a, std.atw* _Val1, std.es* _Val2, std.uv keyIndexes, std.uu valueIndexes)
+    internal static unsafe std.xd* PiecewiseConstructIndexed(std.xd* a, std.atw* _Val1, std.es* _Val2, std.uv _Indices1, std.uu _Indices2)
     {
         *(long*)a = *(long*)*(int*)_Val1;
         var unit = (Settings.CUnit_880*)((IntPtr)a + 8);
@@ -756,7 +756,7 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe std.xg* PiecewiseConstructIndexed(std.xg* a, std.atw* _Val1, std.es* _Val2, std.uv keyIndexes, std.uu valueIndexes)
+    internal static unsafe std.xg* PiecewiseConstructIndexed(std.xg* a, std.atw* _Val1, std.es* _Val2, std.uv _Indices1, std.uu _Indices2)
     {
         *(long*)a = *(long*)*(int*)_Val1;
         var unit = (Settings.CUnit_840T*)((IntPtr)a + 8);
@@ -768,70 +768,70 @@ internal partial class Module1
     /// PiecewiseConstructIndexed(std.xk*, std.atw*, std.es*, std.uv, std.uu) onward mirror PiecewiseConstruct(std.xk*, std.piecewise_construct_t, std.atw*, std.es*) onward: the same part classes with the same UnitTypeUnknown and 0
     /// defaults.
     /// </summary>
-    internal static unsafe std.xk* PiecewiseConstructIndexed(std.xk* a, std.atw* _Val1, std.es* _Val2, std.uv keyIndexes, std.uu valueIndexes)
+    internal static unsafe std.xk* PiecewiseConstructIndexed(std.xk* a, std.atw* _Val1, std.es* _Val2, std.uv _Indices1, std.uu _Indices2)
     {
         *(long*)a = *(long*)*(int*)_Val1;
         Construct((Settings.CBFMic*)((IntPtr)a + 8), fw.ETypeId.UnitTypeUnknown, 0);
         return a;
     }
 
-    internal static unsafe std.yo* PiecewiseConstructIndexed(std.yo* a, std.atw* _Val1, std.es* _Val2, std.uv keyIndexes, std.uu valueIndexes)
+    internal static unsafe std.yo* PiecewiseConstructIndexed(std.yo* a, std.atw* _Val1, std.es* _Val2, std.uv _Indices1, std.uu _Indices2)
     {
         *(long*)a = *(long*)*(int*)_Val1;
         Construct((Settings.CVirtualReference*)((IntPtr)a + 8), fw.ETypeId.UnitTypeUnknown, 0);
         return a;
     }
 
-    internal static unsafe std.yr* PiecewiseConstructIndexed(std.yr* a, std.atw* _Val1, std.es* _Val2, std.uv keyIndexes, std.uu valueIndexes)
+    internal static unsafe std.yr* PiecewiseConstructIndexed(std.yr* a, std.atw* _Val1, std.es* _Val2, std.uv _Indices1, std.uu _Indices2)
     {
         *(long*)a = *(long*)*(int*)_Val1;
         Construct((Settings.CTimedEvent*)((IntPtr)a + 8));
         return a;
     }
 
-    internal static unsafe std.xn* PiecewiseConstructIndexed(std.xn* a, std.atw* _Val1, std.es* _Val2, std.uv keyIndexes, std.uu valueIndexes)
+    internal static unsafe std.xn* PiecewiseConstructIndexed(std.xn* a, std.atw* _Val1, std.es* _Val2, std.uv _Indices1, std.uu _Indices2)
     {
         *(long*)a = *(long*)*(int*)_Val1;
         Construct((Settings.CVoipProxy*)((IntPtr)a + 8));
         return a;
     }
 
-    internal static unsafe std.xq* PiecewiseConstructIndexed(std.xq* a, std.atw* _Val1, std.es* _Val2, std.uv keyIndexes, std.uu valueIndexes)
+    internal static unsafe std.xq* PiecewiseConstructIndexed(std.xq* a, std.atw* _Val1, std.es* _Val2, std.uv _Indices1, std.uu _Indices2)
     {
         *(long*)a = *(long*)*(int*)_Val1;
         Construct((Settings.CProcessingChannel*)((IntPtr)a + 8), 0);
         return a;
     }
 
-    internal static unsafe std.yu* PiecewiseConstructIndexed(std.yu* a, std.atw* _Val1, std.es* _Val2, std.uv keyIndexes, std.uu valueIndexes)
+    internal static unsafe std.yu* PiecewiseConstructIndexed(std.yu* a, std.atw* _Val1, std.es* _Val2, std.uv _Indices1, std.uu _Indices2)
     {
         *(long*)a = *(long*)*(int*)_Val1;
         Construct((Settings.CPreset*)((IntPtr)a + 8));
         return a;
     }
 
-    internal static unsafe std.xt* PiecewiseConstructIndexed(std.xt* a, std.atw* _Val1, std.es* _Val2, std.uv keyIndexes, std.uu valueIndexes)
+    internal static unsafe std.xt* PiecewiseConstructIndexed(std.xt* a, std.atw* _Val1, std.es* _Val2, std.uv _Indices1, std.uu _Indices2)
     {
         *(long*)a = *(long*)*(int*)_Val1;
         Construct((Settings.CPowerAmp*)((IntPtr)a + 8), fw.ETypeId.UnitTypeUnknown, 0);
         return a;
     }
 
-    internal static unsafe std.xw* PiecewiseConstructIndexed(std.xw* a, std.atw* _Val1, std.es* _Val2, std.uv keyIndexes, std.uu valueIndexes)
+    internal static unsafe std.xw* PiecewiseConstructIndexed(std.xw* a, std.atw* _Val1, std.es* _Val2, std.uv _Indices1, std.uu _Indices2)
     {
         *(long*)a = *(long*)*(int*)_Val1;
         Construct((Settings.CPAVirtualReference*)((IntPtr)a + 8), fw.ETypeId.UnitTypeUnknown, 0);
         return a;
     }
 
-    internal static unsafe std.xz* PiecewiseConstructIndexed(std.xz* a, std.atw* _Val1, std.es* _Val2, std.uv keyIndexes, std.uu valueIndexes)
+    internal static unsafe std.xz* PiecewiseConstructIndexed(std.xz* a, std.atw* _Val1, std.es* _Val2, std.uv _Indices1, std.uu _Indices2)
     {
         *(long*)a = *(long*)*(int*)_Val1;
         Construct((Settings.COutput*)((IntPtr)a + 8), fw.ETypeId.UnitTypeUnknown, 0);
         return a;
     }
 
-    internal static unsafe std.yc* PiecewiseConstructIndexed(std.yc* a, std.atw* _Val1, std.es* _Val2, std.uv keyIndexes, std.uu valueIndexes)
+    internal static unsafe std.yc* PiecewiseConstructIndexed(std.yc* a, std.atw* _Val1, std.es* _Val2, std.uv _Indices1, std.uu _Indices2)
     {
         *(long*)a = *(long*)*(int*)_Val1;
         Construct((Settings.CMultiChannel*)((IntPtr)a + 8), fw.ETypeId.UnitTypeUnknown);
@@ -850,52 +850,52 @@ internal partial class Module1
         return (byte*)part;
     }
 
-    internal static unsafe void Construct(Settings.CEbusAudioChannel* self, byte Channel) => PartNew(self, 160, 96, Channel, 0, 0);
+    internal static unsafe void Construct(Settings.CEbusAudioChannel* self, byte Channel) => PartNew(self, sizeof(Settings.CEbusAudioChannel), 96, Channel, 0, 0);
 
-    internal static unsafe void Construct(Settings.CEbusReferenceChannel* self, fw.ETypeId TypeId, byte Channel) => PartNew(self, 112, 64, Channel, 68, TypeId);
+    internal static unsafe void Construct(Settings.CEbusReferenceChannel* self, fw.ETypeId TypeId, byte Channel) => PartNew(self, sizeof(Settings.CEbusReferenceChannel), 64, Channel, 68, TypeId);
 
-    internal static unsafe void Construct(Settings.CFader* self, byte Channel) => PartNew(self, 128, 69, Channel, 0, 0);
+    internal static unsafe void Construct(Settings.CFader* self, byte Channel) => PartNew(self, sizeof(Settings.CFader), 69, Channel, 0, 0);
 
-    internal static unsafe void Construct(Settings.CGatingGroup* self, byte Channel) => PartNew(self, 120, 66, Channel, 0, 0);
+    internal static unsafe void Construct(Settings.CGatingGroup* self, byte Channel) => PartNew(self, sizeof(Settings.CGatingGroup), 66, Channel, 0, 0);
 
-    internal static unsafe void Construct(Settings.CLineInput* self, byte Channel) => PartNew(self, 568, 220, Channel, 0, 0);
+    internal static unsafe void Construct(Settings.CLineInput* self, byte Channel) => PartNew(self, sizeof(Settings.CLineInput), 220, Channel, 0, 0);
 
-    internal static unsafe void Construct(Settings.CMacro* self) => Construct((std.rp*)(PartNew(self, 120, 0, 0, 0, 0) + 104));
+    internal static unsafe void Construct(Settings.CMacro* self) => Construct((std.rp*)(PartNew(self, sizeof(Settings.CMacro), 0, 0, 0, 0) + 104));
 
-    internal static unsafe void Construct(Settings.CMicrophone* self, fw.ETypeId TypeId, byte Channel) => Construct((std.rn*)(PartNew(self, 688, 249, Channel, 252, TypeId) + 676));
+    internal static unsafe void Construct(Settings.CMicrophone* self, fw.ETypeId TypeId, byte Channel) => Construct((std.rn*)(PartNew(self, sizeof(Settings.CMicrophone), 249, Channel, 252, TypeId) + 676));
 
-    internal static unsafe void Construct(Settings.CMultiChannel* self, fw.ETypeId TypeId) => PartNew(self, 48, 0, 0, 44, TypeId);
+    internal static unsafe void Construct(Settings.CMultiChannel* self, fw.ETypeId TypeId) => PartNew(self, sizeof(Settings.CMultiChannel), 0, 0, 44, TypeId);
 
     internal static unsafe void Construct(Settings.CMultiChannel* self, Settings.CMultiChannel* Data) => *self = *Data;
 
-    internal static unsafe void Construct(Settings.COutput* self, fw.ETypeId TypeId, byte Channel) => PartNew(self, 552, 214, Channel, 216, TypeId);
+    internal static unsafe void Construct(Settings.COutput* self, fw.ETypeId TypeId, byte Channel) => PartNew(self, sizeof(Settings.COutput), 214, Channel, 216, TypeId);
 
-    internal static unsafe void Construct(Settings.CPAVirtualReference* self, fw.ETypeId TypeId, byte Channel) => PartNew(self, 104, 63, Channel, 64, TypeId);
+    internal static unsafe void Construct(Settings.CPAVirtualReference* self, fw.ETypeId TypeId, byte Channel) => PartNew(self, sizeof(Settings.CPAVirtualReference), 63, Channel, 64, TypeId);
 
-    internal static unsafe void Construct(Settings.CPowerAmp* self, fw.ETypeId TypeId, byte Channel) => Construct((std.rn*)(PartNew(self, 952, 415, Channel, 416, TypeId) + 940));
+    internal static unsafe void Construct(Settings.CPowerAmp* self, fw.ETypeId TypeId, byte Channel) => Construct((std.rn*)(PartNew(self, sizeof(Settings.CPowerAmp), 415, Channel, 416, TypeId) + 940));
 
-    internal static unsafe void Construct(Settings.CPreset* self) => Construct((std.rp*)(PartNew(self, 120, 0, 0, 0, 0) + 108));
+    internal static unsafe void Construct(Settings.CPreset* self) => Construct((std.rp*)(PartNew(self, sizeof(Settings.CPreset), 0, 0, 0, 0) + 108));
 
-    internal static unsafe void Construct(Settings.CProcessingChannel* self, byte Channel) => Construct((std.rn*)(PartNew(self, 176, 82, Channel, 0, 0) + 164));
+    internal static unsafe void Construct(Settings.CProcessingChannel* self, byte Channel) => Construct((std.rn*)(PartNew(self, sizeof(Settings.CProcessingChannel), 82, Channel, 0, 0) + 164));
 
-    internal static unsafe void Construct(Settings.CVirtualReference* self, fw.ETypeId TypeId, byte Channel) => PartNew(self, 104, 63, Channel, 64, TypeId);
+    internal static unsafe void Construct(Settings.CVirtualReference* self, fw.ETypeId TypeId, byte Channel) => PartNew(self, sizeof(Settings.CVirtualReference), 63, Channel, 64, TypeId);
 
-    internal static unsafe void Construct(Settings.CBFMic* self, fw.ETypeId TypeId, byte Channel) => Construct((std.rn*)(PartNew(self, 352, 174, Channel, 176, TypeId) + 340));
+    internal static unsafe void Construct(Settings.CBFMic* self, fw.ETypeId TypeId, byte Channel) => Construct((std.rn*)(PartNew(self, sizeof(Settings.CBFMic), 174, Channel, 176, TypeId) + 340));
 
     // Parts that keep only plain values: built zeroed, copied whole.
-    internal static unsafe void Construct(Settings.CVoipProxy* self) => PartNew(self, 58928, 0, 0, 0, 0);
+    internal static unsafe void Construct(Settings.CVoipProxy* self) => PartNew(self, sizeof(Settings.CVoipProxy), 0, 0, 0, 0);
 
     internal static unsafe void Construct(Settings.CVoipProxy* self, Settings.CVoipProxy* Data) => *self = *Data;
 
-    internal static unsafe void Construct(Settings.CTimedEvent* self) => PartNew(self, 112, 0, 0, 0, 0);
+    internal static unsafe void Construct(Settings.CTimedEvent* self) => PartNew(self, sizeof(Settings.CTimedEvent), 0, 0, 0, 0);
 
     internal static unsafe void Construct(Settings.CTimedEvent* self, Settings.CTimedEvent* Data) => *self = *Data;
 
-    internal static unsafe void Construct(Settings.CFilter* self) => PartNew(self, 64, 0, 0, 0, 0);
+    internal static unsafe void Construct(Settings.CFilter* self) => PartNew(self, sizeof(Settings.CFilter), 0, 0, 0, 0);
 
     internal static unsafe void Construct(Settings.CFilter* self, Settings.CFilter* Data) => *self = *Data;
 
-    internal static unsafe void Construct(Settings.CSysConfigValues* self) => PartNew(self, 56, 0, 0, 0, 0);
+    internal static unsafe void Construct(Settings.CSysConfigValues* self) => PartNew(self, sizeof(Settings.CSysConfigValues), 0, 0, 0, 0);
 
     internal static unsafe void Construct(Settings.CSysConfigValues* self, Settings.CSysConfigValues* Data) => *self = *Data;
 
