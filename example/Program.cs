@@ -38,7 +38,7 @@ internal static unsafe class Example
         Module1.Construct(unit);
         Module1.Construct(copy);
         fixed (char* line = "Telephone line 1\0")
-            Module1.Assign((std.fb*)((byte*)unit + 3232 + 172), line);
+            Module1.Assign((std.WideString*)((byte*)unit + 3232 + 172), line);
         Module1.FillGpioCommands((Settings.CGPIOCommands*)((byte*)unit + 912), true, fw.ETypeId.UnitType880);
         Module1.CopyUnit(copy, unit);
         var name = (byte*)copy + 3232 + 172;

@@ -14,46 +14,46 @@ internal partial class Module1
 	/// Empty body: no element in [first, last) is touched. Empty, null or reversed ranges are
 	/// therefore accepted.
 	/// </summary>
-	internal unsafe static void SkipAllocatorPropagation(agg* first, agg* last, dk tag)
+	internal unsafe static void SkipAllocatorPropagation(UIntVectorAllocator* first, UIntVectorAllocator* last, dk tag)
 	{
 	}
 
-	internal unsafe static void SkipAllocatorPropagation(ago* first, ago* last, dk tag)
+	internal unsafe static void SkipAllocatorPropagation(IntVectorAllocator* first, IntVectorAllocator* last, dk tag)
 	{
 	}
 
 	/// <summary>
 	/// Returns the argument unchanged, with no copy or adjustment. Null passes straight through.
 	/// </summary>
-	internal unsafe static ann* Forward(ann* _Arg)
+	internal unsafe static ShortAllocator* Forward(ShortAllocator* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal unsafe static void SkipAllocatorPropagation(agr* first, agr* last, dk tag)
+	internal unsafe static void SkipAllocatorPropagation(ShortVectorAllocator* first, ShortVectorAllocator* last, dk tag)
 	{
 	}
 
-	internal unsafe static ans* Forward(ans* _Arg)
+	internal unsafe static FilterMapAllocator* Forward(FilterMapAllocator* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal unsafe static bool AllocatorsEqual(agw* _Left, agw* _Right)
+	internal unsafe static bool AllocatorsEqual(FilterMapNodeAllocator* _Left, FilterMapNodeAllocator* _Right)
 	{
 		return true;
 	}
 
-	internal unsafe static anw* Forward(anw* _Arg)
+	internal unsafe static MatrixElementMapAllocator* Forward(MatrixElementMapAllocator* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal unsafe static void DestroyTrivial(anw* _Al, aau* _Ptr)
+	internal unsafe static void DestroyTrivial(MatrixElementMapAllocator* _Al, MatrixElementMapPair* _Ptr)
 	{
 	}
 
-	internal unsafe static bool AllocatorsEqual(ahb* _Left, ahb* _Right)
+	internal unsafe static bool AllocatorsEqual(MatrixElementMapNodeAllocator* _Left, MatrixElementMapNodeAllocator* _Right)
 	{
 		return true;
 	}
@@ -88,34 +88,34 @@ internal partial class Module1
 		return CopyElementsUnchecked(_First, _Last, _Dest, tag);
 	}
 
-	internal unsafe static void SkipAllocatorPropagation(ahi* first, ahi* last, dk tag)
+	internal unsafe static void SkipAllocatorPropagation(StringListNodeAllocator* first, StringListNodeAllocator* last, dk tag)
 	{
 	}
 
-	internal unsafe static void DestroyTrivial(aps* _Al, ahf** _Ptr)
+	internal unsafe static void DestroyTrivial(aps* _Al, StringListNode** _Ptr)
 	{
 	}
 
 	/// <summary>
 	/// The range and allocator are never read, so these plain values are left as they are.
 	/// </summary>
-	internal unsafe static void DestroyRange(short* first, short* last, agr* allocator, dj tag)
+	internal unsafe static void DestroyRange(short* first, short* last, ShortVectorAllocator* allocator, TrueType tag)
 	{
 	}
 
-	internal unsafe static void DestroyRange(ushort* first, ushort* last, aft* allocator, dj tag)
+	internal unsafe static void DestroyRange(ushort* first, ushort* last, UShortVectorAllocator* allocator, TrueType tag)
 	{
 	}
 
-	internal unsafe static void DestroyRange(uint* first, uint* last, agg* allocator, dj tag)
+	internal unsafe static void DestroyRange(uint* first, uint* last, UIntVectorAllocator* allocator, TrueType tag)
 	{
 	}
 
-	internal unsafe static void DestroyRange(int* first, int* last, ago* allocator, dj tag)
+	internal unsafe static void DestroyRange(int* first, int* last, IntVectorAllocator* allocator, TrueType tag)
 	{
 	}
 
-	internal unsafe static void DestroyRange(byte* first, byte* last, hv* allocator, dj tag)
+	internal unsafe static void DestroyRange(byte* first, byte* last, WrappedByteAllocator* allocator, TrueType tag)
 	{
 	}
 
@@ -124,12 +124,12 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal unsafe static fz* Forward(fz* _Arg)
+	internal unsafe static ByteAllocator* Forward(ByteAllocator* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal unsafe static void PropagateOnMove(hv* _Left, hv* _Right, dj tag)
+	internal unsafe static void PropagateOnMove(WrappedByteAllocator* _Left, WrappedByteAllocator* _Right, TrueType tag)
 	{
 	}
 
@@ -137,7 +137,7 @@ internal partial class Module1
 	{
 	}
 
-	internal unsafe static void SkipAllocatorPropagation(hz* first, hz* last, dk tag)
+	internal unsafe static void SkipAllocatorPropagation(CharAllocator* first, CharAllocator* last, dk tag)
 	{
 	}
 
@@ -146,11 +146,11 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal unsafe static void DestroyTrivial(aoe* _Al, abq** _Ptr)
+	internal unsafe static void DestroyTrivial(UnitCt8000MapAllocator* _Al, UnitCt8000MapNode** _Ptr)
 	{
 	}
 
-	internal unsafe static abt* Forward(abt* _Arg)
+	internal unsafe static ULongComparer* Forward(ULongComparer* _Arg)
 	{
 		return _Arg;
 	}
@@ -164,139 +164,139 @@ internal partial class Module1
 	/// Only the first two 4-byte words (8 bytes) are zeroed. Any bytes after that keep whatever the
 	/// memory held, and the tag argument is ignored.
 	/// </summary>
-	internal unsafe static aiw* InitializeEmpty(aiw* obj, _Zero_then_variadic_args_t tag)
+	internal unsafe static UnitCt8000MapAllocatorAndValue* InitializeEmpty(UnitCt8000MapAllocatorAndValue* obj, _Zero_then_variadic_args_t tag)
 	{
 		*(int*)obj = 0;
 		*(int*)((byte*)obj + 4) = 0;
 		return obj;
 	}
 
-	internal unsafe static void DestroyTrivial(aof* _Al, abu** _Ptr)
+	internal unsafe static void DestroyTrivial(UnitDanteMapAllocator* _Al, UnitDanteMapNode** _Ptr)
 	{
 	}
 
-	internal unsafe static aiz* InitializeEmpty(aiz* obj, _Zero_then_variadic_args_t tag)
-	{
-		*(int*)obj = 0;
-		*(int*)((byte*)obj + 4) = 0;
-		return obj;
-	}
-
-	internal unsafe static void DestroyTrivial(aog* _Al, abx** _Ptr)
-	{
-	}
-
-	internal unsafe static ajc* InitializeEmpty(ajc* obj, _Zero_then_variadic_args_t tag)
+	internal unsafe static UnitDanteMapAllocatorAndValue* InitializeEmpty(UnitDanteMapAllocatorAndValue* obj, _Zero_then_variadic_args_t tag)
 	{
 		*(int*)obj = 0;
 		*(int*)((byte*)obj + 4) = 0;
 		return obj;
 	}
 
-	internal unsafe static void DestroyTrivial(aoh* _Al, aca** _Ptr)
+	internal unsafe static void DestroyTrivial(UnitCobraNetMapAllocator* _Al, UnitCobraNetMapNode** _Ptr)
 	{
 	}
 
-	internal unsafe static ajf* InitializeEmpty(ajf* obj, _Zero_then_variadic_args_t tag)
-	{
-		*(int*)obj = 0;
-		*(int*)((byte*)obj + 4) = 0;
-		return obj;
-	}
-
-	internal unsafe static void DestroyTrivial(aoi* _Al, acd** _Ptr)
-	{
-	}
-
-	internal unsafe static aji* InitializeEmpty(aji* obj, _Zero_then_variadic_args_t tag)
+	internal unsafe static UnitCobraNetMapAllocatorAndValue* InitializeEmpty(UnitCobraNetMapAllocatorAndValue* obj, _Zero_then_variadic_args_t tag)
 	{
 		*(int*)obj = 0;
 		*(int*)((byte*)obj + 4) = 0;
 		return obj;
 	}
 
-	internal unsafe static void DestroyTrivial(aoj* _Al, acg** _Ptr)
+	internal unsafe static void DestroyTrivial(UnitBeamFormerMapAllocator* _Al, UnitBeamFormerMapNode** _Ptr)
 	{
 	}
 
-	internal unsafe static ajl* InitializeEmpty(ajl* obj, _Zero_then_variadic_args_t tag)
-	{
-		*(int*)obj = 0;
-		*(int*)((byte*)obj + 4) = 0;
-		return obj;
-	}
-
-	internal unsafe static void DestroyTrivial(aok* _Al, acj** _Ptr)
-	{
-	}
-
-	internal unsafe static ajo* InitializeEmpty(ajo* obj, _Zero_then_variadic_args_t tag)
+	internal unsafe static UnitBeamFormerMapAllocatorAndValue* InitializeEmpty(UnitBeamFormerMapAllocatorAndValue* obj, _Zero_then_variadic_args_t tag)
 	{
 		*(int*)obj = 0;
 		*(int*)((byte*)obj + 4) = 0;
 		return obj;
 	}
 
-	internal unsafe static void DestroyTrivial(aol* _Al, acm** _Ptr)
+	internal unsafe static void DestroyTrivial(UnitVh20MapAllocator* _Al, UnitVh20MapNode** _Ptr)
 	{
 	}
 
-	internal unsafe static ajr* InitializeEmpty(ajr* obj, _Zero_then_variadic_args_t tag)
-	{
-		*(int*)obj = 0;
-		*(int*)((byte*)obj + 4) = 0;
-		return obj;
-	}
-
-	internal unsafe static void DestroyTrivial(aom* _Al, acp** _Ptr)
-	{
-	}
-
-	internal unsafe static aju* InitializeEmpty(aju* obj, _Zero_then_variadic_args_t tag)
+	internal unsafe static UnitVh20MapAllocatorAndValue* InitializeEmpty(UnitVh20MapAllocatorAndValue* obj, _Zero_then_variadic_args_t tag)
 	{
 		*(int*)obj = 0;
 		*(int*)((byte*)obj + 4) = 0;
 		return obj;
 	}
 
-	internal unsafe static void DestroyTrivial(aon* _Al, acs** _Ptr)
+	internal unsafe static void DestroyTrivial(UnitTh20MapAllocator* _Al, UnitTh20MapNode** _Ptr)
 	{
 	}
 
-	internal unsafe static ajx* InitializeEmpty(ajx* obj, _Zero_then_variadic_args_t tag)
-	{
-		*(int*)obj = 0;
-		*(int*)((byte*)obj + 4) = 0;
-		return obj;
-	}
-
-	internal unsafe static void DestroyTrivial(aoo* _Al, acv** _Ptr)
-	{
-	}
-
-	internal unsafe static aka* InitializeEmpty(aka* obj, _Zero_then_variadic_args_t tag)
+	internal unsafe static UnitTh20MapAllocatorAndValue* InitializeEmpty(UnitTh20MapAllocatorAndValue* obj, _Zero_then_variadic_args_t tag)
 	{
 		*(int*)obj = 0;
 		*(int*)((byte*)obj + 4) = 0;
 		return obj;
 	}
 
-	internal unsafe static void DestroyTrivial(aop* _Al, acy** _Ptr)
+	internal unsafe static void DestroyTrivial(UnitSr1212AMapAllocator* _Al, UnitSr1212AMapNode** _Ptr)
 	{
 	}
 
-	internal unsafe static akd* InitializeEmpty(akd* obj, _Zero_then_variadic_args_t tag)
+	internal unsafe static UnitSr1212AMapAllocatorAndValue* InitializeEmpty(UnitSr1212AMapAllocatorAndValue* obj, _Zero_then_variadic_args_t tag)
 	{
 		*(int*)obj = 0;
 		*(int*)((byte*)obj + 4) = 0;
 		return obj;
 	}
 
-	internal unsafe static void DestroyTrivial(aoq* _Al, adb** _Ptr)
+	internal unsafe static void DestroyTrivial(UnitSr1212MapAllocator* _Al, UnitSr1212MapNode** _Ptr)
 	{
 	}
 
-	internal unsafe static akg* InitializeEmpty(akg* obj, _Zero_then_variadic_args_t tag)
+	internal unsafe static UnitSr1212MapAllocatorAndValue* InitializeEmpty(UnitSr1212MapAllocatorAndValue* obj, _Zero_then_variadic_args_t tag)
+	{
+		*(int*)obj = 0;
+		*(int*)((byte*)obj + 4) = 0;
+		return obj;
+	}
+
+	internal unsafe static void DestroyTrivial(Unit8iMapAllocator* _Al, Unit8iMapNode** _Ptr)
+	{
+	}
+
+	internal unsafe static Unit8iMapAllocatorAndValue* InitializeEmpty(Unit8iMapAllocatorAndValue* obj, _Zero_then_variadic_args_t tag)
+	{
+		*(int*)obj = 0;
+		*(int*)((byte*)obj + 4) = 0;
+		return obj;
+	}
+
+	internal unsafe static void DestroyTrivial(Unit880TaMapAllocator* _Al, Unit880TaMapNode** _Ptr)
+	{
+	}
+
+	internal unsafe static Unit880TaMapAllocatorAndValue* InitializeEmpty(Unit880TaMapAllocatorAndValue* obj, _Zero_then_variadic_args_t tag)
+	{
+		*(int*)obj = 0;
+		*(int*)((byte*)obj + 4) = 0;
+		return obj;
+	}
+
+	internal unsafe static void DestroyTrivial(Unit880TMapAllocator* _Al, Unit880TMapNode** _Ptr)
+	{
+	}
+
+	internal unsafe static Unit880TMapAllocatorAndValue* InitializeEmpty(Unit880TMapAllocatorAndValue* obj, _Zero_then_variadic_args_t tag)
+	{
+		*(int*)obj = 0;
+		*(int*)((byte*)obj + 4) = 0;
+		return obj;
+	}
+
+	internal unsafe static void DestroyTrivial(Unit880MapAllocator* _Al, Unit880MapNode** _Ptr)
+	{
+	}
+
+	internal unsafe static Unit880MapAllocatorAndValue* InitializeEmpty(Unit880MapAllocatorAndValue* obj, _Zero_then_variadic_args_t tag)
+	{
+		*(int*)obj = 0;
+		*(int*)((byte*)obj + 4) = 0;
+		return obj;
+	}
+
+	internal unsafe static void DestroyTrivial(Unit840TMapAllocator* _Al, Unit840TMapNode** _Ptr)
+	{
+	}
+
+	internal unsafe static Unit840TMapAllocatorAndValue* InitializeEmpty(Unit840TMapAllocatorAndValue* obj, _Zero_then_variadic_args_t tag)
 	{
 		*(int*)obj = 0;
 		*(int*)((byte*)obj + 4) = 0;
@@ -314,92 +314,92 @@ internal partial class Module1
 		return obj;
 	}
 
-	internal unsafe static void DestroyTrivial(apy* _Al, adh** _Ptr)
+	internal unsafe static void DestroyTrivial(apy* _Al, BfMicMapNode** _Ptr)
 	{
 	}
 
-	internal unsafe static void DestroyTrivial(apz* _Al, adk** _Ptr)
+	internal unsafe static void DestroyTrivial(apz* _Al, VoipProxyMapNode** _Ptr)
 	{
 	}
 
-	internal unsafe static void DestroyTrivial(aqa* _Al, adn** _Ptr)
+	internal unsafe static void DestroyTrivial(aqa* _Al, ProcessingChannelMapNode** _Ptr)
 	{
 	}
 
-	internal unsafe static void DestroyTrivial(aqb* _Al, adq** _Ptr)
+	internal unsafe static void DestroyTrivial(aqb* _Al, PowerAmpMapNode** _Ptr)
 	{
 	}
 
-	internal unsafe static void DestroyTrivial(aqd* _Al, all** _Ptr)
+	internal unsafe static void DestroyTrivial(aqd* _Al, PhonebookEntryListNode** _Ptr)
 	{
 	}
 
-	internal unsafe static void DestroyTrivial(aqe* _Al, adu** _Ptr)
+	internal unsafe static void DestroyTrivial(aqe* _Al, PaVirtualReferenceMapNode** _Ptr)
 	{
 	}
 
-	internal unsafe static void DestroyTrivial(aqf* _Al, adx** _Ptr)
+	internal unsafe static void DestroyTrivial(aqf* _Al, OutputMapNode** _Ptr)
 	{
 	}
 
-	internal unsafe static void DestroyTrivial(aqg* _Al, aea** _Ptr)
+	internal unsafe static void DestroyTrivial(aqg* _Al, MultiChannelMapNode** _Ptr)
 	{
 	}
 
-	internal unsafe static void DestroyTrivial(aqh* _Al, aed** _Ptr)
+	internal unsafe static void DestroyTrivial(aqh* _Al, MicrophoneMapNode** _Ptr)
 	{
 	}
 
-	internal unsafe static void DestroyTrivial(aqi* _Al, aeg** _Ptr)
+	internal unsafe static void DestroyTrivial(GatingGroupMapNodeAllocator* _Al, GatingGroupMapNode** _Ptr)
 	{
 	}
 
-	internal unsafe static void DestroyTrivial(aqj* _Al, aej** _Ptr)
+	internal unsafe static void DestroyTrivial(FaderMapNodeAllocator* _Al, FaderMapNode** _Ptr)
 	{
 	}
 
-	internal unsafe static void DestroyTrivial(aqk* _Al, aem** _Ptr)
+	internal unsafe static void DestroyTrivial(VirtualReferenceMapNodeAllocator* _Al, VirtualReferenceMapNode** _Ptr)
 	{
 	}
 
-	internal unsafe static void DestroyTrivial(aql* _Al, aep** _Ptr)
+	internal unsafe static void DestroyTrivial(TimedEventMapNodeAllocator* _Al, TimedEventMapNode** _Ptr)
 	{
 	}
 
-	internal unsafe static void DestroyTrivial(aqm* _Al, aes** _Ptr)
+	internal unsafe static void DestroyTrivial(PresetMapNodeAllocator* _Al, PresetMapNode** _Ptr)
 	{
 	}
 
-	internal unsafe static void DestroyTrivial(aqn* _Al, aev** _Ptr)
+	internal unsafe static void DestroyTrivial(MacroMapNodeAllocator* _Al, MacroMapNode** _Ptr)
 	{
 	}
 
-	internal unsafe static void DestroyTrivial(aqo* _Al, aey** _Ptr)
+	internal unsafe static void DestroyTrivial(LineInputMapNodeAllocator* _Al, LineInputMapNode** _Ptr)
 	{
 	}
 
-	internal unsafe static void DestroyTrivial(aqp* _Al, afb** _Ptr)
+	internal unsafe static void DestroyTrivial(EbusReferenceChannelMapNodeAllocator* _Al, EbusReferenceChannelMapNode** _Ptr)
 	{
 	}
 
-	internal unsafe static void DestroyTrivial(aqq* _Al, afe** _Ptr)
+	internal unsafe static void DestroyTrivial(EbusAudioChannelMapNodeAllocator* _Al, EbusAudioChannelMapNode** _Ptr)
 	{
 	}
 
-	internal unsafe static void DestroyTrivial(aqt* _Al, amm** _Ptr)
+	internal unsafe static void DestroyTrivial(ObjectTypeMapNodeAllocator* _Al, ObjectTypeMapNode** _Ptr)
 	{
 	}
 
-	internal unsafe static void DestroyTrivial(aqu* _Al, afm** _Ptr)
+	internal unsafe static void DestroyTrivial(StringMapNodeAllocator* _Al, StringMapNode** _Ptr)
 	{
 	}
 
-	internal unsafe static afp* Forward(afp* _Arg)
+	internal unsafe static NarrowStringComparer* Forward(NarrowStringComparer* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal unsafe static void DestroyTrivial(aqv* _Al, afq** _Ptr)
+	internal unsafe static void DestroyTrivial(StringKeyMapNodeAllocator* _Al, StringKeyMapNode** _Ptr)
 	{
 	}
 
@@ -410,11 +410,11 @@ internal partial class Module1
 		return obj;
 	}
 
-	internal unsafe static void DestroyTrivial(app* _Al, afy** _Ptr)
+	internal unsafe static void DestroyTrivial(app* _Al, ShortKeyMapNode** _Ptr)
 	{
 	}
 
-	internal unsafe static agb* Forward(agb* _Arg)
+	internal unsafe static ShortComparer* Forward(ShortComparer* _Arg)
 	{
 		return _Arg;
 	}
@@ -426,7 +426,7 @@ internal partial class Module1
 		return obj;
 	}
 
-	internal unsafe static void DestroyTrivial(apq* _Al, agd** _Ptr)
+	internal unsafe static void DestroyTrivial(apq* _Al, SysConfigValuesMapNode** _Ptr)
 	{
 	}
 
@@ -441,7 +441,7 @@ internal partial class Module1
 		return obj;
 	}
 
-	internal unsafe static void DestroyTrivial(apr* _Al, agk** _Ptr)
+	internal unsafe static void DestroyTrivial(apr* _Al, IntKeyMapNode** _Ptr)
 	{
 	}
 
@@ -457,11 +457,11 @@ internal partial class Module1
 		return obj;
 	}
 
-	internal unsafe static void DestroyTrivial(ans* _Al, agu** _Ptr)
+	internal unsafe static void DestroyTrivial(FilterMapAllocator* _Al, FilterMapNode** _Ptr)
 	{
 	}
 
-	internal unsafe static void PropagateOnMove(agw* first, agw* last, dk tag)
+	internal unsafe static void PropagateOnMove(FilterMapNodeAllocator* first, FilterMapNodeAllocator* last, dk tag)
 	{
 	}
 
@@ -472,15 +472,15 @@ internal partial class Module1
 		return obj;
 	}
 
-	internal unsafe static void DestroyTrivial(anw* _Al, agz** _Ptr)
+	internal unsafe static void DestroyTrivial(MatrixElementMapAllocator* _Al, MatrixElementMapNode** _Ptr)
 	{
 	}
 
-	internal unsafe static void PropagateOnMove(ahb* first, ahb* last, dk tag)
+	internal unsafe static void PropagateOnMove(MatrixElementMapNodeAllocator* first, MatrixElementMapNodeAllocator* last, dk tag)
 	{
 	}
 
-	internal unsafe static ahd* Forward(ahd* _Arg)
+	internal unsafe static MatrixElementMapComparer* Forward(MatrixElementMapComparer* _Arg)
 	{
 		return _Arg;
 	}
@@ -504,35 +504,35 @@ internal partial class Module1
 	/// Same byte-wise copy for shorts. For example, 4 shorts span 8 bytes, so 8 bytes are moved and
 	/// the result is _Dest + 4 elements.
 	/// </summary>
-	internal unsafe static short* UninitializedMove(short* _First, short* _Last, short* _Dest, agr* _Al)
+	internal unsafe static short* UninitializedMove(short* _First, short* _Last, short* _Dest, ShortVectorAllocator* _Al)
 	{
 		uint num = (uint)(int)((byte*)_Last - (byte*)_First);
 		memmove(_Dest, _First, num);
 		return (short*)((byte*)_Dest + (long)(ulong)num);
 	}
 
-	internal unsafe static ushort* UninitializedMove(ushort* _First, ushort* _Last, ushort* _Dest, aft* _Al)
+	internal unsafe static ushort* UninitializedMove(ushort* _First, ushort* _Last, ushort* _Dest, UShortVectorAllocator* _Al)
 	{
 		uint num = (uint)(int)((byte*)_Last - (byte*)_First);
 		memmove(_Dest, _First, num);
 		return (ushort*)((byte*)_Dest + (long)(ulong)num);
 	}
 
-	internal unsafe static uint* UninitializedMove(uint* _First, uint* _Last, uint* _Dest, agg* _Al)
+	internal unsafe static uint* UninitializedMove(uint* _First, uint* _Last, uint* _Dest, UIntVectorAllocator* _Al)
 	{
 		uint num = (uint)(int)((byte*)_Last - (byte*)_First);
 		memmove(_Dest, _First, num);
 		return (uint*)((byte*)_Dest + (long)(ulong)num);
 	}
 
-	internal unsafe static int* UninitializedMove(int* _First, int* _Last, int* _Dest, ago* _Al)
+	internal unsafe static int* UninitializedMove(int* _First, int* _Last, int* _Dest, IntVectorAllocator* _Al)
 	{
 		uint num = (uint)(int)((byte*)_Last - (byte*)_First);
 		memmove(_Dest, _First, num);
 		return (int*)((byte*)_Dest + (long)(ulong)num);
 	}
 
-	internal unsafe static byte* UninitializedMove(byte* _First, byte* _Last, byte* _Dest, hv* _Al)
+	internal unsafe static byte* UninitializedMove(byte* _First, byte* _Last, byte* _Dest, WrappedByteAllocator* _Al)
 	{
 		uint num = (uint)(int)((byte*)_Last - (byte*)_First);
 		memmove(_Dest, _First, num);
@@ -558,22 +558,22 @@ internal partial class Module1
 	/// The stored value starts 8 bytes into the node, so its cleanup routine gets the node address
 	/// plus 8. The allocator argument is unused.
 	/// </summary>
-	internal unsafe static void Destroy(apy* _Al, xk* _Ptr)
+	internal unsafe static void Destroy(apy* _Al, BfMicMapPair* _Ptr)
 	{
 		Destroy((Settings.CBFMic*)((byte*)_Ptr + 8));
 	}
 
-	internal unsafe static void Destroy(apz* _Al, xn* _Ptr)
+	internal unsafe static void Destroy(apz* _Al, VoipProxyMapPair* _Ptr)
 	{
 		Destroy((Settings.CVoipProxy*)((byte*)_Ptr + 8));
 	}
 
-	internal unsafe static void Destroy(aqa* _Al, xq* _Ptr)
+	internal unsafe static void Destroy(aqa* _Al, ProcessingChannelMapPair* _Ptr)
 	{
 		Destroy((Settings.CProcessingChannel*)((byte*)_Ptr + 8));
 	}
 
-	internal unsafe static void Destroy(aqb* _Al, xt* _Ptr)
+	internal unsafe static void Destroy(aqb* _Al, PowerAmpMapPair* _Ptr)
 	{
 		Destroy((Settings.CPowerAmp*)((byte*)_Ptr + 8));
 	}
@@ -581,57 +581,57 @@ internal partial class Module1
 	/// <summary>
 	/// Unlike the +8 helpers, this one passes the whole node along with a 0 argument.
 	/// </summary>
-	internal unsafe static void Destroy(aqe* _Al, xw* _Ptr)
+	internal unsafe static void Destroy(aqe* _Al, PaVirtualReferenceMapPair* _Ptr)
 	{
 		EntryFree(_Ptr, 0u);
 	}
 
-	internal unsafe static void Destroy(aqf* _Al, xz* _Ptr)
+	internal unsafe static void Destroy(aqf* _Al, OutputMapPair* _Ptr)
 	{
 		Destroy((Settings.COutput*)((byte*)_Ptr + 8));
 	}
 
-	internal unsafe static void Destroy(aqh* _Al, yf* _Ptr)
+	internal unsafe static void Destroy(aqh* _Al, MicrophoneMapPair* _Ptr)
 	{
 		Destroy((Settings.CMicrophone*)((byte*)_Ptr + 8));
 	}
 
-	internal unsafe static void Destroy(aqi* _Al, yi* _Ptr)
+	internal unsafe static void Destroy(GatingGroupMapNodeAllocator* _Al, GatingGroupMapPair* _Ptr)
 	{
 		EntryFree(_Ptr, 0u);
 	}
 
-	internal unsafe static void Destroy(aqj* _Al, yl* _Ptr)
+	internal unsafe static void Destroy(FaderMapNodeAllocator* _Al, FaderMapPair* _Ptr)
 	{
 		EntryFree(_Ptr, 0u);
 	}
 
-	internal unsafe static void Destroy(aqk* _Al, yo* _Ptr)
+	internal unsafe static void Destroy(VirtualReferenceMapNodeAllocator* _Al, VirtualReferenceMapPair* _Ptr)
 	{
 		EntryFree(_Ptr, 0u);
 	}
 
-	internal unsafe static void Destroy(aqm* _Al, yu* _Ptr)
+	internal unsafe static void Destroy(PresetMapNodeAllocator* _Al, PresetMapPair* _Ptr)
 	{
 		Destroy((Settings.CPreset*)((byte*)_Ptr + 8));
 	}
 
-	internal unsafe static void Destroy(aqn* _Al, yx* _Ptr)
+	internal unsafe static void Destroy(MacroMapNodeAllocator* _Al, MacroMapPair* _Ptr)
 	{
 		Destroy((Settings.CMacro*)((byte*)_Ptr + 8));
 	}
 
-	internal unsafe static void Destroy(aqo* _Al, za* _Ptr)
+	internal unsafe static void Destroy(LineInputMapNodeAllocator* _Al, LineInputMapPair* _Ptr)
 	{
 		Destroy((Settings.CLineInput*)((byte*)_Ptr + 8));
 	}
 
-	internal unsafe static void Destroy(aqp* _Al, zd* _Ptr)
+	internal unsafe static void Destroy(EbusReferenceChannelMapNodeAllocator* _Al, EbusReferenceChannelMapPair* _Ptr)
 	{
 		EntryFree(_Ptr, 0u);
 	}
 
-	internal unsafe static void Destroy(aqq* _Al, zg* _Ptr)
+	internal unsafe static void Destroy(EbusAudioChannelMapNodeAllocator* _Al, EbusAudioChannelMapPair* _Ptr)
 	{
 		EntryFree(_Ptr, 0u);
 	}
@@ -639,24 +639,24 @@ internal partial class Module1
 	/// <summary>
 	/// The body is empty, so nodes of this kind get no per-value cleanup here.
 	/// </summary>
-	internal unsafe static void DestroyTrivial(aqt* _Al, afi* _Ptr)
+	internal unsafe static void DestroyTrivial(ObjectTypeMapNodeAllocator* _Al, ObjectTypeMapPair* _Ptr)
 	{
 	}
 
-	internal unsafe static void Destroy(aqu* _Al, zo* _Ptr)
+	internal unsafe static void Destroy(StringMapNodeAllocator* _Al, StringMapPair* _Ptr)
 	{
 		EntryFree(_Ptr, 0u);
 	}
 
 	/// <summary>
-	/// The whole node goes to EntryFree(std.zp*) with no offset, unlike the helpers that step 8 bytes in.
+	/// The whole node goes to EntryFree(std.StringKeyMapPair*) with no offset, unlike the helpers that step 8 bytes in.
 	/// </summary>
-	internal unsafe static void Destroy(aqv* _Al, zp* _Ptr)
+	internal unsafe static void Destroy(StringKeyMapNodeAllocator* _Al, StringKeyMapPair* _Ptr)
 	{
 		EntryFree(_Ptr);
 	}
 
-	internal unsafe static abq** Forward(abq** _Arg)
+	internal unsafe static UnitCt8000MapNode** Forward(UnitCt8000MapNode** _Arg)
 	{
 		return _Arg;
 	}
@@ -665,7 +665,7 @@ internal partial class Module1
 	/// A null slot is skipped without an error. Otherwise the pointer in value is stored into the
 	/// slot as a 4-byte int, and the allocator is never read.
 	/// </summary>
-	internal unsafe static void ConstructCopy(aoe* _Al, abq** _Ptr, abq** value)
+	internal unsafe static void ConstructCopy(UnitCt8000MapAllocator* _Al, UnitCt8000MapNode** _Ptr, UnitCt8000MapNode** value)
 	{
 		if (_Ptr != null)
 		{
@@ -673,12 +673,12 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static abu** Forward(abu** _Arg)
+	internal unsafe static UnitDanteMapNode** Forward(UnitDanteMapNode** _Arg)
 	{
 		return _Arg;
 	}
 
-	internal unsafe static void ConstructCopy(aof* _Al, abu** _Ptr, abu** value)
+	internal unsafe static void ConstructCopy(UnitDanteMapAllocator* _Al, UnitDanteMapNode** _Ptr, UnitDanteMapNode** value)
 	{
 		if (_Ptr != null)
 		{
@@ -686,12 +686,12 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static abx** Forward(abx** _Arg)
+	internal unsafe static UnitCobraNetMapNode** Forward(UnitCobraNetMapNode** _Arg)
 	{
 		return _Arg;
 	}
 
-	internal unsafe static void ConstructCopy(aog* _Al, abx** _Ptr, abx** value)
+	internal unsafe static void ConstructCopy(UnitCobraNetMapAllocator* _Al, UnitCobraNetMapNode** _Ptr, UnitCobraNetMapNode** value)
 	{
 		if (_Ptr != null)
 		{
@@ -699,12 +699,12 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static aca** Forward(aca** _Arg)
+	internal unsafe static UnitBeamFormerMapNode** Forward(UnitBeamFormerMapNode** _Arg)
 	{
 		return _Arg;
 	}
 
-	internal unsafe static void ConstructCopy(aoh* _Al, aca** _Ptr, aca** value)
+	internal unsafe static void ConstructCopy(UnitBeamFormerMapAllocator* _Al, UnitBeamFormerMapNode** _Ptr, UnitBeamFormerMapNode** value)
 	{
 		if (_Ptr != null)
 		{
@@ -712,12 +712,12 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static acd** Forward(acd** _Arg)
+	internal unsafe static UnitVh20MapNode** Forward(UnitVh20MapNode** _Arg)
 	{
 		return _Arg;
 	}
 
-	internal unsafe static void ConstructCopy(aoi* _Al, acd** _Ptr, acd** value)
+	internal unsafe static void ConstructCopy(UnitVh20MapAllocator* _Al, UnitVh20MapNode** _Ptr, UnitVh20MapNode** value)
 	{
 		if (_Ptr != null)
 		{
@@ -725,12 +725,12 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static acg** Forward(acg** _Arg)
+	internal unsafe static UnitTh20MapNode** Forward(UnitTh20MapNode** _Arg)
 	{
 		return _Arg;
 	}
 
-	internal unsafe static void ConstructCopy(aoj* _Al, acg** _Ptr, acg** value)
+	internal unsafe static void ConstructCopy(UnitTh20MapAllocator* _Al, UnitTh20MapNode** _Ptr, UnitTh20MapNode** value)
 	{
 		if (_Ptr != null)
 		{
@@ -738,12 +738,12 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static acj** Forward(acj** _Arg)
+	internal unsafe static UnitSr1212AMapNode** Forward(UnitSr1212AMapNode** _Arg)
 	{
 		return _Arg;
 	}
 
-	internal unsafe static void ConstructCopy(aok* _Al, acj** _Ptr, acj** value)
+	internal unsafe static void ConstructCopy(UnitSr1212AMapAllocator* _Al, UnitSr1212AMapNode** _Ptr, UnitSr1212AMapNode** value)
 	{
 		if (_Ptr != null)
 		{
@@ -751,12 +751,12 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static acm** Forward(acm** _Arg)
+	internal unsafe static UnitSr1212MapNode** Forward(UnitSr1212MapNode** _Arg)
 	{
 		return _Arg;
 	}
 
-	internal unsafe static void ConstructCopy(aol* _Al, acm** _Ptr, acm** value)
+	internal unsafe static void ConstructCopy(UnitSr1212MapAllocator* _Al, UnitSr1212MapNode** _Ptr, UnitSr1212MapNode** value)
 	{
 		if (_Ptr != null)
 		{
@@ -764,12 +764,12 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static acp** Forward(acp** _Arg)
+	internal unsafe static Unit8iMapNode** Forward(Unit8iMapNode** _Arg)
 	{
 		return _Arg;
 	}
 
-	internal unsafe static void ConstructCopy(aom* _Al, acp** _Ptr, acp** value)
+	internal unsafe static void ConstructCopy(Unit8iMapAllocator* _Al, Unit8iMapNode** _Ptr, Unit8iMapNode** value)
 	{
 		if (_Ptr != null)
 		{
@@ -777,12 +777,12 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static acs** Forward(acs** _Arg)
+	internal unsafe static Unit880TaMapNode** Forward(Unit880TaMapNode** _Arg)
 	{
 		return _Arg;
 	}
 
-	internal unsafe static void ConstructCopy(aon* _Al, acs** _Ptr, acs** value)
+	internal unsafe static void ConstructCopy(Unit880TaMapAllocator* _Al, Unit880TaMapNode** _Ptr, Unit880TaMapNode** value)
 	{
 		if (_Ptr != null)
 		{
@@ -790,12 +790,12 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static acv** Forward(acv** _Arg)
+	internal unsafe static Unit880TMapNode** Forward(Unit880TMapNode** _Arg)
 	{
 		return _Arg;
 	}
 
-	internal unsafe static void ConstructCopy(aoo* _Al, acv** _Ptr, acv** value)
+	internal unsafe static void ConstructCopy(Unit880TMapAllocator* _Al, Unit880TMapNode** _Ptr, Unit880TMapNode** value)
 	{
 		if (_Ptr != null)
 		{
@@ -803,12 +803,12 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static acy** Forward(acy** _Arg)
+	internal unsafe static Unit880MapNode** Forward(Unit880MapNode** _Arg)
 	{
 		return _Arg;
 	}
 
-	internal unsafe static void ConstructCopy(aop* _Al, acy** _Ptr, acy** value)
+	internal unsafe static void ConstructCopy(Unit880MapAllocator* _Al, Unit880MapNode** _Ptr, Unit880MapNode** value)
 	{
 		if (_Ptr != null)
 		{
@@ -816,12 +816,12 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static adb** Forward(adb** _Arg)
+	internal unsafe static Unit840TMapNode** Forward(Unit840TMapNode** _Arg)
 	{
 		return _Arg;
 	}
 
-	internal unsafe static void ConstructCopy(aoq* _Al, adb** _Ptr, adb** value)
+	internal unsafe static void ConstructCopy(Unit840TMapAllocator* _Al, Unit840TMapNode** _Ptr, Unit840TMapNode** value)
 	{
 		if (_Ptr != null)
 		{
@@ -842,12 +842,12 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static afm** Forward(afm** _Arg)
+	internal unsafe static StringMapNode** Forward(StringMapNode** _Arg)
 	{
 		return _Arg;
 	}
 
-	internal unsafe static void ConstructCopy(aqu* _Al, afm** _Ptr, afm** value)
+	internal unsafe static void ConstructCopy(StringMapNodeAllocator* _Al, StringMapNode** _Ptr, StringMapNode** value)
 	{
 		if (_Ptr != null)
 		{
@@ -855,12 +855,12 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static afq** Forward(afq** _Arg)
+	internal unsafe static StringKeyMapNode** Forward(StringKeyMapNode** _Arg)
 	{
 		return _Arg;
 	}
 
-	internal unsafe static void ConstructCopy(aqv* _Al, afq** _Ptr, afq** value)
+	internal unsafe static void ConstructCopy(StringKeyMapNodeAllocator* _Al, StringKeyMapNode** _Ptr, StringKeyMapNode** value)
 	{
 		if (_Ptr != null)
 		{
@@ -868,12 +868,12 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static afy** Forward(afy** _Arg)
+	internal unsafe static ShortKeyMapNode** Forward(ShortKeyMapNode** _Arg)
 	{
 		return _Arg;
 	}
 
-	internal unsafe static void ConstructCopy(app* _Al, afy** _Ptr, afy** value)
+	internal unsafe static void ConstructCopy(app* _Al, ShortKeyMapNode** _Ptr, ShortKeyMapNode** value)
 	{
 		if (_Ptr != null)
 		{
@@ -881,12 +881,12 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static agd** Forward(agd** _Arg)
+	internal unsafe static SysConfigValuesMapNode** Forward(SysConfigValuesMapNode** _Arg)
 	{
 		return _Arg;
 	}
 
-	internal unsafe static void ConstructCopy(apq* _Al, agd** _Ptr, agd** value)
+	internal unsafe static void ConstructCopy(apq* _Al, SysConfigValuesMapNode** _Ptr, SysConfigValuesMapNode** value)
 	{
 		if (_Ptr != null)
 		{
@@ -894,12 +894,12 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static agk** Forward(agk** _Arg)
+	internal unsafe static IntKeyMapNode** Forward(IntKeyMapNode** _Arg)
 	{
 		return _Arg;
 	}
 
-	internal unsafe static void ConstructCopy(apr* _Al, agk** _Ptr, agk** value)
+	internal unsafe static void ConstructCopy(apr* _Al, IntKeyMapNode** _Ptr, IntKeyMapNode** value)
 	{
 		if (_Ptr != null)
 		{
@@ -907,12 +907,12 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static agu** Forward(agu** _Arg)
+	internal unsafe static FilterMapNode** Forward(FilterMapNode** _Arg)
 	{
 		return _Arg;
 	}
 
-	internal unsafe static void ConstructCopy(ans* _Al, agu** _Ptr, agu** value)
+	internal unsafe static void ConstructCopy(FilterMapAllocator* _Al, FilterMapNode** _Ptr, FilterMapNode** value)
 	{
 		if (_Ptr != null)
 		{
@@ -920,12 +920,12 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static agz** Forward(agz** _Arg)
+	internal unsafe static MatrixElementMapNode** Forward(MatrixElementMapNode** _Arg)
 	{
 		return _Arg;
 	}
 
-	internal unsafe static void ConstructCopy(anw* _Al, agz** _Ptr, agz** value)
+	internal unsafe static void ConstructCopy(MatrixElementMapAllocator* _Al, MatrixElementMapNode** _Ptr, MatrixElementMapNode** value)
 	{
 		if (_Ptr != null)
 		{
@@ -933,12 +933,12 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static ahf** Forward(ahf** _Arg)
+	internal unsafe static StringListNode** Forward(StringListNode** _Arg)
 	{
 		return _Arg;
 	}
 
-	internal unsafe static void ConstructCopy(aps* _Al, ahf** _Ptr, ahf** value)
+	internal unsafe static void ConstructCopy(aps* _Al, StringListNode** _Ptr, StringListNode** value)
 	{
 		if (_Ptr != null)
 		{
@@ -967,158 +967,158 @@ internal partial class Module1
 		return obj;
 	}
 
-	internal unsafe static abr* InitializeEmpty(abr* obj)
+	internal unsafe static UnitCt8000MapValue* InitializeEmpty(UnitCt8000MapValue* obj)
 	{
 		*(int*)obj = 0;
 		*(int*)((byte*)obj + 4) = 0;
 		return obj;
 	}
 
-	internal unsafe static aix* Construct(aix* obj)
+	internal unsafe static UnitCt8000MapNodeAllocator* Construct(UnitCt8000MapNodeAllocator* obj)
 	{
 		return obj;
 	}
 
-	internal unsafe static abv* InitializeEmpty(abv* obj)
-	{
-		*(int*)obj = 0;
-		*(int*)((byte*)obj + 4) = 0;
-		return obj;
-	}
-
-	internal unsafe static aja* Construct(aja* obj)
-	{
-		return obj;
-	}
-
-	internal unsafe static aby* InitializeEmpty(aby* obj)
+	internal unsafe static UnitDanteMapValue* InitializeEmpty(UnitDanteMapValue* obj)
 	{
 		*(int*)obj = 0;
 		*(int*)((byte*)obj + 4) = 0;
 		return obj;
 	}
 
-	internal unsafe static ajd* Construct(ajd* obj)
+	internal unsafe static UnitDanteMapNodeAllocator* Construct(UnitDanteMapNodeAllocator* obj)
 	{
 		return obj;
 	}
 
-	internal unsafe static acb* InitializeEmpty(acb* obj)
-	{
-		*(int*)obj = 0;
-		*(int*)((byte*)obj + 4) = 0;
-		return obj;
-	}
-
-	internal unsafe static ajg* Construct(ajg* obj)
-	{
-		return obj;
-	}
-
-	internal unsafe static ace* InitializeEmpty(ace* obj)
+	internal unsafe static UnitCobraNetMapValue* InitializeEmpty(UnitCobraNetMapValue* obj)
 	{
 		*(int*)obj = 0;
 		*(int*)((byte*)obj + 4) = 0;
 		return obj;
 	}
 
-	internal unsafe static ajj* Construct(ajj* obj)
+	internal unsafe static UnitCobraNetMapNodeAllocator* Construct(UnitCobraNetMapNodeAllocator* obj)
 	{
 		return obj;
 	}
 
-	internal unsafe static ach* InitializeEmpty(ach* obj)
-	{
-		*(int*)obj = 0;
-		*(int*)((byte*)obj + 4) = 0;
-		return obj;
-	}
-
-	internal unsafe static ajm* Construct(ajm* obj)
-	{
-		return obj;
-	}
-
-	internal unsafe static ack* InitializeEmpty(ack* obj)
+	internal unsafe static UnitBeamFormerMapValue* InitializeEmpty(UnitBeamFormerMapValue* obj)
 	{
 		*(int*)obj = 0;
 		*(int*)((byte*)obj + 4) = 0;
 		return obj;
 	}
 
-	internal unsafe static ajp* Construct(ajp* obj)
+	internal unsafe static UnitBeamFormerMapNodeAllocator* Construct(UnitBeamFormerMapNodeAllocator* obj)
 	{
 		return obj;
 	}
 
-	internal unsafe static acn* InitializeEmpty(acn* obj)
-	{
-		*(int*)obj = 0;
-		*(int*)((byte*)obj + 4) = 0;
-		return obj;
-	}
-
-	internal unsafe static ajs* Construct(ajs* obj)
-	{
-		return obj;
-	}
-
-	internal unsafe static acq* InitializeEmpty(acq* obj)
+	internal unsafe static UnitVh20MapValue* InitializeEmpty(UnitVh20MapValue* obj)
 	{
 		*(int*)obj = 0;
 		*(int*)((byte*)obj + 4) = 0;
 		return obj;
 	}
 
-	internal unsafe static ajv* Construct(ajv* obj)
+	internal unsafe static UnitVh20MapNodeAllocator* Construct(UnitVh20MapNodeAllocator* obj)
 	{
 		return obj;
 	}
 
-	internal unsafe static act* InitializeEmpty(act* obj)
-	{
-		*(int*)obj = 0;
-		*(int*)((byte*)obj + 4) = 0;
-		return obj;
-	}
-
-	internal unsafe static ajy* Construct(ajy* obj)
-	{
-		return obj;
-	}
-
-	internal unsafe static acw* InitializeEmpty(acw* obj)
+	internal unsafe static UnitTh20MapValue* InitializeEmpty(UnitTh20MapValue* obj)
 	{
 		*(int*)obj = 0;
 		*(int*)((byte*)obj + 4) = 0;
 		return obj;
 	}
 
-	internal unsafe static akb* Construct(akb* obj)
+	internal unsafe static UnitTh20MapNodeAllocator* Construct(UnitTh20MapNodeAllocator* obj)
 	{
 		return obj;
 	}
 
-	internal unsafe static acz* InitializeEmpty(acz* obj)
-	{
-		*(int*)obj = 0;
-		*(int*)((byte*)obj + 4) = 0;
-		return obj;
-	}
-
-	internal unsafe static ake* Construct(ake* obj)
-	{
-		return obj;
-	}
-
-	internal unsafe static adc* InitializeEmpty(adc* obj)
+	internal unsafe static UnitSr1212AMapValue* InitializeEmpty(UnitSr1212AMapValue* obj)
 	{
 		*(int*)obj = 0;
 		*(int*)((byte*)obj + 4) = 0;
 		return obj;
 	}
 
-	internal unsafe static akh* Construct(akh* obj)
+	internal unsafe static UnitSr1212AMapNodeAllocator* Construct(UnitSr1212AMapNodeAllocator* obj)
+	{
+		return obj;
+	}
+
+	internal unsafe static UnitSr1212MapValue* InitializeEmpty(UnitSr1212MapValue* obj)
+	{
+		*(int*)obj = 0;
+		*(int*)((byte*)obj + 4) = 0;
+		return obj;
+	}
+
+	internal unsafe static UnitSr1212MapNodeAllocator* Construct(UnitSr1212MapNodeAllocator* obj)
+	{
+		return obj;
+	}
+
+	internal unsafe static Unit8iMapValue* InitializeEmpty(Unit8iMapValue* obj)
+	{
+		*(int*)obj = 0;
+		*(int*)((byte*)obj + 4) = 0;
+		return obj;
+	}
+
+	internal unsafe static Unit8iMapNodeAllocator* Construct(Unit8iMapNodeAllocator* obj)
+	{
+		return obj;
+	}
+
+	internal unsafe static Unit880TaMapValue* InitializeEmpty(Unit880TaMapValue* obj)
+	{
+		*(int*)obj = 0;
+		*(int*)((byte*)obj + 4) = 0;
+		return obj;
+	}
+
+	internal unsafe static Unit880TaMapNodeAllocator* Construct(Unit880TaMapNodeAllocator* obj)
+	{
+		return obj;
+	}
+
+	internal unsafe static Unit880TMapValue* InitializeEmpty(Unit880TMapValue* obj)
+	{
+		*(int*)obj = 0;
+		*(int*)((byte*)obj + 4) = 0;
+		return obj;
+	}
+
+	internal unsafe static Unit880TMapNodeAllocator* Construct(Unit880TMapNodeAllocator* obj)
+	{
+		return obj;
+	}
+
+	internal unsafe static Unit880MapValue* InitializeEmpty(Unit880MapValue* obj)
+	{
+		*(int*)obj = 0;
+		*(int*)((byte*)obj + 4) = 0;
+		return obj;
+	}
+
+	internal unsafe static Unit880MapNodeAllocator* Construct(Unit880MapNodeAllocator* obj)
+	{
+		return obj;
+	}
+
+	internal unsafe static Unit840TMapValue* InitializeEmpty(Unit840TMapValue* obj)
+	{
+		*(int*)obj = 0;
+		*(int*)((byte*)obj + 4) = 0;
+		return obj;
+	}
+
+	internal unsafe static Unit840TMapNodeAllocator* Construct(Unit840TMapNodeAllocator* obj)
 	{
 		return obj;
 	}
@@ -1149,7 +1149,7 @@ internal partial class Module1
 		return obj;
 	}
 
-	internal unsafe static ams* Construct(ams* obj)
+	internal unsafe static StringKeyMapAllocator* Construct(StringKeyMapAllocator* obj)
 	{
 		return obj;
 	}
@@ -1167,27 +1167,27 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// A plain reinterpret cast with no address change. It works only while agb's data starts where
-	/// aga's does.
+	/// A plain reinterpret cast with no address change. It works only while ShortComparer's data starts where
+	/// ShortKeyMapBase's does.
 	/// </summary>
-	internal unsafe static agb* GetComparer(aga* obj)
+	internal unsafe static ShortComparer* GetComparer(ShortKeyMapBase* obj)
 	{
-		return (agb*)obj;
+		return (ShortComparer*)obj;
 	}
 
 	/// <summary>
 	/// The key sits at byte offset 16 of each node. The tree pointer plays no part in finding it.
 	/// </summary>
-	internal unsafe static short* Key(zv* tree, afy* _Pnode)
+	internal unsafe static short* Key(ShortKeyMapTree* tree, ShortKeyMapNode* _Pnode)
 	{
 		return (short*)((byte*)_Pnode + 16);
 	}
 
 	/// <summary>
-	/// The 32-bit result of LowerBoundNode(std.zv*, short*) is written into the caller's result slot. The same pointer is
+	/// The 32-bit result of LowerBoundNode(std.ShortKeyMapTree*, short*) is written into the caller's result slot. The same pointer is
 	/// returned so the call can be used as an expression.
 	/// </summary>
-	internal unsafe static afx* LowerBound(zv* tree, afx* result, short* _Keyval)
+	internal unsafe static afx* LowerBound(ShortKeyMapTree* tree, afx* result, short* _Keyval)
 	{
 		*(int*)result = LowerBoundNode(tree, _Keyval);
 		return result;
@@ -1197,7 +1197,7 @@ internal partial class Module1
 	/// Reads the 4-byte field at offset 4 of the tree object without validation, so tree must not
 	/// be null.
 	/// </summary>
-	internal unsafe static uint Count(zv* tree)
+	internal unsafe static uint Count(ShortKeyMapTree* tree)
 	{
 		return *(uint*)((byte*)tree + 4);
 	}
@@ -1214,12 +1214,12 @@ internal partial class Module1
 		return obj;
 	}
 
-	internal unsafe static short* Key(ud* tree, agd* _Pnode)
+	internal unsafe static short* Key(SysConfigValuesMapTree* tree, SysConfigValuesMapNode* _Pnode)
 	{
 		return (short*)((byte*)_Pnode + 16);
 	}
 
-	internal unsafe static agc* LowerBound(ud* tree, agc* result, short* _Keyval)
+	internal unsafe static agc* LowerBound(SysConfigValuesMapTree* tree, agc* result, short* _Keyval)
 	{
 		*(int*)result = LowerBoundNode(tree, _Keyval);
 		return result;
@@ -1238,25 +1238,25 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Same reinterpret cast from agm to agn, with no address change.
+	/// Same reinterpret cast from IntKeyMapBase to agn, with no address change.
 	/// </summary>
-	internal unsafe static agn* GetComparer(agm* obj)
+	internal unsafe static agn* GetComparer(IntKeyMapBase* obj)
 	{
 		return (agn*)obj;
 	}
 
-	internal unsafe static int* Key(aad* tree, agk* _Pnode)
+	internal unsafe static int* Key(IntKeyMapTree* tree, IntKeyMapNode* _Pnode)
 	{
 		return (int*)((byte*)_Pnode + 16);
 	}
 
-	internal unsafe static agj* LowerBound(aad* tree, agj* result, int* _Keyval)
+	internal unsafe static agj* LowerBound(IntKeyMapTree* tree, agj* result, int* _Keyval)
 	{
 		*(int*)result = LowerBoundNode(tree, _Keyval);
 		return result;
 	}
 
-	internal unsafe static uint Count(aad* tree)
+	internal unsafe static uint Count(IntKeyMapTree* tree)
 	{
 		return *(uint*)((byte*)tree + 4);
 	}
@@ -1265,24 +1265,24 @@ internal partial class Module1
 	/// Nothing is copied from _Right, so obj ends up as it was. Both arguments are only passed
 	/// through.
 	/// </summary>
-	internal unsafe static agr* Construct(agr* obj, agr* _Right)
+	internal unsafe static ShortVectorAllocator* Construct(ShortVectorAllocator* obj, ShortVectorAllocator* _Right)
 	{
 		return obj;
 	}
 
-	internal unsafe static agv* InitializeEmpty(agv* obj)
+	internal unsafe static FilterMapValue* InitializeEmpty(FilterMapValue* obj)
 	{
 		*(int*)obj = 0;
 		*(int*)((byte*)obj + 4) = 0;
 		return obj;
 	}
 
-	internal unsafe static agw* Construct(agw* obj)
+	internal unsafe static FilterMapNodeAllocator* Construct(FilterMapNodeAllocator* obj)
 	{
 		return obj;
 	}
 
-	internal unsafe static aha* InitializeEmpty(aha* obj)
+	internal unsafe static MatrixElementMapValue* InitializeEmpty(MatrixElementMapValue* obj)
 	{
 		*(int*)obj = 0;
 		*(int*)((byte*)obj + 4) = 0;
@@ -1293,7 +1293,7 @@ internal partial class Module1
 	/// Strict less-than on the key values. Equal keys return false both ways, which is how the tree
 	/// tells that two keys are equivalent.
 	/// </summary>
-	internal unsafe static bool IsLess(agb* comparer, short* _Left, short* _Right)
+	internal unsafe static bool IsLess(ShortComparer* comparer, short* _Left, short* _Right)
 	{
 		return *_Left < *_Right;
 	}
@@ -1302,7 +1302,7 @@ internal partial class Module1
 	/// The first 4-byte field of source is taken as an address and returned as is. No bytes are
 	/// copied.
 	/// </summary>
-	internal unsafe static byte* Unwrap(cw* source)
+	internal unsafe static byte* Unwrap(ByteStringIterator* source)
 	{
 		return (byte*)(*(int*)source);
 	}
@@ -1312,7 +1312,7 @@ internal partial class Module1
 		return _Ptr;
 	}
 
-	internal unsafe static hv* CopyConstruct(hv* obj, hv* _Right)
+	internal unsafe static WrappedByteAllocator* CopyConstruct(WrappedByteAllocator* obj, WrappedByteAllocator* _Right)
 	{
 		return obj;
 	}
@@ -1320,7 +1320,7 @@ internal partial class Module1
 	/// <summary>
 	/// Same first-field read as above, returned as a signed byte pointer.
 	/// </summary>
-	internal unsafe static sbyte* Unwrap(cv* source)
+	internal unsafe static sbyte* Unwrap(NarrowStringIterator* source)
 	{
 		return (sbyte*)(*(int*)source);
 	}
@@ -1347,62 +1347,62 @@ internal partial class Module1
 		return (boost.att.wrapper*)obj;
 	}
 
-	internal unsafe static aoe* Construct(aoe* obj)
+	internal unsafe static UnitCt8000MapAllocator* Construct(UnitCt8000MapAllocator* obj)
 	{
 		return obj;
 	}
 
-	internal unsafe static aof* Construct(aof* obj)
+	internal unsafe static UnitDanteMapAllocator* Construct(UnitDanteMapAllocator* obj)
 	{
 		return obj;
 	}
 
-	internal unsafe static aog* Construct(aog* obj)
+	internal unsafe static UnitCobraNetMapAllocator* Construct(UnitCobraNetMapAllocator* obj)
 	{
 		return obj;
 	}
 
-	internal unsafe static aoh* Construct(aoh* obj)
+	internal unsafe static UnitBeamFormerMapAllocator* Construct(UnitBeamFormerMapAllocator* obj)
 	{
 		return obj;
 	}
 
-	internal unsafe static aoi* Construct(aoi* obj)
+	internal unsafe static UnitVh20MapAllocator* Construct(UnitVh20MapAllocator* obj)
 	{
 		return obj;
 	}
 
-	internal unsafe static aoj* Construct(aoj* obj)
+	internal unsafe static UnitTh20MapAllocator* Construct(UnitTh20MapAllocator* obj)
 	{
 		return obj;
 	}
 
-	internal unsafe static aok* Construct(aok* obj)
+	internal unsafe static UnitSr1212AMapAllocator* Construct(UnitSr1212AMapAllocator* obj)
 	{
 		return obj;
 	}
 
-	internal unsafe static aol* Construct(aol* obj)
+	internal unsafe static UnitSr1212MapAllocator* Construct(UnitSr1212MapAllocator* obj)
 	{
 		return obj;
 	}
 
-	internal unsafe static aom* Construct(aom* obj)
+	internal unsafe static Unit8iMapAllocator* Construct(Unit8iMapAllocator* obj)
 	{
 		return obj;
 	}
 
-	internal unsafe static aon* Construct(aon* obj)
+	internal unsafe static Unit880TaMapAllocator* Construct(Unit880TaMapAllocator* obj)
 	{
 		return obj;
 	}
 
-	// Lower bounds of the short- and int-keyed maps, by their comparers IsLess(std.agb*, short*, short*) and IsLess(std.agn*, int*, int*).
-	internal unsafe static int LowerBoundNode(zv* tree, short* _Keyval) => TreeLowerBound(tree, _Keyval, (delegate*<void*, void*, void*, bool>)(delegate*<agb*, short*, short*, bool>)&IsLess);
+	// Lower bounds of the short- and int-keyed maps, by their comparers IsLess(std.ShortComparer*, short*, short*) and IsLess(std.agn*, int*, int*).
+	internal unsafe static int LowerBoundNode(ShortKeyMapTree* tree, short* _Keyval) => TreeLowerBound(tree, _Keyval, (delegate*<void*, void*, void*, bool>)(delegate*<ShortComparer*, short*, short*, bool>)&IsLess);
 
-	internal unsafe static int LowerBoundNode(ud* tree, short* _Keyval) => TreeLowerBound(tree, _Keyval, (delegate*<void*, void*, void*, bool>)(delegate*<agb*, short*, short*, bool>)&IsLess);
+	internal unsafe static int LowerBoundNode(SysConfigValuesMapTree* tree, short* _Keyval) => TreeLowerBound(tree, _Keyval, (delegate*<void*, void*, void*, bool>)(delegate*<ShortComparer*, short*, short*, bool>)&IsLess);
 
-	internal unsafe static int LowerBoundNode(aad* tree, int* _Keyval) => TreeLowerBound(tree, _Keyval, (delegate*<void*, void*, void*, bool>)(delegate*<agn*, int*, int*, bool>)&IsLess);
+	internal unsafe static int LowerBoundNode(IntKeyMapTree* tree, int* _Keyval) => TreeLowerBound(tree, _Keyval, (delegate*<void*, void*, void*, bool>)(delegate*<agn*, int*, int*, bool>)&IsLess);
 
 	/// <summary>
 	/// The serialization wrapper's base holds nothing to set up.

@@ -6,7 +6,7 @@ internal partial class Module1
     /// Builds the object in place. It zeroes the first two 32-bit words and returns the same
     /// pointer so calls can chain. _Val1 is not read.
     /// </summary>
-    internal static unsafe std.ana* InitializePair(std.ana* a, std._One_then_variadic_args_t tag, std.agb* _Val1, std._Zero_then_variadic_args_t* b)
+    internal static unsafe std.ana* InitializePair(std.ana* a, std._One_then_variadic_args_t tag, std.ShortComparer* _Val1, std._Zero_then_variadic_args_t* b)
     {
         std._Zero_then_variadic_args_t c;
         c = *b;
@@ -14,15 +14,15 @@ internal partial class Module1
         *((int*)a + 1) = 0;
         return a;
     }
-    internal static unsafe std.agk** AddressOf(std.agk** _Val)
+    internal static unsafe std.IntKeyMapNode** AddressOf(std.IntKeyMapNode** _Val)
     {
         return _Val;
     }
-    internal static unsafe void DestroyTrivial(std.ani* a, std.agk** _Ptr)
+    internal static unsafe void DestroyTrivial(std.ani* a, std.IntKeyMapNode** _Ptr)
     {
     }
     /// <summary>
-    /// Same construction as InitializePair(std.ana*, std._One_then_variadic_args_t, std.agb*, std._Zero_then_variadic_args_t*): two zeroed words, and the same pointer is returned.
+    /// Same construction as InitializePair(std.ana*, std._One_then_variadic_args_t, std.ShortComparer*, std._Zero_then_variadic_args_t*): two zeroed words, and the same pointer is returned.
     /// </summary>
     internal static unsafe std.ang* InitializePair(std.ang* a, std._One_then_variadic_args_t tag, std.agn* _Val1, std._Zero_then_variadic_args_t* b)
     {
@@ -32,20 +32,20 @@ internal partial class Module1
         *((int*)a + 1) = 0;
         return a;
     }
-    internal static unsafe std.agu** AddressOf(std.agu** _Val)
+    internal static unsafe std.FilterMapNode** AddressOf(std.FilterMapNode** _Val)
     {
         return _Val;
     }
-    internal static unsafe void DestroyTrivial(std.agw* a, std.agu** _Ptr)
+    internal static unsafe void DestroyTrivial(std.FilterMapNodeAllocator* a, std.FilterMapNode** _Ptr)
     {
     }
-    internal static unsafe void PropagateOnMove(std.agw* _Left, std.agw* _Right)
+    internal static unsafe void PropagateOnMove(std.FilterMapNodeAllocator* _Left, std.FilterMapNodeAllocator* _Right)
     {
     }
     /// <summary>
-    /// Same construction as InitializePair(std.ana*, std._One_then_variadic_args_t, std.agb*, std._Zero_then_variadic_args_t*): two zeroed words, and the same pointer is returned.
+    /// Same construction as InitializePair(std.ana*, std._One_then_variadic_args_t, std.ShortComparer*, std._Zero_then_variadic_args_t*): two zeroed words, and the same pointer is returned.
     /// </summary>
-    internal static unsafe std.anp* InitializePair(std.anp* a, std._One_then_variadic_args_t tag, std.abt* _Val1, std._Zero_then_variadic_args_t* b)
+    internal static unsafe std.anp* InitializePair(std.anp* a, std._One_then_variadic_args_t tag, std.ULongComparer* _Val1, std._Zero_then_variadic_args_t* b)
     {
         std._Zero_then_variadic_args_t c;
         c = *b;
@@ -53,17 +53,17 @@ internal partial class Module1
         *((int*)a + 1) = 0;
         return a;
     }
-    internal static unsafe std.agz** AddressOf(std.agz** _Val)
+    internal static unsafe std.MatrixElementMapNode** AddressOf(std.MatrixElementMapNode** _Val)
     {
         return _Val;
     }
-    internal static unsafe void DestroyTrivial(std.ahb* a, std.agz** _Ptr)
+    internal static unsafe void DestroyTrivial(std.MatrixElementMapNodeAllocator* a, std.MatrixElementMapNode** _Ptr)
     {
     }
-    internal static unsafe void PropagateOnMove(std.ahb* _Left, std.ahb* _Right)
+    internal static unsafe void PropagateOnMove(std.MatrixElementMapNodeAllocator* _Left, std.MatrixElementMapNodeAllocator* _Right)
     {
     }
-    internal static unsafe void DestroyTrivial(std.ahe* a, Settings.CMatrixElement* _Ptr)
+    internal static unsafe void DestroyTrivial(std.MatrixElementAllocator* a, Settings.CMatrixElement* _Ptr)
     {
     }
     /// <summary>
@@ -82,7 +82,7 @@ internal partial class Module1
     /// the byte count wraps to a huge unsigned value. An empty range copies nothing and returns
     /// _Ptr.
     /// </summary>
-    internal static unsafe System.Int16* UninitializedMove(std.rk* a, System.Int16* _First, System.Int16* _Last, System.Int16* _Ptr)
+    internal static unsafe System.Int16* UninitializedMove(std.ShortVector* a, System.Int16* _First, System.Int16* _Last, System.Int16* _Ptr)
     {
         System.UInt32 c;
         c = (System.UInt32)((byte*)_Last - (byte*)_First);
@@ -90,9 +90,9 @@ internal partial class Module1
         return (System.Int16*)((byte*)_Ptr + c);
     }
     /// <summary>
-    /// Same copy as UninitializedMove(std.rk*, short*, short*, short*) for UInt16. 3 elements move 6 bytes.
+    /// Same copy as UninitializedMove(std.ShortVector*, short*, short*, short*) for UInt16. 3 elements move 6 bytes.
     /// </summary>
-    internal static unsafe System.UInt16* UninitializedMove(std.rs* a, System.UInt16* _First, System.UInt16* _Last, System.UInt16* _Ptr)
+    internal static unsafe System.UInt16* UninitializedMove(std.UShortVector* a, System.UInt16* _First, System.UInt16* _Last, System.UInt16* _Ptr)
     {
         System.UInt32 c;
         c = (System.UInt32)((byte*)_Last - (byte*)_First);
@@ -100,9 +100,9 @@ internal partial class Module1
         return (System.UInt16*)((byte*)_Ptr + c);
     }
     /// <summary>
-    /// Same copy as UninitializedMove(std.rk*, short*, short*, short*) for UInt32. 3 elements move 12 bytes.
+    /// Same copy as UninitializedMove(std.ShortVector*, short*, short*, short*) for UInt32. 3 elements move 12 bytes.
     /// </summary>
-    internal static unsafe System.UInt32* UninitializedMove(std.rq* a, System.UInt32* _First, System.UInt32* _Last, System.UInt32* _Ptr)
+    internal static unsafe System.UInt32* UninitializedMove(std.UIntVector* a, System.UInt32* _First, System.UInt32* _Last, System.UInt32* _Ptr)
     {
         System.UInt32 c;
         c = (System.UInt32)((byte*)_Last - (byte*)_First);
@@ -110,9 +110,9 @@ internal partial class Module1
         return (System.UInt32*)((byte*)_Ptr + c);
     }
     /// <summary>
-    /// Same copy as UninitializedMove(std.rk*, short*, short*, short*) for Int32. 3 elements move 12 bytes.
+    /// Same copy as UninitializedMove(std.ShortVector*, short*, short*, short*) for Int32. 3 elements move 12 bytes.
     /// </summary>
-    internal static unsafe System.Int32* UninitializedMove(std.rm* a, System.Int32* _First, System.Int32* _Last, System.Int32* _Ptr)
+    internal static unsafe System.Int32* UninitializedMove(std.IntVector* a, System.Int32* _First, System.Int32* _Last, System.Int32* _Ptr)
     {
         System.UInt32 c;
         c = (System.UInt32)((byte*)_Last - (byte*)_First);
@@ -120,9 +120,9 @@ internal partial class Module1
         return (System.Int32*)((byte*)_Ptr + c);
     }
     /// <summary>
-    /// Same copy as UninitializedMove(std.rk*, short*, short*, short*) for bytes, so the byte count equals the element count.
+    /// Same copy as UninitializedMove(std.ShortVector*, short*, short*, short*) for bytes, so the byte count equals the element count.
     /// </summary>
-    internal static unsafe System.Byte* UninitializedMove(std.rr* a, System.Byte* _First, System.Byte* _Last, System.Byte* _Ptr)
+    internal static unsafe System.Byte* UninitializedMove(std.ByteVector* a, System.Byte* _First, System.Byte* _Last, System.Byte* _Ptr)
     {
         System.UInt32 c;
         c = (System.UInt32)((byte*)_Last - (byte*)_First);
@@ -140,7 +140,7 @@ internal partial class Module1
         *_Left = *_Right;
         *_Right = a;
     }
-    internal static unsafe std.xk* AddressOf(std.xk* _Val)
+    internal static unsafe std.BfMicMapPair* AddressOf(std.BfMicMapPair* _Val)
     {
         return _Val;
     }
@@ -148,46 +148,46 @@ internal partial class Module1
     /// Releases the CBFMic held in a node. The payload starts 8 bytes into the node, so this offset
     /// must match the node layout. The allocator argument is not used.
     /// </summary>
-    internal static unsafe void DestroyEntry(std.aou* a, std.xk* _Ptr)
+    internal static unsafe void DestroyEntry(std.BfMicMapAllocator* a, std.BfMicMapPair* _Ptr)
     {
         Settings.CBFMic* _Ptr1;
         _Ptr1 = (Settings.CBFMic*)((byte*)_Ptr + 8);
         Module1.Destroy(_Ptr1);
     }
-    internal static unsafe std.xn* AddressOf(std.xn* _Val)
+    internal static unsafe std.VoipProxyMapPair* AddressOf(std.VoipProxyMapPair* _Val)
     {
         return _Val;
     }
     /// <summary>
-    /// Same pattern as DestroyEntry(std.aou*, std.xk*) for a CVoipProxy payload at byte 8.
+    /// Same pattern as DestroyEntry(std.BfMicMapAllocator*, std.BfMicMapPair*) for a CVoipProxy payload at byte 8.
     /// </summary>
-    internal static unsafe void DestroyEntry(std.aov* a, std.xn* _Ptr)
+    internal static unsafe void DestroyEntry(std.VoipProxyMapAllocator* a, std.VoipProxyMapPair* _Ptr)
     {
         Settings.CVoipProxy* _Ptr1;
         _Ptr1 = (Settings.CVoipProxy*)((byte*)_Ptr + 8);
         Module1.Destroy(_Ptr1);
     }
-    internal static unsafe std.xq* AddressOf(std.xq* _Val)
+    internal static unsafe std.ProcessingChannelMapPair* AddressOf(std.ProcessingChannelMapPair* _Val)
     {
         return _Val;
     }
     /// <summary>
-    /// Same pattern as DestroyEntry(std.aou*, std.xk*) for a CProcessingChannel payload at byte 8.
+    /// Same pattern as DestroyEntry(std.BfMicMapAllocator*, std.BfMicMapPair*) for a CProcessingChannel payload at byte 8.
     /// </summary>
-    internal static unsafe void DestroyEntry(std.aow* a, std.xq* _Ptr)
+    internal static unsafe void DestroyEntry(std.ProcessingChannelMapAllocator* a, std.ProcessingChannelMapPair* _Ptr)
     {
         Settings.CProcessingChannel* _Ptr1;
         _Ptr1 = (Settings.CProcessingChannel*)((byte*)_Ptr + 8);
         Module1.Destroy(_Ptr1);
     }
-    internal static unsafe std.xt* AddressOf(std.xt* _Val)
+    internal static unsafe std.PowerAmpMapPair* AddressOf(std.PowerAmpMapPair* _Val)
     {
         return _Val;
     }
     /// <summary>
-    /// Same pattern as DestroyEntry(std.aou*, std.xk*) for a CPowerAmp payload at byte 8.
+    /// Same pattern as DestroyEntry(std.BfMicMapAllocator*, std.BfMicMapPair*) for a CPowerAmp payload at byte 8.
     /// </summary>
-    internal static unsafe void DestroyEntry(std.aox* a, std.xt* _Ptr)
+    internal static unsafe void DestroyEntry(std.PowerAmpMapAllocator* a, std.PowerAmpMapPair* _Ptr)
     {
         Settings.CPowerAmp* _Ptr1;
         _Ptr1 = (Settings.CPowerAmp*)((byte*)_Ptr + 8);
@@ -197,135 +197,135 @@ internal partial class Module1
     {
         return _Val;
     }
-    internal static unsafe std.xw* AddressOf(std.xw* _Val)
+    internal static unsafe std.PaVirtualReferenceMapPair* AddressOf(std.PaVirtualReferenceMapPair* _Val)
     {
         return _Val;
     }
-    internal static unsafe void DestroyEntry(std.apa* a, std.xw* _Ptr)
+    internal static unsafe void DestroyEntry(std.PaVirtualReferenceMapAllocator* a, std.PaVirtualReferenceMapPair* _Ptr)
     {
         Module1.EntryFree(_Ptr, (System.UInt32)0);
     }
-    internal static unsafe std.xz* AddressOf(std.xz* _Val)
+    internal static unsafe std.OutputMapPair* AddressOf(std.OutputMapPair* _Val)
     {
         return _Val;
     }
     /// <summary>
-    /// Same pattern as DestroyEntry(std.aou*, std.xk*) for a COutput payload at byte 8.
+    /// Same pattern as DestroyEntry(std.BfMicMapAllocator*, std.BfMicMapPair*) for a COutput payload at byte 8.
     /// </summary>
-    internal static unsafe void DestroyEntry(std.apb* a, std.xz* _Ptr)
+    internal static unsafe void DestroyEntry(std.OutputMapAllocator* a, std.OutputMapPair* _Ptr)
     {
         Settings.COutput* _Ptr1;
         _Ptr1 = (Settings.COutput*)((byte*)_Ptr + 8);
         Module1.Destroy(_Ptr1);
     }
-    internal static unsafe std.yc* AddressOf(std.yc* _Val)
+    internal static unsafe std.MultiChannelMapPair* AddressOf(std.MultiChannelMapPair* _Val)
     {
         return _Val;
     }
-    internal static unsafe std.yf* AddressOf(std.yf* _Val)
+    internal static unsafe std.MicrophoneMapPair* AddressOf(std.MicrophoneMapPair* _Val)
     {
         return _Val;
     }
     /// <summary>
-    /// Same pattern as DestroyEntry(std.aou*, std.xk*) for a CMicrophone payload at byte 8.
+    /// Same pattern as DestroyEntry(std.BfMicMapAllocator*, std.BfMicMapPair*) for a CMicrophone payload at byte 8.
     /// </summary>
-    internal static unsafe void DestroyEntry(std.apd* a, std.yf* _Ptr)
+    internal static unsafe void DestroyEntry(std.MicrophoneMapAllocator* a, std.MicrophoneMapPair* _Ptr)
     {
         Settings.CMicrophone* _Ptr1;
         _Ptr1 = (Settings.CMicrophone*)((byte*)_Ptr + 8);
         Module1.Destroy(_Ptr1);
     }
-    internal static unsafe std.yi* AddressOf(std.yi* _Val)
+    internal static unsafe std.GatingGroupMapPair* AddressOf(std.GatingGroupMapPair* _Val)
     {
         return _Val;
     }
-    internal static unsafe void DestroyEntry(std.ape* a, std.yi* _Ptr)
+    internal static unsafe void DestroyEntry(std.GatingGroupMapAllocator* a, std.GatingGroupMapPair* _Ptr)
     {
         Module1.EntryFree(_Ptr, (System.UInt32)0);
     }
-    internal static unsafe std.yl* AddressOf(std.yl* _Val)
+    internal static unsafe std.FaderMapPair* AddressOf(std.FaderMapPair* _Val)
     {
         return _Val;
     }
-    internal static unsafe void DestroyEntry(std.apf* a, std.yl* _Ptr)
+    internal static unsafe void DestroyEntry(std.FaderMapAllocator* a, std.FaderMapPair* _Ptr)
     {
         Module1.EntryFree(_Ptr, (System.UInt32)0);
     }
-    internal static unsafe std.yo* AddressOf(std.yo* _Val)
+    internal static unsafe std.VirtualReferenceMapPair* AddressOf(std.VirtualReferenceMapPair* _Val)
     {
         return _Val;
     }
-    internal static unsafe void DestroyEntry(std.apg* a, std.yo* _Ptr)
+    internal static unsafe void DestroyEntry(std.VirtualReferenceMapAllocator* a, std.VirtualReferenceMapPair* _Ptr)
     {
         Module1.EntryFree(_Ptr, (System.UInt32)0);
     }
-    internal static unsafe std.yr* AddressOf(std.yr* _Val)
+    internal static unsafe std.TimedEventMapPair* AddressOf(std.TimedEventMapPair* _Val)
     {
         return _Val;
     }
-    internal static unsafe std.yu* AddressOf(std.yu* _Val)
+    internal static unsafe std.PresetMapPair* AddressOf(std.PresetMapPair* _Val)
     {
         return _Val;
     }
     /// <summary>
-    /// Same pattern as DestroyEntry(std.aou*, std.xk*) for a CPreset payload at byte 8.
+    /// Same pattern as DestroyEntry(std.BfMicMapAllocator*, std.BfMicMapPair*) for a CPreset payload at byte 8.
     /// </summary>
-    internal static unsafe void DestroyEntry(std.api* a, std.yu* _Ptr)
+    internal static unsafe void DestroyEntry(std.PresetMapAllocator* a, std.PresetMapPair* _Ptr)
     {
         Settings.CPreset* _Ptr1;
         _Ptr1 = (Settings.CPreset*)((byte*)_Ptr + 8);
         Module1.Destroy(_Ptr1);
     }
-    internal static unsafe std.yx* AddressOf(std.yx* _Val)
+    internal static unsafe std.MacroMapPair* AddressOf(std.MacroMapPair* _Val)
     {
         return _Val;
     }
     /// <summary>
-    /// Same pattern as DestroyEntry(std.aou*, std.xk*) for a CMacro payload at byte 8.
+    /// Same pattern as DestroyEntry(std.BfMicMapAllocator*, std.BfMicMapPair*) for a CMacro payload at byte 8.
     /// </summary>
-    internal static unsafe void DestroyEntry(std.apj* a, std.yx* _Ptr)
+    internal static unsafe void DestroyEntry(std.MacroMapAllocator* a, std.MacroMapPair* _Ptr)
     {
         Settings.CMacro* _Ptr1;
         _Ptr1 = (Settings.CMacro*)((byte*)_Ptr + 8);
         Module1.Destroy(_Ptr1);
     }
-    internal static unsafe std.za* AddressOf(std.za* _Val)
+    internal static unsafe std.LineInputMapPair* AddressOf(std.LineInputMapPair* _Val)
     {
         return _Val;
     }
     /// <summary>
-    /// Same pattern as DestroyEntry(std.aou*, std.xk*) for a CLineInput payload at byte 8.
+    /// Same pattern as DestroyEntry(std.BfMicMapAllocator*, std.BfMicMapPair*) for a CLineInput payload at byte 8.
     /// </summary>
-    internal static unsafe void DestroyEntry(std.apk* a, std.za* _Ptr)
+    internal static unsafe void DestroyEntry(std.LineInputMapAllocator* a, std.LineInputMapPair* _Ptr)
     {
         Settings.CLineInput* _Ptr1;
         _Ptr1 = (Settings.CLineInput*)((byte*)_Ptr + 8);
         Module1.Destroy(_Ptr1);
     }
-    internal static unsafe std.zd* AddressOf(std.zd* _Val)
+    internal static unsafe std.EbusReferenceChannelMapPair* AddressOf(std.EbusReferenceChannelMapPair* _Val)
     {
         return _Val;
     }
-    internal static unsafe void DestroyEntry(std.apl* a, std.zd* _Ptr)
+    internal static unsafe void DestroyEntry(std.EbusReferenceChannelMapAllocator* a, std.EbusReferenceChannelMapPair* _Ptr)
     {
         Module1.EntryFree(_Ptr, (System.UInt32)0);
     }
-    internal static unsafe std.zg* AddressOf(std.zg* _Val)
+    internal static unsafe std.EbusAudioChannelMapPair* AddressOf(std.EbusAudioChannelMapPair* _Val)
     {
         return _Val;
     }
-    internal static unsafe void DestroyEntry(std.apm* a, std.zg* _Ptr)
+    internal static unsafe void DestroyEntry(std.EbusAudioChannelMapAllocator* a, std.EbusAudioChannelMapPair* _Ptr)
     {
         Module1.EntryFree(_Ptr, (System.UInt32)0);
     }
-    internal static unsafe void DestroyTrivial(std.apo* a, std.afi* _Ptr)
+    internal static unsafe void DestroyTrivial(std.ObjectTypeMapAllocator* a, std.ObjectTypeMapPair* _Ptr)
     {
     }
-    internal static unsafe void DestroyEntry(std.amp* a, std.zo* _Ptr)
+    internal static unsafe void DestroyEntry(std.StringMapAllocator* a, std.StringMapPair* _Ptr)
     {
         Module1.EntryFree(_Ptr, (System.UInt32)0);
     }
-    internal static unsafe void DestroyEntry(std.ams* a, std.zp* _Ptr)
+    internal static unsafe void DestroyEntry(std.StringKeyMapAllocator* a, std.StringKeyMapPair* _Ptr)
     {
         Module1.EntryFree(_Ptr);
     }
@@ -333,91 +333,91 @@ internal partial class Module1
     /// Copies the pointer in *b into the slot at _Ptr. A null destination is a no-op rather than a
     /// fault. The pattern repeats below for the other element types.
     /// </summary>
-    internal static unsafe void ConstructCopy(std.aix* a, std.abq** _Ptr, std.abq** b)
+    internal static unsafe void ConstructCopy(std.UnitCt8000MapNodeAllocator* a, std.UnitCt8000MapNode** _Ptr, std.UnitCt8000MapNode** b)
     {
         if (_Ptr != null)
         {
             *_Ptr = *b;
         }
     }
-    internal static unsafe void ConstructCopy(std.aja* a, std.abu** _Ptr, std.abu** b)
+    internal static unsafe void ConstructCopy(std.UnitDanteMapNodeAllocator* a, std.UnitDanteMapNode** _Ptr, std.UnitDanteMapNode** b)
     {
         if (_Ptr != null)
         {
             *_Ptr = *b;
         }
     }
-    internal static unsafe void ConstructCopy(std.ajd* a, std.abx** _Ptr, std.abx** b)
+    internal static unsafe void ConstructCopy(std.UnitCobraNetMapNodeAllocator* a, std.UnitCobraNetMapNode** _Ptr, std.UnitCobraNetMapNode** b)
     {
         if (_Ptr != null)
         {
             *_Ptr = *b;
         }
     }
-    internal static unsafe void ConstructCopy(std.ajg* a, std.aca** _Ptr, std.aca** b)
+    internal static unsafe void ConstructCopy(std.UnitBeamFormerMapNodeAllocator* a, std.UnitBeamFormerMapNode** _Ptr, std.UnitBeamFormerMapNode** b)
     {
         if (_Ptr != null)
         {
             *_Ptr = *b;
         }
     }
-    internal static unsafe void ConstructCopy(std.ajj* a, std.acd** _Ptr, std.acd** b)
+    internal static unsafe void ConstructCopy(std.UnitVh20MapNodeAllocator* a, std.UnitVh20MapNode** _Ptr, std.UnitVh20MapNode** b)
     {
         if (_Ptr != null)
         {
             *_Ptr = *b;
         }
     }
-    internal static unsafe void ConstructCopy(std.ajm* a, std.acg** _Ptr, std.acg** b)
+    internal static unsafe void ConstructCopy(std.UnitTh20MapNodeAllocator* a, std.UnitTh20MapNode** _Ptr, std.UnitTh20MapNode** b)
     {
         if (_Ptr != null)
         {
             *_Ptr = *b;
         }
     }
-    internal static unsafe void ConstructCopy(std.ajp* a, std.acj** _Ptr, std.acj** b)
+    internal static unsafe void ConstructCopy(std.UnitSr1212AMapNodeAllocator* a, std.UnitSr1212AMapNode** _Ptr, std.UnitSr1212AMapNode** b)
     {
         if (_Ptr != null)
         {
             *_Ptr = *b;
         }
     }
-    internal static unsafe void ConstructCopy(std.ajs* a, std.acm** _Ptr, std.acm** b)
+    internal static unsafe void ConstructCopy(std.UnitSr1212MapNodeAllocator* a, std.UnitSr1212MapNode** _Ptr, std.UnitSr1212MapNode** b)
     {
         if (_Ptr != null)
         {
             *_Ptr = *b;
         }
     }
-    internal static unsafe void ConstructCopy(std.ajv* a, std.acp** _Ptr, std.acp** b)
+    internal static unsafe void ConstructCopy(std.Unit8iMapNodeAllocator* a, std.Unit8iMapNode** _Ptr, std.Unit8iMapNode** b)
     {
         if (_Ptr != null)
         {
             *_Ptr = *b;
         }
     }
-    internal static unsafe void ConstructCopy(std.ajy* a, std.acs** _Ptr, std.acs** b)
+    internal static unsafe void ConstructCopy(std.Unit880TaMapNodeAllocator* a, std.Unit880TaMapNode** _Ptr, std.Unit880TaMapNode** b)
     {
         if (_Ptr != null)
         {
             *_Ptr = *b;
         }
     }
-    internal static unsafe void ConstructCopy(std.akb* a, std.acv** _Ptr, std.acv** b)
+    internal static unsafe void ConstructCopy(std.Unit880TMapNodeAllocator* a, std.Unit880TMapNode** _Ptr, std.Unit880TMapNode** b)
     {
         if (_Ptr != null)
         {
             *_Ptr = *b;
         }
     }
-    internal static unsafe void ConstructCopy(std.ake* a, std.acy** _Ptr, std.acy** b)
+    internal static unsafe void ConstructCopy(std.Unit880MapNodeAllocator* a, std.Unit880MapNode** _Ptr, std.Unit880MapNode** b)
     {
         if (_Ptr != null)
         {
             *_Ptr = *b;
         }
     }
-    internal static unsafe void ConstructCopy(std.akh* a, std.adb** _Ptr, std.adb** b)
+    internal static unsafe void ConstructCopy(std.Unit840TMapNodeAllocator* a, std.Unit840TMapNode** _Ptr, std.Unit840TMapNode** b)
     {
         if (_Ptr != null)
         {
@@ -431,56 +431,56 @@ internal partial class Module1
             *_Ptr = *b;
         }
     }
-    internal static unsafe void ConstructCopy(std.amp* a, std.afm** _Ptr, std.afm** b)
+    internal static unsafe void ConstructCopy(std.StringMapAllocator* a, std.StringMapNode** _Ptr, std.StringMapNode** b)
     {
         if (_Ptr != null)
         {
             *_Ptr = *b;
         }
     }
-    internal static unsafe void ConstructCopy(std.ams* a, std.afq** _Ptr, std.afq** b)
+    internal static unsafe void ConstructCopy(std.StringKeyMapAllocator* a, std.StringKeyMapNode** _Ptr, std.StringKeyMapNode** b)
     {
         if (_Ptr != null)
         {
             *_Ptr = *b;
         }
     }
-    internal static unsafe void ConstructCopy(std.amz* a, std.afy** _Ptr, std.afy** b)
+    internal static unsafe void ConstructCopy(std.amz* a, std.ShortKeyMapNode** _Ptr, std.ShortKeyMapNode** b)
     {
         if (_Ptr != null)
         {
             *_Ptr = *b;
         }
     }
-    internal static unsafe void ConstructCopy(std.anc* a, std.agd** _Ptr, std.agd** b)
+    internal static unsafe void ConstructCopy(std.anc* a, std.SysConfigValuesMapNode** _Ptr, std.SysConfigValuesMapNode** b)
     {
         if (_Ptr != null)
         {
             *_Ptr = *b;
         }
     }
-    internal static unsafe void ConstructCopy(std.ani* a, std.agk** _Ptr, std.agk** b)
+    internal static unsafe void ConstructCopy(std.ani* a, std.IntKeyMapNode** _Ptr, std.IntKeyMapNode** b)
     {
         if (_Ptr != null)
         {
             *_Ptr = *b;
         }
     }
-    internal static unsafe void ConstructCopy(std.agw* a, std.agu** _Ptr, std.agu** b)
+    internal static unsafe void ConstructCopy(std.FilterMapNodeAllocator* a, std.FilterMapNode** _Ptr, std.FilterMapNode** b)
     {
         if (_Ptr != null)
         {
             *_Ptr = *b;
         }
     }
-    internal static unsafe void ConstructCopy(std.ahb* a, std.agz** _Ptr, std.agz** b)
+    internal static unsafe void ConstructCopy(std.MatrixElementMapNodeAllocator* a, std.MatrixElementMapNode** _Ptr, std.MatrixElementMapNode** b)
     {
         if (_Ptr != null)
         {
             *_Ptr = *b;
         }
     }
-    internal static unsafe void ConstructCopy(std.ahi* a, std.ahf** _Ptr, std.ahf** b)
+    internal static unsafe void ConstructCopy(std.StringListNodeAllocator* a, std.StringListNode** _Ptr, std.StringListNode** b)
     {
         if (_Ptr != null)
         {
@@ -490,18 +490,18 @@ internal partial class Module1
     /// <summary>
     /// Zeroes three words, which gives the object an empty state before any storage is attached.
     /// </summary>
-    internal static unsafe std.amu* Construct(std.amu* a)
+    internal static unsafe std.UShortVectorValue* Construct(std.UShortVectorValue* a)
     {
         *((int*)a + 0) = 0;
         *((int*)a + 1) = 0;
         *((int*)a + 2) = 0;
         return a;
     }
-    internal static unsafe std.aft* Construct(std.aft* a)
+    internal static unsafe std.UShortVectorAllocator* Construct(std.UShortVectorAllocator* a)
     {
         return a;
     }
-    internal static unsafe std.amw* Construct(std.amw* a)
+    internal static unsafe std.ByteVectorValue* Construct(std.ByteVectorValue* a)
     {
         *((int*)a + 0) = 0;
         *((int*)a + 1) = 0;
@@ -511,63 +511,63 @@ internal partial class Module1
     /// <summary>
     /// The second 32-bit word is returned as the count.
     /// </summary>
-    internal static unsafe System.UInt32 Count(std.ud* a)
+    internal static unsafe System.UInt32 Count(std.SysConfigValuesMapTree* a)
     {
         return ((System.UInt32)(*((int*)a + 1)));
     }
-    internal static unsafe std.anf* Construct(std.anf* a)
+    internal static unsafe std.UIntVectorValue* Construct(std.UIntVectorValue* a)
     {
         *((int*)a + 0) = 0;
         *((int*)a + 1) = 0;
         *((int*)a + 2) = 0;
         return a;
     }
-    internal static unsafe std.agg* Construct(std.agg* a)
+    internal static unsafe std.UIntVectorAllocator* Construct(std.UIntVectorAllocator* a)
     {
         return a;
     }
-    internal static unsafe std.ank* Construct(std.ank* a)
-    {
-        *((int*)a + 0) = 0;
-        *((int*)a + 1) = 0;
-        *((int*)a + 2) = 0;
-        return a;
-    }
-    internal static unsafe std.ago* Construct(std.ago* a)
-    {
-        return a;
-    }
-    internal static unsafe std.ano* Construct(std.ano* a)
+    internal static unsafe std.IntVectorValue* Construct(std.IntVectorValue* a)
     {
         *((int*)a + 0) = 0;
         *((int*)a + 1) = 0;
         *((int*)a + 2) = 0;
         return a;
     }
-    internal static unsafe std.agr* Construct(std.agr* a)
+    internal static unsafe std.IntVectorAllocator* Construct(std.IntVectorAllocator* a)
     {
         return a;
     }
-    internal static unsafe std.abt* KeyCompare(std.ug* a, std.abt* b)
+    internal static unsafe std.ShortVectorValue* Construct(std.ShortVectorValue* a)
+    {
+        *((int*)a + 0) = 0;
+        *((int*)a + 1) = 0;
+        *((int*)a + 2) = 0;
+        return a;
+    }
+    internal static unsafe std.ShortVectorAllocator* Construct(std.ShortVectorAllocator* a)
+    {
+        return a;
+    }
+    internal static unsafe std.ULongComparer* KeyCompare(std.FilterMapTree* a, std.ULongComparer* b)
     {
         return b;
     }
-    internal static unsafe System.UInt32 Count(std.ug* a)
+    internal static unsafe System.UInt32 Count(std.FilterMapTree* a)
     {
         return ((System.UInt32)(*((int*)a + 1)));
     }
-    internal static unsafe std.ahd* KeyCompare(std.ui* a, std.ahd* b)
+    internal static unsafe std.MatrixElementMapComparer* KeyCompare(std.MatrixElementMapTree* a, std.MatrixElementMapComparer* b)
     {
         return b;
     }
-    internal static unsafe System.UInt32 Count(std.ui* a)
+    internal static unsafe System.UInt32 Count(std.MatrixElementMapTree* a)
     {
         return ((System.UInt32)(*((int*)a + 1)));
     }
     /// <summary>
-    /// Swaps through Swap(boost.numeric.ublas.uy*, boost.numeric.ublas.uy*) and returns a for chaining.
+    /// Swaps through Swap(boost.numeric.ublas.MatrixElementMatrix*, boost.numeric.ublas.MatrixElementMatrix*) and returns a for chaining.
     /// </summary>
-    internal static unsafe boost.numeric.ublas.uy* AssignBySwap(boost.numeric.ublas.uy* a, boost.numeric.ublas.uy* m)
+    internal static unsafe boost.numeric.ublas.MatrixElementMatrix* AssignBySwap(boost.numeric.ublas.MatrixElementMatrix* a, boost.numeric.ublas.MatrixElementMatrix* m)
     {
         Module1.Swap(a, m);
         return a;
@@ -575,9 +575,9 @@ internal partial class Module1
     /// <summary>
     /// The first word of the object is returned as an element pointer.
     /// </summary>
-    internal static unsafe std.ahf* GetNode(std.sn* a)
+    internal static unsafe std.StringListNode* GetNode(std.sn* a)
     {
-        return ((std.ahf*)(*(void**)a));
+        return ((std.StringListNode*)(*(void**)a));
     }
     internal static unsafe std.ahg* Construct(std.ahg* a)
     {
@@ -585,7 +585,7 @@ internal partial class Module1
         *((int*)a + 1) = 0;
         return a;
     }
-    internal static unsafe std.ahi* Construct(std.ahi* a)
+    internal static unsafe std.StringListNodeAllocator* Construct(std.StringListNodeAllocator* a)
     {
         return a;
     }
@@ -611,31 +611,31 @@ internal partial class Module1
     {
         return index1;
     }
-    internal static unsafe std.hv* Construct(std.hv* a)
+    internal static unsafe std.WrappedByteAllocator* Construct(std.WrappedByteAllocator* a)
     {
         return a;
     }
     /// <summary>
     /// Returns the address of the second word so callers can update it in place.
     /// </summary>
-    internal static unsafe System.UInt32* SizeRef(std.agf* a)
+    internal static unsafe System.UInt32* SizeRef(std.SysConfigValuesMapBase* a)
     {
         return (System.UInt32*)((int*)a + 1);
     }
-    internal static unsafe System.UInt32* SizeRef(std.agx* a)
+    internal static unsafe System.UInt32* SizeRef(std.FilterMapBase* a)
     {
         return (System.UInt32*)((int*)a + 1);
     }
-    internal static unsafe System.UInt32* SizeRef(std.ahc* a)
+    internal static unsafe System.UInt32* SizeRef(std.MatrixElementMapTreeBase* a)
     {
         return (System.UInt32*)((int*)a + 1);
     }
     /// <summary>
     /// Swaps two objects of this type field by field. The first two 32-bit words are exchanged
-    /// here, and the storage block that starts at byte 8 is handed to Swap(boost.numeric.ublas.aay*, boost.numeric.ublas.aay*). No element is copied, so
+    /// here, and the storage block that starts at byte 8 is handed to Swap(boost.numeric.ublas.MatrixElementUnboundedArray*, boost.numeric.ublas.MatrixElementUnboundedArray*). No element is copied, so
     /// the cost does not depend on the size.
     /// </summary>
-    internal static unsafe void Swap(boost.numeric.ublas.uy* a, boost.numeric.ublas.uy* m)
+    internal static unsafe void Swap(boost.numeric.ublas.MatrixElementMatrix* a, boost.numeric.ublas.MatrixElementMatrix* m)
     {
         System.UInt32 b;
         System.UInt32 c;
@@ -650,8 +650,8 @@ internal partial class Module1
             *((System.UInt32*)a + 1) = *((System.UInt32*)m + 1);
             *((System.UInt32*)m + 1) = b;
             // The storage sits 8 bytes in, right after the two words swapped above. This offset
-            // must follow the layout of uy.
-            Module1.Swap((boost.numeric.ublas.aay*)((byte*)a + 8), (boost.numeric.ublas.aay*)((byte*)m + 8));
+            // must follow the layout of MatrixElementMatrix.
+            Module1.Swap((boost.numeric.ublas.MatrixElementUnboundedArray*)((byte*)a + 8), (boost.numeric.ublas.MatrixElementUnboundedArray*)((byte*)m + 8));
         }
     }
     internal static unsafe std.aps* Construct(std.aps* a)
@@ -661,23 +661,23 @@ internal partial class Module1
     /// <summary>
     /// Fixed maximum element count of 2^27 - 1 (134217727). The argument is never read.
     /// </summary>
-    internal static unsafe System.UInt32 MaxSize(std.rp* a)
+    internal static unsafe System.UInt32 MaxSize(std.StringList* a)
     {
         return 134217727;
     }
-    internal static unsafe std.ann* Construct(std.ann* a)
+    internal static unsafe std.ShortAllocator* Construct(std.ShortAllocator* a)
     {
         return a;
     }
-    internal static unsafe std.any* Construct(std.any* a)
+    internal static unsafe std.UShortAllocator* Construct(std.UShortAllocator* a)
     {
         return a;
     }
-    internal static unsafe std.anz* Construct(std.anz* a)
+    internal static unsafe std.UIntAllocator* Construct(std.UIntAllocator* a)
     {
         return a;
     }
-    internal static unsafe std.aoa* Construct(std.aoa* a)
+    internal static unsafe std.IntAllocator* Construct(std.IntAllocator* a)
     {
         return a;
     }
@@ -696,14 +696,14 @@ internal partial class Module1
     {
         return (System.Int32)(*((System.Int32*)a) - *((System.Int32*)_Right));
     }
-    internal static unsafe System.Int32 Difference(std.cw* a, std.ii* _Right)
+    internal static unsafe System.Int32 Difference(std.ByteStringIterator* a, std.ii* _Right)
     {
         return (System.Int32)(*((System.Int32*)a) - *((System.Int32*)_Right));
     }
     /// <summary>
     /// Reads the first word as a byte pointer. This holds only where pointers are 32 bits.
     /// </summary>
-    internal static unsafe System.Byte* Dereference(std.cw* a)
+    internal static unsafe System.Byte* Dereference(std.ByteStringIterator* a)
     {
         return ((System.Byte*)(*((System.UInt32*)a)));
     }
@@ -712,7 +712,7 @@ internal partial class Module1
     /// 32-bit value, so each element buffer moves with its pointer. Word 0 is not touched on either
     /// side.
     /// </summary>
-    internal static unsafe void Swap(boost.numeric.ublas.aay* b, boost.numeric.ublas.aay* a)
+    internal static unsafe void Swap(boost.numeric.ublas.MatrixElementUnboundedArray* b, boost.numeric.ublas.MatrixElementUnboundedArray* a)
     {
         Settings.CMatrixElement* c;
         System.UInt32 e;
@@ -728,9 +728,9 @@ internal partial class Module1
         }
     }
     /// <summary>
-    /// Same fixed cap as MaxSize(std.rp*), regardless of the arguments.
+    /// Same fixed cap as MaxSize(std.StringList*), regardless of the arguments.
     /// </summary>
-    internal static unsafe System.UInt32 MaxSize(std.ahi* a, std._Nil tag)
+    internal static unsafe System.UInt32 MaxSize(std.StringListNodeAllocator* a, std._Nil tag)
     {
         return 134217727;
     }
@@ -738,7 +738,7 @@ internal partial class Module1
     {
     }
     /// <summary>
-    /// Same 32-bit read of the first word as Dereference(std.cw*).
+    /// Same 32-bit read of the first word as Dereference(std.ByteStringIterator*).
     /// </summary>
     internal static unsafe System.Byte* Dereference(std.ii* a)
     {
@@ -789,7 +789,7 @@ internal partial class Module1
             _First++;
         }
     }
-    internal static unsafe System.Boolean IsEqual(std.ej* _Left, System.SByte* _Right)
+    internal static unsafe System.Boolean IsEqual(std.NarrowString* _Left, System.SByte* _Right)
     {
         return Compare(_Left, _Right) == 0;
     }
@@ -797,37 +797,37 @@ internal partial class Module1
     {
         return _Src;
     }
-    internal static unsafe std.ahb* Forward(std.ahb* _Arg)
+    internal static unsafe std.MatrixElementMapNodeAllocator* Forward(std.MatrixElementMapNodeAllocator* _Arg)
     {
         return _Arg;
     }
     /// <summary>
-    /// Both words are zeroed before BuyHeadNode(std.ahc*) runs, so the call sees a zeroed object. Its result is then
+    /// Both words are zeroed before BuyHeadNode(std.MatrixElementMapTreeBase*) runs, so the call sees a zeroed object. Its result is then
     /// stored in word 0.
     /// </summary>
-    internal static unsafe std.ahc* Construct(std.ahc* a, std.ahd* _Parg, std.ahb* _Al)
+    internal static unsafe std.MatrixElementMapTreeBase* Construct(std.MatrixElementMapTreeBase* a, std.MatrixElementMapComparer* _Parg, std.MatrixElementMapNodeAllocator* _Al)
     {
         *((int*)a + 0) = 0;
         *((int*)a + 1) = 0;
         ((void**)a)[0] = (void*)Module1.BuyHeadNode(a);
         return a;
     }
-    internal static unsafe std.ej* Forward(std.ej* _Arg)
+    internal static unsafe std.NarrowString* Forward(std.NarrowString* _Arg)
     {
         return _Arg;
     }
-    internal static unsafe System.Boolean AllocatorsEqual(std.ahi* _Left, std.ahi* _Right)
+    internal static unsafe System.Boolean AllocatorsEqual(std.StringListNodeAllocator* _Left, std.StringListNodeAllocator* _Right)
     {
         return true;
     }
-    internal static unsafe std.agw* Forward(std.agw* _Arg)
+    internal static unsafe std.FilterMapNodeAllocator* Forward(std.FilterMapNodeAllocator* _Arg)
     {
         return _Arg;
     }
     /// <summary>
-    /// Same order as Construct(std.ahc*, std.ahd*, std.ahb*). Zero first, then store the result of BuyHeadNode(std.agx*) in word 0.
+    /// Same order as Construct(std.MatrixElementMapTreeBase*, std.MatrixElementMapComparer*, std.MatrixElementMapNodeAllocator*). Zero first, then store the result of BuyHeadNode(std.FilterMapBase*) in word 0.
     /// </summary>
-    internal static unsafe std.agx* Construct(std.agx* a, std.abt* _Parg, std.agw* _Al)
+    internal static unsafe std.FilterMapBase* Construct(std.FilterMapBase* a, std.ULongComparer* _Parg, std.FilterMapNodeAllocator* _Al)
     {
         *((int*)a + 0) = 0;
         *((int*)a + 1) = 0;
@@ -841,7 +841,7 @@ internal partial class Module1
     /// <summary>
     /// Copies one Int16 value into _Ptr. A null destination writes nothing.
     /// </summary>
-    internal static unsafe void ConstructCopy(std.ann* _Al, System.Int16* _Ptr, System.Int16* a)
+    internal static unsafe void ConstructCopy(std.ShortAllocator* _Al, System.Int16* _Ptr, System.Int16* a)
     {
         if (_Ptr != null)
         {
@@ -852,14 +852,14 @@ internal partial class Module1
     {
         return _Arg;
     }
-    internal static unsafe void ConstructMove(std.ann* _Al, System.Int16* _Ptr, System.Int16* a)
+    internal static unsafe void ConstructMove(std.ShortAllocator* _Al, System.Int16* _Ptr, System.Int16* a)
     {
         if (_Ptr != null)
         {
             *_Ptr = *a;
         }
     }
-    internal static unsafe System.Boolean AllocatorsEqual(std.agr* _Left, std.agr* _Right)
+    internal static unsafe System.Boolean AllocatorsEqual(std.ShortVectorAllocator* _Left, std.ShortVectorAllocator* _Right)
     {
         return true;
     }
@@ -868,7 +868,7 @@ internal partial class Module1
         return a;
     }
     /// <summary>
-    /// Same copy as UninitializedMove(std.rk*, short*, short*, short*). The tag argument only selects this overload and is never read.
+    /// Same copy as UninitializedMove(std.ShortVector*, short*, short*, short*). The tag argument only selects this overload and is never read.
     /// </summary>
     internal static unsafe System.Int16* CopyMemmove(System.Int16* _First, System.Int16* _Last, System.Int16* _Dest, std._Trivially_copyable_ptr_iterator_tag tag)
     {
@@ -880,18 +880,18 @@ internal partial class Module1
     /// <summary>
     /// Same copy as CopyMemmove(short*, short*, short*, std._Trivially_copyable_ptr_iterator_tag). The allocator argument is not read.
     /// </summary>
-    internal static unsafe System.Int16* UninitializedCopy(System.Int16* _First, System.Int16* _Last, System.Int16* _Dest, std.agr* _Al)
+    internal static unsafe System.Int16* UninitializedCopy(System.Int16* _First, System.Int16* _Last, System.Int16* _Dest, std.ShortVectorAllocator* _Al)
     {
         System.UInt32 a;
         a = (System.UInt32)((byte*)_Last - (byte*)_First);
         Module1.memmove((void*)_Dest, (void*)_First, a);
         return (System.Int16*)((byte*)_Dest + a);
     }
-    internal static unsafe std.agr* Forward(std.agr* _Arg)
+    internal static unsafe std.ShortVectorAllocator* Forward(std.ShortVectorAllocator* _Arg)
     {
         return _Arg;
     }
-    internal static unsafe std.anl* InitializePair(std.anl* a, std._One_then_variadic_args_t tag, std.agr* _Val1)
+    internal static unsafe std.ShortVectorAllocatorPair* InitializePair(std.ShortVectorAllocatorPair* a, std._One_then_variadic_args_t tag, std.ShortVectorAllocator* _Val1)
     {
         *((int*)a + 0) = 0;
         *((int*)a + 1) = 0;
@@ -902,7 +902,7 @@ internal partial class Module1
     {
         return _Arg;
     }
-    internal static unsafe void ConstructCopy(std.any* _Al, System.UInt16* _Ptr, System.UInt16* a)
+    internal static unsafe void ConstructCopy(std.UShortAllocator* _Al, System.UInt16* _Ptr, System.UInt16* a)
     {
         if (_Ptr != null)
         {
@@ -913,14 +913,14 @@ internal partial class Module1
     {
         return _Arg;
     }
-    internal static unsafe void ConstructMove(std.any* _Al, System.UInt16* _Ptr, System.UInt16* a)
+    internal static unsafe void ConstructMove(std.UShortAllocator* _Al, System.UInt16* _Ptr, System.UInt16* a)
     {
         if (_Ptr != null)
         {
             *_Ptr = *a;
         }
     }
-    internal static unsafe System.Boolean AllocatorsEqual(std.aft* _Left, std.aft* _Right)
+    internal static unsafe System.Boolean AllocatorsEqual(std.UShortVectorAllocator* _Left, std.UShortVectorAllocator* _Right)
     {
         return true;
     }
@@ -929,7 +929,7 @@ internal partial class Module1
         return a;
     }
     /// <summary>
-    /// Same copy as UninitializedMove(std.rs*, ushort*, ushort*, ushort*). The tag argument only selects this overload.
+    /// Same copy as UninitializedMove(std.UShortVector*, ushort*, ushort*, ushort*). The tag argument only selects this overload.
     /// </summary>
     internal static unsafe System.UInt16* CopyMemmove(System.UInt16* _First, System.UInt16* _Last, System.UInt16* _Dest, std._Trivially_copyable_ptr_iterator_tag tag)
     {
@@ -938,7 +938,7 @@ internal partial class Module1
         Module1.memmove((void*)_Dest, (void*)_First, a);
         return (System.UInt16*)((byte*)_Dest + a);
     }
-    internal static unsafe System.UInt16* UninitializedCopy(System.UInt16* _First, System.UInt16* _Last, System.UInt16* _Dest, std.aft* _Al)
+    internal static unsafe System.UInt16* UninitializedCopy(System.UInt16* _First, System.UInt16* _Last, System.UInt16* _Dest, std.UShortVectorAllocator* _Al)
     {
         System.UInt32 a;
         a = (System.UInt32)((byte*)_Last - (byte*)_First);
@@ -949,7 +949,7 @@ internal partial class Module1
     {
         return _Arg;
     }
-    internal static unsafe void ConstructCopy(std.anz* _Al, System.UInt32* _Ptr, System.UInt32* a)
+    internal static unsafe void ConstructCopy(std.UIntAllocator* _Al, System.UInt32* _Ptr, System.UInt32* a)
     {
         if (_Ptr != null)
         {
@@ -960,14 +960,14 @@ internal partial class Module1
     {
         return _Arg;
     }
-    internal static unsafe void ConstructMove(std.anz* _Al, System.UInt32* _Ptr, System.UInt32* a)
+    internal static unsafe void ConstructMove(std.UIntAllocator* _Al, System.UInt32* _Ptr, System.UInt32* a)
     {
         if (_Ptr != null)
         {
             *_Ptr = *a;
         }
     }
-    internal static unsafe System.Boolean AllocatorsEqual(std.agg* _Left, std.agg* _Right)
+    internal static unsafe System.Boolean AllocatorsEqual(std.UIntVectorAllocator* _Left, std.UIntVectorAllocator* _Right)
     {
         return true;
     }
@@ -976,7 +976,7 @@ internal partial class Module1
         return a;
     }
     /// <summary>
-    /// Same copy as UninitializedMove(std.rq*, uint*, uint*, uint*). The tag argument only selects this overload.
+    /// Same copy as UninitializedMove(std.UIntVector*, uint*, uint*, uint*). The tag argument only selects this overload.
     /// </summary>
     internal static unsafe System.UInt32* CopyMemmove(System.UInt32* _First, System.UInt32* _Last, System.UInt32* _Dest, std._Trivially_copyable_ptr_iterator_tag tag)
     {
@@ -985,7 +985,7 @@ internal partial class Module1
         Module1.memmove((void*)_Dest, (void*)_First, a);
         return (System.UInt32*)((byte*)_Dest + a);
     }
-    internal static unsafe System.UInt32* UninitializedCopy(System.UInt32* _First, System.UInt32* _Last, System.UInt32* _Dest, std.agg* _Al)
+    internal static unsafe System.UInt32* UninitializedCopy(System.UInt32* _First, System.UInt32* _Last, System.UInt32* _Dest, std.UIntVectorAllocator* _Al)
     {
         System.UInt32 a;
         a = (System.UInt32)((byte*)_Last - (byte*)_First);
@@ -996,7 +996,7 @@ internal partial class Module1
     {
         return _Arg;
     }
-    internal static unsafe void ConstructCopy(std.aoa* _Al, System.Int32* _Ptr, System.Int32* a)
+    internal static unsafe void ConstructCopy(std.IntAllocator* _Al, System.Int32* _Ptr, System.Int32* a)
     {
         if (_Ptr != null)
         {
@@ -1007,14 +1007,14 @@ internal partial class Module1
     {
         return _Arg;
     }
-    internal static unsafe void ConstructMove(std.aoa* _Al, System.Int32* _Ptr, System.Int32* a)
+    internal static unsafe void ConstructMove(std.IntAllocator* _Al, System.Int32* _Ptr, System.Int32* a)
     {
         if (_Ptr != null)
         {
             *_Ptr = *a;
         }
     }
-    internal static unsafe System.Boolean AllocatorsEqual(std.ago* _Left, std.ago* _Right)
+    internal static unsafe System.Boolean AllocatorsEqual(std.IntVectorAllocator* _Left, std.IntVectorAllocator* _Right)
     {
         return true;
     }
@@ -1023,7 +1023,7 @@ internal partial class Module1
         return a;
     }
     /// <summary>
-    /// Same copy as UninitializedMove(std.rm*, int*, int*, int*). The tag argument only selects this overload.
+    /// Same copy as UninitializedMove(std.IntVector*, int*, int*, int*). The tag argument only selects this overload.
     /// </summary>
     internal static unsafe System.Int32* CopyMemmove(System.Int32* _First, System.Int32* _Last, System.Int32* _Dest, std._Trivially_copyable_ptr_iterator_tag tag)
     {
@@ -1032,7 +1032,7 @@ internal partial class Module1
         Module1.memmove((void*)_Dest, (void*)_First, a);
         return (System.Int32*)((byte*)_Dest + a);
     }
-    internal static unsafe System.Int32* UninitializedCopy(System.Int32* _First, System.Int32* _Last, System.Int32* _Dest, std.ago* _Al)
+    internal static unsafe System.Int32* UninitializedCopy(System.Int32* _First, System.Int32* _Last, System.Int32* _Dest, std.IntVectorAllocator* _Al)
     {
         System.UInt32 a;
         a = (System.UInt32)((byte*)_Last - (byte*)_First);
@@ -1043,7 +1043,7 @@ internal partial class Module1
     {
         return _Arg;
     }
-    internal static unsafe void ConstructCopy(std.fz* _Al, System.Byte* _Ptr, System.Byte* a)
+    internal static unsafe void ConstructCopy(std.ByteAllocator* _Al, System.Byte* _Ptr, System.Byte* a)
     {
         if (_Ptr != null)
         {
@@ -1054,14 +1054,14 @@ internal partial class Module1
     {
         return _Arg;
     }
-    internal static unsafe void ConstructMove(std.fz* _Al, System.Byte* _Ptr, System.Byte* a)
+    internal static unsafe void ConstructMove(std.ByteAllocator* _Al, System.Byte* _Ptr, System.Byte* a)
     {
         if (_Ptr != null)
         {
             *_Ptr = *a;
         }
     }
-    internal static unsafe System.Boolean AllocatorsEqual(std.hv* _Left, std.hv* _Right)
+    internal static unsafe System.Boolean AllocatorsEqual(std.WrappedByteAllocator* _Left, std.WrappedByteAllocator* _Right)
     {
         return true;
     }
@@ -1070,7 +1070,7 @@ internal partial class Module1
         return a;
     }
     /// <summary>
-    /// Same copy as UninitializedMove(std.rr*, byte*, byte*, byte*). The tag argument only selects this overload.
+    /// Same copy as UninitializedMove(std.ByteVector*, byte*, byte*, byte*). The tag argument only selects this overload.
     /// </summary>
     internal static unsafe System.Byte* CopyMemmove(System.Byte* _First, System.Byte* _Last, System.Byte* _Dest, std._Trivially_copyable_ptr_iterator_tag tag)
     {
@@ -1079,7 +1079,7 @@ internal partial class Module1
         Module1.memmove((void*)_Dest, (void*)_First, a);
         return (System.Byte*)((byte*)_Dest + a);
     }
-    internal static unsafe System.Byte* UninitializedCopy(System.Byte* _First, System.Byte* _Last, System.Byte* _Dest, std.hv* _Al)
+    internal static unsafe System.Byte* UninitializedCopy(System.Byte* _First, System.Byte* _Last, System.Byte* _Dest, std.WrappedByteAllocator* _Al)
     {
         System.UInt32 a;
         a = (System.UInt32)((byte*)_Last - (byte*)_First);
@@ -1092,96 +1092,96 @@ internal partial class Module1
     }
     /// <summary>
     /// Every unit variant below is cast to CUnit and released through the same routine, Destroy(Settings.CUnit*). The
-    /// payload sits 8 bytes into the node, as in DestroyEntry(std.aou*, std.xk*). The cast relies on each variant being usable
+    /// payload sits 8 bytes into the node, as in DestroyEntry(std.BfMicMapAllocator*, std.BfMicMapPair*). The cast relies on each variant being usable
     /// as a CUnit at that address.
     /// </summary>
-    internal static unsafe void DestroyUnit(std.aoe* _Al, std.vw* _Ptr)
+    internal static unsafe void DestroyUnit(std.UnitCt8000MapAllocator* _Al, std.UnitCt8000MapPair* _Ptr)
     {
         Settings.CUnit_CT8000* a;
         a = (Settings.CUnit_CT8000*)((byte*)_Ptr + 8);
         Module1.Destroy((Settings.CUnit*)a);
     }
-    internal static unsafe void DestroyUnit(std.aof* _Al, std.vz* _Ptr)
+    internal static unsafe void DestroyUnit(std.UnitDanteMapAllocator* _Al, std.UnitDanteMapPair* _Ptr)
     {
         Settings.CUnit_Dante* a;
         a = (Settings.CUnit_Dante*)((byte*)_Ptr + 8);
         Module1.Destroy((Settings.CUnit*)a);
     }
-    internal static unsafe void DestroyUnit(std.aog* _Al, std.wc* _Ptr)
+    internal static unsafe void DestroyUnit(std.UnitCobraNetMapAllocator* _Al, std.UnitCobraNetMapPair* _Ptr)
     {
         Settings.CUnit_CobraNet* a;
         a = (Settings.CUnit_CobraNet*)((byte*)_Ptr + 8);
         Module1.Destroy((Settings.CUnit*)a);
     }
-    internal static unsafe void DestroyUnit(std.aoh* _Al, std.wf* _Ptr)
+    internal static unsafe void DestroyUnit(std.UnitBeamFormerMapAllocator* _Al, std.UnitBeamFormerMapPair* _Ptr)
     {
         Settings.CUnit_BeamFormer* a;
         a = (Settings.CUnit_BeamFormer*)((byte*)_Ptr + 8);
         Module1.Destroy((Settings.CUnit*)a);
     }
-    internal static unsafe void DestroyUnit(std.aoi* _Al, std.wi* _Ptr)
+    internal static unsafe void DestroyUnit(std.UnitVh20MapAllocator* _Al, std.UnitVh20MapPair* _Ptr)
     {
         Settings.CUnit_VH20* a;
         a = (Settings.CUnit_VH20*)((byte*)_Ptr + 8);
         Module1.Destroy((Settings.CUnit*)a);
     }
-    internal static unsafe void DestroyUnit(std.aoj* _Al, std.wl* _Ptr)
+    internal static unsafe void DestroyUnit(std.UnitTh20MapAllocator* _Al, std.UnitTh20MapPair* _Ptr)
     {
         Settings.CUnit_TH20* a;
         a = (Settings.CUnit_TH20*)((byte*)_Ptr + 8);
         Module1.Destroy((Settings.CUnit*)a);
     }
-    internal static unsafe void DestroyUnit(std.aok* _Al, std.wo* _Ptr)
+    internal static unsafe void DestroyUnit(std.UnitSr1212AMapAllocator* _Al, std.UnitSr1212AMapPair* _Ptr)
     {
         Settings.CUnit_SR1212A* a;
         a = (Settings.CUnit_SR1212A*)((byte*)_Ptr + 8);
         Module1.Destroy((Settings.CUnit*)a);
     }
-    internal static unsafe void DestroyUnit(std.aol* _Al, std.wr* _Ptr)
+    internal static unsafe void DestroyUnit(std.UnitSr1212MapAllocator* _Al, std.UnitSr1212MapPair* _Ptr)
     {
         Settings.CUnit_SR1212* a;
         a = (Settings.CUnit_SR1212*)((byte*)_Ptr + 8);
         Module1.Destroy((Settings.CUnit*)a);
     }
-    internal static unsafe void DestroyUnit(std.aom* _Al, std.wu* _Ptr)
+    internal static unsafe void DestroyUnit(std.Unit8iMapAllocator* _Al, std.Unit8iMapPair* _Ptr)
     {
         Settings.CUnit_8i* a;
         a = (Settings.CUnit_8i*)((byte*)_Ptr + 8);
         Module1.Destroy((Settings.CUnit*)a);
     }
-    internal static unsafe void DestroyUnit(std.aon* _Al, std.wx* _Ptr)
+    internal static unsafe void DestroyUnit(std.Unit880TaMapAllocator* _Al, std.Unit880TaMapPair* _Ptr)
     {
         Settings.CUnit_880TA* a;
         a = (Settings.CUnit_880TA*)((byte*)_Ptr + 8);
         Module1.Destroy((Settings.CUnit*)a);
     }
-    internal static unsafe void DestroyUnit(std.aoo* _Al, std.xa* _Ptr)
+    internal static unsafe void DestroyUnit(std.Unit880TMapAllocator* _Al, std.Unit880TMapPair* _Ptr)
     {
         Settings.CUnit_880T* a;
         a = (Settings.CUnit_880T*)((byte*)_Ptr + 8);
         Module1.Destroy((Settings.CUnit*)a);
     }
-    internal static unsafe void DestroyUnit(std.aop* _Al, std.xd* _Ptr)
+    internal static unsafe void DestroyUnit(std.Unit880MapAllocator* _Al, std.Unit880MapPair* _Ptr)
     {
         Settings.CUnit_880* a;
         a = (Settings.CUnit_880*)((byte*)_Ptr + 8);
         Module1.Destroy((Settings.CUnit*)a);
     }
-    internal static unsafe void DestroyUnit(std.aoq* _Al, std.xg* _Ptr)
+    internal static unsafe void DestroyUnit(std.Unit840TMapAllocator* _Al, std.Unit840TMapPair* _Ptr)
     {
         Settings.CUnit_840T* a;
         a = (Settings.CUnit_840T*)((byte*)_Ptr + 8);
         Module1.Destroy((Settings.CUnit*)a);
     }
-    internal static unsafe void PropagateOnMove(std.aft* _Left, std.aft* _Right, std.dk tag)
+    internal static unsafe void PropagateOnMove(std.UShortVectorAllocator* _Left, std.UShortVectorAllocator* _Right, std.dk tag)
     {
     }
-    internal static unsafe void SwapAllocators(std.hv* _Left, std.hv* _Right, std.dk tag)
+    internal static unsafe void SwapAllocators(std.WrappedByteAllocator* _Left, std.WrappedByteAllocator* _Right, std.dk tag)
     {
     }
 
     /// <summary>
     /// The head node of a new matrix element map (40-byte nodes).
     /// </summary>
-    internal static unsafe int BuyHeadNode(std.ahc* tree) => TreeHead(40u);
+    internal static unsafe int BuyHeadNode(std.MatrixElementMapTreeBase* tree) => TreeHead(40u);
 }

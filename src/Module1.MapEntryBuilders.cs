@@ -8,7 +8,7 @@ internal partial class Module1
     /// finally block frees the storage, so a caller never gets back half-built memory. On success
     /// the storage stays with the caller.
     /// </summary>
-    internal static unsafe void Construct(std.aqi* a, std.yi* _Ptr, std.yi* b)
+    internal static unsafe void Construct(std.GatingGroupMapNodeAllocator* a, std.GatingGroupMapPair* _Ptr, std.GatingGroupMapPair* b)
     {
         var item = _Ptr;
         var returnThis = false;
@@ -38,7 +38,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void Construct(std.aqj* a, std.yl* _Ptr, std.yl* b)
+    internal static unsafe void Construct(std.FaderMapNodeAllocator* a, std.FaderMapPair* _Ptr, std.FaderMapPair* b)
     {
         var item = _Ptr;
         var returnThis = false;
@@ -62,11 +62,11 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Follows the same pattern as Construct(std.aqi*, std.yi*, std.yi*) for virtual-reference entries: copy the key, copy the value
-    /// at offset 8, and free the storage if that copy throws. Construct(std.aqj*, std.yl*, std.yl*) and Construct(std.aql*, std.yr*, std.yr*) through Construct(std.aqq*, std.zg*, std.zg*) repeat it for
+    /// Follows the same pattern as Construct(std.GatingGroupMapNodeAllocator*, std.GatingGroupMapPair*, std.GatingGroupMapPair*) for virtual-reference entries: copy the key, copy the value
+    /// at offset 8, and free the storage if that copy throws. Construct(std.FaderMapNodeAllocator*, std.FaderMapPair*, std.FaderMapPair*) and Construct(std.TimedEventMapNodeAllocator*, std.TimedEventMapPair*, std.TimedEventMapPair*) through Construct(std.EbusAudioChannelMapNodeAllocator*, std.EbusAudioChannelMapPair*, std.EbusAudioChannelMapPair*) repeat it for
     /// faders, timed events, presets, macros, line inputs and the two network channel kinds.
     /// </summary>
-    internal static unsafe void Construct(std.aqk* a, std.yo* _Ptr, std.yo* b)
+    internal static unsafe void Construct(std.VirtualReferenceMapNodeAllocator* a, std.VirtualReferenceMapPair* _Ptr, std.VirtualReferenceMapPair* b)
     {
         var item = _Ptr;
         var returnThis = false;
@@ -89,7 +89,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void Construct(std.aql* a, std.yr* _Ptr, std.yr* b)
+    internal static unsafe void Construct(std.TimedEventMapNodeAllocator* a, std.TimedEventMapPair* _Ptr, std.TimedEventMapPair* b)
     {
         var item = _Ptr;
         var returnThis = false;
@@ -112,7 +112,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void Construct(std.aqm* a, std.yu* _Ptr, std.yu* b)
+    internal static unsafe void Construct(std.PresetMapNodeAllocator* a, std.PresetMapPair* _Ptr, std.PresetMapPair* b)
     {
         var item = _Ptr;
         var returnThis = false;
@@ -135,7 +135,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void Construct(std.aqn* a, std.yx* _Ptr, std.yx* b)
+    internal static unsafe void Construct(std.MacroMapNodeAllocator* a, std.MacroMapPair* _Ptr, std.MacroMapPair* b)
     {
         var item = _Ptr;
         var returnThis = false;
@@ -158,7 +158,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void Construct(std.aqo* a, std.za* _Ptr, std.za* b)
+    internal static unsafe void Construct(std.LineInputMapNodeAllocator* a, std.LineInputMapPair* _Ptr, std.LineInputMapPair* b)
     {
         var item = _Ptr;
         var returnThis = false;
@@ -181,7 +181,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void Construct(std.aqp* a, std.zd* _Ptr, std.zd* b)
+    internal static unsafe void Construct(std.EbusReferenceChannelMapNodeAllocator* a, std.EbusReferenceChannelMapPair* _Ptr, std.EbusReferenceChannelMapPair* b)
     {
         var item = _Ptr;
         var returnThis = false;
@@ -204,7 +204,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void Construct(std.aqq* a, std.zg* _Ptr, std.zg* b)
+    internal static unsafe void Construct(std.EbusAudioChannelMapNodeAllocator* a, std.EbusAudioChannelMapPair* _Ptr, std.EbusAudioChannelMapPair* b)
     {
         var item = _Ptr;
         var returnThis = false;
@@ -232,7 +232,7 @@ internal partial class Module1
     /// is overwritten before the value is copied, and nothing is freed here. If the value copy
     /// throws, a is left holding the new key.
     /// </summary>
-    internal static unsafe std.xk* Assign(std.xk* a, std.xk* source)
+    internal static unsafe std.BfMicMapPair* Assign(std.BfMicMapPair* a, std.BfMicMapPair* source)
     {
         *(long*)a = *(long*)source;
         CopyBeamFormingMic((Settings.CBFMic*)((IntPtr)a + 8), (Settings.CBFMic*)((IntPtr)source + 8));
@@ -240,115 +240,115 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Assign(std.xn*, std.xn*) through Assign(std.zg*, std.zg*) follow Assign(std.xk*, std.xk*) for each remaining part type. The class cast at offset 8 must be
+    /// Assign(std.VoipProxyMapPair*, std.VoipProxyMapPair*) through Assign(std.EbusAudioChannelMapPair*, std.EbusAudioChannelMapPair*) follow Assign(std.BfMicMapPair*, std.BfMicMapPair*) for each remaining part type. The class cast at offset 8 must be
     /// the value type of that entry, otherwise the wrong copy routine runs over the memory.
     /// </summary>
-    internal static unsafe std.xn* Assign(std.xn* a, std.xn* source)
+    internal static unsafe std.VoipProxyMapPair* Assign(std.VoipProxyMapPair* a, std.VoipProxyMapPair* source)
     {
         *(long*)a = *(long*)source;
         Construct((Settings.CVoipProxy*)((IntPtr)a + 8), (Settings.CVoipProxy*)((IntPtr)source + 8));
         return a;
     }
 
-    internal static unsafe std.xq* Assign(std.xq* a, std.xq* source)
+    internal static unsafe std.ProcessingChannelMapPair* Assign(std.ProcessingChannelMapPair* a, std.ProcessingChannelMapPair* source)
     {
         *(long*)a = *(long*)source;
         CopyProcessingChannel((Settings.CProcessingChannel*)((IntPtr)a + 8), (Settings.CProcessingChannel*)((IntPtr)source + 8));
         return a;
     }
 
-    internal static unsafe std.xt* Assign(std.xt* a, std.xt* source)
+    internal static unsafe std.PowerAmpMapPair* Assign(std.PowerAmpMapPair* a, std.PowerAmpMapPair* source)
     {
         *(long*)a = *(long*)source;
         CopyPowerAmp((Settings.CPowerAmp*)((IntPtr)a + 8), (Settings.CPowerAmp*)((IntPtr)source + 8));
         return a;
     }
 
-    internal static unsafe std.xw* Assign(std.xw* a, std.xw* source)
+    internal static unsafe std.PaVirtualReferenceMapPair* Assign(std.PaVirtualReferenceMapPair* a, std.PaVirtualReferenceMapPair* source)
     {
         *(long*)a = *(long*)source;
         CopyPaVirtualReference((Settings.CPAVirtualReference*)((IntPtr)a + 8), (Settings.CPAVirtualReference*)((IntPtr)source + 8));
         return a;
     }
 
-    internal static unsafe std.xz* Assign(std.xz* a, std.xz* source)
+    internal static unsafe std.OutputMapPair* Assign(std.OutputMapPair* a, std.OutputMapPair* source)
     {
         *(long*)a = *(long*)source;
         CopyOutput((Settings.COutput*)((IntPtr)a + 8), (Settings.COutput*)((IntPtr)source + 8));
         return a;
     }
 
-    internal static unsafe std.yc* Assign(std.yc* a, std.yc* source)
+    internal static unsafe std.MultiChannelMapPair* Assign(std.MultiChannelMapPair* a, std.MultiChannelMapPair* source)
     {
         *(long*)a = *(long*)source;
         Construct((Settings.CMultiChannel*)((IntPtr)a + 8), (Settings.CMultiChannel*)((IntPtr)source + 8));
         return a;
     }
 
-    internal static unsafe std.yf* Assign(std.yf* a, std.yf* source)
+    internal static unsafe std.MicrophoneMapPair* Assign(std.MicrophoneMapPair* a, std.MicrophoneMapPair* source)
     {
         *(long*)a = *(long*)source;
         CopyMicrophone((Settings.CMicrophone*)((IntPtr)a + 8), (Settings.CMicrophone*)((IntPtr)source + 8));
         return a;
     }
 
-    internal static unsafe std.yi* Assign(std.yi* a, std.yi* source)
+    internal static unsafe std.GatingGroupMapPair* Assign(std.GatingGroupMapPair* a, std.GatingGroupMapPair* source)
     {
         *(long*)a = *(long*)source;
         CopyGatingGroup((Settings.CGatingGroup*)((IntPtr)a + 8), (Settings.CGatingGroup*)((IntPtr)source + 8));
         return a;
     }
 
-    internal static unsafe std.yl* Assign(std.yl* a, std.yl* source)
+    internal static unsafe std.FaderMapPair* Assign(std.FaderMapPair* a, std.FaderMapPair* source)
     {
         *(long*)a = *(long*)source;
         CopyFader((Settings.CFader*)((IntPtr)a + 8), (Settings.CFader*)((IntPtr)source + 8));
         return a;
     }
 
-    internal static unsafe std.yo* Assign(std.yo* a, std.yo* source)
+    internal static unsafe std.VirtualReferenceMapPair* Assign(std.VirtualReferenceMapPair* a, std.VirtualReferenceMapPair* source)
     {
         *(long*)a = *(long*)source;
         CopyVirtualReference((Settings.CVirtualReference*)((IntPtr)a + 8), (Settings.CVirtualReference*)((IntPtr)source + 8));
         return a;
     }
 
-    internal static unsafe std.yr* Assign(std.yr* a, std.yr* source)
+    internal static unsafe std.TimedEventMapPair* Assign(std.TimedEventMapPair* a, std.TimedEventMapPair* source)
     {
         *(long*)a = *(long*)source;
         Construct((Settings.CTimedEvent*)((IntPtr)a + 8), (Settings.CTimedEvent*)((IntPtr)source + 8));
         return a;
     }
 
-    internal static unsafe std.yu* Assign(std.yu* a, std.yu* source)
+    internal static unsafe std.PresetMapPair* Assign(std.PresetMapPair* a, std.PresetMapPair* source)
     {
         *(long*)a = *(long*)source;
         CopyPreset((Settings.CPreset*)((IntPtr)a + 8), (Settings.CPreset*)((IntPtr)source + 8));
         return a;
     }
 
-    internal static unsafe std.yx* Assign(std.yx* a, std.yx* source)
+    internal static unsafe std.MacroMapPair* Assign(std.MacroMapPair* a, std.MacroMapPair* source)
     {
         *(long*)a = *(long*)source;
         CopyMacro((Settings.CMacro*)((IntPtr)a + 8), (Settings.CMacro*)((IntPtr)source + 8));
         return a;
     }
 
-    internal static unsafe std.za* Assign(std.za* a, std.za* source)
+    internal static unsafe std.LineInputMapPair* Assign(std.LineInputMapPair* a, std.LineInputMapPair* source)
     {
         *(long*)a = *(long*)source;
         CopyLineInput((Settings.CLineInput*)((IntPtr)a + 8), (Settings.CLineInput*)((IntPtr)source + 8));
         return a;
     }
 
-    internal static unsafe std.zd* Assign(std.zd* a, std.zd* source)
+    internal static unsafe std.EbusReferenceChannelMapPair* Assign(std.EbusReferenceChannelMapPair* a, std.EbusReferenceChannelMapPair* source)
     {
         *(long*)a = *(long*)source;
         CopyEbusReferenceChannel((Settings.CEbusReferenceChannel*)((IntPtr)a + 8), (Settings.CEbusReferenceChannel*)((IntPtr)source + 8));
         return a;
     }
 
-    internal static unsafe std.zg* Assign(std.zg* a, std.zg* source)
+    internal static unsafe std.EbusAudioChannelMapPair* Assign(std.EbusAudioChannelMapPair* a, std.EbusAudioChannelMapPair* source)
     {
         *(long*)a = *(long*)source;
         CopyEbusAudioChannel((Settings.CEbusAudioChannel*)((IntPtr)a + 8), (Settings.CEbusAudioChannel*)((IntPtr)source + 8));
@@ -361,8 +361,8 @@ internal partial class Module1
     /// key is read through that address. The value is not copied from anything in _Val2; it is
     /// built fresh with only its type id.
     /// </summary>
-    internal static unsafe std.vw* PiecewiseConstruct(std.vw* a, std.piecewise_construct_t tag, std.atw* _Val1,
-        std.es* _Val2)
+    internal static unsafe std.UnitCt8000MapPair* PiecewiseConstruct(std.UnitCt8000MapPair* a, std.piecewise_construct_t tag, std.ULongKeyTuple* _Val1,
+        std.EmptyTuple* _Val2)
     {
         *(long*)a = *(long*)*(int*)_Val1;
         // The unit value starts 8 bytes in, directly after the 8-byte key; every entry type in
@@ -377,11 +377,11 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Same as PiecewiseConstruct(std.vw*, std.piecewise_construct_t, std.atw*, std.es*) for network-audio units. PiecewiseConstruct(std.vz*, std.piecewise_construct_t, std.atw*, std.es*) through PiecewiseConstruct(std.xg*, std.piecewise_construct_t, std.atw*, std.es*) differ from it only in the unit class
+    /// Same as PiecewiseConstruct(std.UnitCt8000MapPair*, std.piecewise_construct_t, std.ULongKeyTuple*, std.EmptyTuple*) for network-audio units. PiecewiseConstruct(std.UnitDanteMapPair*, std.piecewise_construct_t, std.ULongKeyTuple*, std.EmptyTuple*) through PiecewiseConstruct(std.Unit840TMapPair*, std.piecewise_construct_t, std.ULongKeyTuple*, std.EmptyTuple*) differ from it only in the unit class
     /// and the type id passed to Construct(Settings.CUnit*, fw.ETypeId).
     /// </summary>
-    internal static unsafe std.vz* PiecewiseConstruct(std.vz* a, std.piecewise_construct_t tag, std.atw* _Val1,
-        std.es* _Val2)
+    internal static unsafe std.UnitDanteMapPair* PiecewiseConstruct(std.UnitDanteMapPair* a, std.piecewise_construct_t tag, std.ULongKeyTuple* _Val1,
+        std.EmptyTuple* _Val2)
     {
         *(long*)a = *(long*)*(int*)_Val1;
         var unit = (Settings.CUnit_Dante*)((IntPtr)a + 8);
@@ -389,8 +389,8 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe std.wc* PiecewiseConstruct(std.wc* a, std.piecewise_construct_t tag, std.atw* _Val1,
-        std.es* _Val2)
+    internal static unsafe std.UnitCobraNetMapPair* PiecewiseConstruct(std.UnitCobraNetMapPair* a, std.piecewise_construct_t tag, std.ULongKeyTuple* _Val1,
+        std.EmptyTuple* _Val2)
     {
         *(long*)a = *(long*)*(int*)_Val1;
         var unit = (Settings.CUnit_CobraNet*)((IntPtr)a + 8);
@@ -398,8 +398,8 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe std.wf* PiecewiseConstruct(std.wf* a, std.piecewise_construct_t tag, std.atw* _Val1,
-        std.es* _Val2)
+    internal static unsafe std.UnitBeamFormerMapPair* PiecewiseConstruct(std.UnitBeamFormerMapPair* a, std.piecewise_construct_t tag, std.ULongKeyTuple* _Val1,
+        std.EmptyTuple* _Val2)
     {
         *(long*)a = *(long*)*(int*)_Val1;
         var unit = (Settings.CUnit_BeamFormer*)((IntPtr)a + 8);
@@ -407,8 +407,8 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe std.wi* PiecewiseConstruct(std.wi* a, std.piecewise_construct_t tag, std.atw* _Val1,
-        std.es* _Val2)
+    internal static unsafe std.UnitVh20MapPair* PiecewiseConstruct(std.UnitVh20MapPair* a, std.piecewise_construct_t tag, std.ULongKeyTuple* _Val1,
+        std.EmptyTuple* _Val2)
     {
         *(long*)a = *(long*)*(int*)_Val1;
         var unit = (Settings.CUnit_VH20*)((IntPtr)a + 8);
@@ -416,8 +416,8 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe std.wl* PiecewiseConstruct(std.wl* a, std.piecewise_construct_t tag, std.atw* _Val1,
-        std.es* _Val2)
+    internal static unsafe std.UnitTh20MapPair* PiecewiseConstruct(std.UnitTh20MapPair* a, std.piecewise_construct_t tag, std.ULongKeyTuple* _Val1,
+        std.EmptyTuple* _Val2)
     {
         *(long*)a = *(long*)*(int*)_Val1;
         var unit = (Settings.CUnit_TH20*)((IntPtr)a + 8);
@@ -425,8 +425,8 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe std.wo* PiecewiseConstruct(std.wo* a, std.piecewise_construct_t tag, std.atw* _Val1,
-        std.es* _Val2)
+    internal static unsafe std.UnitSr1212AMapPair* PiecewiseConstruct(std.UnitSr1212AMapPair* a, std.piecewise_construct_t tag, std.ULongKeyTuple* _Val1,
+        std.EmptyTuple* _Val2)
     {
         *(long*)a = *(long*)*(int*)_Val1;
         var unit = (Settings.CUnit_SR1212A*)((IntPtr)a + 8);
@@ -434,8 +434,8 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe std.wr* PiecewiseConstruct(std.wr* a, std.piecewise_construct_t tag, std.atw* _Val1,
-        std.es* _Val2)
+    internal static unsafe std.UnitSr1212MapPair* PiecewiseConstruct(std.UnitSr1212MapPair* a, std.piecewise_construct_t tag, std.ULongKeyTuple* _Val1,
+        std.EmptyTuple* _Val2)
     {
         *(long*)a = *(long*)*(int*)_Val1;
         var unit = (Settings.CUnit_SR1212*)((IntPtr)a + 8);
@@ -443,8 +443,8 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe std.wu* PiecewiseConstruct(std.wu* a, std.piecewise_construct_t tag, std.atw* _Val1,
-        std.es* _Val2)
+    internal static unsafe std.Unit8iMapPair* PiecewiseConstruct(std.Unit8iMapPair* a, std.piecewise_construct_t tag, std.ULongKeyTuple* _Val1,
+        std.EmptyTuple* _Val2)
     {
         *(long*)a = *(long*)*(int*)_Val1;
         var unit = (Settings.CUnit_8i*)((IntPtr)a + 8);
@@ -452,8 +452,8 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe std.wx* PiecewiseConstruct(std.wx* a, std.piecewise_construct_t tag, std.atw* _Val1,
-        std.es* _Val2)
+    internal static unsafe std.Unit880TaMapPair* PiecewiseConstruct(std.Unit880TaMapPair* a, std.piecewise_construct_t tag, std.ULongKeyTuple* _Val1,
+        std.EmptyTuple* _Val2)
     {
         *(long*)a = *(long*)*(int*)_Val1;
         var unit = (Settings.CUnit_880TA*)((IntPtr)a + 8);
@@ -461,8 +461,8 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe std.xa* PiecewiseConstruct(std.xa* a, std.piecewise_construct_t tag, std.atw* _Val1,
-        std.es* _Val2)
+    internal static unsafe std.Unit880TMapPair* PiecewiseConstruct(std.Unit880TMapPair* a, std.piecewise_construct_t tag, std.ULongKeyTuple* _Val1,
+        std.EmptyTuple* _Val2)
     {
         *(long*)a = *(long*)*(int*)_Val1;
         var unit = (Settings.CUnit_880T*)((IntPtr)a + 8);
@@ -470,8 +470,8 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe std.xd* PiecewiseConstruct(std.xd* a, std.piecewise_construct_t tag, std.atw* _Val1,
-        std.es* _Val2)
+    internal static unsafe std.Unit880MapPair* PiecewiseConstruct(std.Unit880MapPair* a, std.piecewise_construct_t tag, std.ULongKeyTuple* _Val1,
+        std.EmptyTuple* _Val2)
     {
         *(long*)a = *(long*)*(int*)_Val1;
         var unit = (Settings.CUnit_880*)((IntPtr)a + 8);
@@ -479,8 +479,8 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe std.xg* PiecewiseConstruct(std.xg* a, std.piecewise_construct_t tag, std.atw* _Val1,
-        std.es* _Val2)
+    internal static unsafe std.Unit840TMapPair* PiecewiseConstruct(std.Unit840TMapPair* a, std.piecewise_construct_t tag, std.ULongKeyTuple* _Val1,
+        std.EmptyTuple* _Val2)
     {
         *(long*)a = *(long*)*(int*)_Val1;
         var unit = (Settings.CUnit_840T*)((IntPtr)a + 8);
@@ -488,8 +488,8 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe std.xk* PiecewiseConstruct(std.xk* a, std.piecewise_construct_t tag, std.atw* _Val1,
-        std.es* _Val2)
+    internal static unsafe std.BfMicMapPair* PiecewiseConstruct(std.BfMicMapPair* a, std.piecewise_construct_t tag, std.ULongKeyTuple* _Val1,
+        std.EmptyTuple* _Val2)
     {
         *(long*)a = *(long*)*(int*)_Val1;
         // Parts are created with UnitTypeUnknown and 0 instead of values taken from the caller.
@@ -498,16 +498,16 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe std.yo* PiecewiseConstruct(std.yo* a, std.piecewise_construct_t tag, std.atw* _Val1,
-        std.es* _Val2)
+    internal static unsafe std.VirtualReferenceMapPair* PiecewiseConstruct(std.VirtualReferenceMapPair* a, std.piecewise_construct_t tag, std.ULongKeyTuple* _Val1,
+        std.EmptyTuple* _Val2)
     {
         *(long*)a = *(long*)*(int*)_Val1;
         Construct((Settings.CVirtualReference*)((IntPtr)a + 8), fw.ETypeId.UnitTypeUnknown, 0);
         return a;
     }
 
-    internal static unsafe std.yr* PiecewiseConstruct(std.yr* a, std.piecewise_construct_t tag, std.atw* _Val1,
-        std.es* _Val2)
+    internal static unsafe std.TimedEventMapPair* PiecewiseConstruct(std.TimedEventMapPair* a, std.piecewise_construct_t tag, std.ULongKeyTuple* _Val1,
+        std.EmptyTuple* _Val2)
     {
         *(long*)a = *(long*)*(int*)_Val1;
         // Timed events are built with no arguments beyond their storage. VoIP proxies, presets,
@@ -516,16 +516,16 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe std.xn* PiecewiseConstruct(std.xn* a, std.piecewise_construct_t tag, std.atw* _Val1,
-        std.es* _Val2)
+    internal static unsafe std.VoipProxyMapPair* PiecewiseConstruct(std.VoipProxyMapPair* a, std.piecewise_construct_t tag, std.ULongKeyTuple* _Val1,
+        std.EmptyTuple* _Val2)
     {
         *(long*)a = *(long*)*(int*)_Val1;
         Construct((Settings.CVoipProxy*)((IntPtr)a + 8));
         return a;
     }
 
-    internal static unsafe std.xq* PiecewiseConstruct(std.xq* a, std.piecewise_construct_t tag, std.atw* _Val1,
-        std.es* _Val2)
+    internal static unsafe std.ProcessingChannelMapPair* PiecewiseConstruct(std.ProcessingChannelMapPair* a, std.piecewise_construct_t tag, std.ULongKeyTuple* _Val1,
+        std.EmptyTuple* _Val2)
     {
         *(long*)a = *(long*)*(int*)_Val1;
         // Processing channels get a single 0 and no type id. Line inputs, gating groups, faders
@@ -534,40 +534,40 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe std.yu* PiecewiseConstruct(std.yu* a, std.piecewise_construct_t tag, std.atw* _Val1,
-        std.es* _Val2)
+    internal static unsafe std.PresetMapPair* PiecewiseConstruct(std.PresetMapPair* a, std.piecewise_construct_t tag, std.ULongKeyTuple* _Val1,
+        std.EmptyTuple* _Val2)
     {
         *(long*)a = *(long*)*(int*)_Val1;
         Construct((Settings.CPreset*)((IntPtr)a + 8));
         return a;
     }
 
-    internal static unsafe std.xt* PiecewiseConstruct(std.xt* a, std.piecewise_construct_t tag, std.atw* _Val1,
-        std.es* _Val2)
+    internal static unsafe std.PowerAmpMapPair* PiecewiseConstruct(std.PowerAmpMapPair* a, std.piecewise_construct_t tag, std.ULongKeyTuple* _Val1,
+        std.EmptyTuple* _Val2)
     {
         *(long*)a = *(long*)*(int*)_Val1;
         Construct((Settings.CPowerAmp*)((IntPtr)a + 8), fw.ETypeId.UnitTypeUnknown, 0);
         return a;
     }
 
-    internal static unsafe std.xw* PiecewiseConstruct(std.xw* a, std.piecewise_construct_t tag, std.atw* _Val1,
-        std.es* _Val2)
+    internal static unsafe std.PaVirtualReferenceMapPair* PiecewiseConstruct(std.PaVirtualReferenceMapPair* a, std.piecewise_construct_t tag, std.ULongKeyTuple* _Val1,
+        std.EmptyTuple* _Val2)
     {
         *(long*)a = *(long*)*(int*)_Val1;
         Construct((Settings.CPAVirtualReference*)((IntPtr)a + 8), fw.ETypeId.UnitTypeUnknown, 0);
         return a;
     }
 
-    internal static unsafe std.xz* PiecewiseConstruct(std.xz* a, std.piecewise_construct_t tag, std.atw* _Val1,
-        std.es* _Val2)
+    internal static unsafe std.OutputMapPair* PiecewiseConstruct(std.OutputMapPair* a, std.piecewise_construct_t tag, std.ULongKeyTuple* _Val1,
+        std.EmptyTuple* _Val2)
     {
         *(long*)a = *(long*)*(int*)_Val1;
         Construct((Settings.COutput*)((IntPtr)a + 8), fw.ETypeId.UnitTypeUnknown, 0);
         return a;
     }
 
-    internal static unsafe std.yc* PiecewiseConstruct(std.yc* a, std.piecewise_construct_t tag, std.atw* _Val1,
-        std.es* _Val2)
+    internal static unsafe std.MultiChannelMapPair* PiecewiseConstruct(std.MultiChannelMapPair* a, std.piecewise_construct_t tag, std.ULongKeyTuple* _Val1,
+        std.EmptyTuple* _Val2)
     {
         *(long*)a = *(long*)*(int*)_Val1;
         // Multichannel entries take only the type id, with no second argument.
@@ -575,48 +575,48 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe std.yf* PiecewiseConstruct(std.yf* a, std.piecewise_construct_t tag, std.atw* _Val1,
-        std.es* _Val2)
+    internal static unsafe std.MicrophoneMapPair* PiecewiseConstruct(std.MicrophoneMapPair* a, std.piecewise_construct_t tag, std.ULongKeyTuple* _Val1,
+        std.EmptyTuple* _Val2)
     {
         *(long*)a = *(long*)*(int*)_Val1;
         Construct((Settings.CMicrophone*)((IntPtr)a + 8), fw.ETypeId.UnitTypeUnknown, 0);
         return a;
     }
 
-    internal static unsafe std.yx* PiecewiseConstruct(std.yx* a, std.piecewise_construct_t tag, std.atw* _Val1,
-        std.es* _Val2)
+    internal static unsafe std.MacroMapPair* PiecewiseConstruct(std.MacroMapPair* a, std.piecewise_construct_t tag, std.ULongKeyTuple* _Val1,
+        std.EmptyTuple* _Val2)
     {
         *(long*)a = *(long*)*(int*)_Val1;
         Construct((Settings.CMacro*)((IntPtr)a + 8));
         return a;
     }
 
-    internal static unsafe std.za* PiecewiseConstruct(std.za* a, std.piecewise_construct_t tag, std.atw* _Val1,
-        std.es* _Val2)
+    internal static unsafe std.LineInputMapPair* PiecewiseConstruct(std.LineInputMapPair* a, std.piecewise_construct_t tag, std.ULongKeyTuple* _Val1,
+        std.EmptyTuple* _Val2)
     {
         *(long*)a = *(long*)*(int*)_Val1;
         Construct((Settings.CLineInput*)((IntPtr)a + 8), 0);
         return a;
     }
 
-    internal static unsafe std.yi* PiecewiseConstruct(std.yi* a, std.piecewise_construct_t tag, std.atw* _Val1,
-        std.es* _Val2)
+    internal static unsafe std.GatingGroupMapPair* PiecewiseConstruct(std.GatingGroupMapPair* a, std.piecewise_construct_t tag, std.ULongKeyTuple* _Val1,
+        std.EmptyTuple* _Val2)
     {
         *(long*)a = *(long*)*(int*)_Val1;
         Construct((Settings.CGatingGroup*)((IntPtr)a + 8), 0);
         return a;
     }
 
-    internal static unsafe std.yl* PiecewiseConstruct(std.yl* a, std.piecewise_construct_t tag, std.atw* _Val1,
-        std.es* _Val2)
+    internal static unsafe std.FaderMapPair* PiecewiseConstruct(std.FaderMapPair* a, std.piecewise_construct_t tag, std.ULongKeyTuple* _Val1,
+        std.EmptyTuple* _Val2)
     {
         *(long*)a = *(long*)*(int*)_Val1;
         Construct((Settings.CFader*)((IntPtr)a + 8), 0);
         return a;
     }
 
-    internal static unsafe std.zd* PiecewiseConstruct(std.zd* a, std.piecewise_construct_t tag, std.atw* _Val1,
-        std.es* _Val2)
+    internal static unsafe std.EbusReferenceChannelMapPair* PiecewiseConstruct(std.EbusReferenceChannelMapPair* a, std.piecewise_construct_t tag, std.ULongKeyTuple* _Val1,
+        std.EmptyTuple* _Val2)
     {
         *(long*)a = *(long*)*(int*)_Val1;
         // Reference channels take the same UnitTypeUnknown and 0 pair as the other unit-bound
@@ -625,8 +625,8 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe std.zg* PiecewiseConstruct(std.zg* a, std.piecewise_construct_t tag, std.atw* _Val1,
-        std.es* _Val2)
+    internal static unsafe std.EbusAudioChannelMapPair* PiecewiseConstruct(std.EbusAudioChannelMapPair* a, std.piecewise_construct_t tag, std.ULongKeyTuple* _Val1,
+        std.EmptyTuple* _Val2)
     {
         *(long*)a = *(long*)*(int*)_Val1;
         Construct((Settings.CEbusAudioChannel*)((IntPtr)a + 8), 0);
@@ -634,13 +634,13 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Builds a zo entry by passing the key and value tuples on to PiecewiseConstructIndexed(std.zo*, std.atz*, std.es*, std.uv, std.uu) together with
-    /// default-constructed uv and uu tag values. PiecewiseConstructIndexed(std.zo*, std.atz*, std.es*, std.uv, std.uu) does the construction; this method only
+    /// Builds a StringMapPair entry by passing the key and value tuples on to PiecewiseConstructIndexed(std.StringMapPair*, std.StringKeyTuple*, std.EmptyTuple*, std.IndexSequence0, std.IndexSequenceEmpty) together with
+    /// default-constructed IndexSequence0 and IndexSequenceEmpty tag values. PiecewiseConstructIndexed(std.StringMapPair*, std.StringKeyTuple*, std.EmptyTuple*, std.IndexSequence0, std.IndexSequenceEmpty) does the construction; this method only
     /// returns a.
     /// </summary>
-    internal static unsafe std.zo* PiecewiseConstruct(std.zo* a, std.piecewise_construct_t tag, std.atz* _Val1, std.es* _Val2)
+    internal static unsafe std.StringMapPair* PiecewiseConstruct(std.StringMapPair* a, std.piecewise_construct_t tag, std.StringKeyTuple* _Val1, std.EmptyTuple* _Val2)
     {
-        PiecewiseConstructIndexed(a, _Val1, _Val2, default(std.uv), default(std.uu));
+        PiecewiseConstructIndexed(a, _Val1, _Val2, default(std.IndexSequence0), default(std.IndexSequenceEmpty));
         return a;
     }
 
@@ -648,7 +648,7 @@ internal partial class Module1
     /// Filter entries copy the key the same way as the other builders, then build the filter value
     /// with no arguments.
     /// </summary>
-    internal static unsafe std.aas* PiecewiseConstruct(std.aas* a, std.piecewise_construct_t tag, std.atw* _Val1, std.es* _Val2)
+    internal static unsafe std.FilterMapPair* PiecewiseConstruct(std.FilterMapPair* a, std.piecewise_construct_t tag, std.ULongKeyTuple* _Val1, std.EmptyTuple* _Val2)
     {
         *(long*)a = *(long*)*(int*)_Val1;
         Construct((Settings.CFilter*)((IntPtr)a + 8));
@@ -656,11 +656,11 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Overload of the piecewise builders that also receives uv and uu tag values. PiecewiseConstructIndexed(std.vw*, std.atw*, std.es*, std.uv, std.uu) through PiecewiseConstructIndexed(std.yc*, std.atw*, std.es*, std.uv, std.uu)
-    /// build the same key and value as PiecewiseConstruct(std.vw*, std.piecewise_construct_t, std.atw*, std.es*) through PiecewiseConstruct(std.yc*, std.piecewise_construct_t, std.atw*, std.es*) for the same entry type, so a change to one
+    /// Overload of the piecewise builders that also receives IndexSequence0 and IndexSequenceEmpty tag values. PiecewiseConstructIndexed(std.UnitCt8000MapPair*, std.ULongKeyTuple*, std.EmptyTuple*, std.IndexSequence0, std.IndexSequenceEmpty) through PiecewiseConstructIndexed(std.MultiChannelMapPair*, std.ULongKeyTuple*, std.EmptyTuple*, std.IndexSequence0, std.IndexSequenceEmpty)
+    /// build the same key and value as PiecewiseConstruct(std.UnitCt8000MapPair*, std.piecewise_construct_t, std.ULongKeyTuple*, std.EmptyTuple*) through PiecewiseConstruct(std.MultiChannelMapPair*, std.piecewise_construct_t, std.ULongKeyTuple*, std.EmptyTuple*) for the same entry type, so a change to one
     /// builder needs the same change in its twin.
     /// </summary>
-    internal static unsafe std.vw* PiecewiseConstructIndexed(std.vw* a, std.atw* _Val1, std.es* _Val2, std.uv _Indices1, std.uu _Indices2)
+    internal static unsafe std.UnitCt8000MapPair* PiecewiseConstructIndexed(std.UnitCt8000MapPair* a, std.ULongKeyTuple* _Val1, std.EmptyTuple* _Val2, std.IndexSequence0 _Indices1, std.IndexSequenceEmpty _Indices2)
     {
         *(long*)a = *(long*)*(int*)_Val1;
         var unit = (Settings.CUnit_CT8000*)((IntPtr)a + 8);
@@ -668,7 +668,7 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe std.vz* PiecewiseConstructIndexed(std.vz* a, std.atw* _Val1, std.es* _Val2, std.uv _Indices1, std.uu _Indices2)
+    internal static unsafe std.UnitDanteMapPair* PiecewiseConstructIndexed(std.UnitDanteMapPair* a, std.ULongKeyTuple* _Val1, std.EmptyTuple* _Val2, std.IndexSequence0 _Indices1, std.IndexSequenceEmpty _Indices2)
     {
         *(long*)a = *(long*)*(int*)_Val1;
         var unit = (Settings.CUnit_Dante*)((IntPtr)a + 8);
@@ -676,7 +676,7 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe std.wc* PiecewiseConstructIndexed(std.wc* a, std.atw* _Val1, std.es* _Val2, std.uv _Indices1, std.uu _Indices2)
+    internal static unsafe std.UnitCobraNetMapPair* PiecewiseConstructIndexed(std.UnitCobraNetMapPair* a, std.ULongKeyTuple* _Val1, std.EmptyTuple* _Val2, std.IndexSequence0 _Indices1, std.IndexSequenceEmpty _Indices2)
     {
         *(long*)a = *(long*)*(int*)_Val1;
         var unit = (Settings.CUnit_CobraNet*)((IntPtr)a + 8);
@@ -684,7 +684,7 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe std.wf* PiecewiseConstructIndexed(std.wf* a, std.atw* _Val1, std.es* _Val2, std.uv _Indices1, std.uu _Indices2)
+    internal static unsafe std.UnitBeamFormerMapPair* PiecewiseConstructIndexed(std.UnitBeamFormerMapPair* a, std.ULongKeyTuple* _Val1, std.EmptyTuple* _Val2, std.IndexSequence0 _Indices1, std.IndexSequenceEmpty _Indices2)
     {
         *(long*)a = *(long*)*(int*)_Val1;
         var unit = (Settings.CUnit_BeamFormer*)((IntPtr)a + 8);
@@ -692,7 +692,7 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe std.wi* PiecewiseConstructIndexed(std.wi* a, std.atw* _Val1, std.es* _Val2, std.uv _Indices1, std.uu _Indices2)
+    internal static unsafe std.UnitVh20MapPair* PiecewiseConstructIndexed(std.UnitVh20MapPair* a, std.ULongKeyTuple* _Val1, std.EmptyTuple* _Val2, std.IndexSequence0 _Indices1, std.IndexSequenceEmpty _Indices2)
     {
         *(long*)a = *(long*)*(int*)_Val1;
         var unit = (Settings.CUnit_VH20*)((IntPtr)a + 8);
@@ -700,7 +700,7 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe std.wl* PiecewiseConstructIndexed(std.wl* a, std.atw* _Val1, std.es* _Val2, std.uv _Indices1, std.uu _Indices2)
+    internal static unsafe std.UnitTh20MapPair* PiecewiseConstructIndexed(std.UnitTh20MapPair* a, std.ULongKeyTuple* _Val1, std.EmptyTuple* _Val2, std.IndexSequence0 _Indices1, std.IndexSequenceEmpty _Indices2)
     {
         *(long*)a = *(long*)*(int*)_Val1;
         var unit = (Settings.CUnit_TH20*)((IntPtr)a + 8);
@@ -708,7 +708,7 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe std.wo* PiecewiseConstructIndexed(std.wo* a, std.atw* _Val1, std.es* _Val2, std.uv _Indices1, std.uu _Indices2)
+    internal static unsafe std.UnitSr1212AMapPair* PiecewiseConstructIndexed(std.UnitSr1212AMapPair* a, std.ULongKeyTuple* _Val1, std.EmptyTuple* _Val2, std.IndexSequence0 _Indices1, std.IndexSequenceEmpty _Indices2)
     {
         *(long*)a = *(long*)*(int*)_Val1;
         var unit = (Settings.CUnit_SR1212A*)((IntPtr)a + 8);
@@ -716,7 +716,7 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe std.wr* PiecewiseConstructIndexed(std.wr* a, std.atw* _Val1, std.es* _Val2, std.uv _Indices1, std.uu _Indices2)
+    internal static unsafe std.UnitSr1212MapPair* PiecewiseConstructIndexed(std.UnitSr1212MapPair* a, std.ULongKeyTuple* _Val1, std.EmptyTuple* _Val2, std.IndexSequence0 _Indices1, std.IndexSequenceEmpty _Indices2)
     {
         *(long*)a = *(long*)*(int*)_Val1;
         var unit = (Settings.CUnit_SR1212*)((IntPtr)a + 8);
@@ -724,7 +724,7 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe std.wu* PiecewiseConstructIndexed(std.wu* a, std.atw* _Val1, std.es* _Val2, std.uv _Indices1, std.uu _Indices2)
+    internal static unsafe std.Unit8iMapPair* PiecewiseConstructIndexed(std.Unit8iMapPair* a, std.ULongKeyTuple* _Val1, std.EmptyTuple* _Val2, std.IndexSequence0 _Indices1, std.IndexSequenceEmpty _Indices2)
     {
         *(long*)a = *(long*)*(int*)_Val1;
         var unit = (Settings.CUnit_8i*)((IntPtr)a + 8);
@@ -732,7 +732,7 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe std.wx* PiecewiseConstructIndexed(std.wx* a, std.atw* _Val1, std.es* _Val2, std.uv _Indices1, std.uu _Indices2)
+    internal static unsafe std.Unit880TaMapPair* PiecewiseConstructIndexed(std.Unit880TaMapPair* a, std.ULongKeyTuple* _Val1, std.EmptyTuple* _Val2, std.IndexSequence0 _Indices1, std.IndexSequenceEmpty _Indices2)
     {
         *(long*)a = *(long*)*(int*)_Val1;
         var unit = (Settings.CUnit_880TA*)((IntPtr)a + 8);
@@ -740,7 +740,7 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe std.xa* PiecewiseConstructIndexed(std.xa* a, std.atw* _Val1, std.es* _Val2, std.uv _Indices1, std.uu _Indices2)
+    internal static unsafe std.Unit880TMapPair* PiecewiseConstructIndexed(std.Unit880TMapPair* a, std.ULongKeyTuple* _Val1, std.EmptyTuple* _Val2, std.IndexSequence0 _Indices1, std.IndexSequenceEmpty _Indices2)
     {
         *(long*)a = *(long*)*(int*)_Val1;
         var unit = (Settings.CUnit_880T*)((IntPtr)a + 8);
@@ -748,7 +748,7 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe std.xd* PiecewiseConstructIndexed(std.xd* a, std.atw* _Val1, std.es* _Val2, std.uv _Indices1, std.uu _Indices2)
+    internal static unsafe std.Unit880MapPair* PiecewiseConstructIndexed(std.Unit880MapPair* a, std.ULongKeyTuple* _Val1, std.EmptyTuple* _Val2, std.IndexSequence0 _Indices1, std.IndexSequenceEmpty _Indices2)
     {
         *(long*)a = *(long*)*(int*)_Val1;
         var unit = (Settings.CUnit_880*)((IntPtr)a + 8);
@@ -756,7 +756,7 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe std.xg* PiecewiseConstructIndexed(std.xg* a, std.atw* _Val1, std.es* _Val2, std.uv _Indices1, std.uu _Indices2)
+    internal static unsafe std.Unit840TMapPair* PiecewiseConstructIndexed(std.Unit840TMapPair* a, std.ULongKeyTuple* _Val1, std.EmptyTuple* _Val2, std.IndexSequence0 _Indices1, std.IndexSequenceEmpty _Indices2)
     {
         *(long*)a = *(long*)*(int*)_Val1;
         var unit = (Settings.CUnit_840T*)((IntPtr)a + 8);
@@ -765,73 +765,73 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// PiecewiseConstructIndexed(std.xk*, std.atw*, std.es*, std.uv, std.uu) onward mirror PiecewiseConstruct(std.xk*, std.piecewise_construct_t, std.atw*, std.es*) onward: the same part classes with the same UnitTypeUnknown and 0
+    /// PiecewiseConstructIndexed(std.BfMicMapPair*, std.ULongKeyTuple*, std.EmptyTuple*, std.IndexSequence0, std.IndexSequenceEmpty) onward mirror PiecewiseConstruct(std.BfMicMapPair*, std.piecewise_construct_t, std.ULongKeyTuple*, std.EmptyTuple*) onward: the same part classes with the same UnitTypeUnknown and 0
     /// defaults.
     /// </summary>
-    internal static unsafe std.xk* PiecewiseConstructIndexed(std.xk* a, std.atw* _Val1, std.es* _Val2, std.uv _Indices1, std.uu _Indices2)
+    internal static unsafe std.BfMicMapPair* PiecewiseConstructIndexed(std.BfMicMapPair* a, std.ULongKeyTuple* _Val1, std.EmptyTuple* _Val2, std.IndexSequence0 _Indices1, std.IndexSequenceEmpty _Indices2)
     {
         *(long*)a = *(long*)*(int*)_Val1;
         Construct((Settings.CBFMic*)((IntPtr)a + 8), fw.ETypeId.UnitTypeUnknown, 0);
         return a;
     }
 
-    internal static unsafe std.yo* PiecewiseConstructIndexed(std.yo* a, std.atw* _Val1, std.es* _Val2, std.uv _Indices1, std.uu _Indices2)
+    internal static unsafe std.VirtualReferenceMapPair* PiecewiseConstructIndexed(std.VirtualReferenceMapPair* a, std.ULongKeyTuple* _Val1, std.EmptyTuple* _Val2, std.IndexSequence0 _Indices1, std.IndexSequenceEmpty _Indices2)
     {
         *(long*)a = *(long*)*(int*)_Val1;
         Construct((Settings.CVirtualReference*)((IntPtr)a + 8), fw.ETypeId.UnitTypeUnknown, 0);
         return a;
     }
 
-    internal static unsafe std.yr* PiecewiseConstructIndexed(std.yr* a, std.atw* _Val1, std.es* _Val2, std.uv _Indices1, std.uu _Indices2)
+    internal static unsafe std.TimedEventMapPair* PiecewiseConstructIndexed(std.TimedEventMapPair* a, std.ULongKeyTuple* _Val1, std.EmptyTuple* _Val2, std.IndexSequence0 _Indices1, std.IndexSequenceEmpty _Indices2)
     {
         *(long*)a = *(long*)*(int*)_Val1;
         Construct((Settings.CTimedEvent*)((IntPtr)a + 8));
         return a;
     }
 
-    internal static unsafe std.xn* PiecewiseConstructIndexed(std.xn* a, std.atw* _Val1, std.es* _Val2, std.uv _Indices1, std.uu _Indices2)
+    internal static unsafe std.VoipProxyMapPair* PiecewiseConstructIndexed(std.VoipProxyMapPair* a, std.ULongKeyTuple* _Val1, std.EmptyTuple* _Val2, std.IndexSequence0 _Indices1, std.IndexSequenceEmpty _Indices2)
     {
         *(long*)a = *(long*)*(int*)_Val1;
         Construct((Settings.CVoipProxy*)((IntPtr)a + 8));
         return a;
     }
 
-    internal static unsafe std.xq* PiecewiseConstructIndexed(std.xq* a, std.atw* _Val1, std.es* _Val2, std.uv _Indices1, std.uu _Indices2)
+    internal static unsafe std.ProcessingChannelMapPair* PiecewiseConstructIndexed(std.ProcessingChannelMapPair* a, std.ULongKeyTuple* _Val1, std.EmptyTuple* _Val2, std.IndexSequence0 _Indices1, std.IndexSequenceEmpty _Indices2)
     {
         *(long*)a = *(long*)*(int*)_Val1;
         Construct((Settings.CProcessingChannel*)((IntPtr)a + 8), 0);
         return a;
     }
 
-    internal static unsafe std.yu* PiecewiseConstructIndexed(std.yu* a, std.atw* _Val1, std.es* _Val2, std.uv _Indices1, std.uu _Indices2)
+    internal static unsafe std.PresetMapPair* PiecewiseConstructIndexed(std.PresetMapPair* a, std.ULongKeyTuple* _Val1, std.EmptyTuple* _Val2, std.IndexSequence0 _Indices1, std.IndexSequenceEmpty _Indices2)
     {
         *(long*)a = *(long*)*(int*)_Val1;
         Construct((Settings.CPreset*)((IntPtr)a + 8));
         return a;
     }
 
-    internal static unsafe std.xt* PiecewiseConstructIndexed(std.xt* a, std.atw* _Val1, std.es* _Val2, std.uv _Indices1, std.uu _Indices2)
+    internal static unsafe std.PowerAmpMapPair* PiecewiseConstructIndexed(std.PowerAmpMapPair* a, std.ULongKeyTuple* _Val1, std.EmptyTuple* _Val2, std.IndexSequence0 _Indices1, std.IndexSequenceEmpty _Indices2)
     {
         *(long*)a = *(long*)*(int*)_Val1;
         Construct((Settings.CPowerAmp*)((IntPtr)a + 8), fw.ETypeId.UnitTypeUnknown, 0);
         return a;
     }
 
-    internal static unsafe std.xw* PiecewiseConstructIndexed(std.xw* a, std.atw* _Val1, std.es* _Val2, std.uv _Indices1, std.uu _Indices2)
+    internal static unsafe std.PaVirtualReferenceMapPair* PiecewiseConstructIndexed(std.PaVirtualReferenceMapPair* a, std.ULongKeyTuple* _Val1, std.EmptyTuple* _Val2, std.IndexSequence0 _Indices1, std.IndexSequenceEmpty _Indices2)
     {
         *(long*)a = *(long*)*(int*)_Val1;
         Construct((Settings.CPAVirtualReference*)((IntPtr)a + 8), fw.ETypeId.UnitTypeUnknown, 0);
         return a;
     }
 
-    internal static unsafe std.xz* PiecewiseConstructIndexed(std.xz* a, std.atw* _Val1, std.es* _Val2, std.uv _Indices1, std.uu _Indices2)
+    internal static unsafe std.OutputMapPair* PiecewiseConstructIndexed(std.OutputMapPair* a, std.ULongKeyTuple* _Val1, std.EmptyTuple* _Val2, std.IndexSequence0 _Indices1, std.IndexSequenceEmpty _Indices2)
     {
         *(long*)a = *(long*)*(int*)_Val1;
         Construct((Settings.COutput*)((IntPtr)a + 8), fw.ETypeId.UnitTypeUnknown, 0);
         return a;
     }
 
-    internal static unsafe std.yc* PiecewiseConstructIndexed(std.yc* a, std.atw* _Val1, std.es* _Val2, std.uv _Indices1, std.uu _Indices2)
+    internal static unsafe std.MultiChannelMapPair* PiecewiseConstructIndexed(std.MultiChannelMapPair* a, std.ULongKeyTuple* _Val1, std.EmptyTuple* _Val2, std.IndexSequence0 _Indices1, std.IndexSequenceEmpty _Indices2)
     {
         *(long*)a = *(long*)*(int*)_Val1;
         Construct((Settings.CMultiChannel*)((IntPtr)a + 8), fw.ETypeId.UnitTypeUnknown);
@@ -860,9 +860,9 @@ internal partial class Module1
 
     internal static unsafe void Construct(Settings.CLineInput* self, byte Channel) => PartNew(self, sizeof(Settings.CLineInput), 220, Channel, 0, 0);
 
-    internal static unsafe void Construct(Settings.CMacro* self) => Construct((std.rp*)(PartNew(self, sizeof(Settings.CMacro), 0, 0, 0, 0) + 104));
+    internal static unsafe void Construct(Settings.CMacro* self) => Construct((std.StringList*)(PartNew(self, sizeof(Settings.CMacro), 0, 0, 0, 0) + 104));
 
-    internal static unsafe void Construct(Settings.CMicrophone* self, fw.ETypeId TypeId, byte Channel) => Construct((std.rn*)(PartNew(self, sizeof(Settings.CMicrophone), 249, Channel, 252, TypeId) + 676));
+    internal static unsafe void Construct(Settings.CMicrophone* self, fw.ETypeId TypeId, byte Channel) => Construct((std.FilterMap*)(PartNew(self, sizeof(Settings.CMicrophone), 249, Channel, 252, TypeId) + 676));
 
     internal static unsafe void Construct(Settings.CMultiChannel* self, fw.ETypeId TypeId) => PartNew(self, sizeof(Settings.CMultiChannel), 0, 0, 44, TypeId);
 
@@ -872,15 +872,15 @@ internal partial class Module1
 
     internal static unsafe void Construct(Settings.CPAVirtualReference* self, fw.ETypeId TypeId, byte Channel) => PartNew(self, sizeof(Settings.CPAVirtualReference), 63, Channel, 64, TypeId);
 
-    internal static unsafe void Construct(Settings.CPowerAmp* self, fw.ETypeId TypeId, byte Channel) => Construct((std.rn*)(PartNew(self, sizeof(Settings.CPowerAmp), 415, Channel, 416, TypeId) + 940));
+    internal static unsafe void Construct(Settings.CPowerAmp* self, fw.ETypeId TypeId, byte Channel) => Construct((std.FilterMap*)(PartNew(self, sizeof(Settings.CPowerAmp), 415, Channel, 416, TypeId) + 940));
 
-    internal static unsafe void Construct(Settings.CPreset* self) => Construct((std.rp*)(PartNew(self, sizeof(Settings.CPreset), 0, 0, 0, 0) + 108));
+    internal static unsafe void Construct(Settings.CPreset* self) => Construct((std.StringList*)(PartNew(self, sizeof(Settings.CPreset), 0, 0, 0, 0) + 108));
 
-    internal static unsafe void Construct(Settings.CProcessingChannel* self, byte Channel) => Construct((std.rn*)(PartNew(self, sizeof(Settings.CProcessingChannel), 82, Channel, 0, 0) + 164));
+    internal static unsafe void Construct(Settings.CProcessingChannel* self, byte Channel) => Construct((std.FilterMap*)(PartNew(self, sizeof(Settings.CProcessingChannel), 82, Channel, 0, 0) + 164));
 
     internal static unsafe void Construct(Settings.CVirtualReference* self, fw.ETypeId TypeId, byte Channel) => PartNew(self, sizeof(Settings.CVirtualReference), 63, Channel, 64, TypeId);
 
-    internal static unsafe void Construct(Settings.CBFMic* self, fw.ETypeId TypeId, byte Channel) => Construct((std.rn*)(PartNew(self, sizeof(Settings.CBFMic), 174, Channel, 176, TypeId) + 340));
+    internal static unsafe void Construct(Settings.CBFMic* self, fw.ETypeId TypeId, byte Channel) => Construct((std.FilterMap*)(PartNew(self, sizeof(Settings.CBFMic), 174, Channel, 176, TypeId) + 340));
 
     // Parts that keep only plain values: built zeroed, copied whole.
     internal static unsafe void Construct(Settings.CVoipProxy* self) => PartNew(self, sizeof(Settings.CVoipProxy), 0, 0, 0, 0);
@@ -902,5 +902,5 @@ internal partial class Module1
     /// <summary>
     /// Builds a named entry: its key a copy of the string the key tuple points at, its value empty.
     /// </summary>
-    internal static unsafe void PiecewiseConstructIndexed(std.zo* a, std.atz* _Val1, std.es* _Val2, std.uv _Indices1, std.uu _Indices2) => AssignString((std.ej*)PartNew(a, 48, 0, 0, 0, 0), (std.ej*)*(int*)_Val1);
+    internal static unsafe void PiecewiseConstructIndexed(std.StringMapPair* a, std.StringKeyTuple* _Val1, std.EmptyTuple* _Val2, std.IndexSequence0 _Indices1, std.IndexSequenceEmpty _Indices2) => AssignString((std.NarrowString*)PartNew(a, 48, 0, 0, 0, 0), (std.NarrowString*)*(int*)_Val1);
 }

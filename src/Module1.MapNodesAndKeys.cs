@@ -6,87 +6,87 @@ internal partial class Module1
     /// false both ways, so the tree treats them as the same key and keeps only one. All the ulong
     /// overloads below follow this rule.
     /// </summary>
-    internal static unsafe bool IsLess(std.xl* comparer, ulong* left, ulong* right)
+    internal static unsafe bool IsLess(std.BfMicMapTree* comparer, ulong* left, ulong* right)
     {
         return *left < *right;
     }
 
-    internal static unsafe bool IsLess(std.xo* comparer, ulong* left, ulong* right)
+    internal static unsafe bool IsLess(std.VoipProxyMapTree* comparer, ulong* left, ulong* right)
     {
         return *left < *right;
     }
 
-    internal static unsafe bool IsLess(std.xr* comparer, ulong* left, ulong* right)
+    internal static unsafe bool IsLess(std.ProcessingChannelMapTree* comparer, ulong* left, ulong* right)
     {
         return *left < *right;
     }
 
-    internal static unsafe bool IsLess(std.xu* comparer, ulong* left, ulong* right)
+    internal static unsafe bool IsLess(std.PowerAmpMapTree* comparer, ulong* left, ulong* right)
     {
         return *left < *right;
     }
 
-    internal static unsafe bool IsLess(std.xx* comparer, ulong* left, ulong* right)
+    internal static unsafe bool IsLess(std.PaVirtualReferenceMapTree* comparer, ulong* left, ulong* right)
     {
         return *left < *right;
     }
 
-    internal static unsafe bool IsLess(std.ya* comparer, ulong* left, ulong* right)
+    internal static unsafe bool IsLess(std.OutputMapTree* comparer, ulong* left, ulong* right)
     {
         return *left < *right;
     }
 
-    internal static unsafe bool IsLess(std.yd* comparer, ulong* left, ulong* right)
+    internal static unsafe bool IsLess(std.MultiChannelMapTree* comparer, ulong* left, ulong* right)
     {
         return *left < *right;
     }
 
-    internal static unsafe bool IsLess(std.yg* comparer, ulong* left, ulong* right)
+    internal static unsafe bool IsLess(std.MicrophoneMapTree* comparer, ulong* left, ulong* right)
     {
         return *left < *right;
     }
 
-    internal static unsafe bool IsLess(std.yj* comparer, ulong* left, ulong* right)
+    internal static unsafe bool IsLess(std.GatingGroupMapTree* comparer, ulong* left, ulong* right)
     {
         return *left < *right;
     }
 
-    internal static unsafe bool IsLess(std.ym* comparer, ulong* left, ulong* right)
+    internal static unsafe bool IsLess(std.FaderMapTree* comparer, ulong* left, ulong* right)
     {
         return *left < *right;
     }
 
-    internal static unsafe bool IsLess(std.yp* comparer, ulong* left, ulong* right)
+    internal static unsafe bool IsLess(std.VirtualReferenceMapTree* comparer, ulong* left, ulong* right)
     {
         return *left < *right;
     }
 
-    internal static unsafe bool IsLess(std.ys* comparer, ulong* left, ulong* right)
+    internal static unsafe bool IsLess(std.TimedEventMapTree* comparer, ulong* left, ulong* right)
     {
         return *left < *right;
     }
 
-    internal static unsafe bool IsLess(std.yv* comparer, ulong* left, ulong* right)
+    internal static unsafe bool IsLess(std.PresetMapTree* comparer, ulong* left, ulong* right)
     {
         return *left < *right;
     }
 
-    internal static unsafe bool IsLess(std.yy* comparer, ulong* left, ulong* right)
+    internal static unsafe bool IsLess(std.MacroMapTree* comparer, ulong* left, ulong* right)
     {
         return *left < *right;
     }
 
-    internal static unsafe bool IsLess(std.zb* comparer, ulong* left, ulong* right)
+    internal static unsafe bool IsLess(std.LineInputMapTree* comparer, ulong* left, ulong* right)
     {
         return *left < *right;
     }
 
-    internal static unsafe bool IsLess(std.ze* comparer, ulong* left, ulong* right)
+    internal static unsafe bool IsLess(std.EbusReferenceChannelMapTree* comparer, ulong* left, ulong* right)
     {
         return *left < *right;
     }
 
-    internal static unsafe bool IsLess(std.zh* comparer, ulong* left, ulong* right)
+    internal static unsafe bool IsLess(std.EbusAudioChannelMapTree* comparer, ulong* left, ulong* right)
     {
         return *left < *right;
     }
@@ -95,26 +95,26 @@ internal partial class Module1
     /// Orders EObjectType keys by their integer value, so an enum member with a negative value
     /// sorts before every non-negative one.
     /// </summary>
-    internal static unsafe bool IsLess(std.zl* comparer, com.EObjectType* left, com.EObjectType* right)
+    internal static unsafe bool IsLess(std.ObjectTypeMap* comparer, com.EObjectType* left, com.EObjectType* right)
     {
         return (int)*left < (int)*right;
     }
 
     /// <summary>
     /// Compare is used as a three-way compare: a negative result means left sorts first. Zero or a
-    /// positive result gives false, so equal ej keys count as duplicates.
+    /// positive result gives false, so equal NarrowString keys count as duplicates.
     /// </summary>
-    internal static unsafe bool IsLess(std.ty* comparer, std.ej* left, std.ej* right)
+    internal static unsafe bool IsLess(std.StringMapTree* comparer, std.NarrowString* left, std.NarrowString* right)
     {
         return Compare(left, right) < 0;
     }
 
-    internal static unsafe bool IsLess(std.ua* comparer, std.ej* left, std.ej* right)
+    internal static unsafe bool IsLess(std.StringKeyMapTree* comparer, std.NarrowString* left, std.NarrowString* right)
     {
         return Compare(left, right) < 0;
     }
 
-    internal static unsafe bool IsLess(std.ug* comparer, ulong* left, ulong* right)
+    internal static unsafe bool IsLess(std.FilterMapTree* comparer, ulong* left, ulong* right)
     {
         return *left < *right;
     }
@@ -123,73 +123,73 @@ internal partial class Module1
     /// Same strict ordering as the ulong overloads, but over 32-bit keys. A uint key is never
     /// sign-extended, so a value such as 4000000000 sorts after 1.
     /// </summary>
-    internal static unsafe bool IsLess(std.ui* comparer, uint* left, uint* right)
+    internal static unsafe bool IsLess(std.MatrixElementMapTree* comparer, uint* left, uint* right)
     {
         return *left < *right;
     }
 
     /// <summary>
-    /// Reinterprets the tree as its abt base without any adjustment. This is only valid while abt
+    /// Reinterprets the tree as its ULongComparer base without any adjustment. This is only valid while ULongComparer
     /// lies at offset zero of each of these tree types; moving a field ahead of it would corrupt
     /// every caller.
     /// </summary>
-    internal static unsafe std.abt* ToBase(std.abs* tree) { return (std.abt*)tree; }
+    internal static unsafe std.ULongComparer* ToBase(std.UnitCt8000MapBase* tree) { return (std.ULongComparer*)tree; }
 
-    internal static unsafe std.abt* ToBase(std.abw* tree) { return (std.abt*)tree; }
+    internal static unsafe std.ULongComparer* ToBase(std.UnitDanteMapBase* tree) { return (std.ULongComparer*)tree; }
 
-    internal static unsafe std.abt* ToBase(std.abz* tree) { return (std.abt*)tree; }
+    internal static unsafe std.ULongComparer* ToBase(std.UnitCobraNetMapBase* tree) { return (std.ULongComparer*)tree; }
 
-    internal static unsafe std.abt* ToBase(std.acc* tree) { return (std.abt*)tree; }
+    internal static unsafe std.ULongComparer* ToBase(std.UnitBeamFormerMapBase* tree) { return (std.ULongComparer*)tree; }
 
-    internal static unsafe std.abt* ToBase(std.acf* tree) { return (std.abt*)tree; }
+    internal static unsafe std.ULongComparer* ToBase(std.UnitVh20MapBase* tree) { return (std.ULongComparer*)tree; }
 
-    internal static unsafe std.abt* ToBase(std.aci* tree) { return (std.abt*)tree; }
+    internal static unsafe std.ULongComparer* ToBase(std.UnitTh20MapBase* tree) { return (std.ULongComparer*)tree; }
 
-    internal static unsafe std.abt* ToBase(std.acl* tree) { return (std.abt*)tree; }
+    internal static unsafe std.ULongComparer* ToBase(std.UnitSr1212AMapBase* tree) { return (std.ULongComparer*)tree; }
 
-    internal static unsafe std.abt* ToBase(std.aco* tree) { return (std.abt*)tree; }
+    internal static unsafe std.ULongComparer* ToBase(std.UnitSr1212MapBase* tree) { return (std.ULongComparer*)tree; }
 
-    internal static unsafe std.abt* ToBase(std.acr* tree) { return (std.abt*)tree; }
+    internal static unsafe std.ULongComparer* ToBase(std.Unit8iMapBase* tree) { return (std.ULongComparer*)tree; }
 
-    internal static unsafe std.abt* ToBase(std.acu* tree) { return (std.abt*)tree; }
+    internal static unsafe std.ULongComparer* ToBase(std.Unit880TaMapBase* tree) { return (std.ULongComparer*)tree; }
 
-    internal static unsafe std.abt* ToBase(std.acx* tree) { return (std.abt*)tree; }
+    internal static unsafe std.ULongComparer* ToBase(std.Unit880TMapBase* tree) { return (std.ULongComparer*)tree; }
 
-    internal static unsafe std.abt* ToBase(std.ada* tree) { return (std.abt*)tree; }
+    internal static unsafe std.ULongComparer* ToBase(std.Unit880MapBase* tree) { return (std.ULongComparer*)tree; }
 
-    internal static unsafe std.abt* ToBase(std.ade* tree) { return (std.abt*)tree; }
+    internal static unsafe std.ULongComparer* ToBase(std.Unit840TMapBase* tree) { return (std.ULongComparer*)tree; }
 
-    internal static unsafe std.abt* ToBase(std.aiv* tree) { return (std.abt*)tree; }
+    internal static unsafe std.ULongComparer* ToBase(std.UnitCt8000MapComparerPair* tree) { return (std.ULongComparer*)tree; }
 
-    internal static unsafe std.abt* ToBase(std.aiy* tree) { return (std.abt*)tree; }
+    internal static unsafe std.ULongComparer* ToBase(std.UnitDanteMapComparerPair* tree) { return (std.ULongComparer*)tree; }
 
-    internal static unsafe std.abt* ToBase(std.ajb* tree) { return (std.abt*)tree; }
+    internal static unsafe std.ULongComparer* ToBase(std.UnitCobraNetMapComparerPair* tree) { return (std.ULongComparer*)tree; }
 
-    internal static unsafe std.abt* ToBase(std.aje* tree) { return (std.abt*)tree; }
+    internal static unsafe std.ULongComparer* ToBase(std.UnitBeamFormerMapComparerPair* tree) { return (std.ULongComparer*)tree; }
 
-    internal static unsafe std.abt* ToBase(std.ajh* tree) { return (std.abt*)tree; }
+    internal static unsafe std.ULongComparer* ToBase(std.UnitVh20MapComparerPair* tree) { return (std.ULongComparer*)tree; }
 
-    internal static unsafe std.abt* ToBase(std.ajk* tree) { return (std.abt*)tree; }
+    internal static unsafe std.ULongComparer* ToBase(std.UnitTh20MapComparerPair* tree) { return (std.ULongComparer*)tree; }
 
-    internal static unsafe std.abt* ToBase(std.ajn* tree) { return (std.abt*)tree; }
+    internal static unsafe std.ULongComparer* ToBase(std.UnitSr1212AMapComparerPair* tree) { return (std.ULongComparer*)tree; }
 
-    internal static unsafe std.abt* ToBase(std.ajq* tree) { return (std.abt*)tree; }
+    internal static unsafe std.ULongComparer* ToBase(std.UnitSr1212MapComparerPair* tree) { return (std.ULongComparer*)tree; }
 
-    internal static unsafe std.abt* ToBase(std.ajt* tree) { return (std.abt*)tree; }
+    internal static unsafe std.ULongComparer* ToBase(std.Unit8iMapComparerPair* tree) { return (std.ULongComparer*)tree; }
 
-    internal static unsafe std.abt* ToBase(std.ajw* tree) { return (std.abt*)tree; }
+    internal static unsafe std.ULongComparer* ToBase(std.Unit880TaMapComparerPair* tree) { return (std.ULongComparer*)tree; }
 
-    internal static unsafe std.abt* ToBase(std.ajz* tree) { return (std.abt*)tree; }
+    internal static unsafe std.ULongComparer* ToBase(std.Unit880TMapComparerPair* tree) { return (std.ULongComparer*)tree; }
 
-    internal static unsafe std.abt* ToBase(std.akc* tree) { return (std.abt*)tree; }
+    internal static unsafe std.ULongComparer* ToBase(std.Unit880MapComparerPair* tree) { return (std.ULongComparer*)tree; }
 
-    internal static unsafe std.abt* ToBase(std.akf* tree) { return (std.abt*)tree; }
+    internal static unsafe std.ULongComparer* ToBase(std.Unit840TMapComparerPair* tree) { return (std.ULongComparer*)tree; }
 
     /// <summary>
     /// Stores the raw pointer in the wrapper's first field and returns the same wrapper, so the
     /// call can be chained. The wrapper does not own the value, which must outlive it.
     /// </summary>
-    internal static unsafe std.atw* Wrap(std.atw* wrapper, ulong* value)
+    internal static unsafe std.ULongKeyTuple* Wrap(std.ULongKeyTuple* wrapper, ulong* value)
     {
         *(int*)wrapper = (int)value;
         return wrapper;
@@ -199,138 +199,138 @@ internal partial class Module1
     /// The Unfancy and AddressOf overloads return their argument unchanged, so they give the same
     /// pointer that was passed in.
     /// </summary>
-    internal static unsafe std.atw* Unfancy(std.atw* value) { return value; }
+    internal static unsafe std.ULongKeyTuple* Unfancy(std.ULongKeyTuple* value) { return value; }
 
-    internal static unsafe std.vv* Unfancy(std.vv* value) { return value; }
+    internal static unsafe std.UnitCT8000MapIterator* Unfancy(std.UnitCT8000MapIterator* value) { return value; }
 
-    internal static unsafe std.vv* AddressOf(std.vv* value) { return value; }
+    internal static unsafe std.UnitCT8000MapIterator* AddressOf(std.UnitCT8000MapIterator* value) { return value; }
 
-    internal static unsafe std.vy* Unfancy(std.vy* value) { return value; }
+    internal static unsafe std.UnitDanteMapIterator* Unfancy(std.UnitDanteMapIterator* value) { return value; }
 
-    internal static unsafe std.vy* AddressOf(std.vy* value) { return value; }
+    internal static unsafe std.UnitDanteMapIterator* AddressOf(std.UnitDanteMapIterator* value) { return value; }
 
-    internal static unsafe std.wb* Unfancy(std.wb* value) { return value; }
+    internal static unsafe std.UnitCobraNetMapIterator* Unfancy(std.UnitCobraNetMapIterator* value) { return value; }
 
-    internal static unsafe std.wb* AddressOf(std.wb* value) { return value; }
+    internal static unsafe std.UnitCobraNetMapIterator* AddressOf(std.UnitCobraNetMapIterator* value) { return value; }
 
-    internal static unsafe std.we* Unfancy(std.we* value) { return value; }
+    internal static unsafe std.UnitBeamFormerMapIterator* Unfancy(std.UnitBeamFormerMapIterator* value) { return value; }
 
-    internal static unsafe std.we* AddressOf(std.we* value) { return value; }
+    internal static unsafe std.UnitBeamFormerMapIterator* AddressOf(std.UnitBeamFormerMapIterator* value) { return value; }
 
-    internal static unsafe std.wh* Unfancy(std.wh* value) { return value; }
+    internal static unsafe std.UnitVH20MapIterator* Unfancy(std.UnitVH20MapIterator* value) { return value; }
 
-    internal static unsafe std.wh* AddressOf(std.wh* value) { return value; }
+    internal static unsafe std.UnitVH20MapIterator* AddressOf(std.UnitVH20MapIterator* value) { return value; }
 
-    internal static unsafe std.wk* Unfancy(std.wk* value) { return value; }
+    internal static unsafe std.UnitTH20MapIterator* Unfancy(std.UnitTH20MapIterator* value) { return value; }
 
-    internal static unsafe std.wk* AddressOf(std.wk* value) { return value; }
+    internal static unsafe std.UnitTH20MapIterator* AddressOf(std.UnitTH20MapIterator* value) { return value; }
 
-    internal static unsafe std.wn* Unfancy(std.wn* value) { return value; }
+    internal static unsafe std.UnitSR1212AMapIterator* Unfancy(std.UnitSR1212AMapIterator* value) { return value; }
 
-    internal static unsafe std.wn* AddressOf(std.wn* value) { return value; }
+    internal static unsafe std.UnitSR1212AMapIterator* AddressOf(std.UnitSR1212AMapIterator* value) { return value; }
 
-    internal static unsafe std.wq* Unfancy(std.wq* value) { return value; }
+    internal static unsafe std.UnitSR1212MapIterator* Unfancy(std.UnitSR1212MapIterator* value) { return value; }
 
-    internal static unsafe std.wq* AddressOf(std.wq* value) { return value; }
+    internal static unsafe std.UnitSR1212MapIterator* AddressOf(std.UnitSR1212MapIterator* value) { return value; }
 
-    internal static unsafe std.wt* Unfancy(std.wt* value) { return value; }
+    internal static unsafe std.Unit8iMapIterator* Unfancy(std.Unit8iMapIterator* value) { return value; }
 
-    internal static unsafe std.wt* AddressOf(std.wt* value) { return value; }
+    internal static unsafe std.Unit8iMapIterator* AddressOf(std.Unit8iMapIterator* value) { return value; }
 
-    internal static unsafe std.ww* Unfancy(std.ww* value) { return value; }
+    internal static unsafe std.Unit880TAMapIterator* Unfancy(std.Unit880TAMapIterator* value) { return value; }
 
-    internal static unsafe std.ww* AddressOf(std.ww* value) { return value; }
+    internal static unsafe std.Unit880TAMapIterator* AddressOf(std.Unit880TAMapIterator* value) { return value; }
 
-    internal static unsafe std.wz* Unfancy(std.wz* value) { return value; }
+    internal static unsafe std.Unit880TMapIterator* Unfancy(std.Unit880TMapIterator* value) { return value; }
 
-    internal static unsafe std.wz* AddressOf(std.wz* value) { return value; }
+    internal static unsafe std.Unit880TMapIterator* AddressOf(std.Unit880TMapIterator* value) { return value; }
 
-    internal static unsafe std.xc* Unfancy(std.xc* value) { return value; }
+    internal static unsafe std.Unit880MapIterator* Unfancy(std.Unit880MapIterator* value) { return value; }
 
-    internal static unsafe std.xc* AddressOf(std.xc* value) { return value; }
+    internal static unsafe std.Unit880MapIterator* AddressOf(std.Unit880MapIterator* value) { return value; }
 
-    internal static unsafe std.xf* Unfancy(std.xf* value) { return value; }
+    internal static unsafe std.Unit840TMapIterator* Unfancy(std.Unit840TMapIterator* value) { return value; }
 
-    internal static unsafe std.xf* AddressOf(std.xf* value) { return value; }
+    internal static unsafe std.Unit840TMapIterator* AddressOf(std.Unit840TMapIterator* value) { return value; }
 
-    internal static unsafe std.xj* Unfancy(std.xj* value) { return value; }
+    internal static unsafe std.BfMicMapIterator* Unfancy(std.BfMicMapIterator* value) { return value; }
 
-    internal static unsafe std.xj* AddressOf(std.xj* value) { return value; }
+    internal static unsafe std.BfMicMapIterator* AddressOf(std.BfMicMapIterator* value) { return value; }
 
-    internal static unsafe std.yn* Unfancy(std.yn* value) { return value; }
+    internal static unsafe std.VirtualReferenceMapIterator* Unfancy(std.VirtualReferenceMapIterator* value) { return value; }
 
-    internal static unsafe std.yn* AddressOf(std.yn* value) { return value; }
+    internal static unsafe std.VirtualReferenceMapIterator* AddressOf(std.VirtualReferenceMapIterator* value) { return value; }
 
-    internal static unsafe std.yq* Unfancy(std.yq* value) { return value; }
+    internal static unsafe std.TimedEventMapIterator* Unfancy(std.TimedEventMapIterator* value) { return value; }
 
-    internal static unsafe std.yq* AddressOf(std.yq* value) { return value; }
+    internal static unsafe std.TimedEventMapIterator* AddressOf(std.TimedEventMapIterator* value) { return value; }
 
-    internal static unsafe std.xm* Unfancy(std.xm* value) { return value; }
+    internal static unsafe std.VoipProxyMapIterator* Unfancy(std.VoipProxyMapIterator* value) { return value; }
 
-    internal static unsafe std.xm* AddressOf(std.xm* value) { return value; }
+    internal static unsafe std.VoipProxyMapIterator* AddressOf(std.VoipProxyMapIterator* value) { return value; }
 
-    internal static unsafe std.xp* Unfancy(std.xp* value) { return value; }
+    internal static unsafe std.ProcessingChannelMapIterator* Unfancy(std.ProcessingChannelMapIterator* value) { return value; }
 
-    internal static unsafe std.xp* AddressOf(std.xp* value) { return value; }
+    internal static unsafe std.ProcessingChannelMapIterator* AddressOf(std.ProcessingChannelMapIterator* value) { return value; }
 
-    internal static unsafe std.yt* Unfancy(std.yt* value) { return value; }
+    internal static unsafe std.PresetMapIterator* Unfancy(std.PresetMapIterator* value) { return value; }
 
-    internal static unsafe std.yt* AddressOf(std.yt* value) { return value; }
+    internal static unsafe std.PresetMapIterator* AddressOf(std.PresetMapIterator* value) { return value; }
 
-    internal static unsafe std.xs* Unfancy(std.xs* value) { return value; }
+    internal static unsafe std.PowerAmpMapIterator* Unfancy(std.PowerAmpMapIterator* value) { return value; }
 
-    internal static unsafe std.xs* AddressOf(std.xs* value) { return value; }
+    internal static unsafe std.PowerAmpMapIterator* AddressOf(std.PowerAmpMapIterator* value) { return value; }
 
-    internal static unsafe std.xv* Unfancy(std.xv* value) { return value; }
+    internal static unsafe std.PaVirtualReferenceMapIterator* Unfancy(std.PaVirtualReferenceMapIterator* value) { return value; }
 
-    internal static unsafe std.xv* AddressOf(std.xv* value) { return value; }
+    internal static unsafe std.PaVirtualReferenceMapIterator* AddressOf(std.PaVirtualReferenceMapIterator* value) { return value; }
 
-    internal static unsafe std.xy* Unfancy(std.xy* value) { return value; }
+    internal static unsafe std.OutputMapIterator* Unfancy(std.OutputMapIterator* value) { return value; }
 
-    internal static unsafe std.xy* AddressOf(std.xy* value) { return value; }
+    internal static unsafe std.OutputMapIterator* AddressOf(std.OutputMapIterator* value) { return value; }
 
-    internal static unsafe std.yb* Unfancy(std.yb* value) { return value; }
+    internal static unsafe std.MultiChannelMapIterator* Unfancy(std.MultiChannelMapIterator* value) { return value; }
 
-    internal static unsafe std.yb* AddressOf(std.yb* value) { return value; }
+    internal static unsafe std.MultiChannelMapIterator* AddressOf(std.MultiChannelMapIterator* value) { return value; }
 
-    internal static unsafe std.ye* Unfancy(std.ye* value) { return value; }
+    internal static unsafe std.MicrophoneMapIterator* Unfancy(std.MicrophoneMapIterator* value) { return value; }
 
-    internal static unsafe std.ye* AddressOf(std.ye* value) { return value; }
+    internal static unsafe std.MicrophoneMapIterator* AddressOf(std.MicrophoneMapIterator* value) { return value; }
 
-    internal static unsafe std.yw* Unfancy(std.yw* value) { return value; }
+    internal static unsafe std.MacroMapIterator* Unfancy(std.MacroMapIterator* value) { return value; }
 
-    internal static unsafe std.yw* AddressOf(std.yw* value) { return value; }
+    internal static unsafe std.MacroMapIterator* AddressOf(std.MacroMapIterator* value) { return value; }
 
-    internal static unsafe std.yz* Unfancy(std.yz* value) { return value; }
+    internal static unsafe std.LineInputMapIterator* Unfancy(std.LineInputMapIterator* value) { return value; }
 
-    internal static unsafe std.yz* AddressOf(std.yz* value) { return value; }
+    internal static unsafe std.LineInputMapIterator* AddressOf(std.LineInputMapIterator* value) { return value; }
 
-    internal static unsafe std.yh* Unfancy(std.yh* value) { return value; }
+    internal static unsafe std.GatingGroupMapIterator* Unfancy(std.GatingGroupMapIterator* value) { return value; }
 
-    internal static unsafe std.yh* AddressOf(std.yh* value) { return value; }
+    internal static unsafe std.GatingGroupMapIterator* AddressOf(std.GatingGroupMapIterator* value) { return value; }
 
-    internal static unsafe std.yk* Unfancy(std.yk* value) { return value; }
+    internal static unsafe std.FaderMapIterator* Unfancy(std.FaderMapIterator* value) { return value; }
 
-    internal static unsafe std.yk* AddressOf(std.yk* value) { return value; }
+    internal static unsafe std.FaderMapIterator* AddressOf(std.FaderMapIterator* value) { return value; }
 
-    internal static unsafe std.zc* Unfancy(std.zc* value) { return value; }
+    internal static unsafe std.EbusReferenceChannelMapIterator* Unfancy(std.EbusReferenceChannelMapIterator* value) { return value; }
 
-    internal static unsafe std.zc* AddressOf(std.zc* value) { return value; }
+    internal static unsafe std.EbusReferenceChannelMapIterator* AddressOf(std.EbusReferenceChannelMapIterator* value) { return value; }
 
-    internal static unsafe std.zf* Unfancy(std.zf* value) { return value; }
+    internal static unsafe std.EbusAudioChannelMapIterator* Unfancy(std.EbusAudioChannelMapIterator* value) { return value; }
 
-    internal static unsafe std.zf* AddressOf(std.zf* value) { return value; }
+    internal static unsafe std.EbusAudioChannelMapIterator* AddressOf(std.EbusAudioChannelMapIterator* value) { return value; }
 
     /// <summary>
     /// Same pattern as the ulong wrapper, but the stored pointer is to an EObjectType key.
     /// </summary>
-    internal static unsafe std.atx* Wrap(std.atx* wrapper, com.EObjectType* value)
+    internal static unsafe std.ObjectTypeKeyTuple* Wrap(std.ObjectTypeKeyTuple* wrapper, com.EObjectType* value)
     {
         *(int*)wrapper = (int)value;
         return wrapper;
     }
 
-    internal static unsafe std.atx* Unfancy(std.atx* value) { return value; }
+    internal static unsafe std.ObjectTypeKeyTuple* Unfancy(std.ObjectTypeKeyTuple* value) { return value; }
 
     internal static unsafe std.afh* Unfancy(std.afh* value) { return value; }
 
@@ -366,19 +366,19 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Wraps a pointer to an ej key, which is the key type compared through Compare above.
+    /// Wraps a pointer to an NarrowString key, which is the key type compared through Compare above.
     /// </summary>
-    internal static unsafe std.atz* Wrap(std.atz* wrapper, std.ej* value)
+    internal static unsafe std.StringKeyTuple* Wrap(std.StringKeyTuple* wrapper, std.NarrowString* value)
     {
         *(int*)wrapper = (int)value;
         return wrapper;
     }
 
-    internal static unsafe std.atz* Unfancy(std.atz* value) { return value; }
+    internal static unsafe std.StringKeyTuple* Unfancy(std.StringKeyTuple* value) { return value; }
 
-    internal static unsafe std.zq* Unfancy(std.zq* value) { return value; }
+    internal static unsafe std.StringKeyMapIterator* Unfancy(std.StringKeyMapIterator* value) { return value; }
 
-    internal static unsafe std.zq* AddressOf(std.zq* value) { return value; }
+    internal static unsafe std.StringKeyMapIterator* AddressOf(std.StringKeyMapIterator* value) { return value; }
 
     internal static unsafe std.afl* Unfancy(std.afl* value) { return value; }
 
@@ -387,29 +387,29 @@ internal partial class Module1
     /// <summary>
     /// Wraps a pointer to a uint key, matching the 32-bit IsLess overload.
     /// </summary>
-    internal static unsafe std.auc* Wrap(std.auc* wrapper, uint* value)
+    internal static unsafe std.UIntKeyTuple* Wrap(std.UIntKeyTuple* wrapper, uint* value)
     {
         *(int*)wrapper = (int)value;
         return wrapper;
     }
 
-    internal static unsafe std.auc* Unfancy(std.auc* value) { return value; }
+    internal static unsafe std.UIntKeyTuple* Unfancy(std.UIntKeyTuple* value) { return value; }
 
-    internal static unsafe std.aav* Unfancy(std.aav* value) { return value; }
+    internal static unsafe std.MatrixElementMapIterator* Unfancy(std.MatrixElementMapIterator* value) { return value; }
 
-    internal static unsafe std.aav* AddressOf(std.aav* value) { return value; }
+    internal static unsafe std.MatrixElementMapIterator* AddressOf(std.MatrixElementMapIterator* value) { return value; }
 
-    internal static unsafe std.aar* Unfancy(std.aar* value) { return value; }
+    internal static unsafe std.FilterMapIterator* Unfancy(std.FilterMapIterator* value) { return value; }
 
-    internal static unsafe std.aar* AddressOf(std.aar* value) { return value; }
+    internal static unsafe std.FilterMapIterator* AddressOf(std.FilterMapIterator* value) { return value; }
 
     /// <summary>
-    /// Construct(std.aii*) prepares the storage for this collection, and the same pointer is returned so the call
+    /// Construct(std.UnitCt8000MapIteratorBase*) prepares the storage for this collection, and the same pointer is returned so the call
     /// can be chained.
     /// </summary>
-    internal static unsafe std.sq* Construct(std.sq* @this)
+    internal static unsafe std.UnitCT8000MapConstIterator* Construct(std.UnitCT8000MapConstIterator* @this)
     {
-        Construct((std.aii*)@this);
+        Construct((std.UnitCt8000MapIteratorBase*)@this);
         return @this;
     }
 
@@ -417,7 +417,7 @@ internal partial class Module1
     /// Only the first int is zeroed, and every other field keeps its value. Callers that rely on a
     /// fully reset object must reset the rest themselves.
     /// </summary>
-    internal static unsafe std.sq* Clear(std.sq* @this)
+    internal static unsafe std.UnitCT8000MapConstIterator* Clear(std.UnitCT8000MapConstIterator* @this)
     {
         *(int*)@this = 0;
         return @this;
@@ -428,7 +428,7 @@ internal partial class Module1
     /// value is alive in the node. The 1 and 11824 must match what DestroyNode passes for the same
     /// node type.
     /// </summary>
-    internal static unsafe void FreeNode(std.abs* tree, std.abq* node)
+    internal static unsafe void FreeNode(std.UnitCt8000MapBase* tree, std.UnitCt8000MapNode* node)
     {
         DeallocateRaw((void*)node, 1u, 11824u);
     }
@@ -437,9 +437,9 @@ internal partial class Module1
     /// Tears down the unit held in the node and then releases the node. The unit is found at node +
     /// 16 + 8, which is 24 bytes in.
     /// </summary>
-    internal static unsafe void DestroyNode(std.vx* allocator, std.abq* node)
+    internal static unsafe void DestroyNode(std.UnitCT8000MapTree* allocator, std.UnitCt8000MapNode* node)
     {
-        std.vw* value = (std.vw*)((byte*)node + 16);
+        std.UnitCt8000MapPair* value = (std.UnitCt8000MapPair*)((byte*)node + 16);
         // The cast to CUnit below assumes the CUnit part starts at offset zero of the derived
         // unit, so the same address serves both.
         Settings.CUnit_CT8000* unit = (Settings.CUnit_CT8000*)((byte*)value + 8);
@@ -451,313 +451,313 @@ internal partial class Module1
         DeallocateRaw((void*)node, 1u, 11824u);
     }
 
-    internal static unsafe std.sr* Construct(std.sr* @this)
+    internal static unsafe std.UnitDanteMapConstIterator* Construct(std.UnitDanteMapConstIterator* @this)
     {
-        Construct((std.aij*)@this);
+        Construct((std.UnitDanteMapIteratorBase*)@this);
         return @this;
     }
 
-    internal static unsafe std.sr* Clear(std.sr* @this)
+    internal static unsafe std.UnitDanteMapConstIterator* Clear(std.UnitDanteMapConstIterator* @this)
     {
         *(int*)@this = 0;
         return @this;
     }
 
-    internal static unsafe void FreeNode(std.abw* tree, std.abu* node)
+    internal static unsafe void FreeNode(std.UnitDanteMapBase* tree, std.UnitDanteMapNode* node)
     {
         DeallocateRaw((void*)node, 1u, 11824u);
     }
 
-    internal static unsafe void DestroyNode(std.wa* allocator, std.abu* node)
+    internal static unsafe void DestroyNode(std.UnitDanteMapTree* allocator, std.UnitDanteMapNode* node)
     {
-        std.vz* value = (std.vz*)((byte*)node + 16);
+        std.UnitDanteMapPair* value = (std.UnitDanteMapPair*)((byte*)node + 16);
         Settings.CUnit_Dante* unit = (Settings.CUnit_Dante*)((byte*)value + 8);
         Destroy((Settings.CUnit*)unit);
         DeallocateRaw((void*)node, 1u, 11824u);
     }
 
-    internal static unsafe std.ss* Construct(std.ss* @this)
+    internal static unsafe std.UnitCobraNetMapConstIterator* Construct(std.UnitCobraNetMapConstIterator* @this)
     {
-        Construct((std.aik*)@this);
+        Construct((std.UnitCobraNetMapIteratorBase*)@this);
         return @this;
     }
 
-    internal static unsafe std.ss* Clear(std.ss* @this)
+    internal static unsafe std.UnitCobraNetMapConstIterator* Clear(std.UnitCobraNetMapConstIterator* @this)
     {
         *(int*)@this = 0;
         return @this;
     }
 
-    internal static unsafe void FreeNode(std.abz* tree, std.abx* node)
+    internal static unsafe void FreeNode(std.UnitCobraNetMapBase* tree, std.UnitCobraNetMapNode* node)
     {
         DeallocateRaw((void*)node, 1u, 11824u);
     }
 
-    internal static unsafe void DestroyNode(std.wd* allocator, std.abx* node)
+    internal static unsafe void DestroyNode(std.UnitCobraNetMapTree* allocator, std.UnitCobraNetMapNode* node)
     {
-        std.wc* value = (std.wc*)((byte*)node + 16);
+        std.UnitCobraNetMapPair* value = (std.UnitCobraNetMapPair*)((byte*)node + 16);
         Settings.CUnit_CobraNet* unit = (Settings.CUnit_CobraNet*)((byte*)value + 8);
         Destroy((Settings.CUnit*)unit);
         DeallocateRaw((void*)node, 1u, 11824u);
     }
 
-    internal static unsafe std.st* Construct(std.st* @this)
+    internal static unsafe std.UnitBeamFormerMapConstIterator* Construct(std.UnitBeamFormerMapConstIterator* @this)
     {
-        Construct((std.ail*)@this);
+        Construct((std.UnitBeamFormerMapIteratorBase*)@this);
         return @this;
     }
 
-    internal static unsafe std.st* Clear(std.st* @this)
+    internal static unsafe std.UnitBeamFormerMapConstIterator* Clear(std.UnitBeamFormerMapConstIterator* @this)
     {
         *(int*)@this = 0;
         return @this;
     }
 
-    internal static unsafe void FreeNode(std.acc* tree, std.aca* node)
+    internal static unsafe void FreeNode(std.UnitBeamFormerMapBase* tree, std.UnitBeamFormerMapNode* node)
     {
         DeallocateRaw((void*)node, 1u, 11824u);
     }
 
-    internal static unsafe void DestroyNode(std.wg* allocator, std.aca* node)
+    internal static unsafe void DestroyNode(std.UnitBeamFormerMapTree* allocator, std.UnitBeamFormerMapNode* node)
     {
-        std.wf* value = (std.wf*)((byte*)node + 16);
+        std.UnitBeamFormerMapPair* value = (std.UnitBeamFormerMapPair*)((byte*)node + 16);
         Settings.CUnit_BeamFormer* unit = (Settings.CUnit_BeamFormer*)((byte*)value + 8);
         Destroy((Settings.CUnit*)unit);
         DeallocateRaw((void*)node, 1u, 11824u);
     }
 
-    internal static unsafe std.su* Construct(std.su* @this)
+    internal static unsafe std.UnitVH20MapConstIterator* Construct(std.UnitVH20MapConstIterator* @this)
     {
-        Construct((std.aim*)@this);
+        Construct((std.UnitVh20MapIteratorBase*)@this);
         return @this;
     }
 
-    internal static unsafe std.su* Clear(std.su* @this)
+    internal static unsafe std.UnitVH20MapConstIterator* Clear(std.UnitVH20MapConstIterator* @this)
     {
         *(int*)@this = 0;
         return @this;
     }
 
-    internal static unsafe void FreeNode(std.acf* tree, std.acd* node)
+    internal static unsafe void FreeNode(std.UnitVh20MapBase* tree, std.UnitVh20MapNode* node)
     {
         DeallocateRaw((void*)node, 1u, 11824u);
     }
 
-    internal static unsafe void DestroyNode(std.wj* allocator, std.acd* node)
+    internal static unsafe void DestroyNode(std.UnitVH20MapTree* allocator, std.UnitVh20MapNode* node)
     {
-        std.wi* value = (std.wi*)((byte*)node + 16);
+        std.UnitVh20MapPair* value = (std.UnitVh20MapPair*)((byte*)node + 16);
         Settings.CUnit_VH20* unit = (Settings.CUnit_VH20*)((byte*)value + 8);
         Destroy((Settings.CUnit*)unit);
         DeallocateRaw((void*)node, 1u, 11824u);
     }
 
-    internal static unsafe std.sv* Construct(std.sv* @this)
+    internal static unsafe std.UnitTH20MapConstIterator* Construct(std.UnitTH20MapConstIterator* @this)
     {
-        Construct((std.ain*)@this);
+        Construct((std.UnitTh20MapIteratorBase*)@this);
         return @this;
     }
 
-    internal static unsafe std.sv* Clear(std.sv* @this)
+    internal static unsafe std.UnitTH20MapConstIterator* Clear(std.UnitTH20MapConstIterator* @this)
     {
         *(int*)@this = 0;
         return @this;
     }
 
-    internal static unsafe void FreeNode(std.aci* tree, std.acg* node)
+    internal static unsafe void FreeNode(std.UnitTh20MapBase* tree, std.UnitTh20MapNode* node)
     {
         DeallocateRaw((void*)node, 1u, 11824u);
     }
 
-    internal static unsafe void DestroyNode(std.wm* allocator, std.acg* node)
+    internal static unsafe void DestroyNode(std.UnitTH20MapTree* allocator, std.UnitTh20MapNode* node)
     {
-        std.wl* value = (std.wl*)((byte*)node + 16);
+        std.UnitTh20MapPair* value = (std.UnitTh20MapPair*)((byte*)node + 16);
         Settings.CUnit_TH20* unit = (Settings.CUnit_TH20*)((byte*)value + 8);
         Destroy((Settings.CUnit*)unit);
         DeallocateRaw((void*)node, 1u, 11824u);
     }
 
-    internal static unsafe std.sw* Construct(std.sw* @this)
+    internal static unsafe std.UnitSR1212AMapConstIterator* Construct(std.UnitSR1212AMapConstIterator* @this)
     {
-        Construct((std.aio*)@this);
+        Construct((std.UnitSr1212AMapIteratorBase*)@this);
         return @this;
     }
 
-    internal static unsafe std.sw* Clear(std.sw* @this)
+    internal static unsafe std.UnitSR1212AMapConstIterator* Clear(std.UnitSR1212AMapConstIterator* @this)
     {
         *(int*)@this = 0;
         return @this;
     }
 
-    internal static unsafe void FreeNode(std.acl* tree, std.acj* node)
+    internal static unsafe void FreeNode(std.UnitSr1212AMapBase* tree, std.UnitSr1212AMapNode* node)
     {
         DeallocateRaw((void*)node, 1u, 11824u);
     }
 
-    internal static unsafe void DestroyNode(std.wp* allocator, std.acj* node)
+    internal static unsafe void DestroyNode(std.UnitSR1212AMapTree* allocator, std.UnitSr1212AMapNode* node)
     {
-        std.wo* value = (std.wo*)((byte*)node + 16);
+        std.UnitSr1212AMapPair* value = (std.UnitSr1212AMapPair*)((byte*)node + 16);
         Settings.CUnit_SR1212A* unit = (Settings.CUnit_SR1212A*)((byte*)value + 8);
         Destroy((Settings.CUnit*)unit);
         DeallocateRaw((void*)node, 1u, 11824u);
     }
 
-    internal static unsafe std.sx* Construct(std.sx* @this)
+    internal static unsafe std.UnitSR1212MapConstIterator* Construct(std.UnitSR1212MapConstIterator* @this)
     {
-        Construct((std.aip*)@this);
+        Construct((std.UnitSr1212MapIteratorBase*)@this);
         return @this;
     }
 
-    internal static unsafe std.sx* Clear(std.sx* @this)
+    internal static unsafe std.UnitSR1212MapConstIterator* Clear(std.UnitSR1212MapConstIterator* @this)
     {
         *(int*)@this = 0;
         return @this;
     }
 
-    internal static unsafe void FreeNode(std.aco* tree, std.acm* node)
+    internal static unsafe void FreeNode(std.UnitSr1212MapBase* tree, std.UnitSr1212MapNode* node)
     {
         DeallocateRaw((void*)node, 1u, 11824u);
     }
 
-    internal static unsafe void DestroyNode(std.ws* allocator, std.acm* node)
+    internal static unsafe void DestroyNode(std.UnitSR1212MapTree* allocator, std.UnitSr1212MapNode* node)
     {
-        std.wr* value = (std.wr*)((byte*)node + 16);
+        std.UnitSr1212MapPair* value = (std.UnitSr1212MapPair*)((byte*)node + 16);
         Settings.CUnit_SR1212* unit = (Settings.CUnit_SR1212*)((byte*)value + 8);
         Destroy((Settings.CUnit*)unit);
         DeallocateRaw((void*)node, 1u, 11824u);
     }
 
-    internal static unsafe std.sy* Construct(std.sy* @this)
+    internal static unsafe std.Unit8iMapConstIterator* Construct(std.Unit8iMapConstIterator* @this)
     {
-        Construct((std.aiq*)@this);
+        Construct((std.Unit8iMapIteratorBase*)@this);
         return @this;
     }
 
-    internal static unsafe std.sy* Clear(std.sy* @this)
+    internal static unsafe std.Unit8iMapConstIterator* Clear(std.Unit8iMapConstIterator* @this)
     {
         *(int*)@this = 0;
         return @this;
     }
 
-    internal static unsafe void FreeNode(std.acr* tree, std.acp* node)
+    internal static unsafe void FreeNode(std.Unit8iMapBase* tree, std.Unit8iMapNode* node)
     {
         DeallocateRaw((void*)node, 1u, 11824u);
     }
 
-    internal static unsafe void DestroyNode(std.wv* allocator, std.acp* node)
+    internal static unsafe void DestroyNode(std.Unit8iMapTree* allocator, std.Unit8iMapNode* node)
     {
-        std.wu* value = (std.wu*)((byte*)node + 16);
+        std.Unit8iMapPair* value = (std.Unit8iMapPair*)((byte*)node + 16);
         Settings.CUnit_8i* unit = (Settings.CUnit_8i*)((byte*)value + 8);
         Destroy((Settings.CUnit*)unit);
         DeallocateRaw((void*)node, 1u, 11824u);
     }
 
-    internal static unsafe std.sz* Construct(std.sz* @this)
+    internal static unsafe std.Unit880TAMapConstIterator* Construct(std.Unit880TAMapConstIterator* @this)
     {
-        Construct((std.air*)@this);
+        Construct((std.Unit880TaMapIteratorBase*)@this);
         return @this;
     }
 
-    internal static unsafe std.sz* Clear(std.sz* @this)
+    internal static unsafe std.Unit880TAMapConstIterator* Clear(std.Unit880TAMapConstIterator* @this)
     {
         *(int*)@this = 0;
         return @this;
     }
 
-    internal static unsafe void FreeNode(std.acu* tree, std.acs* node)
+    internal static unsafe void FreeNode(std.Unit880TaMapBase* tree, std.Unit880TaMapNode* node)
     {
         DeallocateRaw((void*)node, 1u, 11824u);
     }
 
-    internal static unsafe void DestroyNode(std.wy* allocator, std.acs* node)
+    internal static unsafe void DestroyNode(std.Unit880TAMapTree* allocator, std.Unit880TaMapNode* node)
     {
-        std.wx* value = (std.wx*)((byte*)node + 16);
+        std.Unit880TaMapPair* value = (std.Unit880TaMapPair*)((byte*)node + 16);
         Settings.CUnit_880TA* unit = (Settings.CUnit_880TA*)((byte*)value + 8);
         Destroy((Settings.CUnit*)unit);
         DeallocateRaw((void*)node, 1u, 11824u);
     }
 
-    internal static unsafe std.ta* Construct(std.ta* @this)
+    internal static unsafe std.Unit880TMapConstIterator* Construct(std.Unit880TMapConstIterator* @this)
     {
-        Construct((std.ais*)@this);
+        Construct((std.Unit880TMapIteratorBase*)@this);
         return @this;
     }
 
-    internal static unsafe std.ta* Clear(std.ta* @this)
+    internal static unsafe std.Unit880TMapConstIterator* Clear(std.Unit880TMapConstIterator* @this)
     {
         *(int*)@this = 0;
         return @this;
     }
 
-    internal static unsafe void FreeNode(std.acx* tree, std.acv* node)
+    internal static unsafe void FreeNode(std.Unit880TMapBase* tree, std.Unit880TMapNode* node)
     {
         DeallocateRaw((void*)node, 1u, 11824u);
     }
 
-    internal static unsafe void DestroyNode(std.xb* allocator, std.acv* node)
+    internal static unsafe void DestroyNode(std.Unit880TMapTree* allocator, std.Unit880TMapNode* node)
     {
-        std.xa* value = (std.xa*)((byte*)node + 16);
+        std.Unit880TMapPair* value = (std.Unit880TMapPair*)((byte*)node + 16);
         Settings.CUnit_880T* unit = (Settings.CUnit_880T*)((byte*)value + 8);
         Destroy((Settings.CUnit*)unit);
         DeallocateRaw((void*)node, 1u, 11824u);
     }
 
-    internal static unsafe std.tb* Construct(std.tb* @this)
+    internal static unsafe std.Unit880MapConstIterator* Construct(std.Unit880MapConstIterator* @this)
     {
-        Construct((std.ait*)@this);
+        Construct((std.Unit880MapIteratorBase*)@this);
         return @this;
     }
 
-    internal static unsafe std.tb* Clear(std.tb* @this)
+    internal static unsafe std.Unit880MapConstIterator* Clear(std.Unit880MapConstIterator* @this)
     {
         *(int*)@this = 0;
         return @this;
     }
 
-    internal static unsafe void FreeNode(std.ada* tree, std.acy* node)
+    internal static unsafe void FreeNode(std.Unit880MapBase* tree, std.Unit880MapNode* node)
     {
         DeallocateRaw((void*)node, 1u, 11824u);
     }
 
-    internal static unsafe void DestroyNode(std.xe* allocator, std.acy* node)
+    internal static unsafe void DestroyNode(std.Unit880MapTree* allocator, std.Unit880MapNode* node)
     {
-        std.xd* value = (std.xd*)((byte*)node + 16);
+        std.Unit880MapPair* value = (std.Unit880MapPair*)((byte*)node + 16);
         Settings.CUnit_880* unit = (Settings.CUnit_880*)((byte*)value + 8);
         Destroy((Settings.CUnit*)unit);
         DeallocateRaw((void*)node, 1u, 11824u);
     }
 
-    internal static unsafe std.tc* Construct(std.tc* @this)
+    internal static unsafe std.Unit840TMapConstIterator* Construct(std.Unit840TMapConstIterator* @this)
     {
-        Construct((std.aiu*)@this);
+        Construct((std.Unit840TMapIteratorBase*)@this);
         return @this;
     }
 
-    internal static unsafe std.tc* Clear(std.tc* @this)
+    internal static unsafe std.Unit840TMapConstIterator* Clear(std.Unit840TMapConstIterator* @this)
     {
         *(int*)@this = 0;
         return @this;
     }
 
-    internal static unsafe void FreeNode(std.ade* tree, std.adb* node)
+    internal static unsafe void FreeNode(std.Unit840TMapBase* tree, std.Unit840TMapNode* node)
     {
         DeallocateRaw((void*)node, 1u, 11824u);
     }
 
-    internal static unsafe void DestroyNode(std.xh* allocator, std.adb* node)
+    internal static unsafe void DestroyNode(std.Unit840TMapTree* allocator, std.Unit840TMapNode* node)
     {
-        std.xg* value = (std.xg*)((byte*)node + 16);
+        std.Unit840TMapPair* value = (std.Unit840TMapPair*)((byte*)node + 16);
         Settings.CUnit_840T* unit = (Settings.CUnit_840T*)((byte*)value + 8);
         Destroy((Settings.CUnit*)unit);
         DeallocateRaw((void*)node, 1u, 11824u);
     }
 
-    internal static unsafe std.te* Construct(std.te* @this)
+    internal static unsafe std.BfMicMapConstIterator* Construct(std.BfMicMapConstIterator* @this)
     {
-        Construct((std.akm*)@this);
+        Construct((std.BfMicMapIteratorBase*)@this);
         return @this;
     }
 
-    internal static unsafe std.te* Clear(std.te* @this)
+    internal static unsafe std.BfMicMapConstIterator* Clear(std.BfMicMapConstIterator* @this)
     {
         *(int*)@this = 0;
         return @this;
@@ -767,26 +767,26 @@ internal partial class Module1
     /// Microphone nodes use 376 in place of the unit size. FreeNode and DestroyNode for this tree
     /// must agree on that number.
     /// </summary>
-    internal static unsafe void FreeNode(std.adj* tree, std.adh* node)
+    internal static unsafe void FreeNode(std.BfMicMapTreeBase* tree, std.BfMicMapNode* node)
     {
         DeallocateRaw((void*)node, 1u, 376u);
     }
 
-    internal static unsafe void DestroyNode(std.xl* allocator, std.adh* node)
+    internal static unsafe void DestroyNode(std.BfMicMapTree* allocator, std.BfMicMapNode* node)
     {
-        std.xk* value = (std.xk*)((byte*)node + 16);
+        std.BfMicMapPair* value = (std.BfMicMapPair*)((byte*)node + 16);
         // Destroy(Settings.CBFMic*) runs on the CBFMic at node + 24 before the 376 bytes are released.
         Destroy((Settings.CBFMic*)((byte*)value + 8));
         DeallocateRaw((void*)node, 1u, 376u);
     }
 
-    internal static unsafe std.tf* Construct(std.tf* @this)
+    internal static unsafe std.VoipProxyMapConstIterator* Construct(std.VoipProxyMapConstIterator* @this)
     {
-        Construct((std.akn*)@this);
+        Construct((std.VoipProxyMapIteratorBase*)@this);
         return @this;
     }
 
-    internal static unsafe std.tf* Clear(std.tf* @this)
+    internal static unsafe std.VoipProxyMapConstIterator* Clear(std.VoipProxyMapConstIterator* @this)
     {
         *(int*)@this = 0;
         return @this;
@@ -796,27 +796,27 @@ internal partial class Module1
     /// VoIP proxy nodes use 58952, which is the largest figure in this file. The same number must
     /// appear in the matching DestroyNode.
     /// </summary>
-    internal static unsafe void FreeNode(std.adm* tree, std.adk* node)
+    internal static unsafe void FreeNode(std.VoipProxyMapTreeBase* tree, std.VoipProxyMapNode* node)
     {
         DeallocateRaw((void*)node, 1u, 58952u);
     }
 
-    internal static unsafe void DestroyNode(std.xo* allocator, std.adk* node)
+    internal static unsafe void DestroyNode(std.VoipProxyMapTree* allocator, std.VoipProxyMapNode* node)
     {
-        std.xn* value = (std.xn*)((byte*)node + 16);
+        std.VoipProxyMapPair* value = (std.VoipProxyMapPair*)((byte*)node + 16);
         // Destroy(Settings.CVoipProxy*) runs on the CVoipProxy before the node is released. It follows the same layout as
         // the other trees, with the value at node + 16 and the proxy 8 bytes further on.
         Destroy((Settings.CVoipProxy*)((byte*)value + 8));
         DeallocateRaw((void*)node, 1u, 58952u);
     }
 
-    internal static unsafe std.tg* Construct(std.tg* @this)
+    internal static unsafe std.ProcessingChannelMapConstIterator* Construct(std.ProcessingChannelMapConstIterator* @this)
     {
-        Construct((std.alb*)@this);
+        Construct((std.ProcessingChannelMapIteratorBase*)@this);
         return @this;
     }
 
-    internal static unsafe std.tg* Clear(std.tg* @this)
+    internal static unsafe std.ProcessingChannelMapConstIterator* Clear(std.ProcessingChannelMapConstIterator* @this)
     {
         *(int*)@this = 0;
         return @this;
@@ -825,26 +825,26 @@ internal partial class Module1
     /// <summary>
     /// Processing channel nodes use 200, which must match DestroyNode below.
     /// </summary>
-    internal static unsafe void FreeNode(std.adp* tree, std.adn* node)
+    internal static unsafe void FreeNode(std.ProcessingChannelMapTreeBase* tree, std.ProcessingChannelMapNode* node)
     {
         DeallocateRaw((void*)node, 1u, 200u);
     }
 
-    internal static unsafe void DestroyNode(std.xr* allocator, std.adn* node)
+    internal static unsafe void DestroyNode(std.ProcessingChannelMapTree* allocator, std.ProcessingChannelMapNode* node)
     {
-        std.xq* value = (std.xq*)((byte*)node + 16);
+        std.ProcessingChannelMapPair* value = (std.ProcessingChannelMapPair*)((byte*)node + 16);
         // Destroy(Settings.CProcessingChannel*) runs on the CProcessingChannel at node + 24 before the 200 bytes are released.
         Destroy((Settings.CProcessingChannel*)((byte*)value + 8));
         DeallocateRaw((void*)node, 1u, 200u);
     }
 
-    internal static unsafe std.th* Construct(std.th* @this)
+    internal static unsafe std.PowerAmpMapConstIterator* Construct(std.PowerAmpMapConstIterator* @this)
     {
-        Construct((std.ala*)@this);
+        Construct((std.PowerAmpMapIteratorBase*)@this);
         return @this;
     }
 
-    internal static unsafe std.th* Clear(std.th* @this)
+    internal static unsafe std.PowerAmpMapConstIterator* Clear(std.PowerAmpMapConstIterator* @this)
     {
         *(int*)@this = 0;
         return @this;
@@ -853,26 +853,26 @@ internal partial class Module1
     /// <summary>
     /// Power amp nodes use 976, which must match DestroyNode below.
     /// </summary>
-    internal static unsafe void FreeNode(std.ads* tree, std.adq* node)
+    internal static unsafe void FreeNode(std.PowerAmpMapTreeBase* tree, std.PowerAmpMapNode* node)
     {
         DeallocateRaw((void*)node, 1u, 976u);
     }
 
-    internal static unsafe void DestroyNode(std.xu* allocator, std.adq* node)
+    internal static unsafe void DestroyNode(std.PowerAmpMapTree* allocator, std.PowerAmpMapNode* node)
     {
-        std.xt* value = (std.xt*)((byte*)node + 16);
+        std.PowerAmpMapPair* value = (std.PowerAmpMapPair*)((byte*)node + 16);
         // Destroy(Settings.CPowerAmp*) runs on the CPowerAmp at node + 24 before the 976 bytes are released.
         Destroy((Settings.CPowerAmp*)((byte*)value + 8));
         DeallocateRaw((void*)node, 1u, 976u);
     }
 
-    internal static unsafe std.ti* Construct(std.ti* @this)
+    internal static unsafe std.PaVirtualReferenceMapConstIterator* Construct(std.PaVirtualReferenceMapConstIterator* @this)
     {
-        Construct((std.akr*)@this);
+        Construct((std.PaVirtualReferenceMapIteratorBase*)@this);
         return @this;
     }
 
-    internal static unsafe std.ti* Clear(std.ti* @this)
+    internal static unsafe std.PaVirtualReferenceMapConstIterator* Clear(std.PaVirtualReferenceMapConstIterator* @this)
     {
         *(int*)@this = 0;
         return @this;
@@ -881,71 +881,71 @@ internal partial class Module1
     /// <summary>
     /// These nodes use 128, which must match DestroyNode below.
     /// </summary>
-    internal static unsafe void FreeNode(std.adw* tree, std.adu* node)
+    internal static unsafe void FreeNode(std.PaVirtualReferenceMapTreeBase* tree, std.PaVirtualReferenceMapNode* node)
     {
         DeallocateRaw((void*)node, 1u, 128u);
     }
 
     /// <summary>
-    /// Unlike the other trees, the whole value at node + 16 is passed to EntryFree(std.xw*, uint) rather than a field 8
+    /// Unlike the other trees, the whole value at node + 16 is passed to EntryFree(std.PaVirtualReferenceMapPair*, uint) rather than a field 8
     /// bytes further in. The 0 argument is passed unchanged, and the release that follows uses 128
     /// as well.
     /// </summary>
-    internal static unsafe void DestroyNode(std.xx* allocator, std.adu* node)
+    internal static unsafe void DestroyNode(std.PaVirtualReferenceMapTree* allocator, std.PaVirtualReferenceMapNode* node)
     {
-        EntryFree((std.xw*)((byte*)node + 16), 0u);
+        EntryFree((std.PaVirtualReferenceMapPair*)((byte*)node + 16), 0u);
         DeallocateRaw((void*)node, 1u, 128u);
     }
 
-    internal static unsafe std.tj* Construct(std.tj* @this)
+    internal static unsafe std.OutputMapConstIterator* Construct(std.OutputMapConstIterator* @this)
     {
         Construct((std.aky*)@this);
         return @this;
     }
 
-    internal static unsafe std.tj* Clear(std.tj* @this)
+    internal static unsafe std.OutputMapConstIterator* Clear(std.OutputMapConstIterator* @this)
     {
         *(int*)@this = 0;
         return @this;
     }
 
     // A new iterator of a unit or part map points at no node.
-    internal static unsafe void Construct(std.aii* @this) => *(int*)@this = 0;
+    internal static unsafe void Construct(std.UnitCt8000MapIteratorBase* @this) => *(int*)@this = 0;
 
-    internal static unsafe void Construct(std.aij* @this) => *(int*)@this = 0;
+    internal static unsafe void Construct(std.UnitDanteMapIteratorBase* @this) => *(int*)@this = 0;
 
-    internal static unsafe void Construct(std.aik* @this) => *(int*)@this = 0;
+    internal static unsafe void Construct(std.UnitCobraNetMapIteratorBase* @this) => *(int*)@this = 0;
 
-    internal static unsafe void Construct(std.ail* @this) => *(int*)@this = 0;
+    internal static unsafe void Construct(std.UnitBeamFormerMapIteratorBase* @this) => *(int*)@this = 0;
 
-    internal static unsafe void Construct(std.aim* @this) => *(int*)@this = 0;
+    internal static unsafe void Construct(std.UnitVh20MapIteratorBase* @this) => *(int*)@this = 0;
 
-    internal static unsafe void Construct(std.ain* @this) => *(int*)@this = 0;
+    internal static unsafe void Construct(std.UnitTh20MapIteratorBase* @this) => *(int*)@this = 0;
 
-    internal static unsafe void Construct(std.aio* @this) => *(int*)@this = 0;
+    internal static unsafe void Construct(std.UnitSr1212AMapIteratorBase* @this) => *(int*)@this = 0;
 
-    internal static unsafe void Construct(std.aip* @this) => *(int*)@this = 0;
+    internal static unsafe void Construct(std.UnitSr1212MapIteratorBase* @this) => *(int*)@this = 0;
 
-    internal static unsafe void Construct(std.aiq* @this) => *(int*)@this = 0;
+    internal static unsafe void Construct(std.Unit8iMapIteratorBase* @this) => *(int*)@this = 0;
 
-    internal static unsafe void Construct(std.air* @this) => *(int*)@this = 0;
+    internal static unsafe void Construct(std.Unit880TaMapIteratorBase* @this) => *(int*)@this = 0;
 
-    internal static unsafe void Construct(std.ais* @this) => *(int*)@this = 0;
+    internal static unsafe void Construct(std.Unit880TMapIteratorBase* @this) => *(int*)@this = 0;
 
-    internal static unsafe void Construct(std.ait* @this) => *(int*)@this = 0;
+    internal static unsafe void Construct(std.Unit880MapIteratorBase* @this) => *(int*)@this = 0;
 
-    internal static unsafe void Construct(std.aiu* @this) => *(int*)@this = 0;
+    internal static unsafe void Construct(std.Unit840TMapIteratorBase* @this) => *(int*)@this = 0;
 
-    internal static unsafe void Construct(std.akm* @this) => *(int*)@this = 0;
+    internal static unsafe void Construct(std.BfMicMapIteratorBase* @this) => *(int*)@this = 0;
 
-    internal static unsafe void Construct(std.akn* @this) => *(int*)@this = 0;
+    internal static unsafe void Construct(std.VoipProxyMapIteratorBase* @this) => *(int*)@this = 0;
 
-    internal static unsafe void Construct(std.akr* @this) => *(int*)@this = 0;
+    internal static unsafe void Construct(std.PaVirtualReferenceMapIteratorBase* @this) => *(int*)@this = 0;
 
     internal static unsafe void Construct(std.aky* @this) => *(int*)@this = 0;
 
-    internal static unsafe void Construct(std.ala* @this) => *(int*)@this = 0;
+    internal static unsafe void Construct(std.PowerAmpMapIteratorBase* @this) => *(int*)@this = 0;
 
-    internal static unsafe void Construct(std.alb* @this) => *(int*)@this = 0;
+    internal static unsafe void Construct(std.ProcessingChannelMapIteratorBase* @this) => *(int*)@this = 0;
 
 }

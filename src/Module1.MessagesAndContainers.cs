@@ -73,7 +73,7 @@ internal partial class Module1
     /// Iterators hold a single node address in their first 4 bytes. Two iterators are unequal only
     /// when they point at different nodes; nothing else is compared.
     /// </summary>
-    internal static unsafe bool NotEquals(std.ub* iterator, std.ub* _Right)
+    internal static unsafe bool NotEquals(std.ShortKeyMapConstIterator* iterator, std.ShortKeyMapConstIterator* _Right)
     {
         return *(int*)iterator != *(int*)_Right;
     }
@@ -82,46 +82,46 @@ internal partial class Module1
     /// The node is advanced in place and the same iterator is returned, so a caller can chain the
     /// result like a pre-increment.
     /// </summary>
-    internal static unsafe std.ub* Increment(std.ub* iterator)
+    internal static unsafe std.ShortKeyMapConstIterator* Increment(std.ShortKeyMapConstIterator* iterator)
     {
-        Increment((std.ut*)iterator);
+        Increment((std.ShortKeyMapIteratorBase*)iterator);
         return iterator;
     }
 
-    internal static unsafe std.zu* Dereference(std.ub* iterator)
+    internal static unsafe std.ShortKeyMapPair* Dereference(std.ShortKeyMapConstIterator* iterator)
     {
         // The element payload begins 16 bytes into the node, so the returned pointer is the node
         // address plus 16.
-        return (std.zu*)(*(int*)iterator + 16);
+        return (std.ShortKeyMapPair*)(*(int*)iterator + 16);
     }
 
     /// <summary>
     /// Only the container's first word is copied into the iterator, and that word is its head node.
     /// The result buffer is filled and returned for chaining.
     /// </summary>
-    internal static unsafe std.ub* ToIterator(std.zv* container, std.ub* result)
+    internal static unsafe std.ShortKeyMapConstIterator* ToIterator(std.ShortKeyMapTree* container, std.ShortKeyMapConstIterator* result)
     {
         *(int*)result = *(int*)container;
         return result;
     }
 
-    internal static unsafe bool NotEquals(std.uc* iterator, std.uc* _Right)
+    internal static unsafe bool NotEquals(std.SysConfigValuesMapConstIterator* iterator, std.SysConfigValuesMapConstIterator* _Right)
     {
         return *(int*)iterator != *(int*)_Right;
     }
 
-    internal static unsafe std.uc* Increment(std.uc* iterator)
+    internal static unsafe std.SysConfigValuesMapConstIterator* Increment(std.SysConfigValuesMapConstIterator* iterator)
     {
-        Increment((std.us*)iterator);
+        Increment((std.SysConfigValuesMapIteratorBase*)iterator);
         return iterator;
     }
 
-    internal static unsafe std.zw* Dereference(std.uc* iterator)
+    internal static unsafe std.SysConfigValuesMapPair* Dereference(std.SysConfigValuesMapConstIterator* iterator)
     {
-        return (std.zw*)(*(int*)iterator + 16);
+        return (std.SysConfigValuesMapPair*)(*(int*)iterator + 16);
     }
 
-    internal static unsafe std.uc* ToIterator(std.ud* container, std.uc* result)
+    internal static unsafe std.SysConfigValuesMapConstIterator* ToIterator(std.SysConfigValuesMapTree* container, std.SysConfigValuesMapConstIterator* result)
     {
         *(int*)result = *(int*)container;
         return result;
@@ -151,28 +151,28 @@ internal partial class Module1
     /// Both words are zeroed before the helper runs, so the helper sees an empty container rather
     /// than leftover memory. Its return value then becomes the first word.
     /// </summary>
-    internal static unsafe std.se* Construct(std.se* container)
+    internal static unsafe std.ShortKeyMap* Construct(std.ShortKeyMap* container)
     {
         *(int*)container = 0;
         *(int*)((byte*)container + 4) = 0;
-        *(int*)container = BuyHeadNode((std.aga*)container);
+        *(int*)container = BuyHeadNode((std.ShortKeyMapBase*)container);
         return container;
     }
 
     /// <summary>
     /// All copying is done by the helper. The target is assumed to be raw, unconstructed memory.
     /// </summary>
-    internal static unsafe std.sh* CopyConstruct(std.sh* container, std.sh* _Right)
+    internal static unsafe std.SysConfigValuesMap* CopyConstruct(std.SysConfigValuesMap* container, std.SysConfigValuesMap* _Right)
     {
-        CopyConstruct((std.ud*)container, (std.ud*)_Right);
+        CopyConstruct((std.SysConfigValuesMapTree*)container, (std.SysConfigValuesMapTree*)_Right);
         return container;
     }
 
-    internal static unsafe std.sh* Construct(std.sh* container)
+    internal static unsafe std.SysConfigValuesMap* Construct(std.SysConfigValuesMap* container)
     {
         *(int*)container = 0;
         *(int*)((byte*)container + 4) = 0;
-        *(int*)container = BuyHeadNode((std.agf*)container);
+        *(int*)container = BuyHeadNode((std.SysConfigValuesMapBase*)container);
         return container;
     }
 
@@ -256,17 +256,17 @@ internal partial class Module1
         return *((byte*)message + 217);
     }
 
-    internal static unsafe bool NotEquals(std.ue* iterator, std.ue* _Right)
+    internal static unsafe bool NotEquals(std.IntKeyMapConstIterator* iterator, std.IntKeyMapConstIterator* _Right)
     {
         return *(int*)iterator != *(int*)_Right;
     }
 
-    internal static unsafe std.aac* Dereference(std.ue* iterator)
+    internal static unsafe std.IntKeyMapPair* Dereference(std.IntKeyMapConstIterator* iterator)
     {
-        return (std.aac*)(*(int*)iterator + 16);
+        return (std.IntKeyMapPair*)(*(int*)iterator + 16);
     }
 
-    internal static unsafe std.ue* ToIterator(std.aad* container, std.ue* result)
+    internal static unsafe std.IntKeyMapConstIterator* ToIterator(std.IntKeyMapTree* container, std.IntKeyMapConstIterator* result)
     {
         *(int*)result = *(int*)container;
         return result;
@@ -292,11 +292,11 @@ internal partial class Module1
         return *((byte*)message + 867);
     }
 
-    internal static unsafe std.sf* Construct(std.sf* container)
+    internal static unsafe std.IntKeyMap* Construct(std.IntKeyMap* container)
     {
         *(int*)container = 0;
         *(int*)((byte*)container + 4) = 0;
-        *(int*)container = BuyHeadNode((std.agm*)container);
+        *(int*)container = BuyHeadNode((std.IntKeyMapBase*)container);
         return container;
     }
 
@@ -544,12 +544,12 @@ internal partial class Module1
         return *((byte*)message + 40);
     }
 
-    internal static unsafe bool NotEquals(std.uf* iterator, std.uf* _Right)
+    internal static unsafe bool NotEquals(std.FilterMapConstIterator* iterator, std.FilterMapConstIterator* _Right)
     {
         return *(int*)iterator != *(int*)_Right;
     }
 
-    internal static unsafe std.aar* ToIterator(std.ug* container, std.aar* result)
+    internal static unsafe std.FilterMapIterator* ToIterator(std.FilterMapTree* container, std.FilterMapIterator* result)
     {
         *(int*)result = *(int*)container;
         return result;
@@ -575,18 +575,18 @@ internal partial class Module1
         return *((byte*)message + 249);
     }
 
-    internal static unsafe bool NotEquals(std.uh* iterator, std.uh* _Right)
+    internal static unsafe bool NotEquals(std.MatrixElementMapConstIterator* iterator, std.MatrixElementMapConstIterator* _Right)
     {
         return *(int*)iterator != *(int*)_Right;
     }
 
-    internal static unsafe std.uh* Increment(std.uh* iterator)
+    internal static unsafe std.MatrixElementMapConstIterator* Increment(std.MatrixElementMapConstIterator* iterator)
     {
-        Increment((std.agy*)iterator);
+        Increment((std.MatrixElementMapIteratorBase*)iterator);
         return iterator;
     }
 
-    internal static unsafe std.aav* ToIterator(std.ui* container, std.aav* result)
+    internal static unsafe std.MatrixElementMapIterator* ToIterator(std.MatrixElementMapTree* container, std.MatrixElementMapIterator* result)
     {
         *(int*)result = *(int*)container;
         return result;
@@ -620,11 +620,11 @@ internal partial class Module1
     /// Row count and column count are copied first. The storage at offset 8 is then copied
     /// separately by the helper, so the dimensions and the data come from the same source matrix.
     /// </summary>
-    internal static unsafe boost.numeric.ublas.uy* CopyConstruct(boost.numeric.ublas.uy* matrix, boost.numeric.ublas.uy* other)
+    internal static unsafe boost.numeric.ublas.MatrixElementMatrix* CopyConstruct(boost.numeric.ublas.MatrixElementMatrix* matrix, boost.numeric.ublas.MatrixElementMatrix* other)
     {
         *(int*)matrix = *(int*)other;
         *(int*)((byte*)matrix + 4) = *(int*)((byte*)other + 4);
-        Assign((boost.numeric.ublas.aay*)((byte*)matrix + 8), (boost.numeric.ublas.aay*)((byte*)other + 8));
+        Assign((boost.numeric.ublas.MatrixElementUnboundedArray*)((byte*)matrix + 8), (boost.numeric.ublas.MatrixElementUnboundedArray*)((byte*)other + 8));
         return matrix;
     }
 
@@ -633,12 +633,12 @@ internal partial class Module1
     /// data pointer at offset 16. With 5 columns, i = 2 and j = 3 gives (5*2+3)*20 = 260 bytes past
     /// the start. Neither i nor j is range-checked.
     /// </summary>
-    internal static unsafe Settings.CMatrixElement* ElementAt(boost.numeric.ublas.uy* matrix, uint i, uint j)
+    internal static unsafe Settings.CMatrixElement* ElementAt(boost.numeric.ublas.MatrixElementMatrix* matrix, uint i, uint j)
     {
         return (Settings.CMatrixElement*)((*(int*)((byte*)matrix + 4) * (int)i + (int)j) * 20 + *(int*)((byte*)matrix + 16));
     }
 
-    internal static unsafe Settings.CMatrixElement* ConstElementAt(boost.numeric.ublas.uy* matrix, uint i, uint j)
+    internal static unsafe Settings.CMatrixElement* ConstElementAt(boost.numeric.ublas.MatrixElementMatrix* matrix, uint i, uint j)
     {
         return (Settings.CMatrixElement*)((*(int*)((byte*)matrix + 4) * (int)i + (int)j) * 20 + *(int*)((byte*)matrix + 16));
     }
@@ -646,23 +646,23 @@ internal partial class Module1
     /// <summary>
     /// The column count is the second word, and it is the row stride used by ElementAt.
     /// </summary>
-    internal static unsafe uint ColumnCount(boost.numeric.ublas.uy* matrix)
+    internal static unsafe uint ColumnCount(boost.numeric.ublas.MatrixElementMatrix* matrix)
     {
         return (uint)(*(int*)((byte*)matrix + 4));
     }
 
-    internal static unsafe uint RowCount(boost.numeric.ublas.uy* matrix)
+    internal static unsafe uint RowCount(boost.numeric.ublas.MatrixElementMatrix* matrix)
     {
         return (uint)(*(int*)matrix);
     }
 
-    internal static unsafe std.uz* CopyConstruct(std.uz* container, std.uz* _Right)
+    internal static unsafe std.MatrixElementMap* CopyConstruct(std.MatrixElementMap* container, std.MatrixElementMap* _Right)
     {
-        Assign((std.ui*)container, (std.ui*)_Right);
+        Assign((std.MatrixElementMapTree*)container, (std.MatrixElementMapTree*)_Right);
         return container;
     }
 
-    internal static unsafe bool NotEquals(std.so* iterator, std.so* _Right)
+    internal static unsafe bool NotEquals(std.StringListConstIterator* iterator, std.StringListConstIterator* _Right)
     {
         return *(int*)iterator != *(int*)_Right;
     }
@@ -670,12 +670,12 @@ internal partial class Module1
     /// <summary>
     /// For this iterator type the payload starts 8 bytes into the node, not 16.
     /// </summary>
-    internal static unsafe std.ej* Dereference(std.so* iterator)
+    internal static unsafe std.NarrowString* Dereference(std.StringListConstIterator* iterator)
     {
-        return (std.ej*)(*(int*)iterator + 8);
+        return (std.NarrowString*)(*(int*)iterator + 8);
     }
 
-    internal static unsafe std.uj* ToIterator(std.rp* container, std.uj* result)
+    internal static unsafe std.StringListIterator* ToIterator(std.StringList* container, std.StringListIterator* result)
     {
         *(int*)result = *(int*)container;
         return result;
@@ -685,11 +685,11 @@ internal partial class Module1
     /// The container is zeroed first so the helper, called with two zero arguments, sees an empty
     /// state. Its result becomes the first word.
     /// </summary>
-    internal static unsafe std.rp* Construct(std.rp* container)
+    internal static unsafe std.StringList* Construct(std.StringList* container)
     {
         *(int*)container = 0;
         *(int*)((byte*)container + 4) = 0;
-        *(int*)container = BuyNode((std.ahh*)container, 0, 0);
+        *(int*)container = BuyNode((std.StringListBase*)container, 0, 0);
         return container;
     }
 
@@ -733,17 +733,17 @@ internal partial class Module1
         return *((byte*)message + 66);
     }
 
-    internal static unsafe std.rn* CopyConstruct(std.rn* container, std.rn* _Right)
+    internal static unsafe std.FilterMap* CopyConstruct(std.FilterMap* container, std.FilterMap* _Right)
     {
-        Assign((std.ug*)container, (std.ug*)_Right);
+        Assign((std.FilterMapTree*)container, (std.FilterMapTree*)_Right);
         return container;
     }
 
-    internal static unsafe std.rn* Construct(std.rn* container)
+    internal static unsafe std.FilterMap* Construct(std.FilterMap* container)
     {
         *(int*)container = 0;
         *(int*)((byte*)container + 4) = 0;
-        *(int*)container = BuyHeadNode((std.agx*)container);
+        *(int*)container = BuyHeadNode((std.FilterMapBase*)container);
         return container;
     }
 
@@ -872,7 +872,7 @@ internal partial class Module1
     /// moves last back to first and keeps the allocation, so capacity is unchanged and nothing is
     /// released.
     /// </summary>
-    internal static unsafe void Clear(std.rk* vector)
+    internal static unsafe void Clear(std.ShortVector* vector)
     {
         *(int*)((byte*)vector + 4) = *(int*)vector;
     }
@@ -881,19 +881,19 @@ internal partial class Module1
     /// There is no bounds check. _Pos is scaled by the 2-byte element size, so _Pos 3 is 6 bytes
     /// past first.
     /// </summary>
-    internal static unsafe short* ElementAt(std.rk* vector, uint _Pos)
+    internal static unsafe short* ElementAt(std.ShortVector* vector, uint _Pos)
     {
         return (short*)(*(int*)vector) + _Pos;
     }
 
-    internal static unsafe uint Count(std.rk* vector)
+    internal static unsafe uint Count(std.ShortVector* vector)
     {
         // Byte distance divided by 2 gives the element count. With first at 0x1000 and last at
         // 0x1008 the count is 4. An empty or freshly constructed vector gives 0.
         return (uint)(*(int*)((byte*)vector + 4) - *(int*)vector >> 1);
     }
 
-    internal static unsafe void Destroy(std.rk* vector)
+    internal static unsafe void Destroy(std.ShortVector* vector)
     {
         Tidy(vector);
     }
@@ -901,7 +901,7 @@ internal partial class Module1
     /// <summary>
     /// All three pointers start at zero, so a new vector owns no storage and Count returns 0.
     /// </summary>
-    internal static unsafe std.rk* Construct(std.rk* vector)
+    internal static unsafe std.ShortVector* Construct(std.ShortVector* vector)
     {
         *(int*)vector = 0;
         *(int*)((byte*)vector + 4) = 0;
@@ -909,28 +909,28 @@ internal partial class Module1
         return vector;
     }
 
-    internal static unsafe void Clear(std.rs* vector)
+    internal static unsafe void Clear(std.UShortVector* vector)
     {
         *(int*)((byte*)vector + 4) = *(int*)vector;
     }
 
-    internal static unsafe ushort* ElementAt(std.rs* vector, uint _Pos)
+    internal static unsafe ushort* ElementAt(std.UShortVector* vector, uint _Pos)
     {
         return (ushort*)(*(int*)vector) + _Pos;
     }
 
-    internal static unsafe uint Count(std.rs* vector)
+    internal static unsafe uint Count(std.UShortVector* vector)
     {
-        // The shift by 1 converts bytes to 2-byte elements, the same as for rk.
+        // The shift by 1 converts bytes to 2-byte elements, the same as for ShortVector.
         return (uint)(*(int*)((byte*)vector + 4) - *(int*)vector >> 1);
     }
 
-    internal static unsafe void Destroy(std.rs* vector)
+    internal static unsafe void Destroy(std.UShortVector* vector)
     {
         Tidy(vector);
     }
 
-    internal static unsafe std.rs* Construct(std.rs* vector)
+    internal static unsafe std.UShortVector* Construct(std.UShortVector* vector)
     {
         *(int*)vector = 0;
         *(int*)((byte*)vector + 4) = 0;
@@ -938,22 +938,22 @@ internal partial class Module1
         return vector;
     }
 
-    internal static unsafe void Clear(std.rq* vector)
+    internal static unsafe void Clear(std.UIntVector* vector)
     {
         *(int*)((byte*)vector + 4) = *(int*)vector;
     }
 
-    internal static unsafe uint* ElementAt(std.rq* vector, uint _Pos)
+    internal static unsafe uint* ElementAt(std.UIntVector* vector, uint _Pos)
     {
         return (uint*)(*(int*)vector) + _Pos;
     }
 
-    internal static unsafe void Destroy(std.rq* vector)
+    internal static unsafe void Destroy(std.UIntVector* vector)
     {
         Tidy(vector);
     }
 
-    internal static unsafe std.rq* Construct(std.rq* vector)
+    internal static unsafe std.UIntVector* Construct(std.UIntVector* vector)
     {
         *(int*)vector = 0;
         *(int*)((byte*)vector + 4) = 0;
@@ -961,28 +961,28 @@ internal partial class Module1
         return vector;
     }
 
-    internal static unsafe void Clear(std.rm* vector)
+    internal static unsafe void Clear(std.IntVector* vector)
     {
         *(int*)((byte*)vector + 4) = *(int*)vector;
     }
 
-    internal static unsafe int* ElementAt(std.rm* vector, uint _Pos)
+    internal static unsafe int* ElementAt(std.IntVector* vector, uint _Pos)
     {
         return (int*)(*(int*)vector) + _Pos;
     }
 
-    internal static unsafe uint Count(std.rm* vector)
+    internal static unsafe uint Count(std.IntVector* vector)
     {
         // The shift by 2 converts bytes to 4-byte ints. A 12-byte span gives 3.
         return (uint)(*(int*)((byte*)vector + 4) - *(int*)vector >> 2);
     }
 
-    internal static unsafe void Destroy(std.rm* vector)
+    internal static unsafe void Destroy(std.IntVector* vector)
     {
         Tidy(vector);
     }
 
-    internal static unsafe std.rm* Construct(std.rm* vector)
+    internal static unsafe std.IntVector* Construct(std.IntVector* vector)
     {
         *(int*)vector = 0;
         *(int*)((byte*)vector + 4) = 0;
@@ -990,28 +990,28 @@ internal partial class Module1
         return vector;
     }
 
-    internal static unsafe void Clear(std.rr* vector)
+    internal static unsafe void Clear(std.ByteVector* vector)
     {
         *(int*)((byte*)vector + 4) = *(int*)vector;
     }
 
-    internal static unsafe byte* ElementAt(std.rr* vector, uint _Pos)
+    internal static unsafe byte* ElementAt(std.ByteVector* vector, uint _Pos)
     {
         return (byte*)(*(int*)vector) + _Pos;
     }
 
-    internal static unsafe uint Count(std.rr* vector)
+    internal static unsafe uint Count(std.ByteVector* vector)
     {
         // Elements are single bytes, so the byte distance is already the count.
         return (uint)(*(int*)((byte*)vector + 4) - *(int*)vector);
     }
 
-    internal static unsafe void Destroy(std.rr* vector)
+    internal static unsafe void Destroy(std.ByteVector* vector)
     {
         Tidy(vector);
     }
 
-    internal static unsafe std.rr* Construct(std.rr* vector)
+    internal static unsafe std.ByteVector* Construct(std.ByteVector* vector)
     {
         *(int*)vector = 0;
         *(int*)((byte*)vector + 4) = 0;
@@ -1019,7 +1019,7 @@ internal partial class Module1
         return vector;
     }
 
-    internal static unsafe uint Count(std.abi* container)
+    internal static unsafe uint Count(std.IntValarray* container)
     {
         // The element count is stored directly in the second word rather than derived from
         // pointers.
@@ -1030,7 +1030,7 @@ internal partial class Module1
     /// The target is emptied first. Then count elements are copied from _Right's data word with a
     /// step of 1. The count is read from _Right at call time.
     /// </summary>
-    internal static unsafe std.abi* Assign(std.abi* container, std.abi* _Right)
+    internal static unsafe std.IntValarray* Assign(std.IntValarray* container, std.IntValarray* _Right)
     {
         Tidy(container, false);
         Grow(container, (uint)(*(int*)((byte*)_Right + 4)), *(int*)_Right, 1u);
@@ -1040,7 +1040,7 @@ internal partial class Module1
     /// <summary>
     /// The stored address is returned as is. After Construct it is null.
     /// </summary>
-    internal static unsafe boost.exception_detail.error_info_container* GetPointer(boost.exception_detail.fy* pointer)
+    internal static unsafe boost.exception_detail.error_info_container* GetPointer(boost.exception_detail.ErrorInfoContainerRefcountPtr* pointer)
     {
         return (boost.exception_detail.error_info_container*)(*(int*)pointer);
     }
@@ -1049,13 +1049,13 @@ internal partial class Module1
     /// Only the raw address held by other is handed to the helper. The helper decides how the two
     /// pointers share the target.
     /// </summary>
-    internal static unsafe boost.exception_detail.fy* CopyConstruct(boost.exception_detail.fy* pointer, boost.exception_detail.fy* other)
+    internal static unsafe boost.exception_detail.ErrorInfoContainerRefcountPtr* CopyConstruct(boost.exception_detail.ErrorInfoContainerRefcountPtr* pointer, boost.exception_detail.ErrorInfoContainerRefcountPtr* other)
     {
         Adopt(pointer, *(int*)other);
         return pointer;
     }
 
-    internal static unsafe boost.exception_detail.fy* Construct(boost.exception_detail.fy* pointer)
+    internal static unsafe boost.exception_detail.ErrorInfoContainerRefcountPtr* Construct(boost.exception_detail.ErrorInfoContainerRefcountPtr* pointer)
     {
         *(int*)pointer = 0;
         return pointer;
@@ -1065,7 +1065,7 @@ internal partial class Module1
     /// Text layout: length at offset 16 and capacity at offset 20. With capacity below 16 the
     /// characters live inline at offset 0; otherwise offset 0 holds a heap pointer.
     /// </summary>
-    internal static unsafe void PushBack(std.fa* text, byte _Ch)
+    internal static unsafe void PushBack(std.ByteString* text, byte _Ch)
     {
         int* size = (int*)((byte*)text + 16);
         int* capacity = (int*)((byte*)text + 20);
@@ -1084,7 +1084,7 @@ internal partial class Module1
         buffer[*size] = 0;
     }
 
-    internal static unsafe std.cw* End(std.fa* text, std.cw* result)
+    internal static unsafe std.ByteStringIterator* End(std.ByteString* text, std.ByteStringIterator* result)
     {
         // Same inline-or-heap rule as PushBack. The end is the buffer start plus the length, so it
         // points at the terminator.
@@ -1093,14 +1093,14 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe std.cw* Begin(std.fa* text, std.cw* result)
+    internal static unsafe std.ByteStringIterator* Begin(std.ByteString* text, std.ByteStringIterator* result)
     {
         byte* buffer = *(uint*)((byte*)text + 20) >= 16u ? (byte*)(*(int*)text) : (byte*)text;
         *(int*)result = (int)buffer;
         return result;
     }
 
-    internal static unsafe std.fa* Assign(std.fa* text, std.fa* _Right)
+    internal static unsafe std.ByteString* Assign(std.ByteString* text, std.ByteString* _Right)
     {
         // Assigning a text to itself returns early without copying.
         if (text != _Right)
@@ -1112,7 +1112,7 @@ internal partial class Module1
         return text;
     }
 
-    internal static unsafe std.fa* MoveAssign(std.fa* text, std.fa* _Right)
+    internal static unsafe std.ByteString* MoveAssign(std.ByteString* text, std.ByteString* _Right)
     {
         // A self-move is skipped. Otherwise the target's own contents would be discarded before
         // being taken from itself.
@@ -1126,7 +1126,7 @@ internal partial class Module1
         return text;
     }
 
-    internal static unsafe std.fb* Append(std.fb* text, char* _Ptr)
+    internal static unsafe std.WideString* Append(std.WideString* text, char* _Ptr)
     {
         // The length is found by scanning to the first '\0', which is not counted. "abc" gives 3
         // and an empty string gives 0. _Ptr must be non-null and terminated.
@@ -1139,7 +1139,7 @@ internal partial class Module1
         return Append(text, _Ptr, length);
     }
 
-    internal static unsafe std.fb* Assign(std.fb* text, char* _Ptr)
+    internal static unsafe std.WideString* Assign(std.WideString* text, char* _Ptr)
     {
         char* end = _Ptr;
         while (*end != '\0')
@@ -1152,7 +1152,7 @@ internal partial class Module1
         return AssignRange(text, _Ptr, length);
     }
 
-    internal static unsafe std.fb* Assign(std.fb* text, std.fb* _Right)
+    internal static unsafe std.WideString* Assign(std.WideString* text, std.WideString* _Right)
     {
         if (text != _Right)
         {
@@ -1165,17 +1165,17 @@ internal partial class Module1
     /// The text is empty exactly when the length word at offset 16 is zero. Capacity is not
     /// consulted.
     /// </summary>
-    internal static unsafe bool IsEmpty(std.ej* text)
+    internal static unsafe bool IsEmpty(std.NarrowString* text)
     {
         return *(int*)((byte*)text + 16) == 0;
     }
 
-    internal static unsafe uint Length(std.ej* text)
+    internal static unsafe uint Length(std.NarrowString* text)
     {
         return (uint)(*(int*)((byte*)text + 16));
     }
 
-    internal static unsafe void PushBack(std.ej* text, sbyte _Ch)
+    internal static unsafe void PushBack(std.NarrowString* text, sbyte _Ch)
     {
         int* size = (int*)((byte*)text + 16);
         int* capacity = (int*)((byte*)text + 20);
@@ -1192,81 +1192,81 @@ internal partial class Module1
         buffer[*size] = 0;
     }
 
-    internal static unsafe std.ej* Assign(std.ej* text, std.ej* _Right)
+    internal static unsafe std.NarrowString* Assign(std.NarrowString* text, std.NarrowString* _Right)
     {
         // There is no self-check here. Whole-range assignment of the same object is left to the
         // helper.
         return Assign(text, _Right, 0u, uint.MaxValue);
     }
 
-    internal static unsafe std.ej* CopyAssign(std.ej* text, std.ej* _Right)
+    internal static unsafe std.NarrowString* CopyAssign(std.NarrowString* text, std.NarrowString* _Right)
     {
         // This behaves identically to Assign: the full range of _Right from position 0 is copied.
         return Assign(text, _Right, 0u, uint.MaxValue);
     }
 
     // String helpers the texts above call: room, substring assignment and appending.
-    internal static unsafe void Grow(std.fa* text, uint _Newsize, bool _Trim) => StringGrow(text, _Newsize, _Trim);
+    internal static unsafe void Grow(std.ByteString* text, uint _Newsize, bool _Trim) => StringGrow(text, _Newsize, _Trim);
 
-    internal static unsafe void Grow(std.ej* text, uint _Newsize, bool _Trim) => StringGrow(text, _Newsize, _Trim);
+    internal static unsafe void Grow(std.NarrowString* text, uint _Newsize, bool _Trim) => StringGrow(text, _Newsize, _Trim);
 
     private static unsafe void StringGrow(void* text, uint _Newsize, bool _Trim)
     {
         if (_Trim && _Newsize < 16u)
-            Tidy((std.fa*)text, true, System.Math.Min(_Newsize, *(uint*)((byte*)text + 16)));
+            Tidy((std.ByteString*)text, true, System.Math.Min(_Newsize, *(uint*)((byte*)text + 16)));
         else
             StringReserve(text, _Newsize, 1u);
     }
 
-    internal static unsafe std.fa* Assign(std.fa* text, std.fa* _Right, uint _Roff, uint _Count) => (std.fa*)StringAssign(text, _Right, _Roff, _Count, 1u);
+    internal static unsafe std.ByteString* Assign(std.ByteString* text, std.ByteString* _Right, uint _Roff, uint _Count) => (std.ByteString*)StringAssign(text, _Right, _Roff, _Count, 1u);
 
-    internal static unsafe std.ej* Assign(std.ej* text, std.ej* _Right, uint _Roff, uint _Count) => (std.ej*)StringAssign(text, _Right, _Roff, _Count, 1u);
+    internal static unsafe std.NarrowString* Assign(std.NarrowString* text, std.NarrowString* _Right, uint _Roff, uint _Count) => (std.NarrowString*)StringAssign(text, _Right, _Roff, _Count, 1u);
 
-    internal static unsafe std.fb* AssignRange(std.fb* text, std.fb* _Right, uint _Roff, uint _Count) => (std.fb*)StringAssign(text, _Right, _Roff, _Count, 2u);
+    internal static unsafe std.WideString* AssignRange(std.WideString* text, std.WideString* _Right, uint _Roff, uint _Count) => (std.WideString*)StringAssign(text, _Right, _Roff, _Count, 2u);
 
-    internal static unsafe std.fb* Append(std.fb* text, char* _Ptr, uint _Count) => (std.fb*)StringReplace(text, _Ptr, _Count, *(uint*)((byte*)text + 16), 2u);
+    internal static unsafe std.WideString* Append(std.WideString* text, char* _Ptr, uint _Count) => (std.WideString*)StringReplace(text, _Ptr, _Count, *(uint*)((byte*)text + 16), 2u);
 
     // Iterator steps of the short-keyed maps and of the matrix element map.
-    internal static unsafe void Increment(std.ut* iterator) => TreeNext(iterator);
+    internal static unsafe void Increment(std.ShortKeyMapIteratorBase* iterator) => TreeNext(iterator);
 
-    internal static unsafe void Increment(std.us* iterator) => TreeNext(iterator);
+    internal static unsafe void Increment(std.SysConfigValuesMapIteratorBase* iterator) => TreeNext(iterator);
 
-    internal static unsafe void Increment(std.agy* iterator) => TreeNext(iterator);
+    internal static unsafe void Increment(std.MatrixElementMapIteratorBase* iterator) => TreeNext(iterator);
 
     // Head nodes of new maps, by node size: short keys (44), short keys to system values (80), int
     // keys (44), ulong keys to filters (88).
-    internal static unsafe int BuyHeadNode(std.aga* tree) => TreeHead(44u);
+    internal static unsafe int BuyHeadNode(std.ShortKeyMapBase* tree) => TreeHead(44u);
 
-    internal static unsafe int BuyHeadNode(std.agf* tree) => TreeHead(80u);
+    internal static unsafe int BuyHeadNode(std.SysConfigValuesMapBase* tree) => TreeHead(80u);
 
-    internal static unsafe int BuyHeadNode(std.agm* tree) => TreeHead(44u);
+    internal static unsafe int BuyHeadNode(std.IntKeyMapBase* tree) => TreeHead(44u);
 
-    internal static unsafe int BuyHeadNode(std.agx* tree) => TreeHead(88u);
+    internal static unsafe int BuyHeadNode(std.FilterMapBase* tree) => TreeHead(88u);
 
     /// <summary>
     /// A node of a list of strings (32 bytes): with _Next and _Prev 0, the head of a new list.
     /// </summary>
-    internal static unsafe int BuyNode(std.ahh* list, int _Next, int _Prev) => ListNode(32u, _Next, _Prev);
+    internal static unsafe int BuyNode(std.StringListBase* list, int _Next, int _Prev) => ListNode(32u, _Next, _Prev);
 
     /// <summary>
     /// Copy-constructs the map of short keys to system values (80-byte nodes) into raw memory.
     /// </summary>
-    internal static unsafe void CopyConstruct(std.ud* container, std.ud* _Right)
+    internal static unsafe void CopyConstruct(std.SysConfigValuesMapTree* container, std.SysConfigValuesMapTree* _Right)
     {
         *(int*)container = 0;
         TreeAssign(container, _Right, 80u, 64u, null, null);
     }
 
     // Vector teardown: the storage is freed and the three words cleared.
-    internal static unsafe void Tidy(std.rk* vector) => VectorFree(vector, 2u);
+    internal static unsafe void Tidy(std.ShortVector* vector) => VectorFree(vector, 2u);
 
-    internal static unsafe void Tidy(std.rs* vector) => VectorFree(vector, 2u);
+    internal static unsafe void Tidy(std.UShortVector* vector) => VectorFree(vector, 2u);
 
-    internal static unsafe void Tidy(std.rq* vector) => VectorFree(vector, 4u);
+    internal static unsafe void Tidy(std.UIntVector* vector) => VectorFree(vector, 4u);
 
-    internal static unsafe void Tidy(std.rm* vector) => VectorFree(vector, 4u);
+    internal static unsafe void Tidy(std.IntVector* vector) => VectorFree(vector, 4u);
 
-    internal static unsafe void Tidy(std.rr* vector) => VectorFree(vector, 1u);
+    internal static unsafe void Tidy(std.ByteVector* vector) => VectorFree(vector, 1u);
 
     private static unsafe void VectorFree(void* vector, uint _Elemsize)
     {
@@ -1278,7 +1278,7 @@ internal partial class Module1
     /// <summary>
     /// Empties the buffer of 4-byte values; with _Constructed its storage is freed.
     /// </summary>
-    internal static unsafe void Tidy(std.abi* container, bool _Constructed)
+    internal static unsafe void Tidy(std.IntValarray* container, bool _Constructed)
     {
         if (_Constructed)
             DeallocateRaw((void*)*(int*)container, *(uint*)((byte*)container + 4), 4u);
@@ -1290,7 +1290,7 @@ internal partial class Module1
     /// Grows the buffer to _Newsize values: those it held are kept, the rest are taken from _Ptr a
     /// step of _Inc apart, or zeroed when _Ptr is 0.
     /// </summary>
-    internal static unsafe void Grow(std.abi* container, uint _Newsize, int _Ptr, uint _Inc)
+    internal static unsafe void Grow(std.IntValarray* container, uint _Newsize, int _Ptr, uint _Inc)
     {
         int* data = (int*)AllocateRaw(_Newsize, 4u, true);
         int* old = (int*)*(int*)container;
@@ -1305,5 +1305,5 @@ internal partial class Module1
     /// <summary>
     /// Takes the address of the error info container; nothing here creates one to count.
     /// </summary>
-    internal static unsafe void Adopt(boost.exception_detail.fy* pointer, int _Px) => *(int*)pointer = _Px;
+    internal static unsafe void Adopt(boost.exception_detail.ErrorInfoContainerRefcountPtr* pointer, int _Px) => *(int*)pointer = _Px;
 }

@@ -68,7 +68,7 @@ internal partial class Module1
 	{
 	}
 
-	internal static unsafe std.es* ezz(std.es* self)
+	internal static unsafe std.EmptyTuple* ezz(std.EmptyTuple* self)
 	{
 		return self;
 	}
@@ -151,12 +151,12 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Copies the base part with AssignString(std.fa*, std.fa*) and the member at offset 24 with AssignString(std.ej*, std.ej*).
+	/// Copies the base part with AssignString(std.ByteString*, std.ByteString*) and the member at offset 24 with AssignString(std.NarrowString*, std.NarrowString*).
 	/// </summary>
 	internal static unsafe Settings.hexbinary* CopyHexBinary(Settings.hexbinary* self, Settings.hexbinary* hb)
 	{
-		AssignString((std.fa*)self, (std.fa*)hb);
-		AssignString((std.ej*)((nint)self + 24), (std.ej*)((nint)hb + 24));
+		AssignString((std.ByteString*)self, (std.ByteString*)hb);
+		AssignString((std.NarrowString*)((nint)self + 24), (std.NarrowString*)((nint)hb + 24));
 		return self;
 	}
 
@@ -169,7 +169,7 @@ internal partial class Module1
 	/// <summary>
 	/// The record copies in this file share one shape. They copy the eight bytes at offset 8, then
 	/// a byte and an int at offsets that vary by record, then the body from offset 24 through its
-	/// own routine, then the members at fixed offsets through AssignString(std.fb*, std.fb*) or AssignString(std.ej*, std.ej*).
+	/// own routine, then the members at fixed offsets through AssignString(std.WideString*, std.WideString*) or AssignString(std.NarrowString*, std.NarrowString*).
 	/// </summary>
 	internal static unsafe Settings.CDataBaseInfo* CopyDataBaseInfo(Settings.CDataBaseInfo* self, Settings.CDataBaseInfo* Data)
 	{
@@ -177,10 +177,10 @@ internal partial class Module1
 		*(byte*)((nint)self + 168) = *(byte*)((nint)Data + 168);
 		*(int*)((nint)self + 172) = *(int*)((nint)Data + 172);
 		FillFromRecord(self, (fw._SDataBaseInfo*)((nint)Data + 24));
-		AssignString((std.fb*)((nint)self + 184), (std.fb*)((nint)Data + 184));
-		AssignString((std.fb*)((nint)self + 208), (std.fb*)((nint)Data + 208));
-		AssignString((std.fb*)((nint)self + 232), (std.fb*)((nint)Data + 232));
-		AssignString((std.fb*)((nint)self + 256), (std.fb*)((nint)Data + 256));
+		AssignString((std.WideString*)((nint)self + 184), (std.WideString*)((nint)Data + 184));
+		AssignString((std.WideString*)((nint)self + 208), (std.WideString*)((nint)Data + 208));
+		AssignString((std.WideString*)((nint)self + 232), (std.WideString*)((nint)Data + 232));
+		AssignString((std.WideString*)((nint)self + 256), (std.WideString*)((nint)Data + 256));
 		return self;
 	}
 
@@ -190,8 +190,8 @@ internal partial class Module1
 		*(byte*)((nint)self + 96) = *(byte*)((nint)Data + 96);
 		*(int*)((nint)self + 100) = *(int*)((nint)Data + 100);
 		FillFromRecord(self, (fw._SEbusAudioChannel*)((nint)Data + 24));
-		AssignString((std.fb*)((nint)self + 108), (std.fb*)((nint)Data + 108));
-		AssignString((std.fb*)((nint)self + 132), (std.fb*)((nint)Data + 132));
+		AssignString((std.WideString*)((nint)self + 108), (std.WideString*)((nint)Data + 108));
+		AssignString((std.WideString*)((nint)self + 132), (std.WideString*)((nint)Data + 132));
 		return self;
 	}
 
@@ -201,7 +201,7 @@ internal partial class Module1
 		*(byte*)((nint)self + 64) = *(byte*)((nint)Data + 64);
 		*(int*)((nint)self + 68) = *(int*)((nint)Data + 68);
 		FillFromRecord(self, (fw._SEbusReferenceChannel*)((nint)Data + 24));
-		AssignString((std.fb*)((nint)self + 76), (std.fb*)((nint)Data + 76));
+		AssignString((std.WideString*)((nint)self + 76), (std.WideString*)((nint)Data + 76));
 		return self;
 	}
 
@@ -211,7 +211,7 @@ internal partial class Module1
 		*(byte*)((nint)self + 110) = *(byte*)((nint)Data + 110);
 		*(int*)((nint)self + 112) = *(int*)((nint)Data + 112);
 		FillFromRecord(self, (fw._SEnetValues*)((nint)Data + 24));
-		AssignString((std.ej*)((nint)self + 148), (std.ej*)((nint)Data + 148));
+		AssignString((std.NarrowString*)((nint)self + 148), (std.NarrowString*)((nint)Data + 148));
 		return self;
 	}
 
@@ -221,7 +221,7 @@ internal partial class Module1
 		*(byte*)((nint)self + 69) = *(byte*)((nint)Data + 69);
 		*(int*)((nint)self + 72) = *(int*)((nint)Data + 72);
 		FillFromRecord(self, (fw._SFader*)((nint)Data + 24));
-		AssignString((std.fb*)((nint)self + 84), (std.fb*)((nint)Data + 84));
+		AssignString((std.WideString*)((nint)self + 84), (std.WideString*)((nint)Data + 84));
 		return self;
 	}
 
@@ -231,7 +231,7 @@ internal partial class Module1
 		*(byte*)((nint)self + 66) = *(byte*)((nint)Data + 66);
 		*(int*)((nint)self + 68) = *(int*)((nint)Data + 68);
 		FillFromRecord(self, (fw._SGatingGroup*)((nint)Data + 24));
-		AssignString((std.fb*)((nint)self + 76), (std.fb*)((nint)Data + 76));
+		AssignString((std.WideString*)((nint)self + 76), (std.WideString*)((nint)Data + 76));
 		return self;
 	}
 
@@ -241,7 +241,7 @@ internal partial class Module1
 		*(byte*)((nint)self + 220) = *(byte*)((nint)Data + 220);
 		*(int*)((nint)self + 224) = *(int*)((nint)Data + 224);
 		FillFromRecord(self, (fw._SLineInput*)((nint)Data + 24));
-		AssignString((std.fb*)((nint)self + 236), (std.fb*)((nint)Data + 236));
+		AssignString((std.WideString*)((nint)self + 236), (std.WideString*)((nint)Data + 236));
 		// The embedded CDataBaseInfo is copied with CopyDataBaseInfo, so a change to that record's layout
 		// applies here too. It sits at 280 here, 304 in CopyMicrophone, 272 in CopyOutput and 472 in CopyPowerAmp.
 		CopyDataBaseInfo((Settings.CDataBaseInfo*)((nint)self + 280), (Settings.CDataBaseInfo*)((nint)Data + 280));
@@ -252,11 +252,11 @@ internal partial class Module1
 	{
 		*(long*)((nint)self + 8) = *(long*)((nint)Data + 8);
 		*(int*)((nint)self + 24) = *(int*)((nint)Data + 24);
-		AssignString((std.fb*)((nint)self + 28), (std.fb*)((nint)Data + 28));
+		AssignString((std.WideString*)((nint)self + 28), (std.WideString*)((nint)Data + 28));
 		*(short*)((nint)self + 52) = *(short*)((nint)Data + 52);
-		AssignString((std.ej*)((nint)self + 56), (std.ej*)((nint)Data + 56));
-		AssignString((std.ej*)((nint)self + 80), (std.ej*)((nint)Data + 80));
-		Assign((std.rp*)((nint)self + 104), (std.rp*)((nint)Data + 104));
+		AssignString((std.NarrowString*)((nint)self + 56), (std.NarrowString*)((nint)Data + 56));
+		AssignString((std.NarrowString*)((nint)self + 80), (std.NarrowString*)((nint)Data + 80));
+		Assign((std.StringList*)((nint)self + 104), (std.StringList*)((nint)Data + 104));
 		*(byte*)((nint)self + 112) = *(byte*)((nint)Data + 112);
 		return self;
 	}
@@ -287,7 +287,7 @@ internal partial class Module1
 			// zero gives 2. An empty name skips the scan and gives 0.
 			uLen = (uint)(end - lpszMacroName);
 		}
-		AssignRange((std.fb*)((nint)self + 28), lpszMacroName, uLen);
+		AssignRange((std.WideString*)((nint)self + 28), lpszMacroName, uLen);
 		*(short*)((nint)self + 52) = *(short*)((nint)Data + 38);
 	}
 
@@ -318,15 +318,15 @@ internal partial class Module1
 		*(int*)((nint)self + 28) = *(int*)((nint)o + 28);
 		{
 			// Copies the two ints at the start of the matrix at offset 32, then its storage
-			// through Assign(boost.numeric.ublas.aay*, boost.numeric.ublas.aay*).
-			boost.numeric.ublas.uy* rhs = (boost.numeric.ublas.uy*)((nint)o + 32);
-			boost.numeric.ublas.uy* T = (boost.numeric.ublas.uy*)((nint)self + 32);
+			// through Assign(boost.numeric.ublas.MatrixElementUnboundedArray*, boost.numeric.ublas.MatrixElementUnboundedArray*).
+			boost.numeric.ublas.MatrixElementMatrix* rhs = (boost.numeric.ublas.MatrixElementMatrix*)((nint)o + 32);
+			boost.numeric.ublas.MatrixElementMatrix* T = (boost.numeric.ublas.MatrixElementMatrix*)((nint)self + 32);
 			*(int*)T = *(int*)rhs;
 			*(int*)((nint)T + 4) = *(int*)((nint)rhs + 4);
-			Assign((boost.numeric.ublas.aay*)((nint)T + 8), (boost.numeric.ublas.aay*)((nint)rhs + 8));
+			Assign((boost.numeric.ublas.MatrixElementUnboundedArray*)((nint)T + 8), (boost.numeric.ublas.MatrixElementUnboundedArray*)((nint)rhs + 8));
 		}
 
-		Assign((std.ui*)((nint)self + 64), (std.ui*)((nint)o + 64));
+		Assign((std.MatrixElementMapTree*)((nint)self + 64), (std.MatrixElementMapTree*)((nint)o + 64));
 		return self;
 	}
 
@@ -438,7 +438,7 @@ internal partial class Module1
 		// The sizes must be set before the matrix at offset 32 is resized to them. The flag at
 		// offset 52 is set only afterwards, and IsMatrixSized reports it.
 		SetMatrixDimensions(self);
-		Resize((boost.numeric.ublas.uy*)((nint)self + 32), (uint)*(int*)((nint)self + 56), (uint)*(int*)((nint)self + 60), false);
+		Resize((boost.numeric.ublas.MatrixElementMatrix*)((nint)self + 32), (uint)*(int*)((nint)self + 56), (uint)*(int*)((nint)self + 60), false);
 		*(sbyte*)((nint)self + 52) = 1;
 	}
 
@@ -462,9 +462,9 @@ internal partial class Module1
 		*(byte*)((nint)self + 249) = *(byte*)((nint)Data + 249);
 		*(int*)((nint)self + 252) = *(int*)((nint)Data + 252);
 		FillFromRecord(self, (fw._SMicrophone*)((nint)Data + 24));
-		AssignString((std.fb*)((nint)self + 260), (std.fb*)((nint)Data + 260));
+		AssignString((std.WideString*)((nint)self + 260), (std.WideString*)((nint)Data + 260));
 		CopyDataBaseInfo((Settings.CDataBaseInfo*)((nint)self + 304), (Settings.CDataBaseInfo*)((nint)Data + 304));
-		Assign((std.ug*)((nint)self + 676), (std.ug*)((nint)Data + 676));
+		Assign((std.FilterMapTree*)((nint)self + 676), (std.FilterMapTree*)((nint)Data + 676));
 		return self;
 	}
 
@@ -474,7 +474,7 @@ internal partial class Module1
 		*(byte*)((nint)self + 214) = *(byte*)((nint)Data + 214);
 		*(int*)((nint)self + 216) = *(int*)((nint)Data + 216);
 		FillFromRecord(self, (fw._SOutput*)((nint)Data + 24));
-		AssignString((std.fb*)((nint)self + 228), (std.fb*)((nint)Data + 228));
+		AssignString((std.WideString*)((nint)self + 228), (std.WideString*)((nint)Data + 228));
 		CopyDataBaseInfo((Settings.CDataBaseInfo*)((nint)self + 272), (Settings.CDataBaseInfo*)((nint)Data + 272));
 		return self;
 	}
@@ -485,7 +485,7 @@ internal partial class Module1
 		*(byte*)((nint)self + 63) = *(byte*)((nint)Data + 63);
 		*(int*)((nint)self + 64) = *(int*)((nint)Data + 64);
 		FillFromRecord(self, (fw._SVirtualReference*)((nint)Data + 24));
-		AssignString((std.fb*)((nint)self + 76), (std.fb*)((nint)Data + 76));
+		AssignString((std.WideString*)((nint)self + 76), (std.WideString*)((nint)Data + 76));
 		return self;
 	}
 
@@ -495,8 +495,8 @@ internal partial class Module1
 		*(byte*)((nint)self + 104) = *(byte*)((nint)Data + 104);
 		*(int*)((nint)self + 108) = *(int*)((nint)Data + 108);
 		FillFromRecord(self, (fw._SPhonebookEntry*)((nint)Data + 24));
-		AssignString((std.fb*)((nint)self + 112), (std.fb*)((nint)Data + 112));
-		AssignString((std.ej*)((nint)self + 136), (std.ej*)((nint)Data + 136));
+		AssignString((std.WideString*)((nint)self + 112), (std.WideString*)((nint)Data + 112));
+		AssignString((std.NarrowString*)((nint)self + 136), (std.NarrowString*)((nint)Data + 136));
 		return self;
 	}
 
@@ -506,15 +506,15 @@ internal partial class Module1
 		*(byte*)((nint)self + 415) = *(byte*)((nint)Data + 415);
 		*(int*)((nint)self + 416) = *(int*)((nint)Data + 416);
 		FillFromRecord(self, (fw._SPowerAmp*)((nint)Data + 24));
-		AssignString((std.fb*)((nint)self + 428), (std.fb*)((nint)Data + 428));
+		AssignString((std.WideString*)((nint)self + 428), (std.WideString*)((nint)Data + 428));
 		CopyDataBaseInfo((Settings.CDataBaseInfo*)((nint)self + 472), (Settings.CDataBaseInfo*)((nint)Data + 472));
-		Assign((std.rk*)((nint)self + 860), (std.rk*)((nint)Data + 860));
-		Assign((std.rm*)((nint)self + 892), (std.rm*)((nint)Data + 892));
-		Assign((std.rk*)((nint)self + 904), (std.rk*)((nint)Data + 904));
+		Assign((std.ShortVector*)((nint)self + 860), (std.ShortVector*)((nint)Data + 860));
+		Assign((std.IntVector*)((nint)self + 892), (std.IntVector*)((nint)Data + 892));
+		Assign((std.ShortVector*)((nint)self + 904), (std.ShortVector*)((nint)Data + 904));
 		*(double*)((nint)self + 920) = *(double*)((nint)Data + 920);
 		*(double*)((nint)self + 928) = *(double*)((nint)Data + 928);
 		*(short*)((nint)self + 936) = *(short*)((nint)Data + 936);
-		Assign((std.ug*)((nint)self + 940), (std.ug*)((nint)Data + 940));
+		Assign((std.FilterMapTree*)((nint)self + 940), (std.FilterMapTree*)((nint)Data + 940));
 		return self;
 	}
 
@@ -522,14 +522,14 @@ internal partial class Module1
 	{
 		*(long*)((nint)self + 8) = *(long*)((nint)Data + 8);
 		*(int*)((nint)self + 24) = *(int*)((nint)Data + 24);
-		AssignString((std.fb*)((nint)self + 28), (std.fb*)((nint)Data + 28));
+		AssignString((std.WideString*)((nint)self + 28), (std.WideString*)((nint)Data + 28));
 		*(short*)((nint)self + 52) = *(short*)((nint)Data + 52);
 		*(ushort*)((nint)self + 54) = *(ushort*)((nint)Data + 54);
 		*(ushort*)((nint)self + 56) = *(ushort*)((nint)Data + 56);
 		*(byte*)((nint)self + 58) = *(byte*)((nint)Data + 58);
-		AssignString((std.ej*)((nint)self + 60), (std.ej*)((nint)Data + 60));
-		AssignString((std.ej*)((nint)self + 84), (std.ej*)((nint)Data + 84));
-		Assign((std.rp*)((nint)self + 108), (std.rp*)((nint)Data + 108));
+		AssignString((std.NarrowString*)((nint)self + 60), (std.NarrowString*)((nint)Data + 60));
+		AssignString((std.NarrowString*)((nint)self + 84), (std.NarrowString*)((nint)Data + 84));
+		Assign((std.StringList*)((nint)self + 108), (std.StringList*)((nint)Data + 108));
 		*(byte*)((nint)self + 116) = *(byte*)((nint)Data + 116);
 		return self;
 	}
@@ -556,7 +556,7 @@ internal partial class Module1
 			} while (*(short*)end != 0);
 			uLen = (uint)(end - lpszPresetName);
 		}
-		AssignRange((std.fb*)((nint)self + 28), lpszPresetName, uLen);
+		AssignRange((std.WideString*)((nint)self + 28), lpszPresetName, uLen);
 		*(short*)((nint)self + 52) = *(short*)((nint)Data + 38);
 		*(ushort*)((nint)self + 54) = *(ushort*)((nint)Data + 40);
 		*(ushort*)((nint)self + 56) = *(ushort*)((nint)Data + 42);
@@ -578,7 +578,7 @@ internal partial class Module1
 			} while (*p != 0);
 			uLen__1 = (uint)(p - pad1);
 		}
-		Assign((std.ej*)((nint)self + 60), pad1, uLen__1);
+		Assign((std.NarrowString*)((nint)self + 60), pad1, uLen__1);
 	}
 
 	internal static unsafe Settings.CProcessingChannel* CopyProcessingChannel(Settings.CProcessingChannel* self, Settings.CProcessingChannel* Data)
@@ -587,11 +587,11 @@ internal partial class Module1
 		*(byte*)((nint)self + 82) = *(byte*)((nint)Data + 82);
 		*(int*)((nint)self + 84) = *(int*)((nint)Data + 84);
 		FillFromRecord(self, (fw._SProcessingChannel*)((nint)Data + 24));
-		AssignString((std.fb*)((nint)self + 92), (std.fb*)((nint)Data + 92));
+		AssignString((std.WideString*)((nint)self + 92), (std.WideString*)((nint)Data + 92));
 		*(double*)((nint)self + 144) = *(double*)((nint)Data + 144);
 		*(double*)((nint)self + 152) = *(double*)((nint)Data + 152);
 		*(short*)((nint)self + 160) = *(short*)((nint)Data + 160);
-		Assign((std.ug*)((nint)self + 164), (std.ug*)((nint)Data + 164));
+		Assign((std.FilterMapTree*)((nint)self + 164), (std.FilterMapTree*)((nint)Data + 164));
 		return self;
 	}
 
@@ -605,52 +605,52 @@ internal partial class Module1
 		*(int*)((nint)self + 40) = *(int*)((nint)Data + 40);
 		*(int*)((nint)self + 44) = *(int*)((nint)Data + 44);
 		*(int*)((nint)self + 48) = *(int*)((nint)Data + 48);
-		AssignString((std.ej*)((nint)self + 52), (std.ej*)((nint)Data + 52));
-		AssignString((std.ej*)((nint)self + 76), (std.ej*)((nint)Data + 76));
-		AssignString((std.ej*)((nint)self + 100), (std.ej*)((nint)Data + 100));
-		AssignString((std.ej*)((nint)self + 124), (std.ej*)((nint)Data + 124));
-		AssignString((std.ej*)((nint)self + 148), (std.ej*)((nint)Data + 148));
-		AssignString((std.ej*)((nint)self + 172), (std.ej*)((nint)Data + 172));
-		AssignString((std.ej*)((nint)self + 196), (std.ej*)((nint)Data + 196));
-		AssignString((std.ej*)((nint)self + 220), (std.ej*)((nint)Data + 220));
-		AssignString((std.ej*)((nint)self + 244), (std.ej*)((nint)Data + 244));
-		AssignString((std.ej*)((nint)self + 268), (std.ej*)((nint)Data + 268));
-		AssignString((std.ej*)((nint)self + 292), (std.ej*)((nint)Data + 292));
-		AssignString((std.ej*)((nint)self + 316), (std.ej*)((nint)Data + 316));
-		AssignString((std.ej*)((nint)self + 340), (std.ej*)((nint)Data + 340));
-		AssignString((std.ej*)((nint)self + 364), (std.ej*)((nint)Data + 364));
-		AssignString((std.ej*)((nint)self + 388), (std.ej*)((nint)Data + 388));
+		AssignString((std.NarrowString*)((nint)self + 52), (std.NarrowString*)((nint)Data + 52));
+		AssignString((std.NarrowString*)((nint)self + 76), (std.NarrowString*)((nint)Data + 76));
+		AssignString((std.NarrowString*)((nint)self + 100), (std.NarrowString*)((nint)Data + 100));
+		AssignString((std.NarrowString*)((nint)self + 124), (std.NarrowString*)((nint)Data + 124));
+		AssignString((std.NarrowString*)((nint)self + 148), (std.NarrowString*)((nint)Data + 148));
+		AssignString((std.NarrowString*)((nint)self + 172), (std.NarrowString*)((nint)Data + 172));
+		AssignString((std.NarrowString*)((nint)self + 196), (std.NarrowString*)((nint)Data + 196));
+		AssignString((std.NarrowString*)((nint)self + 220), (std.NarrowString*)((nint)Data + 220));
+		AssignString((std.NarrowString*)((nint)self + 244), (std.NarrowString*)((nint)Data + 244));
+		AssignString((std.NarrowString*)((nint)self + 268), (std.NarrowString*)((nint)Data + 268));
+		AssignString((std.NarrowString*)((nint)self + 292), (std.NarrowString*)((nint)Data + 292));
+		AssignString((std.NarrowString*)((nint)self + 316), (std.NarrowString*)((nint)Data + 316));
+		AssignString((std.NarrowString*)((nint)self + 340), (std.NarrowString*)((nint)Data + 340));
+		AssignString((std.NarrowString*)((nint)self + 364), (std.NarrowString*)((nint)Data + 364));
+		AssignString((std.NarrowString*)((nint)self + 388), (std.NarrowString*)((nint)Data + 388));
 		*(int*)((nint)self + 412) = *(int*)((nint)Data + 412);
-		AssignString((std.ej*)((nint)self + 416), (std.ej*)((nint)Data + 416));
+		AssignString((std.NarrowString*)((nint)self + 416), (std.NarrowString*)((nint)Data + 416));
 		*(byte*)((nint)self + 440) = *(byte*)((nint)Data + 440);
 		*(byte*)((nint)self + 441) = *(byte*)((nint)Data + 441);
 		*(int*)((nint)self + 444) = *(int*)((nint)Data + 444);
 		*(ushort*)((nint)self + 448) = *(ushort*)((nint)Data + 448);
-		AssignString((std.ej*)((nint)self + 452), (std.ej*)((nint)Data + 452));
-		AssignString((std.ej*)((nint)self + 476), (std.ej*)((nint)Data + 476));
-		AssignString((std.ej*)((nint)self + 500), (std.ej*)((nint)Data + 500));
-		AssignString((std.ej*)((nint)self + 524), (std.ej*)((nint)Data + 524));
+		AssignString((std.NarrowString*)((nint)self + 452), (std.NarrowString*)((nint)Data + 452));
+		AssignString((std.NarrowString*)((nint)self + 476), (std.NarrowString*)((nint)Data + 476));
+		AssignString((std.NarrowString*)((nint)self + 500), (std.NarrowString*)((nint)Data + 500));
+		AssignString((std.NarrowString*)((nint)self + 524), (std.NarrowString*)((nint)Data + 524));
 		{
 			// Repeats the two steps of CopyHexBinary for each of the three hexbinary members at 548, 620 and
 			// 692, 72 bytes apart. A change to CopyHexBinary has to be repeated here.
 			Settings.hexbinary* source = (Settings.hexbinary*)((nint)Data + 548);
 			Settings.hexbinary* target = (Settings.hexbinary*)((nint)self + 548);
-			AssignString((std.fa*)target, (std.fa*)source);
-			AssignString((std.ej*)((nint)target + 24), (std.ej*)((nint)source + 24));
+			AssignString((std.ByteString*)target, (std.ByteString*)source);
+			AssignString((std.NarrowString*)((nint)target + 24), (std.NarrowString*)((nint)source + 24));
 		}
 
 		{
 			Settings.hexbinary* source = (Settings.hexbinary*)((nint)Data + 620);
 			Settings.hexbinary* target = (Settings.hexbinary*)((nint)self + 620);
-			AssignString((std.fa*)target, (std.fa*)source);
-			AssignString((std.ej*)((nint)target + 24), (std.ej*)((nint)source + 24));
+			AssignString((std.ByteString*)target, (std.ByteString*)source);
+			AssignString((std.NarrowString*)((nint)target + 24), (std.NarrowString*)((nint)source + 24));
 		}
 
 		{
 			Settings.hexbinary* source = (Settings.hexbinary*)((nint)Data + 692);
 			Settings.hexbinary* target = (Settings.hexbinary*)((nint)self + 692);
-			AssignString((std.fa*)target, (std.fa*)source);
-			AssignString((std.ej*)((nint)target + 24), (std.ej*)((nint)source + 24));
+			AssignString((std.ByteString*)target, (std.ByteString*)source);
+			AssignString((std.NarrowString*)((nint)target + 24), (std.NarrowString*)((nint)source + 24));
 		}
 
 		*(int*)((nint)self + 764) = *(int*)((nint)Data + 764);
@@ -664,10 +664,10 @@ internal partial class Module1
 		*(byte*)((nint)self + 160) = *(byte*)((nint)Data + 160);
 		*(int*)((nint)self + 164) = *(int*)((nint)Data + 164);
 		FillFromRecord(self, (fw._STelcoRx*)((nint)Data + 24));
-		AssignString((std.fb*)((nint)self + 172), (std.fb*)((nint)Data + 172));
-		AssignString((std.ej*)((nint)self + 248), (std.ej*)((nint)Data + 248));
-		AssignString((std.ej*)((nint)self + 276), (std.ej*)((nint)Data + 276));
-		AssignString((std.fb*)((nint)self + 356), (std.fb*)((nint)Data + 356));
+		AssignString((std.WideString*)((nint)self + 172), (std.WideString*)((nint)Data + 172));
+		AssignString((std.NarrowString*)((nint)self + 248), (std.NarrowString*)((nint)Data + 248));
+		AssignString((std.NarrowString*)((nint)self + 276), (std.NarrowString*)((nint)Data + 276));
+		AssignString((std.WideString*)((nint)self + 356), (std.WideString*)((nint)Data + 356));
 		return self;
 	}
 
@@ -677,7 +677,7 @@ internal partial class Module1
 		*(byte*)((nint)self + 70) = *(byte*)((nint)Data + 70);
 		*(int*)((nint)self + 72) = *(int*)((nint)Data + 72);
 		FillFromRecord(self, (fw._STelcoTx*)((nint)Data + 24));
-		AssignString((std.fb*)((nint)self + 84), (std.fb*)((nint)Data + 84));
+		AssignString((std.WideString*)((nint)self + 84), (std.WideString*)((nint)Data + 84));
 		return self;
 	}
 
@@ -687,11 +687,11 @@ internal partial class Module1
 		*(byte*)((nint)self + 246) = *(byte*)((nint)Data + 246);
 		*(int*)((nint)self + 248) = *(int*)((nint)Data + 248);
 		FillFromRecord(self, (fw._SVoipRx*)((nint)Data + 24));
-		AssignString((std.fb*)((nint)self + 260), (std.fb*)((nint)Data + 260));
-		AssignString((std.ej*)((nint)self + 328), (std.ej*)((nint)Data + 328));
-		AssignString((std.ej*)((nint)self + 356), (std.ej*)((nint)Data + 356));
-		AssignString((std.ej*)((nint)self + 412), (std.ej*)((nint)Data + 412));
-		AssignString((std.ej*)((nint)self + 436), (std.ej*)((nint)Data + 436));
+		AssignString((std.WideString*)((nint)self + 260), (std.WideString*)((nint)Data + 260));
+		AssignString((std.NarrowString*)((nint)self + 328), (std.NarrowString*)((nint)Data + 328));
+		AssignString((std.NarrowString*)((nint)self + 356), (std.NarrowString*)((nint)Data + 356));
+		AssignString((std.NarrowString*)((nint)self + 412), (std.NarrowString*)((nint)Data + 412));
+		AssignString((std.NarrowString*)((nint)self + 436), (std.NarrowString*)((nint)Data + 436));
 		return self;
 	}
 
@@ -701,7 +701,7 @@ internal partial class Module1
 		*(byte*)((nint)self + 70) = *(byte*)((nint)Data + 70);
 		*(int*)((nint)self + 72) = *(int*)((nint)Data + 72);
 		FillFromRecord(self, (fw._SVoipTx*)((nint)Data + 24));
-		AssignString((std.fb*)((nint)self + 84), (std.fb*)((nint)Data + 84));
+		AssignString((std.WideString*)((nint)self + 84), (std.WideString*)((nint)Data + 84));
 		return self;
 	}
 
@@ -711,8 +711,8 @@ internal partial class Module1
 		*(byte*)((nint)self + 8192) = *(byte*)((nint)Data + 8192);
 		*(int*)((nint)self + 8196) = *(int*)((nint)Data + 8196);
 		FillFromRecord(self, (fw._SGetTLSChunkType*)((nint)Data + 24));
-		AssignString((std.ej*)((nint)self + 8200), (std.ej*)((nint)Data + 8200));
-		AssignString((std.ej*)((nint)self + 8228), (std.ej*)((nint)Data + 8228));
+		AssignString((std.NarrowString*)((nint)self + 8200), (std.NarrowString*)((nint)Data + 8200));
+		AssignString((std.NarrowString*)((nint)self + 8228), (std.NarrowString*)((nint)Data + 8228));
 		return self;
 	}
 
@@ -722,16 +722,16 @@ internal partial class Module1
 		return true;
 	}
 
-	internal static unsafe std.ej* AssignString(std.ej* self, std.ej* _Right) => self == _Right ? self : (std.ej*)StringAssign(self, _Right, 0U, uint.MaxValue, 1U);
+	internal static unsafe std.NarrowString* AssignString(std.NarrowString* self, std.NarrowString* _Right) => self == _Right ? self : (std.NarrowString*)StringAssign(self, _Right, 0U, uint.MaxValue, 1U);
 
-	internal static unsafe std.fb* AssignString(std.fb* self, std.fb* _Right) => self == _Right ? self : (std.fb*)StringAssign(self, _Right, 0U, uint.MaxValue, 2U);
+	internal static unsafe std.WideString* AssignString(std.WideString* self, std.WideString* _Right) => self == _Right ? self : (std.WideString*)StringAssign(self, _Right, 0U, uint.MaxValue, 2U);
 
 	/// <summary>
 	/// The byte string that is the base part of a hexbinary.
 	/// </summary>
-	internal static unsafe std.fa* AssignString(std.fa* self, std.fa* _Right) => self == _Right ? self : (std.fa*)StringAssign(self, _Right, 0U, uint.MaxValue, 1U);
+	internal static unsafe std.ByteString* AssignString(std.ByteString* self, std.ByteString* _Right) => self == _Right ? self : (std.ByteString*)StringAssign(self, _Right, 0U, uint.MaxValue, 1U);
 
-	internal static unsafe std.fb* AssignRange(std.fb* self, char* _Ptr, uint _Count) => (std.fb*)StringReplace(self, _Ptr, _Count, 0U, 2U);
+	internal static unsafe std.WideString* AssignRange(std.WideString* self, char* _Ptr, uint _Count) => (std.WideString*)StringReplace(self, _Ptr, _Count, 0U, 2U);
 
 	/// <summary>
 	/// A binary command record is good when its header checksum is the one it carries.
@@ -775,33 +775,33 @@ internal partial class Module1
 
 	internal static unsafe void FillFromRecord(Settings.CGetTLSChunkType* self, fw._SGetTLSChunkType* Data) => *(fw._SGetTLSChunkType*)((nint)self + 24) = *Data;
 
-	internal static unsafe std.rk* Assign(std.rk* self, std.rk* _Right) => (std.rk*)VectorAssign(self, _Right, 2U);
+	internal static unsafe std.ShortVector* Assign(std.ShortVector* self, std.ShortVector* _Right) => (std.ShortVector*)VectorAssign(self, _Right, 2U);
 
-	internal static unsafe std.rm* Assign(std.rm* self, std.rm* _Right) => (std.rm*)VectorAssign(self, _Right, 4U);
+	internal static unsafe std.IntVector* Assign(std.IntVector* self, std.IntVector* _Right) => (std.IntVector*)VectorAssign(self, _Right, 4U);
 
 	/// <summary>
 	/// The filter map: 88-byte nodes holding a ulong key and a CFilter.
 	/// </summary>
-	internal static unsafe std.ug* Assign(std.ug* self, std.ug* _Right) => (std.ug*)TreeAssign(self, _Right, 88U, 72U, null, null);
+	internal static unsafe std.FilterMapTree* Assign(std.FilterMapTree* self, std.FilterMapTree* _Right) => (std.FilterMapTree*)TreeAssign(self, _Right, 88U, 72U, null, null);
 
 	/// <summary>
 	/// The matrix element map: 40-byte nodes holding a uint key and a CMatrixElement.
 	/// </summary>
-	internal static unsafe std.ui* Assign(std.ui* self, std.ui* _Right) => (std.ui*)TreeAssign(self, _Right, 40U, 24U, null, null);
+	internal static unsafe std.MatrixElementMapTree* Assign(std.MatrixElementMapTree* self, std.MatrixElementMapTree* _Right) => (std.MatrixElementMapTree*)TreeAssign(self, _Right, 40U, 24U, null, null);
 
 	/// <summary>
 	/// A list of strings: 32-byte nodes with the string at +8.
 	/// </summary>
-	internal static unsafe std.rp* Assign(std.rp* self, std.rp* _Right) => (std.rp*)ListAssign(self, _Right, 32U, &CopyString, &DestroyString);
+	internal static unsafe std.StringList* Assign(std.StringList* self, std.StringList* _Right) => (std.StringList*)ListAssign(self, _Right, 32U, &CopyString, &DestroyString);
 
-	private static unsafe void CopyString(byte* self, byte* _Right) => AssignString((std.ej*)self, (std.ej*)_Right);
+	private static unsafe void CopyString(byte* self, byte* _Right) => AssignString((std.NarrowString*)self, (std.NarrowString*)_Right);
 
-	private static unsafe void DestroyString(byte* self) => Tidy((std.fa*)self, true, 0U);
+	private static unsafe void DestroyString(byte* self) => Tidy((std.ByteString*)self, true, 0U);
 
 	/// <summary>
 	/// The matrix storage: its count at 4 and its 20-byte elements at 8, copied whole.
 	/// </summary>
-	internal static unsafe boost.numeric.ublas.aay* Assign(boost.numeric.ublas.aay* self, boost.numeric.ublas.aay* _Right)
+	internal static unsafe boost.numeric.ublas.MatrixElementUnboundedArray* Assign(boost.numeric.ublas.MatrixElementUnboundedArray* self, boost.numeric.ublas.MatrixElementUnboundedArray* _Right)
 	{
 		if (self == _Right)
 			return self;
@@ -820,7 +820,7 @@ internal partial class Module1
 	/// Resizes the matrix to _Size1 rows of _Size2 columns; new storage starts zeroed, and with
 	/// _Preserve the elements both sizes share keep their values.
 	/// </summary>
-	internal static unsafe void Resize(boost.numeric.ublas.uy* self, uint _Size1, uint _Size2, bool _Preserve)
+	internal static unsafe void Resize(boost.numeric.ublas.MatrixElementMatrix* self, uint _Size1, uint _Size2, bool _Preserve)
 	{
 		uint count = _Size1 * _Size2;
 		byte* data = (byte*)AllocateRaw(count, 20U, true);
@@ -842,7 +842,7 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe void PackMatrixValues(Settings.CMatrix* self, uint _Inputs, uint _Outputs, fw._SMatrixValues* Values)
 	{
-		boost.numeric.ublas.uy* matrix = (boost.numeric.ublas.uy*)((nint)self + 32);
+		boost.numeric.ublas.MatrixElementMatrix* matrix = (boost.numeric.ublas.MatrixElementMatrix*)((nint)self + 32);
 		for (uint i = 0; i < _Inputs; i++)
 			for (uint j = 0; j < _Outputs; j++)
 				Values[i * _Outputs + j] = *(fw._SMatrixValues*)((byte*)ElementAt(matrix, i, j) + 12);
@@ -853,7 +853,7 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe void UnpackMatrixValues(Settings.CMatrix* self, uint _Inputs, uint _Outputs, fw._SMatrixValues* Values)
 	{
-		boost.numeric.ublas.uy* matrix = (boost.numeric.ublas.uy*)((nint)self + 32);
+		boost.numeric.ublas.MatrixElementMatrix* matrix = (boost.numeric.ublas.MatrixElementMatrix*)((nint)self + 32);
 		for (uint i = 0; i < _Inputs; i++)
 			for (uint j = 0; j < _Outputs; j++)
 				*(fw._SMatrixValues*)((byte*)ElementAt(matrix, i, j) + 12) = Values[i * _Outputs + j];

@@ -8,7 +8,7 @@ internal partial class Module1
 	/// <summary>
 	/// Copies a dial-plan record member by member. First come the 8-byte value at offset 8, one
 	/// byte and one int. Then the block starting at Data+24 goes through FillFromRecord(Settings.CVoipDialPlan*, fw._SVoipDialPlan*), and seven members go
-	/// through AssignString(std.ej*, std.ej*), each at the same offset in both objects. These offsets must stay in step with
+	/// through AssignString(std.NarrowString*, std.NarrowString*), each at the same offset in both objects. These offsets must stay in step with
 	/// the layout of Settings.CVoipDialPlan.
 	/// </summary>
 	internal static unsafe Settings.CVoipDialPlan* CopyVoipDialPlan(Settings.CVoipDialPlan* self, Settings.CVoipDialPlan* Data)
@@ -17,18 +17,18 @@ internal partial class Module1
 		*((byte*)self + 217) = *((byte*)Data + 217);
 		*(int*)((nint)self + 220) = *(int*)((nint)Data + 220);
 		FillFromRecord(self, (fw._SVoipDialPlan*)((nint)Data + 24));
-		AssignString((ej*)((nint)self + 256), (ej*)((nint)Data + 256));
-		AssignString((ej*)((nint)self + 292), (ej*)((nint)Data + 292));
-		AssignString((ej*)((nint)self + 328), (ej*)((nint)Data + 328));
-		AssignString((ej*)((nint)self + 364), (ej*)((nint)Data + 364));
-		AssignString((ej*)((nint)self + 400), (ej*)((nint)Data + 400));
-		AssignString((ej*)((nint)self + 432), (ej*)((nint)Data + 432));
-		AssignString((ej*)((nint)self + 456), (ej*)((nint)Data + 456));
+		AssignString((NarrowString*)((nint)self + 256), (NarrowString*)((nint)Data + 256));
+		AssignString((NarrowString*)((nint)self + 292), (NarrowString*)((nint)Data + 292));
+		AssignString((NarrowString*)((nint)self + 328), (NarrowString*)((nint)Data + 328));
+		AssignString((NarrowString*)((nint)self + 364), (NarrowString*)((nint)Data + 364));
+		AssignString((NarrowString*)((nint)self + 400), (NarrowString*)((nint)Data + 400));
+		AssignString((NarrowString*)((nint)self + 432), (NarrowString*)((nint)Data + 432));
+		AssignString((NarrowString*)((nint)self + 456), (NarrowString*)((nint)Data + 456));
 		return self;
 	}
 
 	/// <summary>
-	/// Same pattern as CopyVoipDialPlan, with the one member at offset 76 copied through AssignString(std.fb*, std.fb*).
+	/// Same pattern as CopyVoipDialPlan, with the one member at offset 76 copied through AssignString(std.WideString*, std.WideString*).
 	/// </summary>
 	internal static unsafe Settings.CVirtualReference* CopyVirtualReference(Settings.CVirtualReference* self, Settings.CVirtualReference* Data)
 	{
@@ -36,7 +36,7 @@ internal partial class Module1
 		*((byte*)self + 63) = *((byte*)Data + 63);
 		*(int*)((nint)self + 64) = *(int*)((nint)Data + 64);
 		FillFromRecord(self, (fw._SVirtualReference*)((nint)Data + 24));
-		AssignString((fb*)((nint)self + 76), (fb*)((nint)Data + 76));
+		AssignString((WideString*)((nint)self + 76), (WideString*)((nint)Data + 76));
 		return self;
 	}
 
@@ -58,17 +58,17 @@ internal partial class Module1
 		*((byte*)self + 2082) = *((byte*)Data + 2082);
 		*(int*)((nint)self + 2084) = *(int*)((nint)Data + 2084);
 		FillFromRecord(self, (fw._SBFMicUnitValues*)((nint)Data + 24));
-		AssignString((ej*)((nint)self + 2092), (ej*)((nint)Data + 2092));
-		AssignString((ej*)((nint)self + 2128), (ej*)((nint)Data + 2128));
-		AssignString((ej*)((nint)self + 2152), (ej*)((nint)Data + 2152));
-		AssignString((ej*)((nint)self + 2176), (ej*)((nint)Data + 2176));
-		AssignString((ej*)((nint)self + 2200), (ej*)((nint)Data + 2200));
+		AssignString((NarrowString*)((nint)self + 2092), (NarrowString*)((nint)Data + 2092));
+		AssignString((NarrowString*)((nint)self + 2128), (NarrowString*)((nint)Data + 2128));
+		AssignString((NarrowString*)((nint)self + 2152), (NarrowString*)((nint)Data + 2152));
+		AssignString((NarrowString*)((nint)self + 2176), (NarrowString*)((nint)Data + 2176));
+		AssignString((NarrowString*)((nint)self + 2200), (NarrowString*)((nint)Data + 2200));
 		return self;
 	}
 
 	/// <summary>
-	/// Same pattern. Members from 700 to 796, spaced 12 bytes apart, go through Assign(std.rr*, std.rr*) or Assign(std.rs*, std.rs*) instead
-	/// of AssignString(std.ej*, std.ej*).
+	/// Same pattern. Members from 700 to 796, spaced 12 bytes apart, go through Assign(std.ByteVector*, std.ByteVector*) or Assign(std.UShortVector*, std.UShortVector*) instead
+	/// of AssignString(std.NarrowString*, std.NarrowString*).
 	/// </summary>
 	internal static unsafe Settings.CCobraNetValues* CopyCobraNetValues(Settings.CCobraNetValues* self, Settings.CCobraNetValues* Data)
 	{
@@ -76,25 +76,25 @@ internal partial class Module1
 		*((byte*)self + 432) = *((byte*)Data + 432);
 		*(int*)((nint)self + 436) = *(int*)((nint)Data + 436);
 		FillFromRecord(self, (fw._SCobraNetValues*)((nint)Data + 24));
-		AssignString((ej*)((nint)self + 444), (ej*)((nint)Data + 444));
-		AssignString((ej*)((nint)self + 468), (ej*)((nint)Data + 468));
-		AssignString((ej*)((nint)self + 492), (ej*)((nint)Data + 492));
-		AssignString((ej*)((nint)self + 528), (ej*)((nint)Data + 528));
-		AssignString((ej*)((nint)self + 552), (ej*)((nint)Data + 552));
-		AssignString((ej*)((nint)self + 604), (ej*)((nint)Data + 604));
-		AssignString((ej*)((nint)self + 628), (ej*)((nint)Data + 628));
-		AssignString((ej*)((nint)self + 652), (ej*)((nint)Data + 652));
-		Assign((rr*)((nint)self + 700), (rr*)((nint)Data + 700));
-		Assign((rs*)((nint)self + 712), (rs*)((nint)Data + 712));
-		Assign((rr*)((nint)self + 724), (rr*)((nint)Data + 724));
-		Assign((rr*)((nint)self + 736), (rr*)((nint)Data + 736));
-		Assign((rs*)((nint)self + 748), (rs*)((nint)Data + 748));
-		Assign((rr*)((nint)self + 760), (rr*)((nint)Data + 760));
-		Assign((rr*)((nint)self + 772), (rr*)((nint)Data + 772));
-		Assign((rr*)((nint)self + 784), (rr*)((nint)Data + 784));
-		Assign((rr*)((nint)self + 796), (rr*)((nint)Data + 796));
-		AssignString((ej*)((nint)self + 808), (ej*)((nint)Data + 808));
-		AssignString((ej*)((nint)self + 832), (ej*)((nint)Data + 832));
+		AssignString((NarrowString*)((nint)self + 444), (NarrowString*)((nint)Data + 444));
+		AssignString((NarrowString*)((nint)self + 468), (NarrowString*)((nint)Data + 468));
+		AssignString((NarrowString*)((nint)self + 492), (NarrowString*)((nint)Data + 492));
+		AssignString((NarrowString*)((nint)self + 528), (NarrowString*)((nint)Data + 528));
+		AssignString((NarrowString*)((nint)self + 552), (NarrowString*)((nint)Data + 552));
+		AssignString((NarrowString*)((nint)self + 604), (NarrowString*)((nint)Data + 604));
+		AssignString((NarrowString*)((nint)self + 628), (NarrowString*)((nint)Data + 628));
+		AssignString((NarrowString*)((nint)self + 652), (NarrowString*)((nint)Data + 652));
+		Assign((ByteVector*)((nint)self + 700), (ByteVector*)((nint)Data + 700));
+		Assign((UShortVector*)((nint)self + 712), (UShortVector*)((nint)Data + 712));
+		Assign((ByteVector*)((nint)self + 724), (ByteVector*)((nint)Data + 724));
+		Assign((ByteVector*)((nint)self + 736), (ByteVector*)((nint)Data + 736));
+		Assign((UShortVector*)((nint)self + 748), (UShortVector*)((nint)Data + 748));
+		Assign((ByteVector*)((nint)self + 760), (ByteVector*)((nint)Data + 760));
+		Assign((ByteVector*)((nint)self + 772), (ByteVector*)((nint)Data + 772));
+		Assign((ByteVector*)((nint)self + 784), (ByteVector*)((nint)Data + 784));
+		Assign((ByteVector*)((nint)self + 796), (ByteVector*)((nint)Data + 796));
+		AssignString((NarrowString*)((nint)self + 808), (NarrowString*)((nint)Data + 808));
+		AssignString((NarrowString*)((nint)self + 832), (NarrowString*)((nint)Data + 832));
 		return self;
 	}
 
@@ -107,11 +107,11 @@ internal partial class Module1
 		*((byte*)self + 807) = *((byte*)Data + 807);
 		*(int*)((nint)self + 808) = *(int*)((nint)Data + 808);
 		FillFromRecord(self, (fw._SDanteValues*)((nint)Data + 24));
-		AssignString((ej*)((nint)self + 820), (ej*)((nint)Data + 820));
-		AssignString((ej*)((nint)self + 844), (ej*)((nint)Data + 844));
-		AssignString((ej*)((nint)self + 868), (ej*)((nint)Data + 868));
-		AssignString((ej*)((nint)self + 904), (ej*)((nint)Data + 904));
-		AssignString((ej*)((nint)self + 928), (ej*)((nint)Data + 928));
+		AssignString((NarrowString*)((nint)self + 820), (NarrowString*)((nint)Data + 820));
+		AssignString((NarrowString*)((nint)self + 844), (NarrowString*)((nint)Data + 844));
+		AssignString((NarrowString*)((nint)self + 868), (NarrowString*)((nint)Data + 868));
+		AssignString((NarrowString*)((nint)self + 904), (NarrowString*)((nint)Data + 904));
+		AssignString((NarrowString*)((nint)self + 928), (NarrowString*)((nint)Data + 928));
 
 		// Byte distance from self to Data. A destination field address plus this offset gives the
 		// matching source field, e.g. self+952 maps to Data+952.
@@ -125,21 +125,21 @@ internal partial class Module1
 		do
 		{
 			*((int*)valueField) = *(int*)(data_offset + (nint)valueField);
-			AssignString((ej*)entryField, (ej*)(data_offset + (nint)entryField));
+			AssignString((NarrowString*)entryField, (NarrowString*)(data_offset + (nint)entryField));
 
 			valueField = (Settings.CDanteValues*)((nint)valueField + 4);
 			entryField = (Settings.CDanteValues*)((nint)entryField + 24);
 			++i;
 		} while (i < 2);
-		AssignString((ej*)((nint)self + 1008), (ej*)((nint)Data + 1008));
-		AssignString((ej*)((nint)self + 1032), (ej*)((nint)Data + 1032));
+		AssignString((NarrowString*)((nint)self + 1008), (NarrowString*)((nint)Data + 1008));
+		AssignString((NarrowString*)((nint)self + 1032), (NarrowString*)((nint)Data + 1032));
 
 		Settings.CDanteValues* other_source = (Settings.CDanteValues*)((nint)self + 1056);
 		i = 0;
 		// Eight 24-byte members from 1056 to 1224, ending at 1248 where the next run begins.
 		do
 		{
-			AssignString((ej*)other_source, (ej*)((nint)other_source + data_offset));
+			AssignString((NarrowString*)other_source, (NarrowString*)((nint)other_source + data_offset));
 			other_source = (Settings.CDanteValues*)((nint)other_source + 24);
 			++i;
 		} while (i < 8);
@@ -148,12 +148,12 @@ internal partial class Module1
 		// Eight more from 1248, ending at 1440 where the last single copies start.
 		do
 		{
-			AssignString((ej*)other_source2, (ej*)((nint)other_source2 + data_offset));
+			AssignString((NarrowString*)other_source2, (NarrowString*)((nint)other_source2 + data_offset));
 			other_source2 = (Settings.CDanteValues*)((nint)other_source2 + 24);
 			++i;
 		} while (i < 8);
-		AssignString((ej*)((nint)self + 1440), (ej*)((nint)Data + 1440));
-		AssignString((ej*)((nint)self + 1464), (ej*)((nint)Data + 1464));
+		AssignString((NarrowString*)((nint)self + 1440), (NarrowString*)((nint)Data + 1440));
+		AssignString((NarrowString*)((nint)self + 1464), (NarrowString*)((nint)Data + 1464));
 		return self;
 	}
 
@@ -192,7 +192,7 @@ internal partial class Module1
 		*((byte*)self + 70) = *((byte*)Data + 70);
 		*(int*)((nint)self + 72) = *(int*)((nint)Data + 72);
 		FillFromRecord(self, (fw._SUSB_Rx*)((nint)Data + 24));
-		AssignString((fb*)((nint)self + 84), (fb*)((nint)Data + 84));
+		AssignString((WideString*)((nint)self + 84), (WideString*)((nint)Data + 84));
 		return self;
 	}
 
@@ -206,14 +206,14 @@ internal partial class Module1
 		*((byte*)self + 174) = *((byte*)Data + 174);
 		*(int*)((nint)self + 176) = *(int*)((nint)Data + 176);
 		FillFromRecord(self, (fw._SBFMic*)((nint)Data + 24));
-		AssignString((fb*)((nint)self + 188), (fb*)((nint)Data + 188));
+		AssignString((WideString*)((nint)self + 188), (WideString*)((nint)Data + 188));
 		*((byte*)self + 324) = *((byte*)Data + 324);
 		*((byte*)self + 325) = *((byte*)Data + 325);
 		*((byte*)self + 326) = *((byte*)Data + 326);
 		*((byte*)self + 327) = *((byte*)Data + 327);
 		*((byte*)self + 328) = *((byte*)Data + 328);
 		*((byte*)self + 329) = *((byte*)Data + 329);
-		Assign((ug*)((nint)self + 340), (ug*)((nint)Data + 340));
+		Assign((FilterMapTree*)((nint)self + 340), (FilterMapTree*)((nint)Data + 340));
 		return self;
 	}
 
@@ -226,7 +226,7 @@ internal partial class Module1
 		*((byte*)self + 70) = *((byte*)Data + 70);
 		*(int*)((nint)self + 72) = *(int*)((nint)Data + 72);
 		FillFromRecord(self, (fw._SUSB_Tx*)((nint)Data + 24));
-		AssignString((fb*)((nint)self + 84), (fb*)((nint)Data + 84));
+		AssignString((WideString*)((nint)self + 84), (WideString*)((nint)Data + 84));
 		return self;
 	}
 
@@ -338,7 +338,7 @@ internal partial class Module1
 	/// ints count as the same position. The paired helpers below repeat this for each collection
 	/// type.
 	/// </summary>
-	internal static unsafe bool NotEquals(sq* _Left, sq* _Right)
+	internal static unsafe bool NotEquals(UnitCT8000MapConstIterator* _Left, UnitCT8000MapConstIterator* _Right)
 	{
 		return *(int*)_Left != *(int*)_Right;
 	}
@@ -347,435 +347,435 @@ internal partial class Module1
 	/// Converts one position type to another by copying only the first int. Any other bytes of
 	/// result are left as they were.
 	/// </summary>
-	internal static unsafe vv* ToIterator(vx* source, vv* result)
+	internal static unsafe UnitCT8000MapIterator* ToIterator(UnitCT8000MapTree* source, UnitCT8000MapIterator* result)
 	{
 		*(int*)result = *(int*)source;
 		return result;
 	}
 
-	internal static unsafe bool NotEquals(sr* _Left, sr* _Right)
+	internal static unsafe bool NotEquals(UnitDanteMapConstIterator* _Left, UnitDanteMapConstIterator* _Right)
 	{
 		return *(int*)_Left != *(int*)_Right;
 	}
 
-	internal static unsafe vy* ToIterator(wa* source, vy* result)
+	internal static unsafe UnitDanteMapIterator* ToIterator(UnitDanteMapTree* source, UnitDanteMapIterator* result)
 	{
 		*(int*)result = *(int*)source;
 		return result;
 	}
 
-	internal static unsafe bool NotEquals(ss* _Left, ss* _Right)
+	internal static unsafe bool NotEquals(UnitCobraNetMapConstIterator* _Left, UnitCobraNetMapConstIterator* _Right)
 	{
 		return *(int*)_Left != *(int*)_Right;
 	}
 
-	internal static unsafe wb* ToIterator(wd* source, wb* result)
+	internal static unsafe UnitCobraNetMapIterator* ToIterator(UnitCobraNetMapTree* source, UnitCobraNetMapIterator* result)
 	{
 		*(int*)result = *(int*)source;
 		return result;
 	}
 
-	internal static unsafe bool NotEquals(st* _Left, st* _Right)
+	internal static unsafe bool NotEquals(UnitBeamFormerMapConstIterator* _Left, UnitBeamFormerMapConstIterator* _Right)
 	{
 		return *(int*)_Left != *(int*)_Right;
 	}
 
-	internal static unsafe we* ToIterator(wg* source, we* result)
+	internal static unsafe UnitBeamFormerMapIterator* ToIterator(UnitBeamFormerMapTree* source, UnitBeamFormerMapIterator* result)
 	{
 		*(int*)result = *(int*)source;
 		return result;
 	}
 
-	internal static unsafe bool NotEquals(su* _Left, su* _Right)
+	internal static unsafe bool NotEquals(UnitVH20MapConstIterator* _Left, UnitVH20MapConstIterator* _Right)
 	{
 		return *(int*)_Left != *(int*)_Right;
 	}
 
-	internal static unsafe wh* ToIterator(wj* source, wh* result)
+	internal static unsafe UnitVH20MapIterator* ToIterator(UnitVH20MapTree* source, UnitVH20MapIterator* result)
 	{
 		*(int*)result = *(int*)source;
 		return result;
 	}
 
-	internal static unsafe bool NotEquals(sv* _Left, sv* _Right)
+	internal static unsafe bool NotEquals(UnitTH20MapConstIterator* _Left, UnitTH20MapConstIterator* _Right)
 	{
 		return *(int*)_Left != *(int*)_Right;
 	}
 
-	internal static unsafe wk* ToIterator(wm* source, wk* result)
+	internal static unsafe UnitTH20MapIterator* ToIterator(UnitTH20MapTree* source, UnitTH20MapIterator* result)
 	{
 		*(int*)result = *(int*)source;
 		return result;
 	}
 
-	internal static unsafe bool NotEquals(sw* _Left, sw* _Right)
+	internal static unsafe bool NotEquals(UnitSR1212AMapConstIterator* _Left, UnitSR1212AMapConstIterator* _Right)
 	{
 		return *(int*)_Left != *(int*)_Right;
 	}
 
-	internal static unsafe wn* ToIterator(wp* source, wn* result)
+	internal static unsafe UnitSR1212AMapIterator* ToIterator(UnitSR1212AMapTree* source, UnitSR1212AMapIterator* result)
 	{
 		*(int*)result = *(int*)source;
 		return result;
 	}
 
-	internal static unsafe bool NotEquals(sx* _Left, sx* _Right)
+	internal static unsafe bool NotEquals(UnitSR1212MapConstIterator* _Left, UnitSR1212MapConstIterator* _Right)
 	{
 		return *(int*)_Left != *(int*)_Right;
 	}
 
-	internal static unsafe wq* ToIterator(ws* source, wq* result)
+	internal static unsafe UnitSR1212MapIterator* ToIterator(UnitSR1212MapTree* source, UnitSR1212MapIterator* result)
 	{
 		*(int*)result = *(int*)source;
 		return result;
 	}
 
-	internal static unsafe bool NotEquals(sy* _Left, sy* _Right)
+	internal static unsafe bool NotEquals(Unit8iMapConstIterator* _Left, Unit8iMapConstIterator* _Right)
 	{
 		return *(int*)_Left != *(int*)_Right;
 	}
 
-	internal static unsafe wt* ToIterator(wv* source, wt* result)
+	internal static unsafe Unit8iMapIterator* ToIterator(Unit8iMapTree* source, Unit8iMapIterator* result)
 	{
 		*(int*)result = *(int*)source;
 		return result;
 	}
 
-	internal static unsafe bool NotEquals(sz* _Left, sz* _Right)
+	internal static unsafe bool NotEquals(Unit880TAMapConstIterator* _Left, Unit880TAMapConstIterator* _Right)
 	{
 		return *(int*)_Left != *(int*)_Right;
 	}
 
-	internal static unsafe ww* ToIterator(wy* source, ww* result)
+	internal static unsafe Unit880TAMapIterator* ToIterator(Unit880TAMapTree* source, Unit880TAMapIterator* result)
 	{
 		*(int*)result = *(int*)source;
 		return result;
 	}
 
-	internal static unsafe bool NotEquals(ta* _Left, ta* _Right)
+	internal static unsafe bool NotEquals(Unit880TMapConstIterator* _Left, Unit880TMapConstIterator* _Right)
 	{
 		return *(int*)_Left != *(int*)_Right;
 	}
 
-	internal static unsafe wz* ToIterator(xb* source, wz* result)
+	internal static unsafe Unit880TMapIterator* ToIterator(Unit880TMapTree* source, Unit880TMapIterator* result)
 	{
 		*(int*)result = *(int*)source;
 		return result;
 	}
 
-	internal static unsafe bool NotEquals(tb* _Left, tb* _Right)
+	internal static unsafe bool NotEquals(Unit880MapConstIterator* _Left, Unit880MapConstIterator* _Right)
 	{
 		return *(int*)_Left != *(int*)_Right;
 	}
 
-	internal static unsafe xc* ToIterator(xe* source, xc* result)
+	internal static unsafe Unit880MapIterator* ToIterator(Unit880MapTree* source, Unit880MapIterator* result)
 	{
 		*(int*)result = *(int*)source;
 		return result;
 	}
 
-	internal static unsafe bool NotEquals(tc* _Left, tc* _Right)
+	internal static unsafe bool NotEquals(Unit840TMapConstIterator* _Left, Unit840TMapConstIterator* _Right)
 	{
 		return *(int*)_Left != *(int*)_Right;
 	}
 
-	internal static unsafe xf* ToIterator(xh* source, xf* result)
+	internal static unsafe Unit840TMapIterator* ToIterator(Unit840TMapTree* source, Unit840TMapIterator* result)
 	{
 		*(int*)result = *(int*)source;
 		return result;
 	}
 
 	/// <summary>
-	/// Both ints are zeroed before BuyHeadNode(std.abs*) runs, so the call sees a zeroed object. Its return becomes
-	/// the first int, and the second stays zero unless BuyHeadNode(std.abs*) changes it. The matching helpers below
+	/// Both ints are zeroed before BuyHeadNode(std.UnitCt8000MapBase*) runs, so the call sees a zeroed object. Its return becomes
+	/// the first int, and the second stays zero unless BuyHeadNode(std.UnitCt8000MapBase*) changes it. The matching helpers below
 	/// follow the same order.
 	/// </summary>
-	internal static unsafe vu* Construct(vu* self)
+	internal static unsafe UnitCT8000Map* Construct(UnitCT8000Map* self)
 	{
 		*(int*)self = 0;
 		*(int*)((nint)self + 4) = 0;
-		*(int*)self = BuyHeadNode((abs*)self);
+		*(int*)self = BuyHeadNode((UnitCt8000MapBase*)self);
 		return self;
 	}
 
-	internal static unsafe vs* Construct(vs* self)
+	internal static unsafe UnitDanteMap* Construct(UnitDanteMap* self)
 	{
 		*(int*)self = 0;
 		*(int*)((nint)self + 4) = 0;
-		*(int*)self = BuyHeadNode((abw*)self);
+		*(int*)self = BuyHeadNode((UnitDanteMapBase*)self);
 		return self;
 	}
 
-	internal static unsafe vr* Construct(vr* self)
+	internal static unsafe UnitCobraNetMap* Construct(UnitCobraNetMap* self)
 	{
 		*(int*)self = 0;
 		*(int*)((nint)self + 4) = 0;
-		*(int*)self = BuyHeadNode((abz*)self);
+		*(int*)self = BuyHeadNode((UnitCobraNetMapBase*)self);
 		return self;
 	}
 
-	internal static unsafe vq* Construct(vq* self)
+	internal static unsafe UnitBeamFormerMap* Construct(UnitBeamFormerMap* self)
 	{
 		*(int*)self = 0;
 		*(int*)((nint)self + 4) = 0;
-		*(int*)self = BuyHeadNode((acc*)self);
+		*(int*)self = BuyHeadNode((UnitBeamFormerMapBase*)self);
 		return self;
 	}
 
-	internal static unsafe vp* Construct(vp* self)
+	internal static unsafe UnitVH20Map* Construct(UnitVH20Map* self)
 	{
 		*(int*)self = 0;
 		*(int*)((nint)self + 4) = 0;
-		*(int*)self = BuyHeadNode((acf*)self);
+		*(int*)self = BuyHeadNode((UnitVh20MapBase*)self);
 		return self;
 	}
 
-	internal static unsafe vo* Construct(vo* self)
+	internal static unsafe UnitTH20Map* Construct(UnitTH20Map* self)
 	{
 		*(int*)self = 0;
 		*(int*)((nint)self + 4) = 0;
-		*(int*)self = BuyHeadNode((aci*)self);
+		*(int*)self = BuyHeadNode((UnitTh20MapBase*)self);
 		return self;
 	}
 
-	internal static unsafe vn* Construct(vn* self)
+	internal static unsafe UnitSR1212AMap* Construct(UnitSR1212AMap* self)
 	{
 		*(int*)self = 0;
 		*(int*)((nint)self + 4) = 0;
-		*(int*)self = BuyHeadNode((acl*)self);
+		*(int*)self = BuyHeadNode((UnitSr1212AMapBase*)self);
 		return self;
 	}
 
-	internal static unsafe vm* Construct(vm* self)
+	internal static unsafe UnitSR1212Map* Construct(UnitSR1212Map* self)
 	{
 		*(int*)self = 0;
 		*(int*)((nint)self + 4) = 0;
-		*(int*)self = BuyHeadNode((aco*)self);
+		*(int*)self = BuyHeadNode((UnitSr1212MapBase*)self);
 		return self;
 	}
 
-	internal static unsafe vl* Construct(vl* self)
+	internal static unsafe Unit8iMap* Construct(Unit8iMap* self)
 	{
 		*(int*)self = 0;
 		*(int*)((nint)self + 4) = 0;
-		*(int*)self = BuyHeadNode((acr*)self);
+		*(int*)self = BuyHeadNode((Unit8iMapBase*)self);
 		return self;
 	}
 
-	internal static unsafe vk* Construct(vk* self)
+	internal static unsafe Unit880TAMap* Construct(Unit880TAMap* self)
 	{
 		*(int*)self = 0;
 		*(int*)((nint)self + 4) = 0;
-		*(int*)self = BuyHeadNode((acu*)self);
+		*(int*)self = BuyHeadNode((Unit880TaMapBase*)self);
 		return self;
 	}
 
-	internal static unsafe vj* Construct(vj* self)
+	internal static unsafe Unit880TMap* Construct(Unit880TMap* self)
 	{
 		*(int*)self = 0;
 		*(int*)((nint)self + 4) = 0;
-		*(int*)self = BuyHeadNode((acx*)self);
+		*(int*)self = BuyHeadNode((Unit880TMapBase*)self);
 		return self;
 	}
 
-	internal static unsafe vi* Construct(vi* self)
+	internal static unsafe Unit880Map* Construct(Unit880Map* self)
 	{
 		*(int*)self = 0;
 		*(int*)((nint)self + 4) = 0;
-		*(int*)self = BuyHeadNode((ada*)self);
+		*(int*)self = BuyHeadNode((Unit880MapBase*)self);
 		return self;
 	}
 
-	internal static unsafe vh* Construct(vh* self)
+	internal static unsafe Unit840TMap* Construct(Unit840TMap* self)
 	{
 		*(int*)self = 0;
 		*(int*)((nint)self + 4) = 0;
-		*(int*)self = BuyHeadNode((ade*)self);
+		*(int*)self = BuyHeadNode((Unit840TMapBase*)self);
 		return self;
 	}
 
-	internal static unsafe bool NotEquals(te* _Left, te* _Right)
+	internal static unsafe bool NotEquals(BfMicMapConstIterator* _Left, BfMicMapConstIterator* _Right)
 	{
 		return *(int*)_Left != *(int*)_Right;
 	}
 
-	internal static unsafe xj* ToIterator(xl* source, xj* result)
+	internal static unsafe BfMicMapIterator* ToIterator(BfMicMapTree* source, BfMicMapIterator* result)
 	{
 		*(int*)result = *(int*)source;
 		return result;
 	}
 
-	internal static unsafe bool NotEquals(tf* _Left, tf* _Right)
+	internal static unsafe bool NotEquals(VoipProxyMapConstIterator* _Left, VoipProxyMapConstIterator* _Right)
 	{
 		return *(int*)_Left != *(int*)_Right;
 	}
 
-	internal static unsafe xm* ToIterator(xo* source, xm* result)
+	internal static unsafe VoipProxyMapIterator* ToIterator(VoipProxyMapTree* source, VoipProxyMapIterator* result)
 	{
 		*(int*)result = *(int*)source;
 		return result;
 	}
 
-	internal static unsafe bool NotEquals(tg* _Left, tg* _Right)
+	internal static unsafe bool NotEquals(ProcessingChannelMapConstIterator* _Left, ProcessingChannelMapConstIterator* _Right)
 	{
 		return *(int*)_Left != *(int*)_Right;
 	}
 
-	internal static unsafe xp* ToIterator(xr* source, xp* result)
+	internal static unsafe ProcessingChannelMapIterator* ToIterator(ProcessingChannelMapTree* source, ProcessingChannelMapIterator* result)
 	{
 		*(int*)result = *(int*)source;
 		return result;
 	}
 
-	internal static unsafe bool NotEquals(th* _Left, th* _Right)
+	internal static unsafe bool NotEquals(PowerAmpMapConstIterator* _Left, PowerAmpMapConstIterator* _Right)
 	{
 		return *(int*)_Left != *(int*)_Right;
 	}
 
-	internal static unsafe xs* ToIterator(xu* source, xs* result)
+	internal static unsafe PowerAmpMapIterator* ToIterator(PowerAmpMapTree* source, PowerAmpMapIterator* result)
 	{
 		*(int*)result = *(int*)source;
 		return result;
 	}
 
-	internal static unsafe bool NotEquals(ti* _Left, ti* _Right)
+	internal static unsafe bool NotEquals(PaVirtualReferenceMapConstIterator* _Left, PaVirtualReferenceMapConstIterator* _Right)
 	{
 		return *(int*)_Left != *(int*)_Right;
 	}
 
-	internal static unsafe xv* ToIterator(xx* source, xv* result)
+	internal static unsafe PaVirtualReferenceMapIterator* ToIterator(PaVirtualReferenceMapTree* source, PaVirtualReferenceMapIterator* result)
 	{
 		*(int*)result = *(int*)source;
 		return result;
 	}
 
-	internal static unsafe bool NotEquals(tj* _Left, tj* _Right)
+	internal static unsafe bool NotEquals(OutputMapConstIterator* _Left, OutputMapConstIterator* _Right)
 	{
 		return *(int*)_Left != *(int*)_Right;
 	}
 
-	internal static unsafe xy* ToIterator(ya* source, xy* result)
+	internal static unsafe OutputMapIterator* ToIterator(OutputMapTree* source, OutputMapIterator* result)
 	{
 		*(int*)result = *(int*)source;
 		return result;
 	}
 
-	internal static unsafe bool NotEquals(tk* _Left, tk* _Right)
+	internal static unsafe bool NotEquals(MultiChannelMapConstIterator* _Left, MultiChannelMapConstIterator* _Right)
 	{
 		return *(int*)_Left != *(int*)_Right;
 	}
 
-	internal static unsafe yb* ToIterator(yd* source, yb* result)
+	internal static unsafe MultiChannelMapIterator* ToIterator(MultiChannelMapTree* source, MultiChannelMapIterator* result)
 	{
 		*(int*)result = *(int*)source;
 		return result;
 	}
 
-	internal static unsafe bool NotEquals(tl* _Left, tl* _Right)
+	internal static unsafe bool NotEquals(MicrophoneMapConstIterator* _Left, MicrophoneMapConstIterator* _Right)
 	{
 		return *(int*)_Left != *(int*)_Right;
 	}
 
-	internal static unsafe ye* ToIterator(yg* source, ye* result)
+	internal static unsafe MicrophoneMapIterator* ToIterator(MicrophoneMapTree* source, MicrophoneMapIterator* result)
 	{
 		*(int*)result = *(int*)source;
 		return result;
 	}
 
-	internal static unsafe bool NotEquals(tn* _Left, tn* _Right)
+	internal static unsafe bool NotEquals(GatingGroupMapConstIterator* _Left, GatingGroupMapConstIterator* _Right)
 	{
 		return *(int*)_Left != *(int*)_Right;
 	}
 
-	internal static unsafe yh* ToIterator(yj* source, yh* result)
+	internal static unsafe GatingGroupMapIterator* ToIterator(GatingGroupMapTree* source, GatingGroupMapIterator* result)
 	{
 		*(int*)result = *(int*)source;
 		return result;
 	}
 
-	internal static unsafe bool NotEquals(to* _Left, to* _Right)
+	internal static unsafe bool NotEquals(FaderMapConstIterator* _Left, FaderMapConstIterator* _Right)
 	{
 		return *(int*)_Left != *(int*)_Right;
 	}
 
-	internal static unsafe yk* ToIterator(ym* source, yk* result)
+	internal static unsafe FaderMapIterator* ToIterator(FaderMapTree* source, FaderMapIterator* result)
 	{
 		*(int*)result = *(int*)source;
 		return result;
 	}
 
-	internal static unsafe bool NotEquals(tp* _Left, tp* _Right)
+	internal static unsafe bool NotEquals(VirtualReferenceMapConstIterator* _Left, VirtualReferenceMapConstIterator* _Right)
 	{
 		return *(int*)_Left != *(int*)_Right;
 	}
 
-	internal static unsafe yn* ToIterator(yp* source, yn* result)
+	internal static unsafe VirtualReferenceMapIterator* ToIterator(VirtualReferenceMapTree* source, VirtualReferenceMapIterator* result)
 	{
 		*(int*)result = *(int*)source;
 		return result;
 	}
 
-	internal static unsafe bool NotEquals(tq* _Left, tq* _Right)
+	internal static unsafe bool NotEquals(TimedEventMapConstIterator* _Left, TimedEventMapConstIterator* _Right)
 	{
 		return *(int*)_Left != *(int*)_Right;
 	}
 
-	internal static unsafe yq* ToIterator(ys* source, yq* result)
+	internal static unsafe TimedEventMapIterator* ToIterator(TimedEventMapTree* source, TimedEventMapIterator* result)
 	{
 		*(int*)result = *(int*)source;
 		return result;
 	}
 
-	internal static unsafe bool NotEquals(tr* _Left, tr* _Right)
+	internal static unsafe bool NotEquals(PresetMapConstIterator* _Left, PresetMapConstIterator* _Right)
 	{
 		return *(int*)_Left != *(int*)_Right;
 	}
 
-	internal static unsafe yt* ToIterator(yv* source, yt* result)
+	internal static unsafe PresetMapIterator* ToIterator(PresetMapTree* source, PresetMapIterator* result)
 	{
 		*(int*)result = *(int*)source;
 		return result;
 	}
 
-	internal static unsafe bool NotEquals(ts* _Left, ts* _Right)
+	internal static unsafe bool NotEquals(MacroMapConstIterator* _Left, MacroMapConstIterator* _Right)
 	{
 		return *(int*)_Left != *(int*)_Right;
 	}
 
-	internal static unsafe yw* ToIterator(yy* source, yw* result)
+	internal static unsafe MacroMapIterator* ToIterator(MacroMapTree* source, MacroMapIterator* result)
 	{
 		*(int*)result = *(int*)source;
 		return result;
 	}
 
-	internal static unsafe bool NotEquals(tt* _Left, tt* _Right)
+	internal static unsafe bool NotEquals(LineInputMapConstIterator* _Left, LineInputMapConstIterator* _Right)
 	{
 		return *(int*)_Left != *(int*)_Right;
 	}
 
-	internal static unsafe yz* ToIterator(zb* source, yz* result)
+	internal static unsafe LineInputMapIterator* ToIterator(LineInputMapTree* source, LineInputMapIterator* result)
 	{
 		*(int*)result = *(int*)source;
 		return result;
 	}
 
-	internal static unsafe bool NotEquals(tu* _Left, tu* _Right)
+	internal static unsafe bool NotEquals(EbusReferenceChannelMapConstIterator* _Left, EbusReferenceChannelMapConstIterator* _Right)
 	{
 		return *(int*)_Left != *(int*)_Right;
 	}
 
-	internal static unsafe zc* ToIterator(ze* source, zc* result)
+	internal static unsafe EbusReferenceChannelMapIterator* ToIterator(EbusReferenceChannelMapTree* source, EbusReferenceChannelMapIterator* result)
 	{
 		*(int*)result = *(int*)source;
 		return result;
 	}
 
-	internal static unsafe bool NotEquals(tv* _Left, tv* _Right)
+	internal static unsafe bool NotEquals(EbusAudioChannelMapConstIterator* _Left, EbusAudioChannelMapConstIterator* _Right)
 	{
 		return *(int*)_Left != *(int*)_Right;
 	}
 
-	internal static unsafe zf* ToIterator(zh* source, zf* result)
+	internal static unsafe EbusAudioChannelMapIterator* ToIterator(EbusAudioChannelMapTree* source, EbusAudioChannelMapIterator* result)
 	{
 		*(int*)result = *(int*)source;
 		return result;
@@ -853,50 +853,50 @@ internal partial class Module1
 		return *((byte*)self + 70);
 	}
 
-	internal static unsafe bool NotEquals(tx* _Left, tx* _Right)
+	internal static unsafe bool NotEquals(StringMapConstIterator* _Left, StringMapConstIterator* _Right)
 	{
 		return *(int*)_Left != *(int*)_Right;
 	}
 
 	/// <summary>
-	/// Updates self in place through Increment(std.uw*) and returns the same pointer.
+	/// Updates self in place through Increment(std.StringMapIteratorBase*) and returns the same pointer.
 	/// </summary>
-	internal static unsafe tx* Increment(tx* self)
+	internal static unsafe StringMapConstIterator* Increment(StringMapConstIterator* self)
 	{
-		Increment((uw*)self);
+		Increment((StringMapIteratorBase*)self);
 		return self;
 	}
 
 	/// <summary>
 	/// The int at offset 4 is reinterpreted as unsigned, so -1 reads as 4294967295.
 	/// </summary>
-	internal static unsafe uint Count(ty* self)
+	internal static unsafe uint Count(StringMapTree* self)
 	{
 		return (uint)(*(int*)((nint)self + 4));
 	}
 
-	internal static unsafe bool NotEquals(tz* _Left, tz* _Right)
+	internal static unsafe bool NotEquals(StringKeyMapConstIterator* _Left, StringKeyMapConstIterator* _Right)
 	{
 		return *(int*)_Left != *(int*)_Right;
 	}
 
-	internal static unsafe tz* Increment(tz* self)
+	internal static unsafe StringKeyMapConstIterator* Increment(StringKeyMapConstIterator* self)
 	{
-		Increment((up*)self);
+		Increment((StringKeyMapIteratorBase*)self);
 		return self;
 	}
 
-	internal static unsafe zq* ToIterator(ua* source, zq* result)
+	internal static unsafe StringKeyMapIterator* ToIterator(StringKeyMapTree* source, StringKeyMapIterator* result)
 	{
 		*(int*)result = *(int*)source;
 		return result;
 	}
 
-	internal static unsafe vc* Construct(vc* self)
+	internal static unsafe StringKeyMap* Construct(StringKeyMap* self)
 	{
 		*(int*)self = 0;
 		*(int*)((nint)self + 4) = 0;
-		*(int*)self = BuyHeadNode((afs*)self);
+		*(int*)self = BuyHeadNode((StringKeyMapBase*)self);
 		return self;
 	}
 
@@ -917,48 +917,48 @@ internal partial class Module1
 
 	internal static unsafe void FillFromRecord(Settings.CUSB_Tx* self, fw._SUSB_Tx* Data) => *(fw._SUSB_Tx*)((nint)self + 24) = *Data;
 
-	internal static unsafe rs* Assign(rs* self, rs* _Right) => (rs*)VectorAssign(self, _Right, 2U);
+	internal static unsafe UShortVector* Assign(UShortVector* self, UShortVector* _Right) => (UShortVector*)VectorAssign(self, _Right, 2U);
 
-	internal static unsafe rr* Assign(rr* self, rr* _Right) => (rr*)VectorAssign(self, _Right, 1U);
+	internal static unsafe ByteVector* Assign(ByteVector* self, ByteVector* _Right) => (ByteVector*)VectorAssign(self, _Right, 1U);
 
 	/// <summary>
 	/// Empties the designer's page-modifier collection and gives its storage back.
 	/// </summary>
 	internal static unsafe void Tidy(fw.CXAPPageModCollection* self) => VectorFree(self, 4U);
 
-	internal static unsafe void Increment(uw* self) => TreeNext(self);
+	internal static unsafe void Increment(StringMapIteratorBase* self) => TreeNext(self);
 
-	internal static unsafe void Increment(up* self) => TreeNext(self);
+	internal static unsafe void Increment(StringKeyMapIteratorBase* self) => TreeNext(self);
 
-	internal static unsafe int BuyHeadNode(abs* self) => TreeHead(11824U);
+	internal static unsafe int BuyHeadNode(UnitCt8000MapBase* self) => TreeHead(11824U);
 
-	internal static unsafe int BuyHeadNode(abw* self) => TreeHead(11824U);
+	internal static unsafe int BuyHeadNode(UnitDanteMapBase* self) => TreeHead(11824U);
 
-	internal static unsafe int BuyHeadNode(abz* self) => TreeHead(11824U);
+	internal static unsafe int BuyHeadNode(UnitCobraNetMapBase* self) => TreeHead(11824U);
 
-	internal static unsafe int BuyHeadNode(acc* self) => TreeHead(11824U);
+	internal static unsafe int BuyHeadNode(UnitBeamFormerMapBase* self) => TreeHead(11824U);
 
-	internal static unsafe int BuyHeadNode(acf* self) => TreeHead(11824U);
+	internal static unsafe int BuyHeadNode(UnitVh20MapBase* self) => TreeHead(11824U);
 
-	internal static unsafe int BuyHeadNode(aci* self) => TreeHead(11824U);
+	internal static unsafe int BuyHeadNode(UnitTh20MapBase* self) => TreeHead(11824U);
 
-	internal static unsafe int BuyHeadNode(acl* self) => TreeHead(11824U);
+	internal static unsafe int BuyHeadNode(UnitSr1212AMapBase* self) => TreeHead(11824U);
 
-	internal static unsafe int BuyHeadNode(aco* self) => TreeHead(11824U);
+	internal static unsafe int BuyHeadNode(UnitSr1212MapBase* self) => TreeHead(11824U);
 
-	internal static unsafe int BuyHeadNode(acr* self) => TreeHead(11824U);
+	internal static unsafe int BuyHeadNode(Unit8iMapBase* self) => TreeHead(11824U);
 
-	internal static unsafe int BuyHeadNode(acu* self) => TreeHead(11824U);
+	internal static unsafe int BuyHeadNode(Unit880TaMapBase* self) => TreeHead(11824U);
 
-	internal static unsafe int BuyHeadNode(acx* self) => TreeHead(11824U);
+	internal static unsafe int BuyHeadNode(Unit880TMapBase* self) => TreeHead(11824U);
 
-	internal static unsafe int BuyHeadNode(ada* self) => TreeHead(11824U);
+	internal static unsafe int BuyHeadNode(Unit880MapBase* self) => TreeHead(11824U);
 
-	internal static unsafe int BuyHeadNode(ade* self) => TreeHead(11824U);
+	internal static unsafe int BuyHeadNode(Unit840TMapBase* self) => TreeHead(11824U);
 
 	internal static unsafe int BuyHeadNode(adf* self) => TreeHead(72U);
 
-	internal static unsafe int BuyHeadNode(afs* self) => TreeHead(48U);
+	internal static unsafe int BuyHeadNode(StringKeyMapBase* self) => TreeHead(48U);
 
 	/// <summary>
 	/// Makes the vector at self (first, last, end at 0, 4, 8) an equal, separate copy of _Right.

@@ -64,74 +64,74 @@ internal partial class Module1
         return num2 + num3 + num1;
     }
 
-    internal static unsafe uint Size(std.ej* a) => (uint)*(int*)((nint)a + 16);
+    internal static unsafe uint Size(std.NarrowString* a) => (uint)*(int*)((nint)a + 16);
 
     /// <summary>
     /// Writes the end position, which is start plus the size at +16; Begin writes the start.
     /// </summary>
-    internal static unsafe std.cv* End(std.ej* a, std.cv* b)
+    internal static unsafe std.NarrowStringIterator* End(std.NarrowString* a, std.NarrowStringIterator* b)
     {
-        std.cv* cvPtr1;
+        std.NarrowStringIterator* cvPtr1;
         // A value of 16 or more at +20 means the data is behind the pointer stored at +0.
         // Otherwise it lies inline from +0 itself.
         if (16U <= *(uint*)((nint)a + 20))
-            cvPtr1 = (std.cv*)(*(int*)(nint)a);
+            cvPtr1 = (std.NarrowStringIterator*)(*(int*)(nint)a);
         else
-            cvPtr1 = (std.cv*)a;
+            cvPtr1 = (std.NarrowStringIterator*)a;
         *(int*)(nint)b = (int)*(int*)((nint)a + 16) + (int)cvPtr1;
         return b;
     }
 
-    internal static unsafe std.cv* Begin(std.ej* a, std.cv* b)
+    internal static unsafe std.NarrowStringIterator* Begin(std.NarrowString* a, std.NarrowStringIterator* b)
     {
-        std.cv* cvPtr;
+        std.NarrowStringIterator* cvPtr;
         if (16U <= *(uint*)((nint)a + 20))
-            cvPtr = (std.cv*)(*(int*)(nint)a);
+            cvPtr = (std.NarrowStringIterator*)(*(int*)(nint)a);
         else
-            cvPtr = (std.cv*)a;
+            cvPtr = (std.NarrowStringIterator*)a;
         *(int*)(nint)b = (int)cvPtr;
         return b;
     }
 
     /// <summary>
-    /// The self check matters: without it, Tidy(std.fa*, bool, uint) would release a's data and MoveContents(std.ej*, std.ej*) would then read the
+    /// The self check matters: without it, Tidy(std.ByteString*, bool, uint) would release a's data and MoveContents(std.NarrowString*, std.NarrowString*) would then read the
     /// released data.
     /// </summary>
-    internal static unsafe std.ej* MoveAssign(std.ej* a, std.ej* _Right)
+    internal static unsafe std.NarrowString* MoveAssign(std.NarrowString* a, std.NarrowString* _Right)
     {
         if ((nint)a != (nint)_Right)
         {
-            Module1.Tidy((std.fa*)a, true, 0U);
+            Module1.Tidy((std.ByteString*)a, true, 0U);
             Module1.MoveContents(a, _Right);
         }
         return a;
     }
 
-    internal static unsafe std.cx* Construct(std.cx* a, sbyte* _Parg, std._Container_base0* _Pstring)
+    internal static unsafe std.NarrowStringConstIterator* Construct(std.NarrowStringConstIterator* a, sbyte* _Parg, std._Container_base0* _Pstring)
     {
         *(int*)(nint)a = (int)_Parg;
         return a;
     }
 
-    internal static unsafe sbyte* Dereference(std.cv* a) => (sbyte*)(*(int*)(nint)a);
+    internal static unsafe sbyte* Dereference(std.NarrowStringIterator* a) => (sbyte*)(*(int*)(nint)a);
 
-    internal static unsafe std.cv* Construct(std.cv* a, sbyte* _Parg, std._Container_base0* _Pstring)
+    internal static unsafe std.NarrowStringIterator* Construct(std.NarrowStringIterator* a, sbyte* _Parg, std._Container_base0* _Pstring)
     {
         *(int*)(nint)a = (int)_Parg;
         return a;
     }
 
-    internal static unsafe sbyte* AddressOf(std.hz* a, sbyte* _Val) => _Val;
+    internal static unsafe sbyte* AddressOf(std.CharAllocator* a, sbyte* _Val) => _Val;
 
-    internal static unsafe void Construct(std.hj* a, std.hz* _Al)
+    internal static unsafe void Construct(std.hj* a, std.CharAllocator* _Al)
     {
     }
 
     /// <summary>
-    /// Same move as MoveContents(std.fa*, std.fa*) for this layout: inline contents are copied with their terminator (size + 1
+    /// Same move as MoveContents(std.ByteString*, std.ByteString*) for this layout: inline contents are copied with their terminator (size + 1
     /// bytes), and a separate block changes owner by pointer.
     /// </summary>
-    internal static unsafe void MoveContents(std.ej* a, std.ej* _Right)
+    internal static unsafe void MoveContents(std.NarrowString* a, std.NarrowString* _Right)
     {
         if (*(uint*)((nint)_Right + 20) < 16U)
         {
@@ -147,18 +147,18 @@ internal partial class Module1
         }
         *(int*)((nint)a + 16) = *(int*)((nint)_Right + 16);
         *(int*)((nint)a + 20) = *(int*)((nint)_Right + 20);
-        Module1.Tidy((std.fa*)_Right, false, 0U);
+        Module1.Tidy((std.ByteString*)_Right, false, 0U);
     }
 
     internal static unsafe sbyte* fkv(sbyte* _Val) => _Val;
 
-    internal static unsafe sbyte* Dereference(std.cx* a) => (sbyte*)(*(int*)(nint)a);
+    internal static unsafe sbyte* Dereference(std.NarrowStringConstIterator* a) => (sbyte*)(*(int*)(nint)a);
 
     /// <summary>
     /// True only when _Ptr points inside the current contents, from the start up to but not
     /// including start + size. Null gives false.
     /// </summary>
-    internal static unsafe bool IsInside(std.ej* a, sbyte* _Ptr)
+    internal static unsafe bool IsInside(std.NarrowString* a, sbyte* _Ptr)
     {
         if (_Ptr != null)
         {
@@ -180,35 +180,35 @@ internal partial class Module1
 
     internal static unsafe std.ic* Construct(std.ic* a) => a;
 
-    internal static unsafe bool IsEqual(std.cx* a, std.cx* _Right) => *(int*)a == *(int*)_Right;
+    internal static unsafe bool IsEqual(std.NarrowStringConstIterator* a, std.NarrowStringConstIterator* _Right) => *(int*)a == *(int*)_Right;
 
-    internal static unsafe void fkz(std.cx* a, std.cx* _Right)
+    internal static unsafe void fkz(std.NarrowStringConstIterator* a, std.NarrowStringConstIterator* _Right)
     {
     }
 
-    internal static unsafe bool AllocatorsDiffer(std.hz* _Left, std.hz* _Right) => false;
+    internal static unsafe bool AllocatorsDiffer(std.CharAllocator* _Left, std.CharAllocator* _Right) => false;
 
-    internal static unsafe std.ej* Move(std.ej* _Arg) => _Arg;
+    internal static unsafe std.NarrowString* Move(std.NarrowString* _Arg) => _Arg;
 
-    internal static unsafe void fld(std.hz* _Left, std.hz* _Right)
+    internal static unsafe void fld(std.CharAllocator* _Left, std.CharAllocator* _Right)
     {
     }
 
     internal static unsafe sbyte* flf(sbyte* _Val) => _Val;
 
-    internal static unsafe std.hz* Construct(std.hz* a) => a;
+    internal static unsafe std.CharAllocator* Construct(std.CharAllocator* a) => a;
 
-    internal static unsafe int Difference(std.cx* a, std.cx* _Right) => *(int*)(nint)a - *(int*)(nint)_Right;
+    internal static unsafe int Difference(std.NarrowStringConstIterator* a, std.NarrowStringConstIterator* _Right) => *(int*)(nint)a - *(int*)(nint)_Right;
 
-    internal static unsafe int Difference(std.cv* a, std.cx* _Right) => *(int*)(nint)a - *(int*)(nint)_Right;
+    internal static unsafe int Difference(std.NarrowStringIterator* a, std.NarrowStringConstIterator* _Right) => *(int*)(nint)a - *(int*)(nint)_Right;
 
-    internal static unsafe bool AllocatorsEqual(std.hz* _Left, std.hz* _Right) => true;
+    internal static unsafe bool AllocatorsEqual(std.CharAllocator* _Left, std.CharAllocator* _Right) => true;
 
-    internal static unsafe void fld(std.hz* _Left, std.hz* _Right, std.dj tag)
+    internal static unsafe void fld(std.CharAllocator* _Left, std.CharAllocator* _Right, std.TrueType tag)
     {
     }
 
-    internal static unsafe std.hz* CopyConstruct(std.hz* a, std.hz* _Right) => a;
+    internal static unsafe std.CharAllocator* CopyConstruct(std.CharAllocator* a, std.CharAllocator* _Right) => a;
 
     internal static unsafe bool IsEqual(std.ic* _Left, std.ic* _Right) => true;
 
@@ -590,34 +590,34 @@ internal partial class Module1
         *(int*)Dst = (int)num;
     }
 
-    internal static unsafe bool IsEmpty(std.fa* a) => *(int*)((nint)a + 16) == 0;
+    internal static unsafe bool IsEmpty(std.ByteString* a) => *(int*)((nint)a + 16) == 0;
 
-    internal static unsafe uint Size(std.fa* a) => (uint)*(int*)((nint)a + 16);
+    internal static unsafe uint Size(std.ByteString* a) => (uint)*(int*)((nint)a + 16);
 
-    internal static unsafe std.fz* Construct(std.fz* a) => a;
+    internal static unsafe std.ByteAllocator* Construct(std.ByteAllocator* a) => a;
 
-    internal static unsafe bool IsEmpty(std.fb* a) => *(int*)((nint)a + 16) == 0;
+    internal static unsafe bool IsEmpty(std.WideString* a) => *(int*)((nint)a + 16) == 0;
 
-    internal static unsafe uint Size(std.fb* a) => (uint)*(int*)((nint)a + 16);
+    internal static unsafe uint Size(std.WideString* a) => (uint)*(int*)((nint)a + 16);
 
-    internal static unsafe std.cx* End(std.ej* a, std.cx* b)
+    internal static unsafe std.NarrowStringConstIterator* End(std.NarrowString* a, std.NarrowStringConstIterator* b)
     {
-        std.cx* cxPtr1;
+        std.NarrowStringConstIterator* cxPtr1;
         if (16U <= *(uint*)((nint)a + 20))
-            cxPtr1 = (std.cx*)(*(int*)(nint)a);
+            cxPtr1 = (std.NarrowStringConstIterator*)(*(int*)(nint)a);
         else
-            cxPtr1 = (std.cx*)a;
+            cxPtr1 = (std.NarrowStringConstIterator*)a;
         *(int*)(nint)b = (int)*(int*)((nint)a + 16) + (int)cxPtr1;
         return b;
     }
 
-    internal static unsafe std.cx* Begin(std.ej* a, std.cx* b)
+    internal static unsafe std.NarrowStringConstIterator* Begin(std.NarrowString* a, std.NarrowStringConstIterator* b)
     {
-        std.cx* cxPtr;
+        std.NarrowStringConstIterator* cxPtr;
         if (16U <= *(uint*)((nint)a + 20))
-            cxPtr = (std.cx*)(*(int*)(nint)a);
+            cxPtr = (std.NarrowStringConstIterator*)(*(int*)(nint)a);
         else
-            cxPtr = (std.cx*)a;
+            cxPtr = (std.NarrowStringConstIterator*)a;
         *(int*)(nint)b = (int)cxPtr;
         return b;
     }
@@ -626,20 +626,20 @@ internal partial class Module1
     /// Returns the current byte, or -1. The byte goes through a byte cast, so 0xFF comes back as
     /// 255 and cannot be mistaken for -1.
     /// </summary>
-    internal static unsafe int Underflow(std.gu* a)
+    internal static unsafe int Underflow(std.StringBuffer* a)
     {
-        if (Module1.GetAreaNext((std.gy*)a) == null)
+        if (Module1.GetAreaNext((std.StreamBuffer*)a) == null)
             return -1;
-        if ((nuint)(nint)Module1.GetAreaNext((std.gy*)a) < (nuint)(nint)Module1.GetAreaEnd((std.gy*)a))
-            return (int)(byte)*Module1.GetAreaNext((std.gy*)a);
+        if ((nuint)(nint)Module1.GetAreaNext((std.StreamBuffer*)a) < (nuint)(nint)Module1.GetAreaEnd((std.StreamBuffer*)a))
+            return (int)(byte)*Module1.GetAreaNext((std.StreamBuffer*)a);
         // Flag 4 at +60 blocks reading. Otherwise the readable end can grow to the mark at +56,
         // after that mark has been raised to PutAreaNext if it lagged behind.
-        if ((*(int*)((nint)a + 60) & 4) == 0 && Module1.PutAreaNext((std.gy*)a) != null && ((nuint)(nint)Module1.GetAreaNext((std.gy*)a) < (nuint)(nint)Module1.PutAreaNext((std.gy*)a) || (nuint)(nint)Module1.GetAreaNext((std.gy*)a) < *(uint*)((nint)a + 56)))
+        if ((*(int*)((nint)a + 60) & 4) == 0 && Module1.PutAreaNext((std.StreamBuffer*)a) != null && ((nuint)(nint)Module1.GetAreaNext((std.StreamBuffer*)a) < (nuint)(nint)Module1.PutAreaNext((std.StreamBuffer*)a) || (nuint)(nint)Module1.GetAreaNext((std.StreamBuffer*)a) < *(uint*)((nint)a + 56)))
         {
-            if (*(uint*)((nint)a + 56) < (nuint)(nint)Module1.PutAreaNext((std.gy*)a))
-                *(int*)((nint)a + 56) = (int)Module1.PutAreaNext((std.gy*)a);
-            Module1.SetGetArea((std.gy*)a, Module1.GetAreaFirst((std.gy*)a), Module1.GetAreaNext((std.gy*)a), (sbyte*)(*(int*)((nint)a + 56)));
-            return (int)(byte)*Module1.GetAreaNext((std.gy*)a);
+            if (*(uint*)((nint)a + 56) < (nuint)(nint)Module1.PutAreaNext((std.StreamBuffer*)a))
+                *(int*)((nint)a + 56) = (int)Module1.PutAreaNext((std.StreamBuffer*)a);
+            Module1.SetGetArea((std.StreamBuffer*)a, Module1.GetAreaFirst((std.StreamBuffer*)a), Module1.GetAreaNext((std.StreamBuffer*)a), (sbyte*)(*(int*)((nint)a + 56)));
+            return (int)(byte)*Module1.GetAreaNext((std.StreamBuffer*)a);
         }
         return -1;
     }
@@ -648,15 +648,15 @@ internal partial class Module1
     /// Puts _Meta back before the position GetAreaNext reports. It fails with -1 when there is no earlier
     /// byte, or when flag 2 is set and _Meta differs from the byte already there.
     /// </summary>
-    internal static unsafe int PutBack(std.gu* a, int _Meta)
+    internal static unsafe int PutBack(std.StringBuffer* a, int _Meta)
     {
-        if (Module1.GetAreaNext((std.gy*)a) != null && (nuint)(nint)Module1.GetAreaNext((std.gy*)a) > (nuint)(nint)Module1.GetAreaFirst((std.gy*)a))
+        if (Module1.GetAreaNext((std.StreamBuffer*)a) != null && (nuint)(nint)Module1.GetAreaNext((std.StreamBuffer*)a) > (nuint)(nint)Module1.GetAreaFirst((std.StreamBuffer*)a))
         {
-            if (-1 != _Meta && (int)(sbyte)_Meta != (int)*((sbyte*)(nint)Module1.GetAreaNext((std.gy*)a) - 1) && (*(int*)((nint)a + 60) & 2) != 0)
+            if (-1 != _Meta && (int)(sbyte)_Meta != (int)*((sbyte*)(nint)Module1.GetAreaNext((std.StreamBuffer*)a) - 1) && (*(int*)((nint)a + 60) & 2) != 0)
                 return -1;
-            Module1.AdvanceGetNext((std.gy*)a, -1);
+            Module1.AdvanceGetNext((std.StreamBuffer*)a, -1);
             if (-1 != _Meta)
-                *Module1.GetAreaNext((std.gy*)a) = (sbyte)_Meta;
+                *Module1.GetAreaNext((std.StreamBuffer*)a) = (sbyte)_Meta;
             // A successful put-back of -1 reports 0, so success is never read as the -1 failure
             // value.
             return _Meta == -1 ? 0 : _Meta;
@@ -664,29 +664,29 @@ internal partial class Module1
         return -1;
     }
 
-    internal static unsafe void Destroy(std.hf* a)
+    internal static unsafe void Destroy(std.ByteStringBase* a)
     {
     }
 
-    internal static unsafe void Destroy(std.hk* a)
+    internal static unsafe void Destroy(std.ByteStringPair* a)
     {
     }
 
-    internal static unsafe void Destroy(std.hp* a)
+    internal static unsafe void Destroy(std.ByteStringValue* a)
     {
     }
 
     internal static unsafe void AssignChar(byte* _Left, byte* _Right) => *(sbyte*)(nint)_Left = (sbyte)*(byte*)(nint)_Right;
 
-    internal static unsafe void Destroy(std.hp._Bxty* a)
+    internal static unsafe void Destroy(std.ByteStringValue._Bxty* a)
     {
     }
 
-    internal static unsafe uint* SizeField(std.hf* a) => (uint*)((nint)a + 16);
+    internal static unsafe uint* SizeField(std.ByteStringBase* a) => (uint*)((nint)a + 16);
 
-    internal static unsafe std.hp* ToBase(std.hf* a) => (std.hp*)a;
+    internal static unsafe std.ByteStringValue* ToBase(std.ByteStringBase* a) => (std.ByteStringValue*)a;
 
-    internal static unsafe std.hv* GetAllocator(std.hf* a) => (std.hv*)a;
+    internal static unsafe std.WrappedByteAllocator* GetAllocator(std.ByteStringBase* a) => (std.WrappedByteAllocator*)a;
 
     /// <summary>
     /// When _Built is set and the word at +20 is 16 or more, the data sits in a separate block. The
@@ -694,7 +694,7 @@ internal partial class Module1
     /// buffer then ends with capacity 15, size _Newsize and a terminating zero. The copy needs
     /// _Newsize of at most 15.
     /// </summary>
-    internal static unsafe void Tidy(std.fa* a, bool _Built, uint _Newsize)
+    internal static unsafe void Tidy(std.ByteString* a, bool _Built, uint _Newsize)
     {
         if (_Built && 16U <= *(uint*)((nint)a + 20))
         {
@@ -720,13 +720,13 @@ internal partial class Module1
         *(sbyte*)((nint)(int)_Newsize + (nint)a) = (sbyte)0;
     }
 
-    internal static unsafe std.fz* GetAllocator(std.fa* a, std.fz* b) => b;
+    internal static unsafe std.ByteAllocator* GetAllocator(std.ByteString* a, std.ByteAllocator* b) => b;
 
     /// <summary>
     /// Takes the contents of _Right. Inline data is copied with its terminator, and a separate
     /// block is taken by pointer. _Right is then reset to empty, so the block has only one owner.
     /// </summary>
-    internal static unsafe void MoveContents(std.fa* a, std.fa* _Right)
+    internal static unsafe void MoveContents(std.ByteString* a, std.ByteString* _Right)
     {
         if (*(uint*)((nint)_Right + 20) < 16U)
         {
@@ -747,9 +747,9 @@ internal partial class Module1
 
     internal static unsafe bool IsOk(std.gw.sentry* a) => (int)*(sbyte*)((nint)a + 4) != 0;
 
-    internal static unsafe sbyte* ptm(std.hz* a, sbyte* _Val) => _Val;
+    internal static unsafe sbyte* ptm(std.CharAllocator* a, sbyte* _Val) => _Val;
 
-    internal static unsafe std.ej* Assign(std.ej* a, sbyte* _Ptr)
+    internal static unsafe std.NarrowString* Assign(std.NarrowString* a, sbyte* _Ptr)
     {
         uint num;
         if ((int)*_Ptr == 0)
@@ -771,16 +771,16 @@ internal partial class Module1
     /// With flag 1 set, the block starting at GetAreaFirst is freed, measured up to PutAreaEnd or GetAreaEnd. The length
     /// is taken before SetGetArea and SetPutArea clear the pointers it depends on.
     /// </summary>
-    internal static unsafe void Tidy(std.gu* a)
+    internal static unsafe void Tidy(std.StringBuffer* a)
     {
         if ((*(int*)((nint)a + 60) & 1) != 0)
         {
-            sbyte* numPtr1 = Module1.PutAreaNext((std.gy*)a) != null ? Module1.PutAreaEnd((std.gy*)a) : Module1.GetAreaEnd((std.gy*)a);
-            uint num = (uint)((int)numPtr1 - (int)Module1.GetAreaFirst((std.gy*)a));
-            Module1.DeallocateRaw(Module1.GetAreaFirst((std.gy*)a), num, 1U);
+            sbyte* numPtr1 = Module1.PutAreaNext((std.StreamBuffer*)a) != null ? Module1.PutAreaEnd((std.StreamBuffer*)a) : Module1.GetAreaEnd((std.StreamBuffer*)a);
+            uint num = (uint)((int)numPtr1 - (int)Module1.GetAreaFirst((std.StreamBuffer*)a));
+            Module1.DeallocateRaw(Module1.GetAreaFirst((std.StreamBuffer*)a), num, 1U);
         }
-        Module1.SetGetArea((std.gy*)a, (sbyte*)0, (sbyte*)0, (sbyte*)0);
-        Module1.SetPutArea((std.gy*)a, (sbyte*)null, (sbyte*)null);
+        Module1.SetGetArea((std.StreamBuffer*)a, (sbyte*)0, (sbyte*)0, (sbyte*)0);
+        Module1.SetPutArea((std.StreamBuffer*)a, (sbyte*)null, (sbyte*)null);
         *(int*)((nint)a + 56) = 0;
         *(int*)((nint)a + 60) &= -2;
     }
@@ -847,39 +847,39 @@ internal partial class Module1
         return _First1;
     }
 
-    internal static unsafe std.hp* ToBase(std.hk* a) => (std.hp*)a;
+    internal static unsafe std.ByteStringValue* ToBase(std.ByteStringPair* a) => (std.ByteStringValue*)a;
 
-    internal static unsafe std.hv* GetAllocator(std.hk* a) => (std.hv*)a;
+    internal static unsafe std.WrappedByteAllocator* GetAllocator(std.ByteStringPair* a) => (std.WrappedByteAllocator*)a;
 
-    internal static unsafe void Deallocate(std.hv* a, byte* _Ptr, uint _Count) => Module1.DeallocateRaw(_Ptr, _Count, 1U);
+    internal static unsafe void Deallocate(std.WrappedByteAllocator* a, byte* _Ptr, uint _Count) => Module1.DeallocateRaw(_Ptr, _Count, 1U);
 
-    internal static unsafe uint* CapacityField(std.hf* a) => (uint*)((nint)a + 20);
+    internal static unsafe uint* CapacityField(std.ByteStringBase* a) => (uint*)((nint)a + 20);
 
-    internal static unsafe uint* ptp(std.hf* a) => (uint*)((nint)a + 16);
+    internal static unsafe uint* ptp(std.ByteStringBase* a) => (uint*)((nint)a + 16);
 
-    internal static unsafe std.hp._Bxty* GetBuffer(std.hf* a) => (std.hp._Bxty*)a;
+    internal static unsafe std.ByteStringValue._Bxty* GetBuffer(std.ByteStringBase* a) => (std.ByteStringValue._Bxty*)a;
 
-    internal static unsafe std.hp* ptq(std.hf* a) => (std.hp*)a;
+    internal static unsafe std.ByteStringValue* ptq(std.ByteStringBase* a) => (std.ByteStringValue*)a;
 
-    internal static unsafe std.hv* pts(std.hf* a) => (std.hv*)a;
+    internal static unsafe std.WrappedByteAllocator* pts(std.ByteStringBase* a) => (std.WrappedByteAllocator*)a;
 
-    internal static unsafe uint MaxSize(std.fa* a) => 4294967294U;
+    internal static unsafe uint MaxSize(std.ByteString* a) => 4294967294U;
 
     /// <summary>
     /// Fills _Count two-byte characters from index _Off. The inline limit is 8 here, because each
     /// element takes 2 bytes. _Off 3 starts at byte 6.
     /// </summary>
-    internal static unsafe void Fill(std.fb* a, uint _Off, uint _Count, char _Ch)
+    internal static unsafe void Fill(std.WideString* a, uint _Off, uint _Count, char _Ch)
     {
         if (_Count == 1U)
         {
-            std.fb* numPtr = 8U <= *(uint*)((nint)a + 20) ? (std.fb*)(*(int*)(nint)a) : (std.fb*)a;
+            std.WideString* numPtr = 8U <= *(uint*)((nint)a + 20) ? (std.WideString*)(*(int*)(nint)a) : (std.WideString*)a;
             uint num = _Off * 2U;
             *(char*)((int)num + (nint)numPtr) = _Ch;
         }
         else
         {
-            std.fb* numPtr1 = 8U <= *(uint*)((nint)a + 20) ? (std.fb*)(*(int*)(nint)a) : (std.fb*)a;
+            std.WideString* numPtr1 = 8U <= *(uint*)((nint)a + 20) ? (std.WideString*)(*(int*)(nint)a) : (std.WideString*)a;
             uint num1 = _Count;
             char* chPtr = (char*)((int)(_Off * 2U) + (nint)numPtr1);
             if (0U >= _Count)
@@ -898,7 +898,7 @@ internal partial class Module1
     /// Converts mode bits into the state flags at +60. Missing 1 sets 4 and missing 2 sets 2; 8 is
     /// kept and 4 becomes 16. Mode 1 gives 2, mode 3 gives 0 and mode 2 gives 4.
     /// </summary>
-    internal static unsafe int ModeToState(std.gu* a, int _Mode)
+    internal static unsafe int ModeToState(std.StringBuffer* a, int _Mode)
     {
         int num = 0;
         int num1 = (_Mode & 1) != 0 ? num : 4;
@@ -912,53 +912,53 @@ internal partial class Module1
         return num2;
     }
 
-    internal static unsafe std.hp* ptu(std.hk* a) => (std.hp*)a;
+    internal static unsafe std.ByteStringValue* ptu(std.ByteStringPair* a) => (std.ByteStringValue*)a;
 
-    internal static unsafe std.hv* ptv(std.hk* a) => (std.hv*)a;
+    internal static unsafe std.WrappedByteAllocator* ptv(std.ByteStringPair* a) => (std.WrappedByteAllocator*)a;
 
-    internal static unsafe uint MaxSize(std.hv* a, std._Nil tag) => uint.MaxValue;
+    internal static unsafe uint MaxSize(std.WrappedByteAllocator* a, std._Nil tag) => uint.MaxValue;
 
-    internal static unsafe byte* Allocate(std.hv* a, uint _Count) => ((byte*)Module1.AllocateRaw(_Count, 1U, true));
+    internal static unsafe byte* Allocate(std.WrappedByteAllocator* a, uint _Count) => ((byte*)Module1.AllocateRaw(_Count, 1U, true));
 
     /// <summary>
     /// Number of bytes available from _Off, capped at _Size. An _Off above the size at +16 wraps
     /// around to a huge count, so it must not exceed the size.
     /// </summary>
-    internal static unsafe uint ClampCount(std.fa* a, uint _Off, uint _Size)
+    internal static unsafe uint ClampCount(std.ByteString* a, uint _Off, uint _Size)
     {
         uint num = (uint)*(int*)((nint)a + 16) - _Off;
         return _Size > num ? num : _Size;
     }
 
-    internal static unsafe void Deallocate(std.fz* a, byte* _Ptr, uint _Count) => Module1.DeallocateRaw(_Ptr, _Count, 1U);
+    internal static unsafe void Deallocate(std.ByteAllocator* a, byte* _Ptr, uint _Count) => Module1.DeallocateRaw(_Ptr, _Count, 1U);
 
-    internal static unsafe uint TraitsMaxSize(std.fz* _Al) => uint.MaxValue;
+    internal static unsafe uint TraitsMaxSize(std.ByteAllocator* _Al) => uint.MaxValue;
 
-    internal static unsafe byte* Allocate(std.fz* a, uint _Count) => ((byte*)Module1.AllocateRaw(_Count, 1U, true));
+    internal static unsafe byte* Allocate(std.ByteAllocator* a, uint _Count) => ((byte*)Module1.AllocateRaw(_Count, 1U, true));
 
-    internal static unsafe uint MaxSize(std.fz* a) => uint.MaxValue;
+    internal static unsafe uint MaxSize(std.ByteAllocator* a) => uint.MaxValue;
 
     /// <summary>
     /// On equal values _Left is returned.
     /// </summary>
     internal static unsafe uint* Min(uint* _Left, uint* _Right) => (uint)*(int*)(nint)_Right < (uint)*(int*)(nint)_Left ? _Right : _Left;
 
-    internal static unsafe std.hv* Forward(std.hv* _Arg) => _Arg;
+    internal static unsafe std.WrappedByteAllocator* Forward(std.WrappedByteAllocator* _Arg) => _Arg;
 
-    internal static unsafe std.fa* Forward(std.fa* _Arg) => _Arg;
+    internal static unsafe std.ByteString* Forward(std.ByteString* _Arg) => _Arg;
 
     internal static unsafe byte* fpw(byte* _Ptr) => _Ptr;
 
     internal static unsafe byte** AddressOf(byte** _Val) => _Val;
 
-    internal static unsafe void Destroy(std.hv* a, byte** _Ptr)
+    internal static unsafe void Destroy(std.WrappedByteAllocator* a, byte** _Ptr)
     {
     }
 
     /// <summary>
     /// A null _Ptr is skipped, so nothing is stored.
     /// </summary>
-    internal static unsafe void Construct(std.hv* a, byte** _Ptr, byte** b)
+    internal static unsafe void Construct(std.WrappedByteAllocator* a, byte** _Ptr, byte** b)
     {
         if (_Ptr == null)
             return;
@@ -967,53 +967,53 @@ internal partial class Module1
 
     internal static unsafe sbyte* fqb(sbyte* _Val) => _Val;
 
-    internal static unsafe std.hp._Bxty* Construct(std.hp._Bxty* a) => a;
+    internal static unsafe std.ByteStringValue._Bxty* Construct(std.ByteStringValue._Bxty* a) => a;
 
     /// <summary>
     /// Reserve gets the range length first, then the input-iterator overload copies the characters.
     /// </summary>
-    internal static unsafe void AppendRange(std.fa* a, sbyte* _First, sbyte* _Last, std.forward_iterator_tag tag)
+    internal static unsafe void AppendRange(std.ByteString* a, sbyte* _First, sbyte* _Last, std.forward_iterator_tag tag)
     {
         Module1.Reserve(a, (uint)((int)_Last - (int)_First));
         std.input_iterator_tag inputIterator = default(std.input_iterator_tag);
         Module1.AppendRange(a, _First, _Last, inputIterator);
     }
 
-    internal static unsafe std.hv* Move(std.hv* _Arg) => _Arg;
+    internal static unsafe std.WrappedByteAllocator* Move(std.WrappedByteAllocator* _Arg) => _Arg;
 
-    internal static unsafe void TraitsDestroy(std.fz* _Al, byte** _Ptr)
+    internal static unsafe void TraitsDestroy(std.ByteAllocator* _Al, byte** _Ptr)
     {
     }
 
     internal static unsafe byte** Forward(byte** _Arg) => _Arg;
 
-    internal static unsafe void TraitsConstruct(std.fz* _Al, byte** _Ptr, byte** a)
+    internal static unsafe void TraitsConstruct(std.ByteAllocator* _Al, byte** _Ptr, byte** a)
     {
         if (_Ptr == null)
             return;
         *_Ptr = *a;
     }
 
-    internal static unsafe std.fz* Move(std.fz* _Arg) => _Arg;
+    internal static unsafe std.ByteAllocator* Move(std.ByteAllocator* _Arg) => _Arg;
 
-    internal static unsafe std.hv* Construct(std.hv* a, std.hv* _Right) => a;
+    internal static unsafe std.WrappedByteAllocator* Construct(std.WrappedByteAllocator* a, std.WrappedByteAllocator* _Right) => a;
 
-    internal static unsafe sbyte* fqp(std.cx* a) => (sbyte*)(*(int*)(nint)a);
+    internal static unsafe sbyte* fqp(std.NarrowStringConstIterator* a) => (sbyte*)(*(int*)(nint)a);
 
     internal static unsafe int Distance(sbyte* _First, sbyte* _Last) => (int)((nint)_Last - (nint)_First);
 
-    internal static unsafe void Destroy(std.fz* a, byte** _Ptr)
+    internal static unsafe void Destroy(std.ByteAllocator* a, byte** _Ptr)
     {
     }
 
-    internal static unsafe void Construct(std.fz* a, byte** _Ptr, byte** b)
+    internal static unsafe void Construct(std.ByteAllocator* a, byte** _Ptr, byte** b)
     {
         if (_Ptr == null)
             return;
         *_Ptr = *b;
     }
 
-    internal static unsafe std.hv* fqt(std.hv* a, std.fz* _Right) => a;
+    internal static unsafe std.WrappedByteAllocator* fqt(std.WrappedByteAllocator* a, std.ByteAllocator* _Right) => a;
 
     /// <summary>
     /// The module's allocation of _Count elements of _Sz bytes; a zero count gives null.
@@ -1035,26 +1035,26 @@ internal partial class Module1
     /// </summary>
     internal static unsafe bool BitsFit(vt.CVSimpleStream* a, uint count) => (ulong)*(uint*)((nint)a + 20) + count <= (ulong)*(uint*)((nint)a + 8) * 8UL;
 
-    internal static unsafe sbyte* GetAreaFirst(std.gy* a) => (sbyte*)(*(int*)((nint)a + 4));
+    internal static unsafe sbyte* GetAreaFirst(std.StreamBuffer* a) => (sbyte*)(*(int*)((nint)a + 4));
 
-    internal static unsafe sbyte* GetAreaNext(std.gy* a) => (sbyte*)(*(int*)((nint)a + 8));
+    internal static unsafe sbyte* GetAreaNext(std.StreamBuffer* a) => (sbyte*)(*(int*)((nint)a + 8));
 
-    internal static unsafe sbyte* GetAreaEnd(std.gy* a) => (sbyte*)(*(int*)((nint)a + 12));
+    internal static unsafe sbyte* GetAreaEnd(std.StreamBuffer* a) => (sbyte*)(*(int*)((nint)a + 12));
 
-    internal static unsafe sbyte* PutAreaNext(std.gy* a) => (sbyte*)(*(int*)((nint)a + 20));
+    internal static unsafe sbyte* PutAreaNext(std.StreamBuffer* a) => (sbyte*)(*(int*)((nint)a + 20));
 
-    internal static unsafe sbyte* PutAreaEnd(std.gy* a) => (sbyte*)(*(int*)((nint)a + 24));
+    internal static unsafe sbyte* PutAreaEnd(std.StreamBuffer* a) => (sbyte*)(*(int*)((nint)a + 24));
 
-    internal static unsafe void SetGetArea(std.gy* a, sbyte* _First, sbyte* _Next, sbyte* _Last)
+    internal static unsafe void SetGetArea(std.StreamBuffer* a, sbyte* _First, sbyte* _Next, sbyte* _Last)
     {
         *(int*)((nint)a + 4) = (int)_First;
         *(int*)((nint)a + 8) = (int)_Next;
         *(int*)((nint)a + 12) = (int)_Last;
     }
 
-    internal static unsafe void AdvanceGetNext(std.gy* a, int _Off) => *(int*)((nint)a + 8) += _Off;
+    internal static unsafe void AdvanceGetNext(std.StreamBuffer* a, int _Off) => *(int*)((nint)a + 8) += _Off;
 
-    internal static unsafe void SetPutArea(std.gy* a, sbyte* _First, sbyte* _Last)
+    internal static unsafe void SetPutArea(std.StreamBuffer* a, sbyte* _First, sbyte* _Last)
     {
         *(int*)((nint)a + 16) = (int)_First;
         *(int*)((nint)a + 20) = (int)_First;
@@ -1062,17 +1062,17 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// The string buffer's teardown: its block goes back through Tidy(std.gu*).
+    /// The string buffer's teardown: its block goes back through Tidy(std.StringBuffer*).
     /// </summary>
-    internal static unsafe void Destroy(std.ez* a) => Module1.Tidy((std.gu*)a);
+    internal static unsafe void Destroy(std.ez* a) => Module1.Tidy((std.StringBuffer*)a);
 
     /// <summary>
     /// The stream buffer's teardown: both areas are left empty.
     /// </summary>
     internal static unsafe void Destroy(std.gz* a)
     {
-        Module1.SetGetArea((std.gy*)a, null, null, null);
-        Module1.SetPutArea((std.gy*)a, null, null);
+        Module1.SetGetArea((std.StreamBuffer*)a, null, null, null);
+        Module1.SetPutArea((std.StreamBuffer*)a, null, null);
     }
 
     /// <summary>
@@ -1087,11 +1087,11 @@ internal partial class Module1
 
     internal static unsafe int SetFlags(std.ios_base* a, int _Newfmtflags) => Module1.SetFlags(a, _Newfmtflags, _Newfmtflags);
 
-    internal static unsafe std.ej* Assign(std.ej* a, sbyte* _Ptr, uint _Count) => (std.ej*)StringReplace(a, _Ptr, _Count, 0U, 1U);
+    internal static unsafe std.NarrowString* Assign(std.NarrowString* a, sbyte* _Ptr, uint _Count) => (std.NarrowString*)StringReplace(a, _Ptr, _Count, 0U, 1U);
 
-    internal static unsafe void Reserve(std.fa* a, uint _Newcap) => StringReserve(a, _Newcap, 1U);
+    internal static unsafe void Reserve(std.ByteString* a, uint _Newcap) => StringReserve(a, _Newcap, 1U);
 
-    internal static unsafe void AppendRange(std.fa* a, sbyte* _First, sbyte* _Last, std.input_iterator_tag tag)
+    internal static unsafe void AppendRange(std.ByteString* a, sbyte* _First, sbyte* _Last, std.input_iterator_tag tag)
     {
         for (; _First != _Last; ++_First)
             StringReplace(a, _First, 1U, (uint)*(int*)((nint)a + 16), 1U);

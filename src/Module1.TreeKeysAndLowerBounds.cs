@@ -7,7 +7,7 @@ internal partial class Module1
     /// as 32 bits wide. A null _Ptr makes the call a no-op, and in that case _Src is never read.
     /// When _Ptr is non-null, _Src must point at a readable value.
     /// </summary>
-    internal static unsafe void Construct(std.aqi* _Al, std.aeg** _Ptr, std.aeg** _Src)
+    internal static unsafe void Construct(std.GatingGroupMapNodeAllocator* _Al, std.GatingGroupMapNode** _Ptr, std.GatingGroupMapNode** _Src)
     {
         if ((IntPtr)_Ptr != IntPtr.Zero)
         {
@@ -19,16 +19,16 @@ internal partial class Module1
     /// Returns its argument unchanged. The pointer is neither read nor checked, so null passes
     /// straight through.
     /// </summary>
-    internal static unsafe std.aej** Forward(std.aej** _Arg)
+    internal static unsafe std.FaderMapNode** Forward(std.FaderMapNode** _Arg)
     {
         return _Arg;
     }
 
     /// <summary>
-    /// Performs the same null-guarded 4-byte copy as Construct(std.aqi*, std.aeg**, std.aeg**). A null _Ptr means nothing is written and
+    /// Performs the same null-guarded 4-byte copy as Construct(std.GatingGroupMapNodeAllocator*, std.GatingGroupMapNode**, std.GatingGroupMapNode**). A null _Ptr means nothing is written and
     /// _Src is not read.
     /// </summary>
-    internal static unsafe void Construct(std.aqj* _Al, std.aej** _Ptr, std.aej** _Src)
+    internal static unsafe void Construct(std.FaderMapNodeAllocator* _Al, std.FaderMapNode** _Ptr, std.FaderMapNode** _Src)
     {
         if ((IntPtr)_Ptr != IntPtr.Zero)
         {
@@ -36,15 +36,15 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe std.aem** Forward(std.aem** _Arg)
+    internal static unsafe std.VirtualReferenceMapNode** Forward(std.VirtualReferenceMapNode** _Arg)
     {
         return _Arg;
     }
 
     /// <summary>
-    /// Same null-guarded 4-byte copy as Construct(std.aqi*, std.aeg**, std.aeg**).
+    /// Same null-guarded 4-byte copy as Construct(std.GatingGroupMapNodeAllocator*, std.GatingGroupMapNode**, std.GatingGroupMapNode**).
     /// </summary>
-    internal static unsafe void Construct(std.aqk* _Al, std.aem** _Ptr, std.aem** _Src)
+    internal static unsafe void Construct(std.VirtualReferenceMapNodeAllocator* _Al, std.VirtualReferenceMapNode** _Ptr, std.VirtualReferenceMapNode** _Src)
     {
         if ((IntPtr)_Ptr != IntPtr.Zero)
         {
@@ -52,12 +52,12 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe std.aep** Forward(std.aep** _Arg)
+    internal static unsafe std.TimedEventMapNode** Forward(std.TimedEventMapNode** _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe void Construct(std.aql* _Al, std.aep** _Ptr, std.aep** _Src)
+    internal static unsafe void Construct(std.TimedEventMapNodeAllocator* _Al, std.TimedEventMapNode** _Ptr, std.TimedEventMapNode** _Src)
     {
         if ((IntPtr)_Ptr != IntPtr.Zero)
         {
@@ -65,12 +65,12 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe std.aes** Forward(std.aes** _Arg)
+    internal static unsafe std.PresetMapNode** Forward(std.PresetMapNode** _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe void Construct(std.aqm* _Al, std.aes** _Ptr, std.aes** _Src)
+    internal static unsafe void Construct(std.PresetMapNodeAllocator* _Al, std.PresetMapNode** _Ptr, std.PresetMapNode** _Src)
     {
         if ((IntPtr)_Ptr != IntPtr.Zero)
         {
@@ -78,12 +78,12 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe std.aev** Forward(std.aev** _Arg)
+    internal static unsafe std.MacroMapNode** Forward(std.MacroMapNode** _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe void Construct(std.aqn* _Al, std.aev** _Ptr, std.aev** _Src)
+    internal static unsafe void Construct(std.MacroMapNodeAllocator* _Al, std.MacroMapNode** _Ptr, std.MacroMapNode** _Src)
     {
         if ((IntPtr)_Ptr != IntPtr.Zero)
         {
@@ -91,12 +91,12 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe std.aey** Forward(std.aey** _Arg)
+    internal static unsafe std.LineInputMapNode** Forward(std.LineInputMapNode** _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe void Construct(std.aqo* _Al, std.aey** _Ptr, std.aey** _Src)
+    internal static unsafe void Construct(std.LineInputMapNodeAllocator* _Al, std.LineInputMapNode** _Ptr, std.LineInputMapNode** _Src)
     {
         if ((IntPtr)_Ptr != IntPtr.Zero)
         {
@@ -104,12 +104,12 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe std.afb** Forward(std.afb** _Arg)
+    internal static unsafe std.EbusReferenceChannelMapNode** Forward(std.EbusReferenceChannelMapNode** _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe void Construct(std.aqp* _Al, std.afb** _Ptr, std.afb** _Src)
+    internal static unsafe void Construct(std.EbusReferenceChannelMapNodeAllocator* _Al, std.EbusReferenceChannelMapNode** _Ptr, std.EbusReferenceChannelMapNode** _Src)
     {
         if ((IntPtr)_Ptr != IntPtr.Zero)
         {
@@ -117,12 +117,12 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe std.afe** Forward(std.afe** _Arg)
+    internal static unsafe std.EbusAudioChannelMapNode** Forward(std.EbusAudioChannelMapNode** _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe void Construct(std.aqq* _Al, std.afe** _Ptr, std.afe** _Src)
+    internal static unsafe void Construct(std.EbusAudioChannelMapNodeAllocator* _Al, std.EbusAudioChannelMapNode** _Ptr, std.EbusAudioChannelMapNode** _Src)
     {
         if ((IntPtr)_Ptr != IntPtr.Zero)
         {
@@ -130,15 +130,15 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe std.amm** Forward(std.amm** _Arg)
+    internal static unsafe std.ObjectTypeMapNode** Forward(std.ObjectTypeMapNode** _Arg)
     {
         return _Arg;
     }
 
     /// <summary>
-    /// Same null-guarded 4-byte copy as Construct(std.aqi*, std.aeg**, std.aeg**), for the node type whose key is read by NodeKey(std.zl*, std.amm*).
+    /// Same null-guarded 4-byte copy as Construct(std.GatingGroupMapNodeAllocator*, std.GatingGroupMapNode**, std.GatingGroupMapNode**), for the node type whose key is read by NodeKey(std.ObjectTypeMap*, std.ObjectTypeMapNode*).
     /// </summary>
-    internal static unsafe void Construct(std.aqt* _Al, std.amm** _Ptr, std.amm** _Src)
+    internal static unsafe void Construct(std.ObjectTypeMapNodeAllocator* _Al, std.ObjectTypeMapNode** _Ptr, std.ObjectTypeMapNode** _Src)
     {
         if ((IntPtr)_Ptr != IntPtr.Zero)
         {
@@ -147,12 +147,12 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Reinterprets the object as the std.abt comparer that IsLess(std.abt*, ulong*, ulong*) takes, with no offset added. This
-    /// holds only while the abt data begins at the object's first byte.
+    /// Reinterprets the object as the std.ULongComparer comparer that IsLess(std.ULongComparer*, ulong*, ulong*) takes, with no offset added. This
+    /// holds only while the ULongComparer data begins at the object's first byte.
     /// </summary>
-    internal static unsafe std.abt* GetComparer(std.abs* _This)
+    internal static unsafe std.ULongComparer* GetComparer(std.UnitCt8000MapBase* _This)
     {
-        return (std.abt*)_This;
+        return (std.ULongComparer*)_This;
     }
 
     /// <summary>
@@ -160,216 +160,216 @@ internal partial class Module1
     /// accessor in this file uses this same offset, so any change to the node layout must move all
     /// of them together.
     /// </summary>
-    internal static unsafe ulong* NodeKey(std.vx* _This, std.abq* _Pnode)
+    internal static unsafe ulong* NodeKey(std.UnitCT8000MapTree* _This, std.UnitCt8000MapNode* _Pnode)
     {
         return (ulong*)((byte*)_Pnode + 16);
     }
 
     /// <summary>
-    /// Writes the 4-byte result of LowerBoundNode(std.vx*, ulong*) into the caller's storage and returns the same pointer, so
+    /// Writes the 4-byte result of LowerBoundNode(std.UnitCT8000MapTree*, ulong*) into the caller's storage and returns the same pointer, so
     /// the call can sit inside a larger expression. Only the first 4 bytes of the result are
     /// written; any bytes after them keep their previous contents.
     /// </summary>
-    internal static unsafe std.vv* LowerBound(std.vx* _This, std.vv* _Result, ulong* _Keyval)
+    internal static unsafe std.UnitCT8000MapIterator* LowerBound(std.UnitCT8000MapTree* _This, std.UnitCT8000MapIterator* _Result, ulong* _Keyval)
     {
         *(int*)_Result = LowerBoundNode(_This, _Keyval);
         return _Result;
     }
 
-    internal static unsafe std.abt* GetComparer(std.abw* _This)
+    internal static unsafe std.ULongComparer* GetComparer(std.UnitDanteMapBase* _This)
     {
-        return (std.abt*)_This;
+        return (std.ULongComparer*)_This;
     }
 
     /// <summary>
-    /// Same 16-byte key offset as NodeKey(std.vx*, std.abq*). A node whose key moved would need this changed too.
+    /// Same 16-byte key offset as NodeKey(std.UnitCT8000MapTree*, std.UnitCt8000MapNode*). A node whose key moved would need this changed too.
     /// </summary>
-    internal static unsafe ulong* NodeKey(std.wa* _This, std.abu* _Pnode)
+    internal static unsafe ulong* NodeKey(std.UnitDanteMapTree* _This, std.UnitDanteMapNode* _Pnode)
     {
         return (ulong*)((byte*)_Pnode + 16);
     }
 
     /// <summary>
-    /// Same pattern as LowerBound(std.vx*, std.vv*, ulong*): the 4-byte result of LowerBoundNode(std.wa*, ulong*) goes into _Result, and the same pointer comes
+    /// Same pattern as LowerBound(std.UnitCT8000MapTree*, std.UnitCT8000MapIterator*, ulong*): the 4-byte result of LowerBoundNode(std.UnitDanteMapTree*, ulong*) goes into _Result, and the same pointer comes
     /// back.
     /// </summary>
-    internal static unsafe std.vy* LowerBound(std.wa* _This, std.vy* _Result, ulong* _Keyval)
+    internal static unsafe std.UnitDanteMapIterator* LowerBound(std.UnitDanteMapTree* _This, std.UnitDanteMapIterator* _Result, ulong* _Keyval)
     {
         *(int*)_Result = LowerBoundNode(_This, _Keyval);
         return _Result;
     }
 
-    internal static unsafe std.abt* GetComparer(std.abz* _This)
+    internal static unsafe std.ULongComparer* GetComparer(std.UnitCobraNetMapBase* _This)
     {
-        return (std.abt*)_This;
+        return (std.ULongComparer*)_This;
     }
 
-    internal static unsafe ulong* NodeKey(std.wd* _This, std.abx* _Pnode)
+    internal static unsafe ulong* NodeKey(std.UnitCobraNetMapTree* _This, std.UnitCobraNetMapNode* _Pnode)
     {
         return (ulong*)((byte*)_Pnode + 16);
     }
 
-    internal static unsafe std.wb* LowerBound(std.wd* _This, std.wb* _Result, ulong* _Keyval)
+    internal static unsafe std.UnitCobraNetMapIterator* LowerBound(std.UnitCobraNetMapTree* _This, std.UnitCobraNetMapIterator* _Result, ulong* _Keyval)
     {
         *(int*)_Result = LowerBoundNode(_This, _Keyval);
         return _Result;
     }
 
-    internal static unsafe std.abt* GetComparer(std.acc* _This)
+    internal static unsafe std.ULongComparer* GetComparer(std.UnitBeamFormerMapBase* _This)
     {
-        return (std.abt*)_This;
+        return (std.ULongComparer*)_This;
     }
 
-    internal static unsafe ulong* NodeKey(std.wg* _This, std.aca* _Pnode)
+    internal static unsafe ulong* NodeKey(std.UnitBeamFormerMapTree* _This, std.UnitBeamFormerMapNode* _Pnode)
     {
         return (ulong*)((byte*)_Pnode + 16);
     }
 
-    internal static unsafe std.we* LowerBound(std.wg* _This, std.we* _Result, ulong* _Keyval)
+    internal static unsafe std.UnitBeamFormerMapIterator* LowerBound(std.UnitBeamFormerMapTree* _This, std.UnitBeamFormerMapIterator* _Result, ulong* _Keyval)
     {
         *(int*)_Result = LowerBoundNode(_This, _Keyval);
         return _Result;
     }
 
-    internal static unsafe std.abt* GetComparer(std.acf* _This)
+    internal static unsafe std.ULongComparer* GetComparer(std.UnitVh20MapBase* _This)
     {
-        return (std.abt*)_This;
+        return (std.ULongComparer*)_This;
     }
 
-    internal static unsafe ulong* NodeKey(std.wj* _This, std.acd* _Pnode)
+    internal static unsafe ulong* NodeKey(std.UnitVH20MapTree* _This, std.UnitVh20MapNode* _Pnode)
     {
         return (ulong*)((byte*)_Pnode + 16);
     }
 
-    internal static unsafe std.wh* LowerBound(std.wj* _This, std.wh* _Result, ulong* _Keyval)
+    internal static unsafe std.UnitVH20MapIterator* LowerBound(std.UnitVH20MapTree* _This, std.UnitVH20MapIterator* _Result, ulong* _Keyval)
     {
         *(int*)_Result = LowerBoundNode(_This, _Keyval);
         return _Result;
     }
 
-    internal static unsafe std.abt* GetComparer(std.aci* _This)
+    internal static unsafe std.ULongComparer* GetComparer(std.UnitTh20MapBase* _This)
     {
-        return (std.abt*)_This;
+        return (std.ULongComparer*)_This;
     }
 
-    internal static unsafe ulong* NodeKey(std.wm* _This, std.acg* _Pnode)
+    internal static unsafe ulong* NodeKey(std.UnitTH20MapTree* _This, std.UnitTh20MapNode* _Pnode)
     {
         return (ulong*)((byte*)_Pnode + 16);
     }
 
-    internal static unsafe std.wk* LowerBound(std.wm* _This, std.wk* _Result, ulong* _Keyval)
+    internal static unsafe std.UnitTH20MapIterator* LowerBound(std.UnitTH20MapTree* _This, std.UnitTH20MapIterator* _Result, ulong* _Keyval)
     {
         *(int*)_Result = LowerBoundNode(_This, _Keyval);
         return _Result;
     }
 
-    internal static unsafe std.abt* GetComparer(std.acl* _This)
+    internal static unsafe std.ULongComparer* GetComparer(std.UnitSr1212AMapBase* _This)
     {
-        return (std.abt*)_This;
+        return (std.ULongComparer*)_This;
     }
 
-    internal static unsafe ulong* NodeKey(std.wp* _This, std.acj* _Pnode)
+    internal static unsafe ulong* NodeKey(std.UnitSR1212AMapTree* _This, std.UnitSr1212AMapNode* _Pnode)
     {
         return (ulong*)((byte*)_Pnode + 16);
     }
 
-    internal static unsafe std.wn* LowerBound(std.wp* _This, std.wn* _Result, ulong* _Keyval)
+    internal static unsafe std.UnitSR1212AMapIterator* LowerBound(std.UnitSR1212AMapTree* _This, std.UnitSR1212AMapIterator* _Result, ulong* _Keyval)
     {
         *(int*)_Result = LowerBoundNode(_This, _Keyval);
         return _Result;
     }
 
-    internal static unsafe std.abt* GetComparer(std.aco* _This)
+    internal static unsafe std.ULongComparer* GetComparer(std.UnitSr1212MapBase* _This)
     {
-        return (std.abt*)_This;
+        return (std.ULongComparer*)_This;
     }
 
-    internal static unsafe ulong* NodeKey(std.ws* _This, std.acm* _Pnode)
+    internal static unsafe ulong* NodeKey(std.UnitSR1212MapTree* _This, std.UnitSr1212MapNode* _Pnode)
     {
         return (ulong*)((byte*)_Pnode + 16);
     }
 
-    internal static unsafe std.wq* LowerBound(std.ws* _This, std.wq* _Result, ulong* _Keyval)
+    internal static unsafe std.UnitSR1212MapIterator* LowerBound(std.UnitSR1212MapTree* _This, std.UnitSR1212MapIterator* _Result, ulong* _Keyval)
     {
         *(int*)_Result = LowerBoundNode(_This, _Keyval);
         return _Result;
     }
 
-    internal static unsafe std.abt* GetComparer(std.acr* _This)
+    internal static unsafe std.ULongComparer* GetComparer(std.Unit8iMapBase* _This)
     {
-        return (std.abt*)_This;
+        return (std.ULongComparer*)_This;
     }
 
-    internal static unsafe ulong* NodeKey(std.wv* _This, std.acp* _Pnode)
+    internal static unsafe ulong* NodeKey(std.Unit8iMapTree* _This, std.Unit8iMapNode* _Pnode)
     {
         return (ulong*)((byte*)_Pnode + 16);
     }
 
-    internal static unsafe std.wt* LowerBound(std.wv* _This, std.wt* _Result, ulong* _Keyval)
+    internal static unsafe std.Unit8iMapIterator* LowerBound(std.Unit8iMapTree* _This, std.Unit8iMapIterator* _Result, ulong* _Keyval)
     {
         *(int*)_Result = LowerBoundNode(_This, _Keyval);
         return _Result;
     }
 
-    internal static unsafe std.abt* GetComparer(std.acu* _This)
+    internal static unsafe std.ULongComparer* GetComparer(std.Unit880TaMapBase* _This)
     {
-        return (std.abt*)_This;
+        return (std.ULongComparer*)_This;
     }
 
-    internal static unsafe ulong* NodeKey(std.wy* _This, std.acs* _Pnode)
+    internal static unsafe ulong* NodeKey(std.Unit880TAMapTree* _This, std.Unit880TaMapNode* _Pnode)
     {
         return (ulong*)((byte*)_Pnode + 16);
     }
 
-    internal static unsafe std.ww* LowerBound(std.wy* _This, std.ww* _Result, ulong* _Keyval)
+    internal static unsafe std.Unit880TAMapIterator* LowerBound(std.Unit880TAMapTree* _This, std.Unit880TAMapIterator* _Result, ulong* _Keyval)
     {
         *(int*)_Result = LowerBoundNode(_This, _Keyval);
         return _Result;
     }
 
-    internal static unsafe std.abt* GetComparer(std.acx* _This)
+    internal static unsafe std.ULongComparer* GetComparer(std.Unit880TMapBase* _This)
     {
-        return (std.abt*)_This;
+        return (std.ULongComparer*)_This;
     }
 
-    internal static unsafe ulong* NodeKey(std.xb* _This, std.acv* _Pnode)
+    internal static unsafe ulong* NodeKey(std.Unit880TMapTree* _This, std.Unit880TMapNode* _Pnode)
     {
         return (ulong*)((byte*)_Pnode + 16);
     }
 
-    internal static unsafe std.wz* LowerBound(std.xb* _This, std.wz* _Result, ulong* _Keyval)
+    internal static unsafe std.Unit880TMapIterator* LowerBound(std.Unit880TMapTree* _This, std.Unit880TMapIterator* _Result, ulong* _Keyval)
     {
         *(int*)_Result = LowerBoundNode(_This, _Keyval);
         return _Result;
     }
 
-    internal static unsafe std.abt* GetComparer(std.ada* _This)
+    internal static unsafe std.ULongComparer* GetComparer(std.Unit880MapBase* _This)
     {
-        return (std.abt*)_This;
+        return (std.ULongComparer*)_This;
     }
 
-    internal static unsafe ulong* NodeKey(std.xe* _This, std.acy* _Pnode)
+    internal static unsafe ulong* NodeKey(std.Unit880MapTree* _This, std.Unit880MapNode* _Pnode)
     {
         return (ulong*)((byte*)_Pnode + 16);
     }
 
-    internal static unsafe std.xc* LowerBound(std.xe* _This, std.xc* _Result, ulong* _Keyval)
+    internal static unsafe std.Unit880MapIterator* LowerBound(std.Unit880MapTree* _This, std.Unit880MapIterator* _Result, ulong* _Keyval)
     {
         *(int*)_Result = LowerBoundNode(_This, _Keyval);
         return _Result;
     }
 
-    internal static unsafe std.abt* GetComparer(std.ade* _This)
+    internal static unsafe std.ULongComparer* GetComparer(std.Unit840TMapBase* _This)
     {
-        return (std.abt*)_This;
+        return (std.ULongComparer*)_This;
     }
 
-    internal static unsafe ulong* NodeKey(std.xh* _This, std.adb* _Pnode)
+    internal static unsafe ulong* NodeKey(std.Unit840TMapTree* _This, std.Unit840TMapNode* _Pnode)
     {
         return (ulong*)((byte*)_Pnode + 16);
     }
 
-    internal static unsafe std.xf* LowerBound(std.xh* _This, std.xf* _Result, ulong* _Keyval)
+    internal static unsafe std.Unit840TMapIterator* LowerBound(std.Unit840TMapTree* _This, std.Unit840TMapIterator* _Result, ulong* _Keyval)
     {
         *(int*)_Result = LowerBoundNode(_This, _Keyval);
         return _Result;
@@ -379,7 +379,7 @@ internal partial class Module1
     /// Sets both 4-byte words of the object to zero, eight bytes in all, and returns the same
     /// pointer. Neither half keeps a value from earlier use.
     /// </summary>
-    internal static unsafe std.adi* InitializeEmpty(std.adi* _This)
+    internal static unsafe std.BfMicMapValue* InitializeEmpty(std.BfMicMapValue* _This)
     {
         *(int*)_This = 0;
         *(int*)((byte*)_This + 4) = 0;
@@ -389,407 +389,407 @@ internal partial class Module1
     /// <summary>
     /// Returns the pointer it was given. Nothing is read, written or checked.
     /// </summary>
-    internal static unsafe std.aou* Construct(std.aou* _This)
+    internal static unsafe std.BfMicMapAllocator* Construct(std.BfMicMapAllocator* _This)
     {
         return _This;
     }
 
-    internal static unsafe ulong* NodeKey(std.xl* _This, std.adh* _Pnode)
+    internal static unsafe ulong* NodeKey(std.BfMicMapTree* _This, std.BfMicMapNode* _Pnode)
     {
         return (ulong*)((byte*)_Pnode + 16);
     }
 
     /// <summary>
-    /// Delegates to LowerBoundNode(std.xl*, ulong*) and keeps only its 4-byte result in the first word of _Result.
+    /// Delegates to LowerBoundNode(std.BfMicMapTree*, ulong*) and keeps only its 4-byte result in the first word of _Result.
     /// </summary>
-    internal static unsafe std.xj* LowerBound(std.xl* _This, std.xj* _Result, ulong* _Keyval)
-    {
-        *(int*)_Result = LowerBoundNode(_This, _Keyval);
-        return _Result;
-    }
-
-    /// <summary>
-    /// Zeroes both words, as InitializeEmpty(std.adi*) does. A second reset leaves the same all-zero state.
-    /// </summary>
-    internal static unsafe std.adl* InitializeEmpty(std.adl* _This)
-    {
-        *(int*)_This = 0;
-        *(int*)((byte*)_This + 4) = 0;
-        return _This;
-    }
-
-    internal static unsafe std.aov* Construct(std.aov* _This)
-    {
-        return _This;
-    }
-
-    internal static unsafe ulong* NodeKey(std.xo* _This, std.adk* _Pnode)
-    {
-        return (ulong*)((byte*)_Pnode + 16);
-    }
-
-    internal static unsafe std.xm* LowerBound(std.xo* _This, std.xm* _Result, ulong* _Keyval)
-    {
-        *(int*)_Result = LowerBoundNode(_This, _Keyval);
-        return _Result;
-    }
-
-    internal static unsafe std.ado* InitializeEmpty(std.ado* _This)
-    {
-        *(int*)_This = 0;
-        *(int*)((byte*)_This + 4) = 0;
-        return _This;
-    }
-
-    internal static unsafe std.aow* Construct(std.aow* _This)
-    {
-        return _This;
-    }
-
-    internal static unsafe ulong* NodeKey(std.xr* _This, std.adn* _Pnode)
-    {
-        return (ulong*)((byte*)_Pnode + 16);
-    }
-
-    internal static unsafe std.xp* LowerBound(std.xr* _This, std.xp* _Result, ulong* _Keyval)
-    {
-        *(int*)_Result = LowerBoundNode(_This, _Keyval);
-        return _Result;
-    }
-
-    internal static unsafe std.adr* InitializeEmpty(std.adr* _This)
-    {
-        *(int*)_This = 0;
-        *(int*)((byte*)_This + 4) = 0;
-        return _This;
-    }
-
-    internal static unsafe std.aox* Construct(std.aox* _This)
-    {
-        return _This;
-    }
-
-    internal static unsafe ulong* NodeKey(std.xu* _This, std.adq* _Pnode)
-    {
-        return (ulong*)((byte*)_Pnode + 16);
-    }
-
-    internal static unsafe std.xs* LowerBound(std.xu* _This, std.xs* _Result, ulong* _Keyval)
-    {
-        *(int*)_Result = LowerBoundNode(_This, _Keyval);
-        return _Result;
-    }
-
-    internal static unsafe std.adv* InitializeEmpty(std.adv* _This)
-    {
-        *(int*)_This = 0;
-        *(int*)((byte*)_This + 4) = 0;
-        return _This;
-    }
-
-    internal static unsafe std.apa* Construct(std.apa* _This)
-    {
-        return _This;
-    }
-
-    internal static unsafe ulong* NodeKey(std.xx* _This, std.adu* _Pnode)
-    {
-        return (ulong*)((byte*)_Pnode + 16);
-    }
-
-    internal static unsafe std.xv* LowerBound(std.xx* _This, std.xv* _Result, ulong* _Keyval)
-    {
-        *(int*)_Result = LowerBoundNode(_This, _Keyval);
-        return _Result;
-    }
-
-    internal static unsafe std.ady* InitializeEmpty(std.ady* _This)
-    {
-        *(int*)_This = 0;
-        *(int*)((byte*)_This + 4) = 0;
-        return _This;
-    }
-
-    internal static unsafe std.apb* Construct(std.apb* _This)
-    {
-        return _This;
-    }
-
-    internal static unsafe ulong* NodeKey(std.ya* _This, std.adx* _Pnode)
-    {
-        return (ulong*)((byte*)_Pnode + 16);
-    }
-
-    internal static unsafe std.xy* LowerBound(std.ya* _This, std.xy* _Result, ulong* _Keyval)
-    {
-        *(int*)_Result = LowerBoundNode(_This, _Keyval);
-        return _Result;
-    }
-
-    internal static unsafe std.aeb* InitializeEmpty(std.aeb* _This)
-    {
-        *(int*)_This = 0;
-        *(int*)((byte*)_This + 4) = 0;
-        return _This;
-    }
-
-    internal static unsafe std.apc* Construct(std.apc* _This)
-    {
-        return _This;
-    }
-
-    internal static unsafe ulong* NodeKey(std.yd* _This, std.aea* _Pnode)
-    {
-        return (ulong*)((byte*)_Pnode + 16);
-    }
-
-    internal static unsafe std.yb* LowerBound(std.yd* _This, std.yb* _Result, ulong* _Keyval)
-    {
-        *(int*)_Result = LowerBoundNode(_This, _Keyval);
-        return _Result;
-    }
-
-    internal static unsafe std.aee* InitializeEmpty(std.aee* _This)
-    {
-        *(int*)_This = 0;
-        *(int*)((byte*)_This + 4) = 0;
-        return _This;
-    }
-
-    internal static unsafe std.apd* Construct(std.apd* _This)
-    {
-        return _This;
-    }
-
-    internal static unsafe ulong* NodeKey(std.yg* _This, std.aed* _Pnode)
-    {
-        return (ulong*)((byte*)_Pnode + 16);
-    }
-
-    internal static unsafe std.ye* LowerBound(std.yg* _This, std.ye* _Result, ulong* _Keyval)
-    {
-        *(int*)_Result = LowerBoundNode(_This, _Keyval);
-        return _Result;
-    }
-
-    internal static unsafe std.aeh* InitializeEmpty(std.aeh* _This)
-    {
-        *(int*)_This = 0;
-        *(int*)((byte*)_This + 4) = 0;
-        return _This;
-    }
-
-    internal static unsafe std.ape* Construct(std.ape* _This)
-    {
-        return _This;
-    }
-
-    internal static unsafe ulong* NodeKey(std.yj* _This, std.aeg* _Pnode)
-    {
-        return (ulong*)((byte*)_Pnode + 16);
-    }
-
-    internal static unsafe std.yh* LowerBound(std.yj* _This, std.yh* _Result, ulong* _Keyval)
-    {
-        *(int*)_Result = LowerBoundNode(_This, _Keyval);
-        return _Result;
-    }
-
-    internal static unsafe std.aek* InitializeEmpty(std.aek* _This)
-    {
-        *(int*)_This = 0;
-        *(int*)((byte*)_This + 4) = 0;
-        return _This;
-    }
-
-    internal static unsafe std.apf* Construct(std.apf* _This)
-    {
-        return _This;
-    }
-
-    internal static unsafe ulong* NodeKey(std.ym* _This, std.aej* _Pnode)
-    {
-        return (ulong*)((byte*)_Pnode + 16);
-    }
-
-    internal static unsafe std.yk* LowerBound(std.ym* _This, std.yk* _Result, ulong* _Keyval)
-    {
-        *(int*)_Result = LowerBoundNode(_This, _Keyval);
-        return _Result;
-    }
-
-    internal static unsafe std.aen* InitializeEmpty(std.aen* _This)
-    {
-        *(int*)_This = 0;
-        *(int*)((byte*)_This + 4) = 0;
-        return _This;
-    }
-
-    internal static unsafe std.apg* Construct(std.apg* _This)
-    {
-        return _This;
-    }
-
-    internal static unsafe ulong* NodeKey(std.yp* _This, std.aem* _Pnode)
-    {
-        return (ulong*)((byte*)_Pnode + 16);
-    }
-
-    internal static unsafe std.yn* LowerBound(std.yp* _This, std.yn* _Result, ulong* _Keyval)
-    {
-        *(int*)_Result = LowerBoundNode(_This, _Keyval);
-        return _Result;
-    }
-
-    internal static unsafe std.aeq* InitializeEmpty(std.aeq* _This)
-    {
-        *(int*)_This = 0;
-        *(int*)((byte*)_This + 4) = 0;
-        return _This;
-    }
-
-    internal static unsafe std.aph* Construct(std.aph* _This)
-    {
-        return _This;
-    }
-
-    internal static unsafe ulong* NodeKey(std.ys* _This, std.aep* _Pnode)
-    {
-        return (ulong*)((byte*)_Pnode + 16);
-    }
-
-    internal static unsafe std.yq* LowerBound(std.ys* _This, std.yq* _Result, ulong* _Keyval)
-    {
-        *(int*)_Result = LowerBoundNode(_This, _Keyval);
-        return _Result;
-    }
-
-    internal static unsafe std.aet* InitializeEmpty(std.aet* _This)
-    {
-        *(int*)_This = 0;
-        *(int*)((byte*)_This + 4) = 0;
-        return _This;
-    }
-
-    internal static unsafe std.api* Construct(std.api* _This)
-    {
-        return _This;
-    }
-
-    internal static unsafe ulong* NodeKey(std.yv* _This, std.aes* _Pnode)
-    {
-        return (ulong*)((byte*)_Pnode + 16);
-    }
-
-    internal static unsafe std.yt* LowerBound(std.yv* _This, std.yt* _Result, ulong* _Keyval)
-    {
-        *(int*)_Result = LowerBoundNode(_This, _Keyval);
-        return _Result;
-    }
-
-    internal static unsafe std.aew* InitializeEmpty(std.aew* _This)
-    {
-        *(int*)_This = 0;
-        *(int*)((byte*)_This + 4) = 0;
-        return _This;
-    }
-
-    internal static unsafe std.apj* Construct(std.apj* _This)
-    {
-        return _This;
-    }
-
-    internal static unsafe ulong* NodeKey(std.yy* _This, std.aev* _Pnode)
-    {
-        return (ulong*)((byte*)_Pnode + 16);
-    }
-
-    internal static unsafe std.yw* LowerBound(std.yy* _This, std.yw* _Result, ulong* _Keyval)
-    {
-        *(int*)_Result = LowerBoundNode(_This, _Keyval);
-        return _Result;
-    }
-
-    internal static unsafe std.aez* InitializeEmpty(std.aez* _This)
-    {
-        *(int*)_This = 0;
-        *(int*)((byte*)_This + 4) = 0;
-        return _This;
-    }
-
-    internal static unsafe std.apk* Construct(std.apk* _This)
-    {
-        return _This;
-    }
-
-    internal static unsafe ulong* NodeKey(std.zb* _This, std.aey* _Pnode)
-    {
-        return (ulong*)((byte*)_Pnode + 16);
-    }
-
-    internal static unsafe std.yz* LowerBound(std.zb* _This, std.yz* _Result, ulong* _Keyval)
-    {
-        *(int*)_Result = LowerBoundNode(_This, _Keyval);
-        return _Result;
-    }
-
-    internal static unsafe std.afc* InitializeEmpty(std.afc* _This)
-    {
-        *(int*)_This = 0;
-        *(int*)((byte*)_This + 4) = 0;
-        return _This;
-    }
-
-    internal static unsafe std.apl* Construct(std.apl* _This)
-    {
-        return _This;
-    }
-
-    internal static unsafe ulong* NodeKey(std.ze* _This, std.afb* _Pnode)
-    {
-        return (ulong*)((byte*)_Pnode + 16);
-    }
-
-    internal static unsafe std.zc* LowerBound(std.ze* _This, std.zc* _Result, ulong* _Keyval)
-    {
-        *(int*)_Result = LowerBoundNode(_This, _Keyval);
-        return _Result;
-    }
-
-    internal static unsafe std.aff* InitializeEmpty(std.aff* _This)
-    {
-        *(int*)_This = 0;
-        *(int*)((byte*)_This + 4) = 0;
-        return _This;
-    }
-
-    internal static unsafe std.apm* Construct(std.apm* _This)
-    {
-        return _This;
-    }
-
-    internal static unsafe ulong* NodeKey(std.zh* _This, std.afe* _Pnode)
-    {
-        return (ulong*)((byte*)_Pnode + 16);
-    }
-
-    internal static unsafe std.zf* LowerBound(std.zh* _This, std.zf* _Result, ulong* _Keyval)
+    internal static unsafe std.BfMicMapIterator* LowerBound(std.BfMicMapTree* _This, std.BfMicMapIterator* _Result, ulong* _Keyval)
     {
         *(int*)_Result = LowerBoundNode(_This, _Keyval);
         return _Result;
     }
 
     /// <summary>
-    /// Zeroes both 4-byte words and returns _This, as InitializeEmpty(std.adi*) does.
+    /// Zeroes both words, as InitializeEmpty(std.BfMicMapValue*) does. A second reset leaves the same all-zero state.
     /// </summary>
-    internal static unsafe std.apn* InitializeEmpty(std.apn* _This)
+    internal static unsafe std.VoipProxyMapValue* InitializeEmpty(std.VoipProxyMapValue* _This)
     {
         *(int*)_This = 0;
         *(int*)((byte*)_This + 4) = 0;
         return _This;
     }
 
-    internal static unsafe std.apo* Construct(std.apo* _This)
+    internal static unsafe std.VoipProxyMapAllocator* Construct(std.VoipProxyMapAllocator* _This)
+    {
+        return _This;
+    }
+
+    internal static unsafe ulong* NodeKey(std.VoipProxyMapTree* _This, std.VoipProxyMapNode* _Pnode)
+    {
+        return (ulong*)((byte*)_Pnode + 16);
+    }
+
+    internal static unsafe std.VoipProxyMapIterator* LowerBound(std.VoipProxyMapTree* _This, std.VoipProxyMapIterator* _Result, ulong* _Keyval)
+    {
+        *(int*)_Result = LowerBoundNode(_This, _Keyval);
+        return _Result;
+    }
+
+    internal static unsafe std.ProcessingChannelMapValue* InitializeEmpty(std.ProcessingChannelMapValue* _This)
+    {
+        *(int*)_This = 0;
+        *(int*)((byte*)_This + 4) = 0;
+        return _This;
+    }
+
+    internal static unsafe std.ProcessingChannelMapAllocator* Construct(std.ProcessingChannelMapAllocator* _This)
+    {
+        return _This;
+    }
+
+    internal static unsafe ulong* NodeKey(std.ProcessingChannelMapTree* _This, std.ProcessingChannelMapNode* _Pnode)
+    {
+        return (ulong*)((byte*)_Pnode + 16);
+    }
+
+    internal static unsafe std.ProcessingChannelMapIterator* LowerBound(std.ProcessingChannelMapTree* _This, std.ProcessingChannelMapIterator* _Result, ulong* _Keyval)
+    {
+        *(int*)_Result = LowerBoundNode(_This, _Keyval);
+        return _Result;
+    }
+
+    internal static unsafe std.PowerAmpMapValue* InitializeEmpty(std.PowerAmpMapValue* _This)
+    {
+        *(int*)_This = 0;
+        *(int*)((byte*)_This + 4) = 0;
+        return _This;
+    }
+
+    internal static unsafe std.PowerAmpMapAllocator* Construct(std.PowerAmpMapAllocator* _This)
+    {
+        return _This;
+    }
+
+    internal static unsafe ulong* NodeKey(std.PowerAmpMapTree* _This, std.PowerAmpMapNode* _Pnode)
+    {
+        return (ulong*)((byte*)_Pnode + 16);
+    }
+
+    internal static unsafe std.PowerAmpMapIterator* LowerBound(std.PowerAmpMapTree* _This, std.PowerAmpMapIterator* _Result, ulong* _Keyval)
+    {
+        *(int*)_Result = LowerBoundNode(_This, _Keyval);
+        return _Result;
+    }
+
+    internal static unsafe std.PaVirtualReferenceMapValue* InitializeEmpty(std.PaVirtualReferenceMapValue* _This)
+    {
+        *(int*)_This = 0;
+        *(int*)((byte*)_This + 4) = 0;
+        return _This;
+    }
+
+    internal static unsafe std.PaVirtualReferenceMapAllocator* Construct(std.PaVirtualReferenceMapAllocator* _This)
+    {
+        return _This;
+    }
+
+    internal static unsafe ulong* NodeKey(std.PaVirtualReferenceMapTree* _This, std.PaVirtualReferenceMapNode* _Pnode)
+    {
+        return (ulong*)((byte*)_Pnode + 16);
+    }
+
+    internal static unsafe std.PaVirtualReferenceMapIterator* LowerBound(std.PaVirtualReferenceMapTree* _This, std.PaVirtualReferenceMapIterator* _Result, ulong* _Keyval)
+    {
+        *(int*)_Result = LowerBoundNode(_This, _Keyval);
+        return _Result;
+    }
+
+    internal static unsafe std.OutputMapValue* InitializeEmpty(std.OutputMapValue* _This)
+    {
+        *(int*)_This = 0;
+        *(int*)((byte*)_This + 4) = 0;
+        return _This;
+    }
+
+    internal static unsafe std.OutputMapAllocator* Construct(std.OutputMapAllocator* _This)
+    {
+        return _This;
+    }
+
+    internal static unsafe ulong* NodeKey(std.OutputMapTree* _This, std.OutputMapNode* _Pnode)
+    {
+        return (ulong*)((byte*)_Pnode + 16);
+    }
+
+    internal static unsafe std.OutputMapIterator* LowerBound(std.OutputMapTree* _This, std.OutputMapIterator* _Result, ulong* _Keyval)
+    {
+        *(int*)_Result = LowerBoundNode(_This, _Keyval);
+        return _Result;
+    }
+
+    internal static unsafe std.MultiChannelMapValue* InitializeEmpty(std.MultiChannelMapValue* _This)
+    {
+        *(int*)_This = 0;
+        *(int*)((byte*)_This + 4) = 0;
+        return _This;
+    }
+
+    internal static unsafe std.MultiChannelMapAllocator* Construct(std.MultiChannelMapAllocator* _This)
+    {
+        return _This;
+    }
+
+    internal static unsafe ulong* NodeKey(std.MultiChannelMapTree* _This, std.MultiChannelMapNode* _Pnode)
+    {
+        return (ulong*)((byte*)_Pnode + 16);
+    }
+
+    internal static unsafe std.MultiChannelMapIterator* LowerBound(std.MultiChannelMapTree* _This, std.MultiChannelMapIterator* _Result, ulong* _Keyval)
+    {
+        *(int*)_Result = LowerBoundNode(_This, _Keyval);
+        return _Result;
+    }
+
+    internal static unsafe std.MicrophoneMapValue* InitializeEmpty(std.MicrophoneMapValue* _This)
+    {
+        *(int*)_This = 0;
+        *(int*)((byte*)_This + 4) = 0;
+        return _This;
+    }
+
+    internal static unsafe std.MicrophoneMapAllocator* Construct(std.MicrophoneMapAllocator* _This)
+    {
+        return _This;
+    }
+
+    internal static unsafe ulong* NodeKey(std.MicrophoneMapTree* _This, std.MicrophoneMapNode* _Pnode)
+    {
+        return (ulong*)((byte*)_Pnode + 16);
+    }
+
+    internal static unsafe std.MicrophoneMapIterator* LowerBound(std.MicrophoneMapTree* _This, std.MicrophoneMapIterator* _Result, ulong* _Keyval)
+    {
+        *(int*)_Result = LowerBoundNode(_This, _Keyval);
+        return _Result;
+    }
+
+    internal static unsafe std.GatingGroupMapValue* InitializeEmpty(std.GatingGroupMapValue* _This)
+    {
+        *(int*)_This = 0;
+        *(int*)((byte*)_This + 4) = 0;
+        return _This;
+    }
+
+    internal static unsafe std.GatingGroupMapAllocator* Construct(std.GatingGroupMapAllocator* _This)
+    {
+        return _This;
+    }
+
+    internal static unsafe ulong* NodeKey(std.GatingGroupMapTree* _This, std.GatingGroupMapNode* _Pnode)
+    {
+        return (ulong*)((byte*)_Pnode + 16);
+    }
+
+    internal static unsafe std.GatingGroupMapIterator* LowerBound(std.GatingGroupMapTree* _This, std.GatingGroupMapIterator* _Result, ulong* _Keyval)
+    {
+        *(int*)_Result = LowerBoundNode(_This, _Keyval);
+        return _Result;
+    }
+
+    internal static unsafe std.FaderMapValue* InitializeEmpty(std.FaderMapValue* _This)
+    {
+        *(int*)_This = 0;
+        *(int*)((byte*)_This + 4) = 0;
+        return _This;
+    }
+
+    internal static unsafe std.FaderMapAllocator* Construct(std.FaderMapAllocator* _This)
+    {
+        return _This;
+    }
+
+    internal static unsafe ulong* NodeKey(std.FaderMapTree* _This, std.FaderMapNode* _Pnode)
+    {
+        return (ulong*)((byte*)_Pnode + 16);
+    }
+
+    internal static unsafe std.FaderMapIterator* LowerBound(std.FaderMapTree* _This, std.FaderMapIterator* _Result, ulong* _Keyval)
+    {
+        *(int*)_Result = LowerBoundNode(_This, _Keyval);
+        return _Result;
+    }
+
+    internal static unsafe std.VirtualReferenceMapValue* InitializeEmpty(std.VirtualReferenceMapValue* _This)
+    {
+        *(int*)_This = 0;
+        *(int*)((byte*)_This + 4) = 0;
+        return _This;
+    }
+
+    internal static unsafe std.VirtualReferenceMapAllocator* Construct(std.VirtualReferenceMapAllocator* _This)
+    {
+        return _This;
+    }
+
+    internal static unsafe ulong* NodeKey(std.VirtualReferenceMapTree* _This, std.VirtualReferenceMapNode* _Pnode)
+    {
+        return (ulong*)((byte*)_Pnode + 16);
+    }
+
+    internal static unsafe std.VirtualReferenceMapIterator* LowerBound(std.VirtualReferenceMapTree* _This, std.VirtualReferenceMapIterator* _Result, ulong* _Keyval)
+    {
+        *(int*)_Result = LowerBoundNode(_This, _Keyval);
+        return _Result;
+    }
+
+    internal static unsafe std.TimedEventMapValue* InitializeEmpty(std.TimedEventMapValue* _This)
+    {
+        *(int*)_This = 0;
+        *(int*)((byte*)_This + 4) = 0;
+        return _This;
+    }
+
+    internal static unsafe std.TimedEventMapAllocator* Construct(std.TimedEventMapAllocator* _This)
+    {
+        return _This;
+    }
+
+    internal static unsafe ulong* NodeKey(std.TimedEventMapTree* _This, std.TimedEventMapNode* _Pnode)
+    {
+        return (ulong*)((byte*)_Pnode + 16);
+    }
+
+    internal static unsafe std.TimedEventMapIterator* LowerBound(std.TimedEventMapTree* _This, std.TimedEventMapIterator* _Result, ulong* _Keyval)
+    {
+        *(int*)_Result = LowerBoundNode(_This, _Keyval);
+        return _Result;
+    }
+
+    internal static unsafe std.PresetMapValue* InitializeEmpty(std.PresetMapValue* _This)
+    {
+        *(int*)_This = 0;
+        *(int*)((byte*)_This + 4) = 0;
+        return _This;
+    }
+
+    internal static unsafe std.PresetMapAllocator* Construct(std.PresetMapAllocator* _This)
+    {
+        return _This;
+    }
+
+    internal static unsafe ulong* NodeKey(std.PresetMapTree* _This, std.PresetMapNode* _Pnode)
+    {
+        return (ulong*)((byte*)_Pnode + 16);
+    }
+
+    internal static unsafe std.PresetMapIterator* LowerBound(std.PresetMapTree* _This, std.PresetMapIterator* _Result, ulong* _Keyval)
+    {
+        *(int*)_Result = LowerBoundNode(_This, _Keyval);
+        return _Result;
+    }
+
+    internal static unsafe std.MacroMapValue* InitializeEmpty(std.MacroMapValue* _This)
+    {
+        *(int*)_This = 0;
+        *(int*)((byte*)_This + 4) = 0;
+        return _This;
+    }
+
+    internal static unsafe std.MacroMapAllocator* Construct(std.MacroMapAllocator* _This)
+    {
+        return _This;
+    }
+
+    internal static unsafe ulong* NodeKey(std.MacroMapTree* _This, std.MacroMapNode* _Pnode)
+    {
+        return (ulong*)((byte*)_Pnode + 16);
+    }
+
+    internal static unsafe std.MacroMapIterator* LowerBound(std.MacroMapTree* _This, std.MacroMapIterator* _Result, ulong* _Keyval)
+    {
+        *(int*)_Result = LowerBoundNode(_This, _Keyval);
+        return _Result;
+    }
+
+    internal static unsafe std.LineInputMapValue* InitializeEmpty(std.LineInputMapValue* _This)
+    {
+        *(int*)_This = 0;
+        *(int*)((byte*)_This + 4) = 0;
+        return _This;
+    }
+
+    internal static unsafe std.LineInputMapAllocator* Construct(std.LineInputMapAllocator* _This)
+    {
+        return _This;
+    }
+
+    internal static unsafe ulong* NodeKey(std.LineInputMapTree* _This, std.LineInputMapNode* _Pnode)
+    {
+        return (ulong*)((byte*)_Pnode + 16);
+    }
+
+    internal static unsafe std.LineInputMapIterator* LowerBound(std.LineInputMapTree* _This, std.LineInputMapIterator* _Result, ulong* _Keyval)
+    {
+        *(int*)_Result = LowerBoundNode(_This, _Keyval);
+        return _Result;
+    }
+
+    internal static unsafe std.EbusReferenceChannelMapValue* InitializeEmpty(std.EbusReferenceChannelMapValue* _This)
+    {
+        *(int*)_This = 0;
+        *(int*)((byte*)_This + 4) = 0;
+        return _This;
+    }
+
+    internal static unsafe std.EbusReferenceChannelMapAllocator* Construct(std.EbusReferenceChannelMapAllocator* _This)
+    {
+        return _This;
+    }
+
+    internal static unsafe ulong* NodeKey(std.EbusReferenceChannelMapTree* _This, std.EbusReferenceChannelMapNode* _Pnode)
+    {
+        return (ulong*)((byte*)_Pnode + 16);
+    }
+
+    internal static unsafe std.EbusReferenceChannelMapIterator* LowerBound(std.EbusReferenceChannelMapTree* _This, std.EbusReferenceChannelMapIterator* _Result, ulong* _Keyval)
+    {
+        *(int*)_Result = LowerBoundNode(_This, _Keyval);
+        return _Result;
+    }
+
+    internal static unsafe std.EbusAudioChannelMapValue* InitializeEmpty(std.EbusAudioChannelMapValue* _This)
+    {
+        *(int*)_This = 0;
+        *(int*)((byte*)_This + 4) = 0;
+        return _This;
+    }
+
+    internal static unsafe std.EbusAudioChannelMapAllocator* Construct(std.EbusAudioChannelMapAllocator* _This)
+    {
+        return _This;
+    }
+
+    internal static unsafe ulong* NodeKey(std.EbusAudioChannelMapTree* _This, std.EbusAudioChannelMapNode* _Pnode)
+    {
+        return (ulong*)((byte*)_Pnode + 16);
+    }
+
+    internal static unsafe std.EbusAudioChannelMapIterator* LowerBound(std.EbusAudioChannelMapTree* _This, std.EbusAudioChannelMapIterator* _Result, ulong* _Keyval)
+    {
+        *(int*)_Result = LowerBoundNode(_This, _Keyval);
+        return _Result;
+    }
+
+    /// <summary>
+    /// Zeroes both 4-byte words and returns _This, as InitializeEmpty(std.BfMicMapValue*) does.
+    /// </summary>
+    internal static unsafe std.ObjectTypeMapValue* InitializeEmpty(std.ObjectTypeMapValue* _This)
+    {
+        *(int*)_This = 0;
+        *(int*)((byte*)_This + 4) = 0;
+        return _This;
+    }
+
+    internal static unsafe std.ObjectTypeMapAllocator* Construct(std.ObjectTypeMapAllocator* _This)
     {
         return _This;
     }
@@ -798,15 +798,15 @@ internal partial class Module1
     /// Object-type keys use the same 16-byte node offset as the 64-bit keys. The enum is read
     /// through an int, so it must keep a 4-byte underlying type.
     /// </summary>
-    internal static unsafe com.EObjectType* NodeKey(std.zl* _This, std.amm* _Pnode)
+    internal static unsafe com.EObjectType* NodeKey(std.ObjectTypeMap* _This, std.ObjectTypeMapNode* _Pnode)
     {
         return (com.EObjectType*)((byte*)_Pnode + 16);
     }
 
     /// <summary>
-    /// Like LowerBound(std.vx*, std.vv*, ulong*), writes the 4-byte result of LowerBoundNode(std.zl*, com.EObjectType*) into _Result and returns that same pointer.
+    /// Like LowerBound(std.UnitCT8000MapTree*, std.UnitCT8000MapIterator*, ulong*), writes the 4-byte result of LowerBoundNode(std.ObjectTypeMap*, com.EObjectType*) into _Result and returns that same pointer.
     /// </summary>
-    internal static unsafe std.afh* LowerBound(std.zl* _This, std.afh* _Result, com.EObjectType* _Keyval)
+    internal static unsafe std.afh* LowerBound(std.ObjectTypeMap* _This, std.afh* _Result, com.EObjectType* _Keyval)
     {
         *(int*)_Result = LowerBoundNode(_This, _Keyval);
         return _Result;
@@ -816,7 +816,7 @@ internal partial class Module1
     /// Orders object types by their integer value using strict less-than. Equal keys give false in
     /// both directions, so an ordered map treats them as one key.
     /// </summary>
-    internal static unsafe bool IsLess(std.afk* _This, com.EObjectType* _Left, com.EObjectType* _Right)
+    internal static unsafe bool IsLess(std.ObjectTypeSetComparer* _This, com.EObjectType* _Left, com.EObjectType* _Right)
     {
         return *(int*)_Left < *(int*)_Right;
     }
@@ -826,7 +826,7 @@ internal partial class Module1
     /// this returns. For example, 0xFFFFFFFF becomes 0x01FFFFFF, which is 33554431, and 0x12345678
     /// becomes 0x00345678.
     /// </summary>
-    internal static unsafe void StoreTrimmedWord(std.zm* _This, uint _Wordval)
+    internal static unsafe void StoreTrimmedWord(std.GpioPinMask* _This, uint _Wordval)
     {
         *(int*)_This = (int)_Wordval;
         // Zero is stored unmasked. Masking zero would still give zero, so this test only skips a
@@ -840,48 +840,48 @@ internal partial class Module1
     /// <summary>
     /// Returns its argument unchanged, null included.
     /// </summary>
-    internal static unsafe std.amp* Construct(std.amp* _This)
+    internal static unsafe std.StringMapAllocator* Construct(std.StringMapAllocator* _This)
     {
         return _This;
     }
 
     /// <summary>
-    /// std.ej keys also start 16 bytes into the node. IsLess(std.afp*, std.ej*, std.ej*) orders them, so the address returned here
+    /// std.NarrowString keys also start 16 bytes into the node. IsLess(std.NarrowStringComparer*, std.NarrowString*, std.NarrowString*) orders them, so the address returned here
     /// is what Compare receives.
     /// </summary>
-    internal static unsafe std.ej* NodeKey(std.ty* _This, std.afm* _Pnode)
+    internal static unsafe std.NarrowString* NodeKey(std.StringMapTree* _This, std.StringMapNode* _Pnode)
     {
-        return (std.ej*)((byte*)_Pnode + 16);
+        return (std.NarrowString*)((byte*)_Pnode + 16);
     }
 
     /// <summary>
-    /// Writes only the first 4 bytes of the result, from LowerBoundNode(std.ty*, std.ej*), and returns _Result unchanged.
+    /// Writes only the first 4 bytes of the result, from LowerBoundNode(std.StringMapTree*, std.NarrowString*), and returns _Result unchanged.
     /// </summary>
-    internal static unsafe std.afl* LowerBound(std.ty* _This, std.afl* _Result, std.ej* _Keyval)
+    internal static unsafe std.afl* LowerBound(std.StringMapTree* _This, std.afl* _Result, std.NarrowString* _Keyval)
     {
         *(int*)_Result = LowerBoundNode(_This, _Keyval);
         return _Result;
     }
 
     /// <summary>
-    /// Uses the same 16-byte offset for the std.ej key in this second node type.
+    /// Uses the same 16-byte offset for the std.NarrowString key in this second node type.
     /// </summary>
-    internal static unsafe std.ej* NodeKey(std.ua* _This, std.afq* _Pnode)
+    internal static unsafe std.NarrowString* NodeKey(std.StringKeyMapTree* _This, std.StringKeyMapNode* _Pnode)
     {
-        return (std.ej*)((byte*)_Pnode + 16);
+        return (std.NarrowString*)((byte*)_Pnode + 16);
     }
 
-    internal static unsafe std.zq* LowerBound(std.ua* _This, std.zq* _Result, std.ej* _Keyval)
+    internal static unsafe std.StringKeyMapIterator* LowerBound(std.StringKeyMapTree* _This, std.StringKeyMapIterator* _Result, std.NarrowString* _Keyval)
     {
         *(int*)_Result = LowerBoundNode(_This, _Keyval);
         return _Result;
     }
 
     /// <summary>
-    /// Less-than for std.ej keys follows the sign of Compare, and only a negative result counts as
+    /// Less-than for std.NarrowString keys follows the sign of Compare, and only a negative result counts as
     /// less. Two keys for which Compare returns zero give false both ways, so they act as the same key.
     /// </summary>
-    internal static unsafe bool IsLess(std.afp* _This, std.ej* _Left, std.ej* _Right)
+    internal static unsafe bool IsLess(std.NarrowStringComparer* _This, std.NarrowString* _Left, std.NarrowString* _Right)
     {
         return Compare(_Left, _Right) < 0;
     }
@@ -889,21 +889,21 @@ internal partial class Module1
     /// <summary>
     /// Same 16-byte key offset for the 64-bit key in this node type.
     /// </summary>
-    internal static unsafe ulong* NodeKey(std.ug* _This, std.agu* _Pnode)
+    internal static unsafe ulong* NodeKey(std.FilterMapTree* _This, std.FilterMapNode* _Pnode)
     {
         return (ulong*)((byte*)_Pnode + 16);
     }
 
     /// <summary>
-    /// Writes the 4-byte result of LowerBoundNode(std.ug*, ulong*) and returns _Result.
+    /// Writes the 4-byte result of LowerBoundNode(std.FilterMapTree*, ulong*) and returns _Result.
     /// </summary>
-    internal static unsafe std.aar* LowerBound(std.ug* _This, std.aar* _Result, ulong* _Keyval)
+    internal static unsafe std.FilterMapIterator* LowerBound(std.FilterMapTree* _This, std.FilterMapIterator* _Result, ulong* _Keyval)
     {
         *(int*)_Result = LowerBoundNode(_This, _Keyval);
         return _Result;
     }
 
-    internal static unsafe std.ahb* Construct(std.ahb* _This)
+    internal static unsafe std.MatrixElementMapNodeAllocator* Construct(std.MatrixElementMapNodeAllocator* _This)
     {
         return _This;
     }
@@ -912,15 +912,15 @@ internal partial class Module1
     /// 32-bit keys sit at the same 16-byte node offset. Only the width of the read differs from the
     /// 64-bit accessors.
     /// </summary>
-    internal static unsafe uint* NodeKey(std.ui* _This, std.agz* _Pnode)
+    internal static unsafe uint* NodeKey(std.MatrixElementMapTree* _This, std.MatrixElementMapNode* _Pnode)
     {
         return (uint*)((byte*)_Pnode + 16);
     }
 
     /// <summary>
-    /// Writes the 4-byte result of LowerBoundNode(std.ui*, uint*) and returns the same pointer, as LowerBound(std.vx*, std.vv*, ulong*) does.
+    /// Writes the 4-byte result of LowerBoundNode(std.MatrixElementMapTree*, uint*) and returns the same pointer, as LowerBound(std.UnitCT8000MapTree*, std.UnitCT8000MapIterator*, ulong*) does.
     /// </summary>
-    internal static unsafe std.aav* LowerBound(std.ui* _This, std.aav* _Result, uint* _Keyval)
+    internal static unsafe std.MatrixElementMapIterator* LowerBound(std.MatrixElementMapTree* _This, std.MatrixElementMapIterator* _Result, uint* _Keyval)
     {
         *(int*)_Result = LowerBoundNode(_This, _Keyval);
         return _Result;
@@ -930,7 +930,7 @@ internal partial class Module1
     /// Compares 64-bit keys as unsigned. 0xFFFFFFFFFFFFFFFF therefore sorts after every other key,
     /// rather than before zero as it would if read as signed.
     /// </summary>
-    internal static unsafe bool IsLess(std.abt* _This, ulong* _Left, ulong* _Right)
+    internal static unsafe bool IsLess(std.ULongComparer* _This, ulong* _Left, ulong* _Right)
     {
         return *_Left < *_Right;
     }
@@ -939,145 +939,145 @@ internal partial class Module1
     /// Uses the same strict unsigned order for 32-bit keys, so 0xFFFFFFFF sorts last and equal keys
     /// give false both ways.
     /// </summary>
-    internal static unsafe bool IsLess(std.ahd* _This, uint* _Left, uint* _Right)
+    internal static unsafe bool IsLess(std.MatrixElementMapComparer* _This, uint* _Left, uint* _Right)
     {
         return *_Left < *_Right;
     }
 
     /// <summary>
-    /// Reinterprets the object as std.abt with no offset, so the abt data must begin at its first
+    /// Reinterprets the object as std.ULongComparer with no offset, so the ULongComparer data must begin at its first
     /// byte.
     /// </summary>
-    internal static unsafe std.abt* GetComparer(std.aiv* _This)
+    internal static unsafe std.ULongComparer* GetComparer(std.UnitCt8000MapComparerPair* _This)
     {
-        return (std.abt*)_This;
+        return (std.ULongComparer*)_This;
     }
 
     /// <summary>
     /// The key is read from offset zero of the stored value, with no adjustment. The key must
     /// therefore stay the first field of that value type.
     /// </summary>
-    internal static unsafe ulong* KeyOf(std.vx* _This, std.vw* _Val)
+    internal static unsafe ulong* KeyOf(std.UnitCT8000MapTree* _This, std.UnitCt8000MapPair* _Val)
     {
         return (ulong*)_Val;
     }
 
-    internal static unsafe std.abt* GetComparer(std.aiy* _This)
+    internal static unsafe std.ULongComparer* GetComparer(std.UnitDanteMapComparerPair* _This)
     {
-        return (std.abt*)_This;
+        return (std.ULongComparer*)_This;
     }
 
-    internal static unsafe ulong* KeyOf(std.wa* _This, std.vz* _Val)
-    {
-        return (ulong*)_Val;
-    }
-
-    internal static unsafe std.abt* GetComparer(std.ajb* _This)
-    {
-        return (std.abt*)_This;
-    }
-
-    internal static unsafe ulong* KeyOf(std.wd* _This, std.wc* _Val)
+    internal static unsafe ulong* KeyOf(std.UnitDanteMapTree* _This, std.UnitDanteMapPair* _Val)
     {
         return (ulong*)_Val;
     }
 
-    internal static unsafe std.abt* GetComparer(std.aje* _This)
+    internal static unsafe std.ULongComparer* GetComparer(std.UnitCobraNetMapComparerPair* _This)
     {
-        return (std.abt*)_This;
+        return (std.ULongComparer*)_This;
     }
 
-    internal static unsafe ulong* KeyOf(std.wg* _This, std.wf* _Val)
-    {
-        return (ulong*)_Val;
-    }
-
-    internal static unsafe std.abt* GetComparer(std.ajh* _This)
-    {
-        return (std.abt*)_This;
-    }
-
-    internal static unsafe ulong* KeyOf(std.wj* _This, std.wi* _Val)
+    internal static unsafe ulong* KeyOf(std.UnitCobraNetMapTree* _This, std.UnitCobraNetMapPair* _Val)
     {
         return (ulong*)_Val;
     }
 
-    internal static unsafe std.abt* GetComparer(std.ajk* _This)
+    internal static unsafe std.ULongComparer* GetComparer(std.UnitBeamFormerMapComparerPair* _This)
     {
-        return (std.abt*)_This;
+        return (std.ULongComparer*)_This;
     }
 
-    internal static unsafe ulong* KeyOf(std.wm* _This, std.wl* _Val)
-    {
-        return (ulong*)_Val;
-    }
-
-    internal static unsafe std.abt* GetComparer(std.ajn* _This)
-    {
-        return (std.abt*)_This;
-    }
-
-    internal static unsafe ulong* KeyOf(std.wp* _This, std.wo* _Val)
+    internal static unsafe ulong* KeyOf(std.UnitBeamFormerMapTree* _This, std.UnitBeamFormerMapPair* _Val)
     {
         return (ulong*)_Val;
     }
 
-    internal static unsafe std.abt* GetComparer(std.ajq* _This)
+    internal static unsafe std.ULongComparer* GetComparer(std.UnitVh20MapComparerPair* _This)
     {
-        return (std.abt*)_This;
+        return (std.ULongComparer*)_This;
     }
 
-    internal static unsafe ulong* KeyOf(std.ws* _This, std.wr* _Val)
-    {
-        return (ulong*)_Val;
-    }
-
-    internal static unsafe std.abt* GetComparer(std.ajt* _This)
-    {
-        return (std.abt*)_This;
-    }
-
-    internal static unsafe ulong* KeyOf(std.wv* _This, std.wu* _Val)
+    internal static unsafe ulong* KeyOf(std.UnitVH20MapTree* _This, std.UnitVh20MapPair* _Val)
     {
         return (ulong*)_Val;
     }
 
-    internal static unsafe std.abt* GetComparer(std.ajw* _This)
+    internal static unsafe std.ULongComparer* GetComparer(std.UnitTh20MapComparerPair* _This)
     {
-        return (std.abt*)_This;
+        return (std.ULongComparer*)_This;
     }
 
-    internal static unsafe ulong* KeyOf(std.wy* _This, std.wx* _Val)
-    {
-        return (ulong*)_Val;
-    }
-
-    internal static unsafe std.abt* GetComparer(std.ajz* _This)
-    {
-        return (std.abt*)_This;
-    }
-
-    internal static unsafe ulong* KeyOf(std.xb* _This, std.xa* _Val)
+    internal static unsafe ulong* KeyOf(std.UnitTH20MapTree* _This, std.UnitTh20MapPair* _Val)
     {
         return (ulong*)_Val;
     }
 
-    internal static unsafe std.abt* GetComparer(std.akc* _This)
+    internal static unsafe std.ULongComparer* GetComparer(std.UnitSr1212AMapComparerPair* _This)
     {
-        return (std.abt*)_This;
+        return (std.ULongComparer*)_This;
     }
 
-    internal static unsafe ulong* KeyOf(std.xe* _This, std.xd* _Val)
+    internal static unsafe ulong* KeyOf(std.UnitSR1212AMapTree* _This, std.UnitSr1212AMapPair* _Val)
     {
         return (ulong*)_Val;
     }
 
-    internal static unsafe std.abt* GetComparer(std.akf* _This)
+    internal static unsafe std.ULongComparer* GetComparer(std.UnitSr1212MapComparerPair* _This)
     {
-        return (std.abt*)_This;
+        return (std.ULongComparer*)_This;
     }
 
-    internal static unsafe ulong* KeyOf(std.xh* _This, std.xg* _Val)
+    internal static unsafe ulong* KeyOf(std.UnitSR1212MapTree* _This, std.UnitSr1212MapPair* _Val)
+    {
+        return (ulong*)_Val;
+    }
+
+    internal static unsafe std.ULongComparer* GetComparer(std.Unit8iMapComparerPair* _This)
+    {
+        return (std.ULongComparer*)_This;
+    }
+
+    internal static unsafe ulong* KeyOf(std.Unit8iMapTree* _This, std.Unit8iMapPair* _Val)
+    {
+        return (ulong*)_Val;
+    }
+
+    internal static unsafe std.ULongComparer* GetComparer(std.Unit880TaMapComparerPair* _This)
+    {
+        return (std.ULongComparer*)_This;
+    }
+
+    internal static unsafe ulong* KeyOf(std.Unit880TAMapTree* _This, std.Unit880TaMapPair* _Val)
+    {
+        return (ulong*)_Val;
+    }
+
+    internal static unsafe std.ULongComparer* GetComparer(std.Unit880TMapComparerPair* _This)
+    {
+        return (std.ULongComparer*)_This;
+    }
+
+    internal static unsafe ulong* KeyOf(std.Unit880TMapTree* _This, std.Unit880TMapPair* _Val)
+    {
+        return (ulong*)_Val;
+    }
+
+    internal static unsafe std.ULongComparer* GetComparer(std.Unit880MapComparerPair* _This)
+    {
+        return (std.ULongComparer*)_This;
+    }
+
+    internal static unsafe ulong* KeyOf(std.Unit880MapTree* _This, std.Unit880MapPair* _Val)
+    {
+        return (ulong*)_Val;
+    }
+
+    internal static unsafe std.ULongComparer* GetComparer(std.Unit840TMapComparerPair* _This)
+    {
+        return (std.ULongComparer*)_This;
+    }
+
+    internal static unsafe ulong* KeyOf(std.Unit840TMapTree* _This, std.Unit840TMapPair* _Val)
     {
         return (ulong*)_Val;
     }
@@ -1087,7 +1087,7 @@ internal partial class Module1
         return _This;
     }
 
-    internal static unsafe ulong* KeyOf(std.xl* _This, std.xk* _Val)
+    internal static unsafe ulong* KeyOf(std.BfMicMapTree* _This, std.BfMicMapPair* _Val)
     {
         return (ulong*)_Val;
     }
@@ -1097,7 +1097,7 @@ internal partial class Module1
         return _This;
     }
 
-    internal static unsafe ulong* KeyOf(std.xo* _This, std.xn* _Val)
+    internal static unsafe ulong* KeyOf(std.VoipProxyMapTree* _This, std.VoipProxyMapPair* _Val)
     {
         return (ulong*)_Val;
     }
@@ -1107,7 +1107,7 @@ internal partial class Module1
         return _This;
     }
 
-    internal static unsafe ulong* KeyOf(std.xr* _This, std.xq* _Val)
+    internal static unsafe ulong* KeyOf(std.ProcessingChannelMapTree* _This, std.ProcessingChannelMapPair* _Val)
     {
         return (ulong*)_Val;
     }
@@ -1117,7 +1117,7 @@ internal partial class Module1
         return _This;
     }
 
-    internal static unsafe ulong* KeyOf(std.xu* _This, std.xt* _Val)
+    internal static unsafe ulong* KeyOf(std.PowerAmpMapTree* _This, std.PowerAmpMapPair* _Val)
     {
         return (ulong*)_Val;
     }
@@ -1127,7 +1127,7 @@ internal partial class Module1
         return _This;
     }
 
-    internal static unsafe ulong* KeyOf(std.xx* _This, std.xw* _Val)
+    internal static unsafe ulong* KeyOf(std.PaVirtualReferenceMapTree* _This, std.PaVirtualReferenceMapPair* _Val)
     {
         return (ulong*)_Val;
     }
@@ -1137,7 +1137,7 @@ internal partial class Module1
         return _This;
     }
 
-    internal static unsafe ulong* KeyOf(std.ya* _This, std.xz* _Val)
+    internal static unsafe ulong* KeyOf(std.OutputMapTree* _This, std.OutputMapPair* _Val)
     {
         return (ulong*)_Val;
     }
@@ -1147,7 +1147,7 @@ internal partial class Module1
         return _This;
     }
 
-    internal static unsafe ulong* KeyOf(std.yd* _This, std.yc* _Val)
+    internal static unsafe ulong* KeyOf(std.MultiChannelMapTree* _This, std.MultiChannelMapPair* _Val)
     {
         return (ulong*)_Val;
     }
@@ -1157,102 +1157,102 @@ internal partial class Module1
         return _This;
     }
 
-    internal static unsafe ulong* KeyOf(std.yg* _This, std.yf* _Val)
+    internal static unsafe ulong* KeyOf(std.MicrophoneMapTree* _This, std.MicrophoneMapPair* _Val)
     {
         return (ulong*)_Val;
     }
 
-    internal static unsafe std.aqi* Construct(std.aqi* _This)
+    internal static unsafe std.GatingGroupMapNodeAllocator* Construct(std.GatingGroupMapNodeAllocator* _This)
     {
         return _This;
     }
 
-    internal static unsafe ulong* KeyOf(std.yj* _This, std.yi* _Val)
+    internal static unsafe ulong* KeyOf(std.GatingGroupMapTree* _This, std.GatingGroupMapPair* _Val)
     {
         return (ulong*)_Val;
     }
 
-    internal static unsafe std.aqj* Construct(std.aqj* _This)
+    internal static unsafe std.FaderMapNodeAllocator* Construct(std.FaderMapNodeAllocator* _This)
     {
         return _This;
     }
 
-    internal static unsafe ulong* KeyOf(std.ym* _This, std.yl* _Val)
+    internal static unsafe ulong* KeyOf(std.FaderMapTree* _This, std.FaderMapPair* _Val)
     {
         return (ulong*)_Val;
     }
 
-    internal static unsafe std.aqk* Construct(std.aqk* _This)
+    internal static unsafe std.VirtualReferenceMapNodeAllocator* Construct(std.VirtualReferenceMapNodeAllocator* _This)
     {
         return _This;
     }
 
-    internal static unsafe ulong* KeyOf(std.yp* _This, std.yo* _Val)
+    internal static unsafe ulong* KeyOf(std.VirtualReferenceMapTree* _This, std.VirtualReferenceMapPair* _Val)
     {
         return (ulong*)_Val;
     }
 
-    internal static unsafe std.aql* Construct(std.aql* _This)
+    internal static unsafe std.TimedEventMapNodeAllocator* Construct(std.TimedEventMapNodeAllocator* _This)
     {
         return _This;
     }
 
-    internal static unsafe ulong* KeyOf(std.ys* _This, std.yr* _Val)
+    internal static unsafe ulong* KeyOf(std.TimedEventMapTree* _This, std.TimedEventMapPair* _Val)
     {
         return (ulong*)_Val;
     }
 
-    internal static unsafe std.aqm* Construct(std.aqm* _This)
+    internal static unsafe std.PresetMapNodeAllocator* Construct(std.PresetMapNodeAllocator* _This)
     {
         return _This;
     }
 
-    internal static unsafe ulong* KeyOf(std.yv* _This, std.yu* _Val)
+    internal static unsafe ulong* KeyOf(std.PresetMapTree* _This, std.PresetMapPair* _Val)
     {
         return (ulong*)_Val;
     }
 
-    internal static unsafe std.aqn* Construct(std.aqn* _This)
+    internal static unsafe std.MacroMapNodeAllocator* Construct(std.MacroMapNodeAllocator* _This)
     {
         return _This;
     }
 
-    internal static unsafe ulong* KeyOf(std.yy* _This, std.yx* _Val)
+    internal static unsafe ulong* KeyOf(std.MacroMapTree* _This, std.MacroMapPair* _Val)
     {
         return (ulong*)_Val;
     }
 
-    internal static unsafe std.aqo* Construct(std.aqo* _This)
+    internal static unsafe std.LineInputMapNodeAllocator* Construct(std.LineInputMapNodeAllocator* _This)
     {
         return _This;
     }
 
-    internal static unsafe ulong* KeyOf(std.zb* _This, std.za* _Val)
+    internal static unsafe ulong* KeyOf(std.LineInputMapTree* _This, std.LineInputMapPair* _Val)
     {
         return (ulong*)_Val;
     }
 
-    internal static unsafe std.aqp* Construct(std.aqp* _This)
+    internal static unsafe std.EbusReferenceChannelMapNodeAllocator* Construct(std.EbusReferenceChannelMapNodeAllocator* _This)
     {
         return _This;
     }
 
-    internal static unsafe ulong* KeyOf(std.ze* _This, std.zd* _Val)
+    internal static unsafe ulong* KeyOf(std.EbusReferenceChannelMapTree* _This, std.EbusReferenceChannelMapPair* _Val)
     {
         return (ulong*)_Val;
     }
 
-    internal static unsafe std.aqq* Construct(std.aqq* _This)
+    internal static unsafe std.EbusAudioChannelMapNodeAllocator* Construct(std.EbusAudioChannelMapNodeAllocator* _This)
     {
         return _This;
     }
 
-    internal static unsafe ulong* KeyOf(std.zh* _This, std.zg* _Val)
+    internal static unsafe ulong* KeyOf(std.EbusAudioChannelMapTree* _This, std.EbusAudioChannelMapPair* _Val)
     {
         return (ulong*)_Val;
     }
 
-    internal static unsafe std.aqt* Construct(std.aqt* _This)
+    internal static unsafe std.ObjectTypeMapNodeAllocator* Construct(std.ObjectTypeMapNodeAllocator* _This)
     {
         return _This;
     }
@@ -1261,7 +1261,7 @@ internal partial class Module1
     /// The object type is taken from offset zero of the stored value, matching the rule for the
     /// 64-bit keys.
     /// </summary>
-    internal static unsafe com.EObjectType* KeyOf(std.zl* _This, std.afi* _Val)
+    internal static unsafe com.EObjectType* KeyOf(std.ObjectTypeMap* _This, std.ObjectTypeMapPair* _Val)
     {
         return (com.EObjectType*)_Val;
     }
@@ -1270,34 +1270,34 @@ internal partial class Module1
     /// Masks the stored word in place to its low 25 bits, the same rule StoreTrimmedWord applies when storing. A
     /// word that passes through either path ends with bits 25 to 31 clear.
     /// </summary>
-    internal static unsafe void TrimUnusedBits(std.zm* _This)
+    internal static unsafe void TrimUnusedBits(std.GpioPinMask* _This)
     {
         *(int*)_This &= 33554431;
     }
 
-    internal static unsafe std.aqu* Construct(std.aqu* _This)
+    internal static unsafe std.StringMapNodeAllocator* Construct(std.StringMapNodeAllocator* _This)
     {
         return _This;
     }
 
     /// <summary>
-    /// The std.ej key is the first field of the stored value. Moving it would break every lookup
-    /// that goes through IsLess(std.afp*, std.ej*, std.ej*).
+    /// The std.NarrowString key is the first field of the stored value. Moving it would break every lookup
+    /// that goes through IsLess(std.NarrowStringComparer*, std.NarrowString*, std.NarrowString*).
     /// </summary>
-    internal static unsafe std.ej* KeyOf(std.ty* _This, std.zo* _Val)
+    internal static unsafe std.NarrowString* KeyOf(std.StringMapTree* _This, std.StringMapPair* _Val)
     {
-        return (std.ej*)_Val;
+        return (std.NarrowString*)_Val;
     }
 
-    internal static unsafe std.ej* KeyOf(std.ua* _This, std.zp* _Val)
+    internal static unsafe std.NarrowString* KeyOf(std.StringKeyMapTree* _This, std.StringKeyMapPair* _Val)
     {
-        return (std.ej*)_Val;
+        return (std.NarrowString*)_Val;
     }
 
     /// <summary>
     /// The 64-bit key sits at offset zero of this value type too.
     /// </summary>
-    internal static unsafe ulong* KeyOf(std.ug* _This, std.aas* _Val)
+    internal static unsafe ulong* KeyOf(std.FilterMapTree* _This, std.FilterMapPair* _Val)
     {
         return (ulong*)_Val;
     }
@@ -1305,7 +1305,7 @@ internal partial class Module1
     /// <summary>
     /// Returns its argument unchanged, null included.
     /// </summary>
-    internal static unsafe std.anw* Construct(std.anw* _This)
+    internal static unsafe std.MatrixElementMapAllocator* Construct(std.MatrixElementMapAllocator* _This)
     {
         return _This;
     }
@@ -1313,15 +1313,15 @@ internal partial class Module1
     /// <summary>
     /// The 32-bit key is the first field of the stored value, read at offset zero.
     /// </summary>
-    internal static unsafe uint* KeyOf(std.ui* _This, std.aau* _Val)
+    internal static unsafe uint* KeyOf(std.MatrixElementMapTree* _This, std.MatrixElementMapPair* _Val)
     {
         return (uint*)_Val;
     }
 
     /// <summary>
-    /// The tag is never read. The effect matches TrimUnusedBits(std.zm*) exactly: the word keeps only its low 25 bits.
+    /// The tag is never read. The effect matches TrimUnusedBits(std.GpioPinMask*) exactly: the word keeps only its low 25 bits.
     /// </summary>
-    internal static unsafe void TrimUnusedBits(std.zm* _This, std.dj _Tag)
+    internal static unsafe void TrimUnusedBits(std.GpioPinMask* _This, std.TrueType _Tag)
     {
         *(int*)_This &= 33554431;
     }
@@ -1378,104 +1378,104 @@ internal partial class Module1
         return true;
     }
 
-    internal static unsafe bool AllocatorsEqual(std.aqi* _Left, std.aqi* _Right)
+    internal static unsafe bool AllocatorsEqual(std.GatingGroupMapNodeAllocator* _Left, std.GatingGroupMapNodeAllocator* _Right)
     {
         return true;
     }
 
-    internal static unsafe bool AllocatorsEqual(std.aqj* _Left, std.aqj* _Right)
+    internal static unsafe bool AllocatorsEqual(std.FaderMapNodeAllocator* _Left, std.FaderMapNodeAllocator* _Right)
     {
         return true;
     }
 
-    internal static unsafe bool AllocatorsEqual(std.aqk* _Left, std.aqk* _Right)
+    internal static unsafe bool AllocatorsEqual(std.VirtualReferenceMapNodeAllocator* _Left, std.VirtualReferenceMapNodeAllocator* _Right)
     {
         return true;
     }
 
-    internal static unsafe bool AllocatorsEqual(std.aql* _Left, std.aql* _Right)
+    internal static unsafe bool AllocatorsEqual(std.TimedEventMapNodeAllocator* _Left, std.TimedEventMapNodeAllocator* _Right)
     {
         return true;
     }
 
-    internal static unsafe bool AllocatorsEqual(std.aqm* _Left, std.aqm* _Right)
+    internal static unsafe bool AllocatorsEqual(std.PresetMapNodeAllocator* _Left, std.PresetMapNodeAllocator* _Right)
     {
         return true;
     }
 
     // Lower bounds of the maps: the first node whose key is not below the one asked for, or the
     // head, by each tree's comparer.
-    internal static unsafe int LowerBoundNode(std.vx* tree, ulong* _Keyval) => TreeLowerBound(tree, _Keyval, UlongLess);
+    internal static unsafe int LowerBoundNode(std.UnitCT8000MapTree* tree, ulong* _Keyval) => TreeLowerBound(tree, _Keyval, UlongLess);
 
-    internal static unsafe int LowerBoundNode(std.wa* tree, ulong* _Keyval) => TreeLowerBound(tree, _Keyval, UlongLess);
+    internal static unsafe int LowerBoundNode(std.UnitDanteMapTree* tree, ulong* _Keyval) => TreeLowerBound(tree, _Keyval, UlongLess);
 
-    internal static unsafe int LowerBoundNode(std.wd* tree, ulong* _Keyval) => TreeLowerBound(tree, _Keyval, UlongLess);
+    internal static unsafe int LowerBoundNode(std.UnitCobraNetMapTree* tree, ulong* _Keyval) => TreeLowerBound(tree, _Keyval, UlongLess);
 
-    internal static unsafe int LowerBoundNode(std.wg* tree, ulong* _Keyval) => TreeLowerBound(tree, _Keyval, UlongLess);
+    internal static unsafe int LowerBoundNode(std.UnitBeamFormerMapTree* tree, ulong* _Keyval) => TreeLowerBound(tree, _Keyval, UlongLess);
 
-    internal static unsafe int LowerBoundNode(std.wj* tree, ulong* _Keyval) => TreeLowerBound(tree, _Keyval, UlongLess);
+    internal static unsafe int LowerBoundNode(std.UnitVH20MapTree* tree, ulong* _Keyval) => TreeLowerBound(tree, _Keyval, UlongLess);
 
-    internal static unsafe int LowerBoundNode(std.wm* tree, ulong* _Keyval) => TreeLowerBound(tree, _Keyval, UlongLess);
+    internal static unsafe int LowerBoundNode(std.UnitTH20MapTree* tree, ulong* _Keyval) => TreeLowerBound(tree, _Keyval, UlongLess);
 
-    internal static unsafe int LowerBoundNode(std.wp* tree, ulong* _Keyval) => TreeLowerBound(tree, _Keyval, UlongLess);
+    internal static unsafe int LowerBoundNode(std.UnitSR1212AMapTree* tree, ulong* _Keyval) => TreeLowerBound(tree, _Keyval, UlongLess);
 
-    internal static unsafe int LowerBoundNode(std.ws* tree, ulong* _Keyval) => TreeLowerBound(tree, _Keyval, UlongLess);
+    internal static unsafe int LowerBoundNode(std.UnitSR1212MapTree* tree, ulong* _Keyval) => TreeLowerBound(tree, _Keyval, UlongLess);
 
-    internal static unsafe int LowerBoundNode(std.wv* tree, ulong* _Keyval) => TreeLowerBound(tree, _Keyval, UlongLess);
+    internal static unsafe int LowerBoundNode(std.Unit8iMapTree* tree, ulong* _Keyval) => TreeLowerBound(tree, _Keyval, UlongLess);
 
-    internal static unsafe int LowerBoundNode(std.wy* tree, ulong* _Keyval) => TreeLowerBound(tree, _Keyval, UlongLess);
+    internal static unsafe int LowerBoundNode(std.Unit880TAMapTree* tree, ulong* _Keyval) => TreeLowerBound(tree, _Keyval, UlongLess);
 
-    internal static unsafe int LowerBoundNode(std.xb* tree, ulong* _Keyval) => TreeLowerBound(tree, _Keyval, UlongLess);
+    internal static unsafe int LowerBoundNode(std.Unit880TMapTree* tree, ulong* _Keyval) => TreeLowerBound(tree, _Keyval, UlongLess);
 
-    internal static unsafe int LowerBoundNode(std.xe* tree, ulong* _Keyval) => TreeLowerBound(tree, _Keyval, UlongLess);
+    internal static unsafe int LowerBoundNode(std.Unit880MapTree* tree, ulong* _Keyval) => TreeLowerBound(tree, _Keyval, UlongLess);
 
-    internal static unsafe int LowerBoundNode(std.xh* tree, ulong* _Keyval) => TreeLowerBound(tree, _Keyval, UlongLess);
+    internal static unsafe int LowerBoundNode(std.Unit840TMapTree* tree, ulong* _Keyval) => TreeLowerBound(tree, _Keyval, UlongLess);
 
-    internal static unsafe int LowerBoundNode(std.xl* tree, ulong* _Keyval) => TreeLowerBound(tree, _Keyval, UlongLess);
+    internal static unsafe int LowerBoundNode(std.BfMicMapTree* tree, ulong* _Keyval) => TreeLowerBound(tree, _Keyval, UlongLess);
 
-    internal static unsafe int LowerBoundNode(std.xo* tree, ulong* _Keyval) => TreeLowerBound(tree, _Keyval, UlongLess);
+    internal static unsafe int LowerBoundNode(std.VoipProxyMapTree* tree, ulong* _Keyval) => TreeLowerBound(tree, _Keyval, UlongLess);
 
-    internal static unsafe int LowerBoundNode(std.xr* tree, ulong* _Keyval) => TreeLowerBound(tree, _Keyval, UlongLess);
+    internal static unsafe int LowerBoundNode(std.ProcessingChannelMapTree* tree, ulong* _Keyval) => TreeLowerBound(tree, _Keyval, UlongLess);
 
-    internal static unsafe int LowerBoundNode(std.xu* tree, ulong* _Keyval) => TreeLowerBound(tree, _Keyval, UlongLess);
+    internal static unsafe int LowerBoundNode(std.PowerAmpMapTree* tree, ulong* _Keyval) => TreeLowerBound(tree, _Keyval, UlongLess);
 
-    internal static unsafe int LowerBoundNode(std.xx* tree, ulong* _Keyval) => TreeLowerBound(tree, _Keyval, UlongLess);
+    internal static unsafe int LowerBoundNode(std.PaVirtualReferenceMapTree* tree, ulong* _Keyval) => TreeLowerBound(tree, _Keyval, UlongLess);
 
-    internal static unsafe int LowerBoundNode(std.ya* tree, ulong* _Keyval) => TreeLowerBound(tree, _Keyval, UlongLess);
+    internal static unsafe int LowerBoundNode(std.OutputMapTree* tree, ulong* _Keyval) => TreeLowerBound(tree, _Keyval, UlongLess);
 
-    internal static unsafe int LowerBoundNode(std.yd* tree, ulong* _Keyval) => TreeLowerBound(tree, _Keyval, UlongLess);
+    internal static unsafe int LowerBoundNode(std.MultiChannelMapTree* tree, ulong* _Keyval) => TreeLowerBound(tree, _Keyval, UlongLess);
 
-    internal static unsafe int LowerBoundNode(std.yg* tree, ulong* _Keyval) => TreeLowerBound(tree, _Keyval, UlongLess);
+    internal static unsafe int LowerBoundNode(std.MicrophoneMapTree* tree, ulong* _Keyval) => TreeLowerBound(tree, _Keyval, UlongLess);
 
-    internal static unsafe int LowerBoundNode(std.yj* tree, ulong* _Keyval) => TreeLowerBound(tree, _Keyval, UlongLess);
+    internal static unsafe int LowerBoundNode(std.GatingGroupMapTree* tree, ulong* _Keyval) => TreeLowerBound(tree, _Keyval, UlongLess);
 
-    internal static unsafe int LowerBoundNode(std.ym* tree, ulong* _Keyval) => TreeLowerBound(tree, _Keyval, UlongLess);
+    internal static unsafe int LowerBoundNode(std.FaderMapTree* tree, ulong* _Keyval) => TreeLowerBound(tree, _Keyval, UlongLess);
 
-    internal static unsafe int LowerBoundNode(std.yp* tree, ulong* _Keyval) => TreeLowerBound(tree, _Keyval, UlongLess);
+    internal static unsafe int LowerBoundNode(std.VirtualReferenceMapTree* tree, ulong* _Keyval) => TreeLowerBound(tree, _Keyval, UlongLess);
 
-    internal static unsafe int LowerBoundNode(std.ys* tree, ulong* _Keyval) => TreeLowerBound(tree, _Keyval, UlongLess);
+    internal static unsafe int LowerBoundNode(std.TimedEventMapTree* tree, ulong* _Keyval) => TreeLowerBound(tree, _Keyval, UlongLess);
 
-    internal static unsafe int LowerBoundNode(std.yv* tree, ulong* _Keyval) => TreeLowerBound(tree, _Keyval, UlongLess);
+    internal static unsafe int LowerBoundNode(std.PresetMapTree* tree, ulong* _Keyval) => TreeLowerBound(tree, _Keyval, UlongLess);
 
-    internal static unsafe int LowerBoundNode(std.yy* tree, ulong* _Keyval) => TreeLowerBound(tree, _Keyval, UlongLess);
+    internal static unsafe int LowerBoundNode(std.MacroMapTree* tree, ulong* _Keyval) => TreeLowerBound(tree, _Keyval, UlongLess);
 
-    internal static unsafe int LowerBoundNode(std.zb* tree, ulong* _Keyval) => TreeLowerBound(tree, _Keyval, UlongLess);
+    internal static unsafe int LowerBoundNode(std.LineInputMapTree* tree, ulong* _Keyval) => TreeLowerBound(tree, _Keyval, UlongLess);
 
-    internal static unsafe int LowerBoundNode(std.ze* tree, ulong* _Keyval) => TreeLowerBound(tree, _Keyval, UlongLess);
+    internal static unsafe int LowerBoundNode(std.EbusReferenceChannelMapTree* tree, ulong* _Keyval) => TreeLowerBound(tree, _Keyval, UlongLess);
 
-    internal static unsafe int LowerBoundNode(std.zh* tree, ulong* _Keyval) => TreeLowerBound(tree, _Keyval, UlongLess);
+    internal static unsafe int LowerBoundNode(std.EbusAudioChannelMapTree* tree, ulong* _Keyval) => TreeLowerBound(tree, _Keyval, UlongLess);
 
-    internal static unsafe int LowerBoundNode(std.ug* tree, ulong* _Keyval) => TreeLowerBound(tree, _Keyval, UlongLess);
+    internal static unsafe int LowerBoundNode(std.FilterMapTree* tree, ulong* _Keyval) => TreeLowerBound(tree, _Keyval, UlongLess);
 
-    internal static unsafe int LowerBoundNode(std.zl* tree, com.EObjectType* _Keyval) => TreeLowerBound(tree, _Keyval, (delegate*<void*, void*, void*, bool>)(delegate*<std.afk*, com.EObjectType*, com.EObjectType*, bool>)&IsLess);
+    internal static unsafe int LowerBoundNode(std.ObjectTypeMap* tree, com.EObjectType* _Keyval) => TreeLowerBound(tree, _Keyval, (delegate*<void*, void*, void*, bool>)(delegate*<std.ObjectTypeSetComparer*, com.EObjectType*, com.EObjectType*, bool>)&IsLess);
 
-    internal static unsafe int LowerBoundNode(std.ty* tree, std.ej* _Keyval) => TreeLowerBound(tree, _Keyval, StringLess);
+    internal static unsafe int LowerBoundNode(std.StringMapTree* tree, std.NarrowString* _Keyval) => TreeLowerBound(tree, _Keyval, StringLess);
 
-    internal static unsafe int LowerBoundNode(std.ua* tree, std.ej* _Keyval) => TreeLowerBound(tree, _Keyval, StringLess);
+    internal static unsafe int LowerBoundNode(std.StringKeyMapTree* tree, std.NarrowString* _Keyval) => TreeLowerBound(tree, _Keyval, StringLess);
 
-    internal static unsafe int LowerBoundNode(std.ui* tree, uint* _Keyval) => TreeLowerBound(tree, _Keyval, (delegate*<void*, void*, void*, bool>)(delegate*<std.ahd*, uint*, uint*, bool>)&IsLess);
+    internal static unsafe int LowerBoundNode(std.MatrixElementMapTree* tree, uint* _Keyval) => TreeLowerBound(tree, _Keyval, (delegate*<void*, void*, void*, bool>)(delegate*<std.MatrixElementMapComparer*, uint*, uint*, bool>)&IsLess);
 
-    private static unsafe delegate*<void*, void*, void*, bool> UlongLess => (delegate*<void*, void*, void*, bool>)(delegate*<std.abt*, ulong*, ulong*, bool>)&IsLess;
+    private static unsafe delegate*<void*, void*, void*, bool> UlongLess => (delegate*<void*, void*, void*, bool>)(delegate*<std.ULongComparer*, ulong*, ulong*, bool>)&IsLess;
 
-    private static unsafe delegate*<void*, void*, void*, bool> StringLess => (delegate*<void*, void*, void*, bool>)(delegate*<std.afp*, std.ej*, std.ej*, bool>)&IsLess;
+    private static unsafe delegate*<void*, void*, void*, bool> StringLess => (delegate*<void*, void*, void*, bool>)(delegate*<std.NarrowStringComparer*, std.NarrowString*, std.NarrowString*, bool>)&IsLess;
 }

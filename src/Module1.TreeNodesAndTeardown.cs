@@ -5,9 +5,9 @@ internal partial class Module1
     /// the loop, so stack depth is bounded by the most right links on any one path, not by the node
     /// count.
     /// </summary>
-    internal static unsafe void TreeErase(std.yg* self, std.aed* _Rootnode)
+    internal static unsafe void TreeErase(std.MicrophoneMapTree* self, std.MicrophoneMapNode* _Rootnode)
     {
-        std.aed* ind = _Rootnode;
+        std.MicrophoneMapNode* ind = _Rootnode;
         // A non-zero byte at offset 13 marks the node where the walk stops. If _Rootnode is
         // already such a node, nothing is freed, which is how an empty subtree is handled.
         if (*(sbyte*)((int)_Rootnode + 13) == 0)
@@ -16,10 +16,10 @@ internal partial class Module1
             {
                 // The right subtree, linked at offset 8, is emptied first while this node is still
                 // allocated and its link can still be read.
-                TreeErase(self, (std.aed*)*(int*)((int)ind + 8));
+                TreeErase(self, (std.MicrophoneMapNode*)*(int*)((int)ind + 8));
                 // The left link at offset 0 is read before the node is released. Reading it after
                 // DeallocateRaw would touch freed storage.
-                ind = (std.aed*)*(int*)ind;
+                ind = (std.MicrophoneMapNode*)*(int*)ind;
                 // The payload starts at offset 16 and the CMicrophone sits 8 bytes into it, at
                 // offset 24. It is torn down before its storage goes.
                 Destroy((Settings.CMicrophone*)((int)_Rootnode + 16 + 8));
@@ -38,25 +38,25 @@ internal partial class Module1
     /// Reinterprets the same address with no offset adjustment, as do the other one-line casts
     /// below. Both types must start at the same byte.
     /// </summary>
-    internal static unsafe std.alv* AsBase(std.alu* self)
+    internal static unsafe std.GatingGroupMapAllocatorPair* AsBase(std.GatingGroupMapComparerPair* self)
     {
-        return (std.alv*)self;
+        return (std.GatingGroupMapAllocatorPair*)self;
     }
 
-    internal static unsafe std.aeh* AsBase(std.alv* self)
+    internal static unsafe std.GatingGroupMapValue* AsBase(std.GatingGroupMapAllocatorPair* self)
     {
-        return (std.aeh*)self;
+        return (std.GatingGroupMapValue*)self;
     }
 
-    internal static unsafe std.ape* GetAllocator(std.alv* self)
+    internal static unsafe std.GatingGroupMapAllocator* GetAllocator(std.GatingGroupMapAllocatorPair* self)
     {
-        return (std.ape*)self;
+        return (std.GatingGroupMapAllocator*)self;
     }
 
     /// <summary>
     /// Releases _Count nodes of 144 bytes each. self is not read.
     /// </summary>
-    internal static unsafe void Deallocate(std.aqi* self, std.aeg* _Ptr, uint _Count)
+    internal static unsafe void Deallocate(std.GatingGroupMapNodeAllocator* self, std.GatingGroupMapNode* _Ptr, uint _Count)
     {
         DeallocateRaw(_Ptr, _Count, 144u);
     }
@@ -64,7 +64,7 @@ internal partial class Module1
     /// <summary>
     /// The element count is the unsigned value 4 bytes past the start of self.
     /// </summary>
-    internal static unsafe uint* Size(std.aei* self)
+    internal static unsafe uint* Size(std.GatingGroupMapBase* self)
     {
         return (uint*)((int)self + 4);
     }
@@ -73,20 +73,20 @@ internal partial class Module1
     /// The fixed offsets assume 4-byte pointers: links at 0, 4 and 8, single bytes at 12 and 13,
     /// and the payload from 16.
     /// </summary>
-    internal static unsafe std.yi* Value(std.aeg* _Pnode)
+    internal static unsafe std.GatingGroupMapPair* Value(std.GatingGroupMapNode* _Pnode)
     {
-        return (std.yi*)((int)_Pnode + 16);
+        return (std.GatingGroupMapPair*)((int)_Pnode + 16);
     }
 
     /// <summary>
     /// This is the same offset-13 flag that the teardown loops test to stop.
     /// </summary>
-    internal static unsafe sbyte* IsNil(std.aeg* _Pnode)
+    internal static unsafe sbyte* IsNil(std.GatingGroupMapNode* _Pnode)
     {
         return (sbyte*)((int)_Pnode + 13);
     }
 
-    internal static unsafe sbyte* Color(std.aeg* _Pnode)
+    internal static unsafe sbyte* Color(std.GatingGroupMapNode* _Pnode)
     {
         return (sbyte*)((int)_Pnode + 12);
     }
@@ -95,35 +95,35 @@ internal partial class Module1
     /// self holds a node pointer in its first word. The result is the address of that node's field
     /// at offset 4, not a field of self.
     /// </summary>
-    internal static unsafe std.aeg** Root(std.yj* self)
+    internal static unsafe std.GatingGroupMapNode** Root(std.GatingGroupMapTree* self)
     {
-        return (std.aeg**)(*(int*)self + 4);
+        return (std.GatingGroupMapNode**)(*(int*)self + 4);
     }
 
     /// <summary>
-    /// Same as Root(std.yj*), but it addresses the field at offset 8 of the node pointed to by self.
+    /// Same as Root(std.GatingGroupMapTree*), but it addresses the field at offset 8 of the node pointed to by self.
     /// </summary>
-    internal static unsafe std.aeg** Rmost(std.yj* self)
+    internal static unsafe std.GatingGroupMapNode** Rmost(std.GatingGroupMapTree* self)
     {
-        return (std.aeg**)(*(int*)self + 8);
+        return (std.GatingGroupMapNode**)(*(int*)self + 8);
     }
 
     /// <summary>
-    /// Same walk as TreeErase(std.yg*, std.aed*) for 144-byte nodes. Each payload at offset 16 goes through EntryFree(std.yi*, uint) with 0
+    /// Same walk as TreeErase(std.MicrophoneMapTree*, std.MicrophoneMapNode*) for 144-byte nodes. Each payload at offset 16 goes through EntryFree(std.GatingGroupMapPair*, uint) with 0
     /// before its node is released.
     /// </summary>
-    internal static unsafe void TreeErase(std.yj* self, std.aeg* _Rootnode)
+    internal static unsafe void TreeErase(std.GatingGroupMapTree* self, std.GatingGroupMapNode* _Rootnode)
     {
-        std.aeg* ind = _Rootnode;
+        std.GatingGroupMapNode* ind = _Rootnode;
         if (*(sbyte*)((int)_Rootnode + 13) == 0)
         {
             do
             {
-                TreeErase(self, (std.aeg*)*(int*)((int)ind + 8));
-                ind = (std.aeg*)*(int*)ind;
-                // Unlike TreeErase(std.yg*, std.aed*), the payload is passed from offset 16 itself, with no extra 8-byte
+                TreeErase(self, (std.GatingGroupMapNode*)*(int*)((int)ind + 8));
+                ind = (std.GatingGroupMapNode*)*(int*)ind;
+                // Unlike TreeErase(std.MicrophoneMapTree*, std.MicrophoneMapNode*), the payload is passed from offset 16 itself, with no extra 8-byte
                 // shift.
-                EntryFree((std.yi*)((int)_Rootnode + 16), 0u);
+                EntryFree((std.GatingGroupMapPair*)((int)_Rootnode + 16), 0u);
                 DeallocateRaw(_Rootnode, 1u, 144u);
                 _Rootnode = ind;
             }
@@ -131,72 +131,72 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe std.alx* AsBase(std.alw* self)
+    internal static unsafe std.FaderMapAllocatorPair* AsBase(std.FaderMapComparerPair* self)
     {
-        return (std.alx*)self;
+        return (std.FaderMapAllocatorPair*)self;
     }
 
-    internal static unsafe std.aek* AsBase(std.alx* self)
+    internal static unsafe std.FaderMapValue* AsBase(std.FaderMapAllocatorPair* self)
     {
-        return (std.aek*)self;
+        return (std.FaderMapValue*)self;
     }
 
-    internal static unsafe std.apf* GetAllocator(std.alx* self)
+    internal static unsafe std.FaderMapAllocator* GetAllocator(std.FaderMapAllocatorPair* self)
     {
-        return (std.apf*)self;
+        return (std.FaderMapAllocator*)self;
     }
 
     /// <summary>
-    /// Releases _Count nodes of 152 bytes each, the size TreeErase(std.ym*, std.aej*) also frees with.
+    /// Releases _Count nodes of 152 bytes each, the size TreeErase(std.FaderMapTree*, std.FaderMapNode*) also frees with.
     /// </summary>
-    internal static unsafe void Deallocate(std.aqj* self, std.aej* _Ptr, uint _Count)
+    internal static unsafe void Deallocate(std.FaderMapNodeAllocator* self, std.FaderMapNode* _Ptr, uint _Count)
     {
         DeallocateRaw(_Ptr, _Count, 152u);
     }
 
-    internal static unsafe uint* Size(std.ael* self)
+    internal static unsafe uint* Size(std.FaderMapBase* self)
     {
         return (uint*)((int)self + 4);
     }
 
-    internal static unsafe std.yl* Value(std.aej* _Pnode)
+    internal static unsafe std.FaderMapPair* Value(std.FaderMapNode* _Pnode)
     {
-        return (std.yl*)((int)_Pnode + 16);
+        return (std.FaderMapPair*)((int)_Pnode + 16);
     }
 
-    internal static unsafe sbyte* IsNil(std.aej* _Pnode)
+    internal static unsafe sbyte* IsNil(std.FaderMapNode* _Pnode)
     {
         return (sbyte*)((int)_Pnode + 13);
     }
 
-    internal static unsafe sbyte* Color(std.aej* _Pnode)
+    internal static unsafe sbyte* Color(std.FaderMapNode* _Pnode)
     {
         return (sbyte*)((int)_Pnode + 12);
     }
 
-    internal static unsafe std.aej** Root(std.ym* self)
+    internal static unsafe std.FaderMapNode** Root(std.FaderMapTree* self)
     {
-        return (std.aej**)(*(int*)self + 4);
+        return (std.FaderMapNode**)(*(int*)self + 4);
     }
 
-    internal static unsafe std.aej** Rmost(std.ym* self)
+    internal static unsafe std.FaderMapNode** Rmost(std.FaderMapTree* self)
     {
-        return (std.aej**)(*(int*)self + 8);
+        return (std.FaderMapNode**)(*(int*)self + 8);
     }
 
     /// <summary>
-    /// Same teardown pattern for 152-byte nodes, with EntryFree(std.yl*, uint) applied to the payload at offset 16.
+    /// Same teardown pattern for 152-byte nodes, with EntryFree(std.FaderMapPair*, uint) applied to the payload at offset 16.
     /// </summary>
-    internal static unsafe void TreeErase(std.ym* self, std.aej* _Rootnode)
+    internal static unsafe void TreeErase(std.FaderMapTree* self, std.FaderMapNode* _Rootnode)
     {
-        std.aej* ind = _Rootnode;
+        std.FaderMapNode* ind = _Rootnode;
         if (*(sbyte*)((int)_Rootnode + 13) == 0)
         {
             do
             {
-                TreeErase(self, (std.aej*)*(int*)((int)ind + 8));
-                ind = (std.aej*)*(int*)ind;
-                EntryFree((std.yl*)((int)_Rootnode + 16), 0u);
+                TreeErase(self, (std.FaderMapNode*)*(int*)((int)ind + 8));
+                ind = (std.FaderMapNode*)*(int*)ind;
+                EntryFree((std.FaderMapPair*)((int)_Rootnode + 16), 0u);
                 DeallocateRaw(_Rootnode, 1u, 152u);
                 _Rootnode = ind;
             }
@@ -204,69 +204,69 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe std.alz* AsBase(std.aly* self)
+    internal static unsafe std.VirtualReferenceMapAllocatorPair* AsBase(std.VirtualReferenceMapComparerPair* self)
     {
-        return (std.alz*)self;
+        return (std.VirtualReferenceMapAllocatorPair*)self;
     }
 
-    internal static unsafe std.aen* AsBase(std.alz* self)
+    internal static unsafe std.VirtualReferenceMapValue* AsBase(std.VirtualReferenceMapAllocatorPair* self)
     {
-        return (std.aen*)self;
+        return (std.VirtualReferenceMapValue*)self;
     }
 
-    internal static unsafe std.apg* GetAllocator(std.alz* self)
+    internal static unsafe std.VirtualReferenceMapAllocator* GetAllocator(std.VirtualReferenceMapAllocatorPair* self)
     {
-        return (std.apg*)self;
+        return (std.VirtualReferenceMapAllocator*)self;
     }
 
-    internal static unsafe void Deallocate(std.aqk* self, std.aem* _Ptr, uint _Count)
+    internal static unsafe void Deallocate(std.VirtualReferenceMapNodeAllocator* self, std.VirtualReferenceMapNode* _Ptr, uint _Count)
     {
         DeallocateRaw(_Ptr, _Count, 128u);
     }
 
-    internal static unsafe uint* Size(std.aeo* self)
+    internal static unsafe uint* Size(std.VirtualReferenceMapBase* self)
     {
         return (uint*)((int)self + 4);
     }
 
-    internal static unsafe std.yo* Value(std.aem* _Pnode)
+    internal static unsafe std.VirtualReferenceMapPair* Value(std.VirtualReferenceMapNode* _Pnode)
     {
-        return (std.yo*)((int)_Pnode + 16);
+        return (std.VirtualReferenceMapPair*)((int)_Pnode + 16);
     }
 
-    internal static unsafe sbyte* IsNil(std.aem* _Pnode)
+    internal static unsafe sbyte* IsNil(std.VirtualReferenceMapNode* _Pnode)
     {
         return (sbyte*)((int)_Pnode + 13);
     }
 
-    internal static unsafe sbyte* Color(std.aem* _Pnode)
+    internal static unsafe sbyte* Color(std.VirtualReferenceMapNode* _Pnode)
     {
         return (sbyte*)((int)_Pnode + 12);
     }
 
-    internal static unsafe std.aem** Root(std.yp* self)
+    internal static unsafe std.VirtualReferenceMapNode** Root(std.VirtualReferenceMapTree* self)
     {
-        return (std.aem**)(*(int*)self + 4);
+        return (std.VirtualReferenceMapNode**)(*(int*)self + 4);
     }
 
-    internal static unsafe std.aem** Rmost(std.yp* self)
+    internal static unsafe std.VirtualReferenceMapNode** Rmost(std.VirtualReferenceMapTree* self)
     {
-        return (std.aem**)(*(int*)self + 8);
+        return (std.VirtualReferenceMapNode**)(*(int*)self + 8);
     }
 
     /// <summary>
-    /// Same teardown pattern for 128-byte nodes, with EntryFree(std.yo*, uint) applied to the payload at offset 16.
+    /// Same teardown pattern for 128-byte nodes, with EntryFree(std.VirtualReferenceMapPair*, uint) applied to the payload at offset 16.
     /// </summary>
-    internal static unsafe void TreeErase(std.yp* self, std.aem* _Rootnode)
+    internal static unsafe void TreeErase(std.VirtualReferenceMapTree* self, std.VirtualReferenceMapNode* _Rootnode)
     {
-        std.aem* ind = _Rootnode;
+        std.VirtualReferenceMapNode* ind = _Rootnode;
         if (*(sbyte*)((int)_Rootnode + 13) == 0)
         {
             do
             {
-                TreeErase(self, (std.aem*)*(int*)((int)ind + 8));
-                ind = (std.aem*)*(int*)ind;
-                EntryFree((std.yo*)((int)_Rootnode + 16), 0u);
+                TreeErase(self, (std.VirtualReferenceMapNode*)*(int*)((int)ind + 8));
+                ind = (std.VirtualReferenceMapNode*)*(int*)ind;
+                EntryFree((std.VirtualReferenceMapPair*)((int)_Rootnode + 16), 0u);
                 DeallocateRaw(_Rootnode, 1u, 128u);
                 _Rootnode = ind;
             }
@@ -274,119 +274,119 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe std.amb* AsBase(std.ama* self)
+    internal static unsafe std.TimedEventMapAllocatorPair* AsBase(std.TimedEventMapComparerPair* self)
     {
-        return (std.amb*)self;
+        return (std.TimedEventMapAllocatorPair*)self;
     }
 
-    internal static unsafe std.aeq* AsBase(std.amb* self)
+    internal static unsafe std.TimedEventMapValue* AsBase(std.TimedEventMapAllocatorPair* self)
     {
-        return (std.aeq*)self;
+        return (std.TimedEventMapValue*)self;
     }
 
-    internal static unsafe std.aph* GetAllocator(std.amb* self)
+    internal static unsafe std.TimedEventMapAllocator* GetAllocator(std.TimedEventMapAllocatorPair* self)
     {
-        return (std.aph*)self;
+        return (std.TimedEventMapAllocator*)self;
     }
 
-    internal static unsafe void Deallocate(std.aql* self, std.aep* _Ptr, uint _Count)
+    internal static unsafe void Deallocate(std.TimedEventMapNodeAllocator* self, std.TimedEventMapNode* _Ptr, uint _Count)
     {
         DeallocateRaw(_Ptr, _Count, 136u);
     }
 
-    internal static unsafe uint* Size(std.aer* self)
+    internal static unsafe uint* Size(std.TimedEventMapBase* self)
     {
         return (uint*)((int)self + 4);
     }
 
-    internal static unsafe std.yr* Value(std.aep* _Pnode)
+    internal static unsafe std.TimedEventMapPair* Value(std.TimedEventMapNode* _Pnode)
     {
-        return (std.yr*)((int)_Pnode + 16);
+        return (std.TimedEventMapPair*)((int)_Pnode + 16);
     }
 
-    internal static unsafe sbyte* IsNil(std.aep* _Pnode)
+    internal static unsafe sbyte* IsNil(std.TimedEventMapNode* _Pnode)
     {
         return (sbyte*)((int)_Pnode + 13);
     }
 
-    internal static unsafe sbyte* Color(std.aep* _Pnode)
+    internal static unsafe sbyte* Color(std.TimedEventMapNode* _Pnode)
     {
         return (sbyte*)((int)_Pnode + 12);
     }
 
-    internal static unsafe std.aep** Root(std.ys* self)
+    internal static unsafe std.TimedEventMapNode** Root(std.TimedEventMapTree* self)
     {
-        return (std.aep**)(*(int*)self + 4);
+        return (std.TimedEventMapNode**)(*(int*)self + 4);
     }
 
-    internal static unsafe std.aep** Rmost(std.ys* self)
+    internal static unsafe std.TimedEventMapNode** Rmost(std.TimedEventMapTree* self)
     {
-        return (std.aep**)(*(int*)self + 8);
+        return (std.TimedEventMapNode**)(*(int*)self + 8);
     }
 
-    internal static unsafe std.amd* AsBase(std.amc* self)
+    internal static unsafe std.PresetMapAllocatorPair* AsBase(std.PresetMapComparerPair* self)
     {
-        return (std.amd*)self;
+        return (std.PresetMapAllocatorPair*)self;
     }
 
-    internal static unsafe std.aet* AsBase(std.amd* self)
+    internal static unsafe std.PresetMapValue* AsBase(std.PresetMapAllocatorPair* self)
     {
-        return (std.aet*)self;
+        return (std.PresetMapValue*)self;
     }
 
-    internal static unsafe std.api* GetAllocator(std.amd* self)
+    internal static unsafe std.PresetMapAllocator* GetAllocator(std.PresetMapAllocatorPair* self)
     {
-        return (std.api*)self;
+        return (std.PresetMapAllocator*)self;
     }
 
-    internal static unsafe void Deallocate(std.aqm* self, std.aes* _Ptr, uint _Count)
+    internal static unsafe void Deallocate(std.PresetMapNodeAllocator* self, std.PresetMapNode* _Ptr, uint _Count)
     {
         DeallocateRaw(_Ptr, _Count, 144u);
     }
 
-    internal static unsafe uint* Size(std.aeu* self)
+    internal static unsafe uint* Size(std.PresetMapBase* self)
     {
         return (uint*)((int)self + 4);
     }
 
-    internal static unsafe std.yu* Value(std.aes* _Pnode)
+    internal static unsafe std.PresetMapPair* Value(std.PresetMapNode* _Pnode)
     {
-        return (std.yu*)((int)_Pnode + 16);
+        return (std.PresetMapPair*)((int)_Pnode + 16);
     }
 
-    internal static unsafe sbyte* IsNil(std.aes* _Pnode)
+    internal static unsafe sbyte* IsNil(std.PresetMapNode* _Pnode)
     {
         return (sbyte*)((int)_Pnode + 13);
     }
 
-    internal static unsafe sbyte* Color(std.aes* _Pnode)
+    internal static unsafe sbyte* Color(std.PresetMapNode* _Pnode)
     {
         return (sbyte*)((int)_Pnode + 12);
     }
 
-    internal static unsafe std.aes** Root(std.yv* self)
+    internal static unsafe std.PresetMapNode** Root(std.PresetMapTree* self)
     {
-        return (std.aes**)(*(int*)self + 4);
+        return (std.PresetMapNode**)(*(int*)self + 4);
     }
 
-    internal static unsafe std.aes** Rmost(std.yv* self)
+    internal static unsafe std.PresetMapNode** Rmost(std.PresetMapTree* self)
     {
-        return (std.aes**)(*(int*)self + 8);
+        return (std.PresetMapNode**)(*(int*)self + 8);
     }
 
     /// <summary>
     /// Same teardown pattern for 144-byte nodes. The CPreset sits at offset 24 and goes through Destroy(Settings.CPreset*)
     /// before its node is freed.
     /// </summary>
-    internal static unsafe void TreeErase(std.yv* self, std.aes* _Rootnode)
+    internal static unsafe void TreeErase(std.PresetMapTree* self, std.PresetMapNode* _Rootnode)
     {
-        std.aes* ind = _Rootnode;
+        std.PresetMapNode* ind = _Rootnode;
         if (*(sbyte*)((int)_Rootnode + 13) == 0)
         {
             do
             {
-                TreeErase(self, (std.aes*)*(int*)((int)ind + 8));
-                ind = (std.aes*)*(int*)ind;
+                TreeErase(self, (std.PresetMapNode*)*(int*)((int)ind + 8));
+                ind = (std.PresetMapNode*)*(int*)ind;
                 Destroy((Settings.CPreset*)((int)_Rootnode + 16 + 8));
                 DeallocateRaw(_Rootnode, 1u, 144u);
                 _Rootnode = ind;
@@ -395,68 +395,68 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe std.amf* AsBase(std.ame* self)
+    internal static unsafe std.MacroMapAllocatorPair* AsBase(std.MacroMapComparerPair* self)
     {
-        return (std.amf*)self;
+        return (std.MacroMapAllocatorPair*)self;
     }
 
-    internal static unsafe std.aew* AsBase(std.amf* self)
+    internal static unsafe std.MacroMapValue* AsBase(std.MacroMapAllocatorPair* self)
     {
-        return (std.aew*)self;
+        return (std.MacroMapValue*)self;
     }
 
-    internal static unsafe std.apj* GetAllocator(std.amf* self)
+    internal static unsafe std.MacroMapAllocator* GetAllocator(std.MacroMapAllocatorPair* self)
     {
-        return (std.apj*)self;
+        return (std.MacroMapAllocator*)self;
     }
 
-    internal static unsafe void Deallocate(std.aqn* self, std.aev* _Ptr, uint _Count)
+    internal static unsafe void Deallocate(std.MacroMapNodeAllocator* self, std.MacroMapNode* _Ptr, uint _Count)
     {
         DeallocateRaw(_Ptr, _Count, 144u);
     }
 
-    internal static unsafe uint* Size(std.aex* self)
+    internal static unsafe uint* Size(std.MacroMapBase* self)
     {
         return (uint*)((int)self + 4);
     }
 
-    internal static unsafe std.yx* Value(std.aev* _Pnode)
+    internal static unsafe std.MacroMapPair* Value(std.MacroMapNode* _Pnode)
     {
-        return (std.yx*)((int)_Pnode + 16);
+        return (std.MacroMapPair*)((int)_Pnode + 16);
     }
 
-    internal static unsafe sbyte* IsNil(std.aev* _Pnode)
+    internal static unsafe sbyte* IsNil(std.MacroMapNode* _Pnode)
     {
         return (sbyte*)((int)_Pnode + 13);
     }
 
-    internal static unsafe sbyte* Color(std.aev* _Pnode)
+    internal static unsafe sbyte* Color(std.MacroMapNode* _Pnode)
     {
         return (sbyte*)((int)_Pnode + 12);
     }
 
-    internal static unsafe std.aev** Root(std.yy* self)
+    internal static unsafe std.MacroMapNode** Root(std.MacroMapTree* self)
     {
-        return (std.aev**)(*(int*)self + 4);
+        return (std.MacroMapNode**)(*(int*)self + 4);
     }
 
-    internal static unsafe std.aev** Rmost(std.yy* self)
+    internal static unsafe std.MacroMapNode** Rmost(std.MacroMapTree* self)
     {
-        return (std.aev**)(*(int*)self + 8);
+        return (std.MacroMapNode**)(*(int*)self + 8);
     }
 
     /// <summary>
     /// Same teardown pattern for 144-byte nodes. The CMacro at offset 24 goes through Destroy(Settings.CMacro*) first.
     /// </summary>
-    internal static unsafe void TreeErase(std.yy* self, std.aev* _Rootnode)
+    internal static unsafe void TreeErase(std.MacroMapTree* self, std.MacroMapNode* _Rootnode)
     {
-        std.aev* ind = _Rootnode;
+        std.MacroMapNode* ind = _Rootnode;
         if (*(sbyte*)((int)_Rootnode + 13) == 0)
         {
             do
             {
-                TreeErase(self, (std.aev*)*(int*)((int)ind + 8));
-                ind = (std.aev*)*(int*)ind;
+                TreeErase(self, (std.MacroMapNode*)*(int*)((int)ind + 8));
+                ind = (std.MacroMapNode*)*(int*)ind;
                 Destroy((Settings.CMacro*)((int)_Rootnode + 16 + 8));
                 DeallocateRaw(_Rootnode, 1u, 144u);
                 _Rootnode = ind;
@@ -465,72 +465,72 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe std.amh* AsBase(std.amg* self)
+    internal static unsafe std.LineInputMapAllocatorPair* AsBase(std.LineInputMapComparerPair* self)
     {
-        return (std.amh*)self;
+        return (std.LineInputMapAllocatorPair*)self;
     }
 
-    internal static unsafe std.aez* AsBase(std.amh* self)
+    internal static unsafe std.LineInputMapValue* AsBase(std.LineInputMapAllocatorPair* self)
     {
-        return (std.aez*)self;
+        return (std.LineInputMapValue*)self;
     }
 
-    internal static unsafe std.apk* GetAllocator(std.amh* self)
+    internal static unsafe std.LineInputMapAllocator* GetAllocator(std.LineInputMapAllocatorPair* self)
     {
-        return (std.apk*)self;
+        return (std.LineInputMapAllocator*)self;
     }
 
     /// <summary>
-    /// 592 bytes per node, matching what TreeErase(std.zb*, std.aey*) frees for each line-input node.
+    /// 592 bytes per node, matching what TreeErase(std.LineInputMapTree*, std.LineInputMapNode*) frees for each line-input node.
     /// </summary>
-    internal static unsafe void Deallocate(std.aqo* self, std.aey* _Ptr, uint _Count)
+    internal static unsafe void Deallocate(std.LineInputMapNodeAllocator* self, std.LineInputMapNode* _Ptr, uint _Count)
     {
         DeallocateRaw(_Ptr, _Count, 592u);
     }
 
-    internal static unsafe uint* Size(std.afa* self)
+    internal static unsafe uint* Size(std.LineInputMapBase* self)
     {
         return (uint*)((int)self + 4);
     }
 
-    internal static unsafe std.za* Value(std.aey* _Pnode)
+    internal static unsafe std.LineInputMapPair* Value(std.LineInputMapNode* _Pnode)
     {
-        return (std.za*)((int)_Pnode + 16);
+        return (std.LineInputMapPair*)((int)_Pnode + 16);
     }
 
-    internal static unsafe sbyte* IsNil(std.aey* _Pnode)
+    internal static unsafe sbyte* IsNil(std.LineInputMapNode* _Pnode)
     {
         return (sbyte*)((int)_Pnode + 13);
     }
 
-    internal static unsafe sbyte* Color(std.aey* _Pnode)
+    internal static unsafe sbyte* Color(std.LineInputMapNode* _Pnode)
     {
         return (sbyte*)((int)_Pnode + 12);
     }
 
-    internal static unsafe std.aey** Root(std.zb* self)
+    internal static unsafe std.LineInputMapNode** Root(std.LineInputMapTree* self)
     {
-        return (std.aey**)(*(int*)self + 4);
+        return (std.LineInputMapNode**)(*(int*)self + 4);
     }
 
-    internal static unsafe std.aey** Rmost(std.zb* self)
+    internal static unsafe std.LineInputMapNode** Rmost(std.LineInputMapTree* self)
     {
-        return (std.aey**)(*(int*)self + 8);
+        return (std.LineInputMapNode**)(*(int*)self + 8);
     }
 
     /// <summary>
     /// Same teardown pattern for 592-byte nodes. The CLineInput at offset 24 goes through Destroy(Settings.CLineInput*)
     /// first.
     /// </summary>
-    internal static unsafe void TreeErase(std.zb* self, std.aey* _Rootnode)
+    internal static unsafe void TreeErase(std.LineInputMapTree* self, std.LineInputMapNode* _Rootnode)
     {
-        std.aey* ind = _Rootnode;
+        std.LineInputMapNode* ind = _Rootnode;
         if (*(sbyte*)((int)_Rootnode + 13) == 0)
         {
             do
             {
-                TreeErase(self, (std.aey*)*(int*)((int)ind + 8));
-                ind = (std.aey*)*(int*)ind;
+                TreeErase(self, (std.LineInputMapNode*)*(int*)((int)ind + 8));
+                ind = (std.LineInputMapNode*)*(int*)ind;
                 Destroy((Settings.CLineInput*)((int)_Rootnode + 16 + 8));
                 DeallocateRaw(_Rootnode, 1u, 592u);
                 _Rootnode = ind;
@@ -539,69 +539,69 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe std.amj* AsBase(std.ami* self)
+    internal static unsafe std.EbusReferenceChannelMapAllocatorPair* AsBase(std.EbusReferenceChannelMapComparerPair* self)
     {
-        return (std.amj*)self;
+        return (std.EbusReferenceChannelMapAllocatorPair*)self;
     }
 
-    internal static unsafe std.afc* AsBase(std.amj* self)
+    internal static unsafe std.EbusReferenceChannelMapValue* AsBase(std.EbusReferenceChannelMapAllocatorPair* self)
     {
-        return (std.afc*)self;
+        return (std.EbusReferenceChannelMapValue*)self;
     }
 
-    internal static unsafe std.apl* GetAllocator(std.amj* self)
+    internal static unsafe std.EbusReferenceChannelMapAllocator* GetAllocator(std.EbusReferenceChannelMapAllocatorPair* self)
     {
-        return (std.apl*)self;
+        return (std.EbusReferenceChannelMapAllocator*)self;
     }
 
-    internal static unsafe void Deallocate(std.aqp* self, std.afb* _Ptr, uint _Count)
+    internal static unsafe void Deallocate(std.EbusReferenceChannelMapNodeAllocator* self, std.EbusReferenceChannelMapNode* _Ptr, uint _Count)
     {
         DeallocateRaw(_Ptr, _Count, 136u);
     }
 
-    internal static unsafe uint* Size(std.afd* self)
+    internal static unsafe uint* Size(std.EbusReferenceChannelMapBase* self)
     {
         return (uint*)((int)self + 4);
     }
 
-    internal static unsafe std.zd* Value(std.afb* _Pnode)
+    internal static unsafe std.EbusReferenceChannelMapPair* Value(std.EbusReferenceChannelMapNode* _Pnode)
     {
-        return (std.zd*)((int)_Pnode + 16);
+        return (std.EbusReferenceChannelMapPair*)((int)_Pnode + 16);
     }
 
-    internal static unsafe sbyte* IsNil(std.afb* _Pnode)
+    internal static unsafe sbyte* IsNil(std.EbusReferenceChannelMapNode* _Pnode)
     {
         return (sbyte*)((int)_Pnode + 13);
     }
 
-    internal static unsafe sbyte* Color(std.afb* _Pnode)
+    internal static unsafe sbyte* Color(std.EbusReferenceChannelMapNode* _Pnode)
     {
         return (sbyte*)((int)_Pnode + 12);
     }
 
-    internal static unsafe std.afb** Root(std.ze* self)
+    internal static unsafe std.EbusReferenceChannelMapNode** Root(std.EbusReferenceChannelMapTree* self)
     {
-        return (std.afb**)(*(int*)self + 4);
+        return (std.EbusReferenceChannelMapNode**)(*(int*)self + 4);
     }
 
-    internal static unsafe std.afb** Rmost(std.ze* self)
+    internal static unsafe std.EbusReferenceChannelMapNode** Rmost(std.EbusReferenceChannelMapTree* self)
     {
-        return (std.afb**)(*(int*)self + 8);
+        return (std.EbusReferenceChannelMapNode**)(*(int*)self + 8);
     }
 
     /// <summary>
-    /// Same teardown pattern for 136-byte nodes, with EntryFree(std.zd*, uint) applied to the payload at offset 16.
+    /// Same teardown pattern for 136-byte nodes, with EntryFree(std.EbusReferenceChannelMapPair*, uint) applied to the payload at offset 16.
     /// </summary>
-    internal static unsafe void TreeErase(std.ze* self, std.afb* _Rootnode)
+    internal static unsafe void TreeErase(std.EbusReferenceChannelMapTree* self, std.EbusReferenceChannelMapNode* _Rootnode)
     {
-        std.afb* ind = _Rootnode;
+        std.EbusReferenceChannelMapNode* ind = _Rootnode;
         if (*(sbyte*)((int)_Rootnode + 13) == 0)
         {
             do
             {
-                TreeErase(self, (std.afb*)*(int*)((int)ind + 8));
-                ind = (std.afb*)*(int*)ind;
-                EntryFree((std.zd*)((int)_Rootnode + 16), 0u);
+                TreeErase(self, (std.EbusReferenceChannelMapNode*)*(int*)((int)ind + 8));
+                ind = (std.EbusReferenceChannelMapNode*)*(int*)ind;
+                EntryFree((std.EbusReferenceChannelMapPair*)((int)_Rootnode + 16), 0u);
                 DeallocateRaw(_Rootnode, 1u, 136u);
                 _Rootnode = ind;
             }
@@ -609,69 +609,69 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe std.aml* AsBase(std.amk* self)
+    internal static unsafe std.EbusAudioChannelMapAllocatorPair* AsBase(std.EbusAudioChannelMapComparerPair* self)
     {
-        return (std.aml*)self;
+        return (std.EbusAudioChannelMapAllocatorPair*)self;
     }
 
-    internal static unsafe std.aff* AsBase(std.aml* self)
+    internal static unsafe std.EbusAudioChannelMapValue* AsBase(std.EbusAudioChannelMapAllocatorPair* self)
     {
-        return (std.aff*)self;
+        return (std.EbusAudioChannelMapValue*)self;
     }
 
-    internal static unsafe std.apm* GetAllocator(std.aml* self)
+    internal static unsafe std.EbusAudioChannelMapAllocator* GetAllocator(std.EbusAudioChannelMapAllocatorPair* self)
     {
-        return (std.apm*)self;
+        return (std.EbusAudioChannelMapAllocator*)self;
     }
 
-    internal static unsafe void Deallocate(std.aqq* self, std.afe* _Ptr, uint _Count)
+    internal static unsafe void Deallocate(std.EbusAudioChannelMapNodeAllocator* self, std.EbusAudioChannelMapNode* _Ptr, uint _Count)
     {
         DeallocateRaw(_Ptr, _Count, 184u);
     }
 
-    internal static unsafe uint* Size(std.afg* self)
+    internal static unsafe uint* Size(std.EbusAudioChannelMapBase* self)
     {
         return (uint*)((int)self + 4);
     }
 
-    internal static unsafe std.zg* Value(std.afe* _Pnode)
+    internal static unsafe std.EbusAudioChannelMapPair* Value(std.EbusAudioChannelMapNode* _Pnode)
     {
-        return (std.zg*)((int)_Pnode + 16);
+        return (std.EbusAudioChannelMapPair*)((int)_Pnode + 16);
     }
 
-    internal static unsafe sbyte* IsNil(std.afe* _Pnode)
+    internal static unsafe sbyte* IsNil(std.EbusAudioChannelMapNode* _Pnode)
     {
         return (sbyte*)((int)_Pnode + 13);
     }
 
-    internal static unsafe sbyte* Color(std.afe* _Pnode)
+    internal static unsafe sbyte* Color(std.EbusAudioChannelMapNode* _Pnode)
     {
         return (sbyte*)((int)_Pnode + 12);
     }
 
-    internal static unsafe std.afe** Root(std.zh* self)
+    internal static unsafe std.EbusAudioChannelMapNode** Root(std.EbusAudioChannelMapTree* self)
     {
-        return (std.afe**)(*(int*)self + 4);
+        return (std.EbusAudioChannelMapNode**)(*(int*)self + 4);
     }
 
-    internal static unsafe std.afe** Rmost(std.zh* self)
+    internal static unsafe std.EbusAudioChannelMapNode** Rmost(std.EbusAudioChannelMapTree* self)
     {
-        return (std.afe**)(*(int*)self + 8);
+        return (std.EbusAudioChannelMapNode**)(*(int*)self + 8);
     }
 
     /// <summary>
-    /// Same teardown pattern for 184-byte nodes, with EntryFree(std.zg*, uint) applied to the payload at offset 16.
+    /// Same teardown pattern for 184-byte nodes, with EntryFree(std.EbusAudioChannelMapPair*, uint) applied to the payload at offset 16.
     /// </summary>
-    internal static unsafe void TreeErase(std.zh* self, std.afe* _Rootnode)
+    internal static unsafe void TreeErase(std.EbusAudioChannelMapTree* self, std.EbusAudioChannelMapNode* _Rootnode)
     {
-        std.afe* ind = _Rootnode;
+        std.EbusAudioChannelMapNode* ind = _Rootnode;
         if (*(sbyte*)((int)_Rootnode + 13) == 0)
         {
             do
             {
-                TreeErase(self, (std.afe*)*(int*)((int)ind + 8));
-                ind = (std.afe*)*(int*)ind;
-                EntryFree((std.zg*)((int)_Rootnode + 16), 0u);
+                TreeErase(self, (std.EbusAudioChannelMapNode*)*(int*)((int)ind + 8));
+                ind = (std.EbusAudioChannelMapNode*)*(int*)ind;
+                EntryFree((std.EbusAudioChannelMapPair*)((int)_Rootnode + 16), 0u);
                 DeallocateRaw(_Rootnode, 1u, 184u);
                 _Rootnode = ind;
             }
@@ -679,120 +679,120 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe std.aqs* ToBase(std.aqr* self)
+    internal static unsafe std.ObjectTypeMapAllocatorPair* ToBase(std.ObjectTypeMapComparerPair* self)
     {
-        return (std.aqs*)self;
+        return (std.ObjectTypeMapAllocatorPair*)self;
     }
 
-    internal static unsafe std.apn* ToBase(std.aqs* self)
+    internal static unsafe std.ObjectTypeMapValue* ToBase(std.ObjectTypeMapAllocatorPair* self)
     {
-        return (std.apn*)self;
+        return (std.ObjectTypeMapValue*)self;
     }
 
-    internal static unsafe std.apo* GetAllocator(std.aqs* self)
+    internal static unsafe std.ObjectTypeMapAllocator* GetAllocator(std.ObjectTypeMapAllocatorPair* self)
     {
-        return (std.apo*)self;
+        return (std.ObjectTypeMapAllocator*)self;
     }
 
     /// <summary>
-    /// Runs Construct(std.apx*) on the same object viewed as apx, then returns self unchanged so the call can be
+    /// Runs Construct(std.ObjectTypeMapIteratorBase*) on the same object viewed as ObjectTypeMapIteratorBase, then returns self unchanged so the call can be
     /// chained.
     /// </summary>
-    internal static unsafe std.tw* Construct(std.tw* self)
+    internal static unsafe std.ObjectTypeMapConstIterator* Construct(std.ObjectTypeMapConstIterator* self)
     {
-        Construct((std.apx*)self);
+        Construct((std.ObjectTypeMapIteratorBase*)self);
         return self;
     }
 
     /// <summary>
     /// Only the first word of self is written, with the node address. _Plist is ignored.
     /// </summary>
-    internal static unsafe std.tw* Construct(std.tw* self, std.amm* _Pnode, std.apn* _Plist)
+    internal static unsafe std.ObjectTypeMapConstIterator* Construct(std.ObjectTypeMapConstIterator* self, std.ObjectTypeMapNode* _Pnode, std.ObjectTypeMapValue* _Plist)
     {
         *(int*)self = (int)_Pnode;
         return self;
     }
 
-    internal static unsafe std.afi* NodeValue(std.amm* _Pnode)
+    internal static unsafe std.ObjectTypeMapPair* NodeValue(std.ObjectTypeMapNode* _Pnode)
     {
-        return (std.afi*)((int)_Pnode + 16);
+        return (std.ObjectTypeMapPair*)((int)_Pnode + 16);
     }
 
     /// <summary>
-    /// For amm nodes the link fields sit at offsets 8, 4 and 0. Right, Parent and Left return their
+    /// For ObjectTypeMapNode nodes the link fields sit at offsets 8, 4 and 0. Right, Parent and Left return their
     /// addresses.
     /// </summary>
-    internal static unsafe std.amm** Right(std.amm* _Pnode)
+    internal static unsafe std.ObjectTypeMapNode** Right(std.ObjectTypeMapNode* _Pnode)
     {
-        return (std.amm**)((int)_Pnode + 8);
+        return (std.ObjectTypeMapNode**)((int)_Pnode + 8);
     }
 
-    internal static unsafe std.amm** Parent(std.amm* _Pnode)
+    internal static unsafe std.ObjectTypeMapNode** Parent(std.ObjectTypeMapNode* _Pnode)
     {
-        return (std.amm**)((int)_Pnode + 4);
+        return (std.ObjectTypeMapNode**)((int)_Pnode + 4);
     }
 
-    internal static unsafe std.amm** Left(std.amm* _Pnode)
+    internal static unsafe std.ObjectTypeMapNode** Left(std.ObjectTypeMapNode* _Pnode)
     {
-        return (std.amm**)_Pnode;
+        return (std.ObjectTypeMapNode**)_Pnode;
     }
 
     /// <summary>
-    /// Releases _Count nodes of 24 bytes each. TreeErase(std.zl*, std.amm*) frees single nodes with the same size.
+    /// Releases _Count nodes of 24 bytes each. TreeErase(std.ObjectTypeMap*, std.ObjectTypeMapNode*) frees single nodes with the same size.
     /// </summary>
-    internal static unsafe void Deallocate(std.aqt* self, std.amm* _Ptr, uint _Count)
+    internal static unsafe void Deallocate(std.ObjectTypeMapNodeAllocator* self, std.ObjectTypeMapNode* _Ptr, uint _Count)
     {
         DeallocateRaw(_Ptr, _Count, 24u);
     }
 
-    internal static unsafe uint* Size(std.afj* self)
+    internal static unsafe uint* Size(std.ObjectTypeMapBase* self)
     {
         return (uint*)((int)self + 4);
     }
 
-    internal static unsafe std.amm** Head(std.afj* self)
+    internal static unsafe std.ObjectTypeMapNode** Head(std.ObjectTypeMapBase* self)
     {
-        return (std.amm**)self;
+        return (std.ObjectTypeMapNode**)self;
     }
 
-    internal static unsafe std.afi* Value(std.amm* _Pnode)
+    internal static unsafe std.ObjectTypeMapPair* Value(std.ObjectTypeMapNode* _Pnode)
     {
-        return (std.afi*)((int)_Pnode + 16);
+        return (std.ObjectTypeMapPair*)((int)_Pnode + 16);
     }
 
-    internal static unsafe sbyte* IsNil(std.amm* _Pnode)
+    internal static unsafe sbyte* IsNil(std.ObjectTypeMapNode* _Pnode)
     {
         return (sbyte*)((int)_Pnode + 13);
     }
 
-    internal static unsafe sbyte* Color(std.amm* _Pnode)
+    internal static unsafe sbyte* Color(std.ObjectTypeMapNode* _Pnode)
     {
         return (sbyte*)((int)_Pnode + 12);
     }
 
-    internal static unsafe std.amm** Root(std.zl* self)
+    internal static unsafe std.ObjectTypeMapNode** Root(std.ObjectTypeMap* self)
     {
-        return (std.amm**)(*(int*)self + 4);
+        return (std.ObjectTypeMapNode**)(*(int*)self + 4);
     }
 
-    internal static unsafe std.amm** Rmost(std.zl* self)
+    internal static unsafe std.ObjectTypeMapNode** Rmost(std.ObjectTypeMap* self)
     {
-        return (std.amm**)(*(int*)self + 8);
+        return (std.ObjectTypeMapNode**)(*(int*)self + 8);
     }
 
     /// <summary>
     /// Nodes are freed with no call on the payload at offset 16, unlike the other teardown walks.
     /// The right-then-left order and the early read of the left link are the same.
     /// </summary>
-    internal static unsafe void TreeErase(std.zl* self, std.amm* _Rootnode)
+    internal static unsafe void TreeErase(std.ObjectTypeMap* self, std.ObjectTypeMapNode* _Rootnode)
     {
-        std.amm* ind = _Rootnode;
+        std.ObjectTypeMapNode* ind = _Rootnode;
         if (*(sbyte*)((int)_Rootnode + 13) == 0)
         {
             do
             {
-                TreeErase(self, (std.amm*)*(int*)((int)ind + 8));
-                ind = (std.amm*)*(int*)ind;
+                TreeErase(self, (std.ObjectTypeMapNode*)*(int*)((int)ind + 8));
+                ind = (std.ObjectTypeMapNode*)*(int*)ind;
                 DeallocateRaw(_Rootnode, 1u, 24u);
                 _Rootnode = ind;
             }
@@ -803,63 +803,63 @@ internal partial class Module1
     /// <summary>
     /// Returns the node pointer stored in the first word of self.
     /// </summary>
-    internal static unsafe std.afm* GetNode(std.uw* self)
+    internal static unsafe std.StringMapNode* GetNode(std.StringMapIteratorBase* self)
     {
-        return (std.afm*)*(int*)self;
+        return (std.StringMapNode*)*(int*)self;
     }
 
-    internal static unsafe std.afq* GetNode(std.up* self)
+    internal static unsafe std.StringKeyMapNode* GetNode(std.StringKeyMapIteratorBase* self)
     {
-        return (std.afq*)*(int*)self;
+        return (std.StringKeyMapNode*)*(int*)self;
     }
 
-    internal static unsafe std.afn* AsBase(std.amo* self)
+    internal static unsafe std.afn* AsBase(std.StringMapAllocatorPair* self)
     {
         return (std.afn*)self;
     }
 
     /// <summary>
-    /// The 64-byte size must match Allocate(std.amp*, uint), which allocates these nodes.
+    /// The 64-byte size must match Allocate(std.StringMapAllocator*, uint), which allocates these nodes.
     /// </summary>
-    internal static unsafe void Deallocate(std.aqu* self, std.afm* _Ptr, uint _Count)
+    internal static unsafe void Deallocate(std.StringMapNodeAllocator* self, std.StringMapNode* _Ptr, uint _Count)
     {
         DeallocateRaw((void*)_Ptr, _Count, 64u);
     }
 
-    internal static unsafe std.zo* Value(std.afm* _Pnode)
+    internal static unsafe std.StringMapPair* Value(std.StringMapNode* _Pnode)
     {
-        return (std.zo*)((int)_Pnode + 16);
+        return (std.StringMapPair*)((int)_Pnode + 16);
     }
 
-    internal static unsafe sbyte* IsNil(std.afm* _Pnode)
+    internal static unsafe sbyte* IsNil(std.StringMapNode* _Pnode)
     {
         return (sbyte*)((int)_Pnode + 13);
     }
 
-    internal static unsafe sbyte* Color(std.afm* _Pnode)
+    internal static unsafe sbyte* Color(std.StringMapNode* _Pnode)
     {
         return (sbyte*)((int)_Pnode + 12);
     }
 
     /// <summary>
-    /// The 48-byte size must match Allocate(std.ams*, uint), which allocates these nodes.
+    /// The 48-byte size must match Allocate(std.StringKeyMapAllocator*, uint), which allocates these nodes.
     /// </summary>
-    internal static unsafe void Deallocate(std.aqv* self, std.afq* _Ptr, uint _Count)
+    internal static unsafe void Deallocate(std.StringKeyMapNodeAllocator* self, std.StringKeyMapNode* _Ptr, uint _Count)
     {
         DeallocateRaw((void*)_Ptr, _Count, 48u);
     }
 
-    internal static unsafe std.zp* Value(std.afq* _Pnode)
+    internal static unsafe std.StringKeyMapPair* Value(std.StringKeyMapNode* _Pnode)
     {
-        return (std.zp*)((int)_Pnode + 16);
+        return (std.StringKeyMapPair*)((int)_Pnode + 16);
     }
 
-    internal static unsafe sbyte* IsNil(std.afq* _Pnode)
+    internal static unsafe sbyte* IsNil(std.StringKeyMapNode* _Pnode)
     {
         return (sbyte*)((int)_Pnode + 13);
     }
 
-    internal static unsafe sbyte* Color(std.afq* _Pnode)
+    internal static unsafe sbyte* Color(std.StringKeyMapNode* _Pnode)
     {
         return (sbyte*)((int)_Pnode + 12);
     }
@@ -867,87 +867,87 @@ internal partial class Module1
     /// <summary>
     /// A fixed bound that never reads _Al. 2147483647 is 2^31 − 1.
     /// </summary>
-    internal static unsafe uint AllocatorMaxSize(std.any* _Al)
+    internal static unsafe uint AllocatorMaxSize(std.UShortAllocator* _Al)
     {
         return 2147483647u;
     }
 
-    internal static unsafe std.agd* GetNode(std.us* self)
+    internal static unsafe std.SysConfigValuesMapNode* GetNode(std.SysConfigValuesMapIteratorBase* self)
     {
-        return (std.agd*)*(int*)self;
+        return (std.SysConfigValuesMapNode*)*(int*)self;
     }
 
-    internal static unsafe std.afy* GetNode(std.ut* self)
+    internal static unsafe std.ShortKeyMapNode* GetNode(std.ShortKeyMapIteratorBase* self)
     {
-        return (std.afy*)*(int*)self;
+        return (std.ShortKeyMapNode*)*(int*)self;
     }
 
-    internal static unsafe sbyte* Color(std.afy* _Pnode)
+    internal static unsafe sbyte* Color(std.ShortKeyMapNode* _Pnode)
     {
         return (sbyte*)((int)_Pnode + 12);
     }
 
-    internal static unsafe sbyte* Color(std.agd* _Pnode)
+    internal static unsafe sbyte* Color(std.SysConfigValuesMapNode* _Pnode)
     {
         return (sbyte*)((int)_Pnode + 12);
     }
 
     /// <summary>
-    /// A fixed bound that never reads _Al. 1073741823 is 2^30 − 1, half of the 2^31 − 1 used by AllocatorMaxSize(std.any*)
-    /// and AllocatorMaxSize(std.ann*).
+    /// A fixed bound that never reads _Al. 1073741823 is 2^30 − 1, half of the 2^31 − 1 used by AllocatorMaxSize(std.UShortAllocator*)
+    /// and AllocatorMaxSize(std.ShortAllocator*).
     /// </summary>
-    internal static unsafe uint AllocatorMaxSize(std.anz* _Al)
+    internal static unsafe uint AllocatorMaxSize(std.UIntAllocator* _Al)
     {
         return 1073741823u;
     }
 
-    internal static unsafe std.agk* GetNode(std.ur* self)
+    internal static unsafe std.IntKeyMapNode* GetNode(std.ur* self)
     {
-        return (std.agk*)*(int*)self;
+        return (std.IntKeyMapNode*)*(int*)self;
     }
 
-    internal static unsafe sbyte* Color(std.agk* _Pnode)
+    internal static unsafe sbyte* Color(std.IntKeyMapNode* _Pnode)
     {
         return (sbyte*)((int)_Pnode + 12);
     }
 
-    internal static unsafe uint AllocatorMaxSize(std.aoa* _Al)
+    internal static unsafe uint AllocatorMaxSize(std.IntAllocator* _Al)
     {
         return 1073741823u;
     }
 
-    internal static unsafe uint AllocatorMaxSize(std.ann* _Al)
+    internal static unsafe uint AllocatorMaxSize(std.ShortAllocator* _Al)
     {
         return 2147483647u;
     }
 
-    internal static unsafe std.agv* AsBase(std.anq* self)
+    internal static unsafe std.FilterMapValue* AsBase(std.anq* self)
     {
-        return (std.agv*)self;
+        return (std.FilterMapValue*)self;
     }
 
-    internal static unsafe sbyte* Color(std.agu* _Pnode)
+    internal static unsafe sbyte* Color(std.FilterMapNode* _Pnode)
     {
         return (sbyte*)((int)_Pnode + 12);
     }
 
-    internal static unsafe std.agz* GetNode(std.agy* self)
+    internal static unsafe std.MatrixElementMapNode* GetNode(std.MatrixElementMapIteratorBase* self)
     {
-        return (std.agz*)*(int*)self;
+        return (std.MatrixElementMapNode*)*(int*)self;
     }
 
-    internal static unsafe std.aha* AsBase(std.anu* self)
+    internal static unsafe std.MatrixElementMapValue* AsBase(std.anu* self)
     {
-        return (std.aha*)self;
+        return (std.MatrixElementMapValue*)self;
     }
 
-    internal static unsafe sbyte* Color(std.agz* _Pnode)
+    internal static unsafe sbyte* Color(std.MatrixElementMapNode* _Pnode)
     {
         return (sbyte*)((int)_Pnode + 12);
     }
 
     /// <summary>
-    /// Same as Construct(std.tw*, std.amm*, std.apn*): only the node address is stored in the first word, and _Plist is ignored.
+    /// Same as Construct(std.ObjectTypeMapConstIterator*, std.ObjectTypeMapNode*, std.ObjectTypeMapValue*): only the node address is stored in the first word, and _Plist is ignored.
     /// </summary>
     internal static unsafe std.apw* Construct(std.apw* self, std.adg* _Pnode, std.akj* _Plist)
     {
@@ -955,13 +955,13 @@ internal partial class Module1
         return self;
     }
 
-    internal static unsafe std.apx* Construct(std.apx* self, std.amm* _Pnode, std.apn* _Plist)
+    internal static unsafe std.ObjectTypeMapIteratorBase* Construct(std.ObjectTypeMapIteratorBase* self, std.ObjectTypeMapNode* _Pnode, std.ObjectTypeMapValue* _Plist)
     {
         *(int*)self = (int)_Pnode;
         return self;
     }
 
-    internal static unsafe sbyte* NodeColor(std.abq* _Pnode)
+    internal static unsafe sbyte* NodeColor(std.UnitCt8000MapNode* _Pnode)
     {
         return (sbyte*)((int)_Pnode + 12);
     }
@@ -971,129 +971,129 @@ internal partial class Module1
     /// node asks for 11824 bytes and two for 23648. The product leaves the 32-bit range once _Count
     /// reaches 363242.
     /// </summary>
-    internal static unsafe std.abq* Allocate(std.aix* self, uint _Count)
+    internal static unsafe std.UnitCt8000MapNode* Allocate(std.UnitCt8000MapNodeAllocator* self, uint _Count)
     {
-        return (std.abq*)AllocateRaw(_Count, 11824u, true);
+        return (std.UnitCt8000MapNode*)AllocateRaw(_Count, 11824u, true);
     }
 
-    internal static unsafe sbyte* NodeColor(std.abu* _Pnode)
+    internal static unsafe sbyte* NodeColor(std.UnitDanteMapNode* _Pnode)
     {
         return (sbyte*)((int)_Pnode + 12);
     }
 
-    internal static unsafe std.abu* Allocate(std.aja* self, uint _Count)
+    internal static unsafe std.UnitDanteMapNode* Allocate(std.UnitDanteMapNodeAllocator* self, uint _Count)
     {
-        return (std.abu*)AllocateRaw(_Count, 11824u, true);
+        return (std.UnitDanteMapNode*)AllocateRaw(_Count, 11824u, true);
     }
 
-    internal static unsafe sbyte* NodeColor(std.abx* _Pnode)
+    internal static unsafe sbyte* NodeColor(std.UnitCobraNetMapNode* _Pnode)
     {
         return (sbyte*)((int)_Pnode + 12);
     }
 
-    internal static unsafe std.abx* Allocate(std.ajd* self, uint _Count)
+    internal static unsafe std.UnitCobraNetMapNode* Allocate(std.UnitCobraNetMapNodeAllocator* self, uint _Count)
     {
-        return (std.abx*)AllocateRaw(_Count, 11824u, true);
+        return (std.UnitCobraNetMapNode*)AllocateRaw(_Count, 11824u, true);
     }
 
-    internal static unsafe sbyte* NodeColor(std.aca* _Pnode)
+    internal static unsafe sbyte* NodeColor(std.UnitBeamFormerMapNode* _Pnode)
     {
         return (sbyte*)((int)_Pnode + 12);
     }
 
-    internal static unsafe std.aca* Allocate(std.ajg* self, uint _Count)
+    internal static unsafe std.UnitBeamFormerMapNode* Allocate(std.UnitBeamFormerMapNodeAllocator* self, uint _Count)
     {
-        return (std.aca*)AllocateRaw(_Count, 11824u, true);
+        return (std.UnitBeamFormerMapNode*)AllocateRaw(_Count, 11824u, true);
     }
 
-    internal static unsafe sbyte* NodeColor(std.acd* _Pnode)
+    internal static unsafe sbyte* NodeColor(std.UnitVh20MapNode* _Pnode)
     {
         return (sbyte*)((int)_Pnode + 12);
     }
 
-    internal static unsafe std.acd* Allocate(std.ajj* self, uint _Count)
+    internal static unsafe std.UnitVh20MapNode* Allocate(std.UnitVh20MapNodeAllocator* self, uint _Count)
     {
-        return (std.acd*)AllocateRaw(_Count, 11824u, true);
+        return (std.UnitVh20MapNode*)AllocateRaw(_Count, 11824u, true);
     }
 
-    internal static unsafe sbyte* NodeColor(std.acg* _Pnode)
+    internal static unsafe sbyte* NodeColor(std.UnitTh20MapNode* _Pnode)
     {
         return (sbyte*)((int)_Pnode + 12);
     }
 
-    internal static unsafe std.acg* Allocate(std.ajm* self, uint _Count)
+    internal static unsafe std.UnitTh20MapNode* Allocate(std.UnitTh20MapNodeAllocator* self, uint _Count)
     {
-        return (std.acg*)AllocateRaw(_Count, 11824u, true);
+        return (std.UnitTh20MapNode*)AllocateRaw(_Count, 11824u, true);
     }
 
-    internal static unsafe sbyte* NodeColor(std.acj* _Pnode)
+    internal static unsafe sbyte* NodeColor(std.UnitSr1212AMapNode* _Pnode)
     {
         return (sbyte*)((int)_Pnode + 12);
     }
 
-    internal static unsafe std.acj* Allocate(std.ajp* self, uint _Count)
+    internal static unsafe std.UnitSr1212AMapNode* Allocate(std.UnitSr1212AMapNodeAllocator* self, uint _Count)
     {
-        return (std.acj*)AllocateRaw(_Count, 11824u, true);
+        return (std.UnitSr1212AMapNode*)AllocateRaw(_Count, 11824u, true);
     }
 
-    internal static unsafe sbyte* NodeColor(std.acm* _Pnode)
+    internal static unsafe sbyte* NodeColor(std.UnitSr1212MapNode* _Pnode)
     {
         return (sbyte*)((int)_Pnode + 12);
     }
 
-    internal static unsafe std.acm* Allocate(std.ajs* self, uint _Count)
+    internal static unsafe std.UnitSr1212MapNode* Allocate(std.UnitSr1212MapNodeAllocator* self, uint _Count)
     {
-        return (std.acm*)AllocateRaw(_Count, 11824u, true);
+        return (std.UnitSr1212MapNode*)AllocateRaw(_Count, 11824u, true);
     }
 
-    internal static unsafe sbyte* NodeColor(std.acp* _Pnode)
+    internal static unsafe sbyte* NodeColor(std.Unit8iMapNode* _Pnode)
     {
         return (sbyte*)((int)_Pnode + 12);
     }
 
-    internal static unsafe std.acp* Allocate(std.ajv* self, uint _Count)
+    internal static unsafe std.Unit8iMapNode* Allocate(std.Unit8iMapNodeAllocator* self, uint _Count)
     {
-        return (std.acp*)AllocateRaw(_Count, 11824u, true);
+        return (std.Unit8iMapNode*)AllocateRaw(_Count, 11824u, true);
     }
 
-    internal static unsafe sbyte* NodeColor(std.acs* _Pnode)
+    internal static unsafe sbyte* NodeColor(std.Unit880TaMapNode* _Pnode)
     {
         return (sbyte*)((int)_Pnode + 12);
     }
 
-    internal static unsafe std.acs* Allocate(std.ajy* self, uint _Count)
+    internal static unsafe std.Unit880TaMapNode* Allocate(std.Unit880TaMapNodeAllocator* self, uint _Count)
     {
-        return (std.acs*)AllocateRaw(_Count, 11824u, true);
+        return (std.Unit880TaMapNode*)AllocateRaw(_Count, 11824u, true);
     }
 
-    internal static unsafe sbyte* NodeColor(std.acv* _Pnode)
+    internal static unsafe sbyte* NodeColor(std.Unit880TMapNode* _Pnode)
     {
         return (sbyte*)((int)_Pnode + 12);
     }
 
-    internal static unsafe std.acv* Allocate(std.akb* self, uint _Count)
+    internal static unsafe std.Unit880TMapNode* Allocate(std.Unit880TMapNodeAllocator* self, uint _Count)
     {
-        return (std.acv*)AllocateRaw(_Count, 11824u, true);
+        return (std.Unit880TMapNode*)AllocateRaw(_Count, 11824u, true);
     }
 
-    internal static unsafe sbyte* NodeColor(std.acy* _Pnode)
+    internal static unsafe sbyte* NodeColor(std.Unit880MapNode* _Pnode)
     {
         return (sbyte*)((int)_Pnode + 12);
     }
 
-    internal static unsafe std.acy* Allocate(std.ake* self, uint _Count)
+    internal static unsafe std.Unit880MapNode* Allocate(std.Unit880MapNodeAllocator* self, uint _Count)
     {
-        return (std.acy*)AllocateRaw(_Count, 11824u, true);
+        return (std.Unit880MapNode*)AllocateRaw(_Count, 11824u, true);
     }
 
-    internal static unsafe sbyte* NodeColor(std.adb* _Pnode)
+    internal static unsafe sbyte* NodeColor(std.Unit840TMapNode* _Pnode)
     {
         return (sbyte*)((int)_Pnode + 12);
     }
 
-    internal static unsafe std.adb* Allocate(std.akh* self, uint _Count)
+    internal static unsafe std.Unit840TMapNode* Allocate(std.Unit840TMapNodeAllocator* self, uint _Count)
     {
-        return (std.adb*)AllocateRaw(_Count, 11824u, true);
+        return (std.Unit840TMapNode*)AllocateRaw(_Count, 11824u, true);
     }
 
     internal static unsafe sbyte* NodeColor(std.adg* _Pnode)
@@ -1109,22 +1109,22 @@ internal partial class Module1
         return (std.adg*)AllocateRaw(_Count, 72u, true);
     }
 
-    internal static unsafe sbyte* NodeColor(std.adh* _Pnode)
+    internal static unsafe sbyte* NodeColor(std.BfMicMapNode* _Pnode)
     {
         return (sbyte*)((int)_Pnode + 12);
     }
 
-    internal static unsafe sbyte* NodeColor(std.adk* _Pnode)
+    internal static unsafe sbyte* NodeColor(std.VoipProxyMapNode* _Pnode)
     {
         return (sbyte*)((int)_Pnode + 12);
     }
 
-    internal static unsafe sbyte* NodeColor(std.adn* _Pnode)
+    internal static unsafe sbyte* NodeColor(std.ProcessingChannelMapNode* _Pnode)
     {
         return (sbyte*)((int)_Pnode + 12);
     }
 
-    internal static unsafe sbyte* NodeColor(std.adq* _Pnode)
+    internal static unsafe sbyte* NodeColor(std.PowerAmpMapNode* _Pnode)
     {
         return (sbyte*)((int)_Pnode + 12);
     }
@@ -1133,119 +1133,119 @@ internal partial class Module1
     /// The CPhonebookEntry begins at offset 8 of this node, earlier than the offset-16 or offset-24
     /// payloads of the other node types.
     /// </summary>
-    internal static unsafe Settings.CPhonebookEntry* Value(std.all* _Pnode)
+    internal static unsafe Settings.CPhonebookEntry* Value(std.PhonebookEntryListNode* _Pnode)
     {
         return (Settings.CPhonebookEntry*)((int)_Pnode + 8);
     }
 
-    internal static unsafe sbyte* NodeColor(std.adu* _Pnode)
+    internal static unsafe sbyte* NodeColor(std.PaVirtualReferenceMapNode* _Pnode)
     {
         return (sbyte*)((int)_Pnode + 12);
     }
 
-    internal static unsafe sbyte* NodeColor(std.adx* _Pnode)
+    internal static unsafe sbyte* NodeColor(std.OutputMapNode* _Pnode)
     {
         return (sbyte*)((int)_Pnode + 12);
     }
 
-    internal static unsafe sbyte* NodeColor(std.aea* _Pnode)
+    internal static unsafe sbyte* NodeColor(std.MultiChannelMapNode* _Pnode)
     {
         return (sbyte*)((int)_Pnode + 12);
     }
 
-    internal static unsafe sbyte* NodeColor(std.aed* _Pnode)
+    internal static unsafe sbyte* NodeColor(std.MicrophoneMapNode* _Pnode)
     {
         return (sbyte*)((int)_Pnode + 12);
     }
 
-    internal static unsafe sbyte* NodeColor(std.aeg* _Pnode)
+    internal static unsafe sbyte* NodeColor(std.GatingGroupMapNode* _Pnode)
     {
         return (sbyte*)((int)_Pnode + 12);
     }
 
-    internal static unsafe sbyte* NodeColor(std.aej* _Pnode)
+    internal static unsafe sbyte* NodeColor(std.FaderMapNode* _Pnode)
     {
         return (sbyte*)((int)_Pnode + 12);
     }
 
-    internal static unsafe sbyte* NodeColor(std.aem* _Pnode)
+    internal static unsafe sbyte* NodeColor(std.VirtualReferenceMapNode* _Pnode)
     {
         return (sbyte*)((int)_Pnode + 12);
     }
 
-    internal static unsafe sbyte* NodeColor(std.aep* _Pnode)
+    internal static unsafe sbyte* NodeColor(std.TimedEventMapNode* _Pnode)
     {
         return (sbyte*)((int)_Pnode + 12);
     }
 
-    internal static unsafe sbyte* NodeColor(std.aes* _Pnode)
+    internal static unsafe sbyte* NodeColor(std.PresetMapNode* _Pnode)
     {
         return (sbyte*)((int)_Pnode + 12);
     }
 
-    internal static unsafe sbyte* NodeColor(std.aev* _Pnode)
+    internal static unsafe sbyte* NodeColor(std.MacroMapNode* _Pnode)
     {
         return (sbyte*)((int)_Pnode + 12);
     }
 
-    internal static unsafe sbyte* NodeColor(std.aey* _Pnode)
+    internal static unsafe sbyte* NodeColor(std.LineInputMapNode* _Pnode)
     {
         return (sbyte*)((int)_Pnode + 12);
     }
 
-    internal static unsafe sbyte* NodeColor(std.afb* _Pnode)
+    internal static unsafe sbyte* NodeColor(std.EbusReferenceChannelMapNode* _Pnode)
     {
         return (sbyte*)((int)_Pnode + 12);
     }
 
-    internal static unsafe sbyte* NodeColor(std.afe* _Pnode)
+    internal static unsafe sbyte* NodeColor(std.EbusAudioChannelMapNode* _Pnode)
     {
         return (sbyte*)((int)_Pnode + 12);
     }
 
     /// <summary>
-    /// NodeIsNil reads offset 13 and NodeColor(std.amm*) reads offset 12 of amm nodes, matching IsNil(std.amm*) and Color(std.amm*).
+    /// NodeIsNil reads offset 13 and NodeColor(std.ObjectTypeMapNode*) reads offset 12 of ObjectTypeMapNode nodes, matching IsNil(std.ObjectTypeMapNode*) and Color(std.ObjectTypeMapNode*).
     /// </summary>
-    internal static unsafe sbyte* NodeIsNil(std.amm* _Pnode)
+    internal static unsafe sbyte* NodeIsNil(std.ObjectTypeMapNode* _Pnode)
     {
         return (sbyte*)((int)_Pnode + 13);
     }
 
-    internal static unsafe sbyte* NodeColor(std.amm* _Pnode)
+    internal static unsafe sbyte* NodeColor(std.ObjectTypeMapNode* _Pnode)
     {
         return (sbyte*)((int)_Pnode + 12);
     }
 
-    internal static unsafe std.apn* AsBase(std.afj* self)
+    internal static unsafe std.ObjectTypeMapValue* AsBase(std.ObjectTypeMapBase* self)
     {
-        return (std.apn*)self;
+        return (std.ObjectTypeMapValue*)self;
     }
 
-    internal static unsafe sbyte* NodeColor(std.afm* _Pnode)
+    internal static unsafe sbyte* NodeColor(std.StringMapNode* _Pnode)
     {
         return (sbyte*)((int)_Pnode + 12);
     }
 
     /// <summary>
     /// The allocation sizes below must stay equal to the sizes their nodes are freed with: 64 here
-    /// matches Deallocate(std.aqu*, std.afm*, uint), and 48 in Allocate(std.ams*, uint) matches Deallocate(std.aqv*, std.afq*, uint).
+    /// matches Deallocate(std.StringMapNodeAllocator*, std.StringMapNode*, uint), and 48 in Allocate(std.StringKeyMapAllocator*, uint) matches Deallocate(std.StringKeyMapNodeAllocator*, std.StringKeyMapNode*, uint).
     /// </summary>
-    internal static unsafe std.afm* Allocate(std.amp* self, uint _Count)
+    internal static unsafe std.StringMapNode* Allocate(std.StringMapAllocator* self, uint _Count)
     {
-        return (std.afm*)AllocateRaw(_Count, 64u, true);
+        return (std.StringMapNode*)AllocateRaw(_Count, 64u, true);
     }
 
-    internal static unsafe sbyte* NodeColor(std.afq* _Pnode)
+    internal static unsafe sbyte* NodeColor(std.StringKeyMapNode* _Pnode)
     {
         return (sbyte*)((int)_Pnode + 12);
     }
 
-    internal static unsafe std.afq* Allocate(std.ams* self, uint _Count)
+    internal static unsafe std.StringKeyMapNode* Allocate(std.StringKeyMapAllocator* self, uint _Count)
     {
-        return (std.afq*)AllocateRaw(_Count, 48u, true);
+        return (std.StringKeyMapNode*)AllocateRaw(_Count, 48u, true);
     }
 
-    internal static unsafe sbyte* NodeColor(std.afy* _Pnode)
+    internal static unsafe sbyte* NodeColor(std.ShortKeyMapNode* _Pnode)
     {
         return (sbyte*)((int)_Pnode + 12);
     }
@@ -1253,32 +1253,32 @@ internal partial class Module1
     /// <summary>
     /// 44 bytes per node, the same size Allocate(std.ani*, uint) requests for its node type.
     /// </summary>
-    internal static unsafe std.afy* Allocate(std.amz* self, uint _Count)
+    internal static unsafe std.ShortKeyMapNode* Allocate(std.amz* self, uint _Count)
     {
-        return (std.afy*)AllocateRaw(_Count, 44u, true);
+        return (std.ShortKeyMapNode*)AllocateRaw(_Count, 44u, true);
     }
 
-    internal static unsafe sbyte* NodeColor(std.agd* _Pnode)
-    {
-        return (sbyte*)((int)_Pnode + 12);
-    }
-
-    internal static unsafe std.agd* Allocate(std.anc* self, uint _Count)
-    {
-        return (std.agd*)AllocateRaw(_Count, 80u, true);
-    }
-
-    internal static unsafe sbyte* NodeColor(std.agk* _Pnode)
+    internal static unsafe sbyte* NodeColor(std.SysConfigValuesMapNode* _Pnode)
     {
         return (sbyte*)((int)_Pnode + 12);
     }
 
-    internal static unsafe std.agk* Allocate(std.ani* self, uint _Count)
+    internal static unsafe std.SysConfigValuesMapNode* Allocate(std.anc* self, uint _Count)
     {
-        return (std.agk*)AllocateRaw(_Count, 44u, true);
+        return (std.SysConfigValuesMapNode*)AllocateRaw(_Count, 80u, true);
     }
 
-    internal static unsafe sbyte* NodeColor(std.agu* _Pnode)
+    internal static unsafe sbyte* NodeColor(std.IntKeyMapNode* _Pnode)
+    {
+        return (sbyte*)((int)_Pnode + 12);
+    }
+
+    internal static unsafe std.IntKeyMapNode* Allocate(std.ani* self, uint _Count)
+    {
+        return (std.IntKeyMapNode*)AllocateRaw(_Count, 44u, true);
+    }
+
+    internal static unsafe sbyte* NodeColor(std.FilterMapNode* _Pnode)
     {
         return (sbyte*)((int)_Pnode + 12);
     }
@@ -1286,112 +1286,112 @@ internal partial class Module1
     /// <summary>
     /// 88 bytes per node, the largest of the small node sizes in this group.
     /// </summary>
-    internal static unsafe std.agu* Allocate(std.agw* self, uint _Count)
+    internal static unsafe std.FilterMapNode* Allocate(std.FilterMapNodeAllocator* self, uint _Count)
     {
-        return (std.agu*)AllocateRaw(_Count, 88u, true);
+        return (std.FilterMapNode*)AllocateRaw(_Count, 88u, true);
     }
 
-    internal static unsafe sbyte* NodeColor(std.agz* _Pnode)
+    internal static unsafe sbyte* NodeColor(std.MatrixElementMapNode* _Pnode)
     {
         return (sbyte*)((int)_Pnode + 12);
     }
 
-    internal static unsafe std.agz* Allocate(std.ahb* self, uint _Count)
+    internal static unsafe std.MatrixElementMapNode* Allocate(std.MatrixElementMapNodeAllocator* self, uint _Count)
     {
-        return (std.agz*)AllocateRaw(_Count, 40u, true);
+        return (std.MatrixElementMapNode*)AllocateRaw(_Count, 40u, true);
     }
 
     /// <summary>
     /// 32 bytes per element, with the same true flag as the other AllocateRaw requests.
     /// </summary>
-    internal static unsafe std.ahf* Allocate(std.ahi* self, uint _Count)
+    internal static unsafe std.StringListNode* Allocate(std.StringListNodeAllocator* self, uint _Count)
     {
-        return (std.ahf*)AllocateRaw(_Count, 32u, true);
+        return (std.StringListNode*)AllocateRaw(_Count, 32u, true);
     }
 
     /// <summary>
-    /// Returns the same constant as AllocatorMaxSize(std.ann*) for the same argument type, and never reads self.
+    /// Returns the same constant as AllocatorMaxSize(std.ShortAllocator*) for the same argument type, and never reads self.
     /// </summary>
-    internal static unsafe uint MaxSize(std.ann* self)
+    internal static unsafe uint MaxSize(std.ShortAllocator* self)
     {
         return 2147483647u;
     }
 
-    internal static unsafe uint MaxSize(std.any* self)
+    internal static unsafe uint MaxSize(std.UShortAllocator* self)
     {
         return 2147483647u;
     }
 
     /// <summary>
-    /// The same 2^30 − 1 bound as AllocatorMaxSize(std.anz*). MaxSize(std.aoa*) below matches AllocatorMaxSize(std.aoa*) in the same way.
+    /// The same 2^30 − 1 bound as AllocatorMaxSize(std.UIntAllocator*). MaxSize(std.IntAllocator*) below matches AllocatorMaxSize(std.IntAllocator*) in the same way.
     /// </summary>
-    internal static unsafe uint MaxSize(std.anz* self)
+    internal static unsafe uint MaxSize(std.UIntAllocator* self)
     {
         return 1073741823u;
     }
 
-    internal static unsafe uint MaxSize(std.aoa* self)
+    internal static unsafe uint MaxSize(std.IntAllocator* self)
     {
         return 1073741823u;
     }
 
     /// <summary>
-    /// Same 11824-byte request as Allocate(std.aix*, uint) but for an aoe owner. The overflow point is the same, at
+    /// Same 11824-byte request as Allocate(std.UnitCt8000MapNodeAllocator*, uint) but for an UnitCt8000MapAllocator owner. The overflow point is the same, at
     /// _Count of 363242.
     /// </summary>
-    internal static unsafe std.abq* Allocate(std.aoe* self, uint _Count)
+    internal static unsafe std.UnitCt8000MapNode* Allocate(std.UnitCt8000MapAllocator* self, uint _Count)
     {
-        return (std.abq*)AllocateRaw(_Count, 11824u, true);
+        return (std.UnitCt8000MapNode*)AllocateRaw(_Count, 11824u, true);
     }
 
-    internal static unsafe std.abu* Allocate(std.aof* self, uint _Count)
+    internal static unsafe std.UnitDanteMapNode* Allocate(std.UnitDanteMapAllocator* self, uint _Count)
     {
-        return (std.abu*)AllocateRaw(_Count, 11824u, true);
+        return (std.UnitDanteMapNode*)AllocateRaw(_Count, 11824u, true);
     }
 
-    internal static unsafe std.abx* Allocate(std.aog* self, uint _Count)
+    internal static unsafe std.UnitCobraNetMapNode* Allocate(std.UnitCobraNetMapAllocator* self, uint _Count)
     {
-        return (std.abx*)AllocateRaw(_Count, 11824u, true);
+        return (std.UnitCobraNetMapNode*)AllocateRaw(_Count, 11824u, true);
     }
 
-    internal static unsafe std.aca* Allocate(std.aoh* self, uint _Count)
+    internal static unsafe std.UnitBeamFormerMapNode* Allocate(std.UnitBeamFormerMapAllocator* self, uint _Count)
     {
-        return (std.aca*)AllocateRaw(_Count, 11824u, true);
+        return (std.UnitBeamFormerMapNode*)AllocateRaw(_Count, 11824u, true);
     }
 
-    internal static unsafe std.acd* Allocate(std.aoi* self, uint _Count)
+    internal static unsafe std.UnitVh20MapNode* Allocate(std.UnitVh20MapAllocator* self, uint _Count)
     {
-        return (std.acd*)AllocateRaw(_Count, 11824u, true);
+        return (std.UnitVh20MapNode*)AllocateRaw(_Count, 11824u, true);
     }
 
-    internal static unsafe std.acg* Allocate(std.aoj* self, uint _Count)
+    internal static unsafe std.UnitTh20MapNode* Allocate(std.UnitTh20MapAllocator* self, uint _Count)
     {
-        return (std.acg*)AllocateRaw(_Count, 11824u, true);
+        return (std.UnitTh20MapNode*)AllocateRaw(_Count, 11824u, true);
     }
 
-    internal static unsafe std.acj* Allocate(std.aok* self, uint _Count)
+    internal static unsafe std.UnitSr1212AMapNode* Allocate(std.UnitSr1212AMapAllocator* self, uint _Count)
     {
-        return (std.acj*)AllocateRaw(_Count, 11824u, true);
+        return (std.UnitSr1212AMapNode*)AllocateRaw(_Count, 11824u, true);
     }
 
-    internal static unsafe std.acm* Allocate(std.aol* self, uint _Count)
+    internal static unsafe std.UnitSr1212MapNode* Allocate(std.UnitSr1212MapAllocator* self, uint _Count)
     {
-        return (std.acm*)AllocateRaw(_Count, 11824u, true);
+        return (std.UnitSr1212MapNode*)AllocateRaw(_Count, 11824u, true);
     }
 
-    internal static unsafe std.acp* Allocate(std.aom* self, uint _Count)
+    internal static unsafe std.Unit8iMapNode* Allocate(std.Unit8iMapAllocator* self, uint _Count)
     {
-        return (std.acp*)AllocateRaw(_Count, 11824u, true);
+        return (std.Unit8iMapNode*)AllocateRaw(_Count, 11824u, true);
     }
 
-    internal static unsafe std.acs* Allocate(std.aon* self, uint _Count)
+    internal static unsafe std.Unit880TaMapNode* Allocate(std.Unit880TaMapAllocator* self, uint _Count)
     {
-        return (std.acs*)AllocateRaw(_Count, 11824u, true);
+        return (std.Unit880TaMapNode*)AllocateRaw(_Count, 11824u, true);
     }
 
-    internal static unsafe std.acv* Allocate(std.aoo* self, uint _Count)
+    internal static unsafe std.Unit880TMapNode* Allocate(std.Unit880TMapAllocator* self, uint _Count)
     {
-        return (std.acv*)AllocateRaw(_Count, 11824u, true);
+        return (std.Unit880TMapNode*)AllocateRaw(_Count, 11824u, true);
     }
 
     // The destructors the teardown walks call: each gives back what its object holds. Strings are
@@ -1435,9 +1435,9 @@ internal partial class Module1
     {
         StringFree((byte*)self + 428, 2u);
         DataBaseInfoFree((byte*)self + 472);
-        Tidy((std.rk*)((byte*)self + 860));
-        Tidy((std.rm*)((byte*)self + 892));
-        Tidy((std.rk*)((byte*)self + 904));
+        Tidy((std.ShortVector*)((byte*)self + 860));
+        Tidy((std.IntVector*)((byte*)self + 892));
+        Tidy((std.ShortVector*)((byte*)self + 904));
         FilterMapFree((byte*)self + 940);
     }
 
@@ -1462,19 +1462,19 @@ internal partial class Module1
 
     // Map entries hold a ulong key and their object at +8; the string-keyed ones a key string at 0.
     // A set bit 0 of the flags also frees the entry itself.
-    internal static unsafe void EntryFree(std.xw* entry, uint flags) => EntryFree(entry, flags, 112u, 84, -1);
+    internal static unsafe void EntryFree(std.PaVirtualReferenceMapPair* entry, uint flags) => EntryFree(entry, flags, 112u, 84, -1);
 
-    internal static unsafe void EntryFree(std.yi* entry, uint flags) => EntryFree(entry, flags, 128u, 84, -1);
+    internal static unsafe void EntryFree(std.GatingGroupMapPair* entry, uint flags) => EntryFree(entry, flags, 128u, 84, -1);
 
-    internal static unsafe void EntryFree(std.yl* entry, uint flags) => EntryFree(entry, flags, 136u, 92, -1);
+    internal static unsafe void EntryFree(std.FaderMapPair* entry, uint flags) => EntryFree(entry, flags, 136u, 92, -1);
 
-    internal static unsafe void EntryFree(std.yo* entry, uint flags) => EntryFree(entry, flags, 112u, 84, -1);
+    internal static unsafe void EntryFree(std.VirtualReferenceMapPair* entry, uint flags) => EntryFree(entry, flags, 112u, 84, -1);
 
-    internal static unsafe void EntryFree(std.zd* entry, uint flags) => EntryFree(entry, flags, 120u, 84, -1);
+    internal static unsafe void EntryFree(std.EbusReferenceChannelMapPair* entry, uint flags) => EntryFree(entry, flags, 120u, 84, -1);
 
-    internal static unsafe void EntryFree(std.zg* entry, uint flags) => EntryFree(entry, flags, 168u, 116, 140);
+    internal static unsafe void EntryFree(std.EbusAudioChannelMapPair* entry, uint flags) => EntryFree(entry, flags, 168u, 116, 140);
 
-    internal static unsafe void EntryFree(std.zo* entry, uint flags)
+    internal static unsafe void EntryFree(std.StringMapPair* entry, uint flags)
     {
         StringFree(entry, 1u);
         StringFree((byte*)entry + 24, 1u);
@@ -1482,12 +1482,12 @@ internal partial class Module1
             DeallocateRaw(entry, 1u, 48u);
     }
 
-    internal static unsafe void EntryFree(std.zp* entry) => StringFree(entry, 1u);
+    internal static unsafe void EntryFree(std.StringKeyMapPair* entry) => StringFree(entry, 1u);
 
     /// <summary>
     /// A new iterator of the object-type set points at no node.
     /// </summary>
-    internal static unsafe void Construct(std.apx* self) => *(int*)self = 0;
+    internal static unsafe void Construct(std.ObjectTypeMapIteratorBase* self) => *(int*)self = 0;
 
     private static unsafe void EntryFree(void* entry, uint flags, uint _Size, int _Name, int _Name2)
     {
@@ -1562,27 +1562,27 @@ internal partial class Module1
         *(int*)(u + 1824) = 0;
         *(int*)(u + 1820) = 0;
         TreeFree(u + 1840, 40u, null);
-        TreeErase((std.zh*)(u + 3176), (std.afe*)TreeLink((byte*)*(int*)(u + 3176), 4));
+        TreeErase((std.EbusAudioChannelMapTree*)(u + 3176), (std.EbusAudioChannelMapNode*)TreeLink((byte*)*(int*)(u + 3176), 4));
         HeadFree(u + 3176, 184u);
-        TreeErase((std.ze*)(u + 3184), (std.afb*)TreeLink((byte*)*(int*)(u + 3184), 4));
+        TreeErase((std.EbusReferenceChannelMapTree*)(u + 3184), (std.EbusReferenceChannelMapNode*)TreeLink((byte*)*(int*)(u + 3184), 4));
         HeadFree(u + 3184, 136u);
-        TreeErase((std.zb*)(u + 3192), (std.aey*)TreeLink((byte*)*(int*)(u + 3192), 4));
+        TreeErase((std.LineInputMapTree*)(u + 3192), (std.LineInputMapNode*)TreeLink((byte*)*(int*)(u + 3192), 4));
         HeadFree(u + 3192, 592u);
-        TreeErase((std.yy*)(u + 3200), (std.aev*)TreeLink((byte*)*(int*)(u + 3200), 4));
+        TreeErase((std.MacroMapTree*)(u + 3200), (std.MacroMapNode*)TreeLink((byte*)*(int*)(u + 3200), 4));
         HeadFree(u + 3200, 144u);
-        TreeErase((std.yv*)(u + 3208), (std.aes*)TreeLink((byte*)*(int*)(u + 3208), 4));
+        TreeErase((std.PresetMapTree*)(u + 3208), (std.PresetMapNode*)TreeLink((byte*)*(int*)(u + 3208), 4));
         HeadFree(u + 3208, 144u);
         TreeFree(u + 3216, 136u, null);
-        TreeErase((std.yp*)(u + 3224), (std.aem*)TreeLink((byte*)*(int*)(u + 3224), 4));
+        TreeErase((std.VirtualReferenceMapTree*)(u + 3224), (std.VirtualReferenceMapNode*)TreeLink((byte*)*(int*)(u + 3224), 4));
         HeadFree(u + 3224, 128u);
         StringsFree(u + 3232, 2u, 172, 356);
         StringsFree(u + 3232, 1u, 248, 276);
         StringsFree(u + 3616, 2u, 84);
-        TreeErase((std.ym*)(u + 3744), (std.aej*)TreeLink((byte*)*(int*)(u + 3744), 4));
+        TreeErase((std.FaderMapTree*)(u + 3744), (std.FaderMapNode*)TreeLink((byte*)*(int*)(u + 3744), 4));
         HeadFree(u + 3744, 152u);
-        TreeErase((std.yj*)(u + 3752), (std.aeg*)TreeLink((byte*)*(int*)(u + 3752), 4));
+        TreeErase((std.GatingGroupMapTree*)(u + 3752), (std.GatingGroupMapNode*)TreeLink((byte*)*(int*)(u + 3752), 4));
         HeadFree(u + 3752, 144u);
-        TreeErase((std.yg*)(u + 3760), (std.aed*)TreeLink((byte*)*(int*)(u + 3760), 4));
+        TreeErase((std.MicrophoneMapTree*)(u + 3760), (std.MicrophoneMapNode*)TreeLink((byte*)*(int*)(u + 3760), 4));
         HeadFree(u + 3760, 712u);
         TreeFree(u + 3768, 72u, null);
         TreeFree(u + 3776, 576u, &DestroyOutputEntry);
@@ -1599,9 +1599,9 @@ internal partial class Module1
         StringsFree(u + 7168, 1u, 2092, 2128, 2152, 2176, 2200);
         StringsFree(u + 9432, 1u, 444, 468, 492, 528, 552, 604, 628, 652, 808, 832);
         foreach (int at in new[] { 700, 724, 736, 760, 772, 784, 796 })
-            Tidy((std.rr*)(u + 9432 + at));
-        Tidy((std.rs*)(u + 9432 + 712));
-        Tidy((std.rs*)(u + 9432 + 748));
+            Tidy((std.ByteVector*)(u + 9432 + at));
+        Tidy((std.UShortVector*)(u + 9432 + 712));
+        Tidy((std.UShortVector*)(u + 9432 + 748));
         StringsFree(u + 10288, 1u, 820, 844, 868, 904, 928, 960, 984, 1008, 1032, 1440, 1464);
         for (int at = 1056; at < 1440; at += 24)
             StringsFree(u + 10288, 1u, at);
@@ -1615,17 +1615,17 @@ internal partial class Module1
 
     // Entries of the unit's maps, each destroyed through its own hook; the phonebook entry is the
     // list node's value.
-    private static unsafe void DestroyOutputEntry(byte* entry) => DestroyEntry((std.apb*)null, (std.xz*)entry);
+    private static unsafe void DestroyOutputEntry(byte* entry) => DestroyEntry((std.OutputMapAllocator*)null, (std.OutputMapPair*)entry);
 
-    private static unsafe void DestroyReferenceEntry(byte* entry) => DestroyEntry((std.apa*)null, (std.xw*)entry);
+    private static unsafe void DestroyReferenceEntry(byte* entry) => DestroyEntry((std.PaVirtualReferenceMapAllocator*)null, (std.PaVirtualReferenceMapPair*)entry);
 
-    private static unsafe void DestroyPowerAmpEntry(byte* entry) => DestroyEntry((std.aox*)null, (std.xt*)entry);
+    private static unsafe void DestroyPowerAmpEntry(byte* entry) => DestroyEntry((std.PowerAmpMapAllocator*)null, (std.PowerAmpMapPair*)entry);
 
-    private static unsafe void DestroyProcessingEntry(byte* entry) => DestroyEntry((std.aow*)null, (std.xq*)entry);
+    private static unsafe void DestroyProcessingEntry(byte* entry) => DestroyEntry((std.ProcessingChannelMapAllocator*)null, (std.ProcessingChannelMapPair*)entry);
 
-    private static unsafe void DestroyProxyEntry(byte* entry) => DestroyEntry((std.aov*)null, (std.xn*)entry);
+    private static unsafe void DestroyProxyEntry(byte* entry) => DestroyEntry((std.VoipProxyMapAllocator*)null, (std.VoipProxyMapPair*)entry);
 
-    private static unsafe void DestroyBeamFormingEntry(byte* entry) => DestroyEntry((std.aou*)null, (std.xk*)entry);
+    private static unsafe void DestroyBeamFormingEntry(byte* entry) => DestroyEntry((std.BfMicMapAllocator*)null, (std.BfMicMapPair*)entry);
 
     private static unsafe void DestroyPhonebookEntry(byte* entry)
     {

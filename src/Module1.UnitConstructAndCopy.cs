@@ -5,13 +5,13 @@ using fw;
 internal partial class Module1
 {
 	/// <summary>
-	/// Copy-constructs an aas into the slot at _Ptr: the first 8 bytes are copied raw and the
+	/// Copy-constructs an FilterMapPair into the slot at _Ptr: the first 8 bytes are copied raw and the
 	/// CFilter at offset 8 is copied through Construct. A null _Ptr copies nothing but still counts as
 	/// constructed, so nothing is deleted.
 	/// </summary>
-	internal static unsafe void Construct(ans* _Al, aas* _Ptr, aas* source)
+	internal static unsafe void Construct(FilterMapAllocator* _Al, FilterMapPair* _Ptr, FilterMapPair* source)
 	{
-		aas* original = _Ptr;
+		FilterMapPair* original = _Ptr;
 		bool constructed = false;
 		// constructed becomes true only after both copies finish. If Construct throws, the finally block
 		// releases the slot and the exception still propagates.
@@ -46,16 +46,16 @@ internal partial class Module1
 		return (CMatrixElement*)((byte*)_Dest + (int)byteCount);
 	}
 
-	internal static unsafe void DestroyRange(CMatrixElement* first, CMatrixElement* last, dj allocator)
+	internal static unsafe void DestroyRange(CMatrixElement* first, CMatrixElement* last, TrueType allocator)
 	{
 	}
 
 	/// <summary>
-	/// Uses the same construct-or-release pattern as Construct(std.ans*, std.aas*, std.aas*). Here the whole zo copy is done by CopyConstruct(std.zo*, std.zo*).
+	/// Uses the same construct-or-release pattern as Construct(std.FilterMapAllocator*, std.FilterMapPair*, std.FilterMapPair*). Here the whole StringMapPair copy is done by CopyConstruct(std.StringMapPair*, std.StringMapPair*).
 	/// </summary>
-	internal static unsafe void Construct(aqu* allocator, zo* _Ptr, zo* source)
+	internal static unsafe void Construct(StringMapNodeAllocator* allocator, StringMapPair* _Ptr, StringMapPair* source)
 	{
-		zo* original = _Ptr;
+		StringMapPair* original = _Ptr;
 		bool constructed = false;
 		try
 		{
@@ -75,12 +75,12 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Same pattern for zw: the first 16-bit word is copied raw, then the CSysConfigValues at
+	/// Same pattern for SysConfigValuesMapPair: the first 16-bit word is copied raw, then the CSysConfigValues at
 	/// offset 8 is copied through Construct.
 	/// </summary>
-	internal static unsafe void Construct(apq* allocator, zw* _Ptr, zw* source)
+	internal static unsafe void Construct(apq* allocator, SysConfigValuesMapPair* _Ptr, SysConfigValuesMapPair* source)
 	{
-		zw* original = _Ptr;
+		SysConfigValuesMapPair* original = _Ptr;
 		bool constructed = false;
 		try
 		{
@@ -100,9 +100,9 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void ConstructCopy(ans* allocator, aas* _Ptr, aas* source)
+	internal static unsafe void ConstructCopy(FilterMapAllocator* allocator, FilterMapPair* _Ptr, FilterMapPair* source)
 	{
-		aas* original = _Ptr;
+		FilterMapPair* original = _Ptr;
 		bool constructed = false;
 		try
 		{
@@ -123,34 +123,34 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Assignment for zw. It has the same layout as Construct(std.apq*, std.zw*, std.zw*) (a 16-bit key, then CSysConfigValues at
+	/// Assignment for SysConfigValuesMapPair. It has the same layout as Construct(std.apq*, std.SysConfigValuesMapPair*, std.SysConfigValuesMapPair*) (a 16-bit key, then CSysConfigValues at
 	/// offset 8) but no rollback.
 	/// </summary>
-	internal static unsafe zw* Assign(zw* target, zw* source)
+	internal static unsafe SysConfigValuesMapPair* Assign(SysConfigValuesMapPair* target, SysConfigValuesMapPair* source)
 	{
 		*(short*)target = *(short*)source;
 		Construct((CSysConfigValues*)((byte*)target + 8), (CSysConfigValues*)((byte*)source + 8));
 		return target;
 	}
 
-	internal static unsafe aas* Assign(aas* target, aas* source)
+	internal static unsafe FilterMapPair* Assign(FilterMapPair* target, FilterMapPair* source)
 	{
 		*(long*)target = *(long*)source;
 		Construct((CFilter*)((byte*)target + 8), (CFilter*)((byte*)source + 8));
 		return target;
 	}
 
-	internal static unsafe amp* SelectOnCopyConstruction(amp* allocator, amp* other, _Nil nil)
+	internal static unsafe StringMapAllocator* SelectOnCopyConstruction(StringMapAllocator* allocator, StringMapAllocator* other, _Nil nil)
 	{
 		return other;
 	}
 
-	internal static unsafe aqu* CopyConstruct(aqu* target, aqu* _Al)
+	internal static unsafe StringMapNodeAllocator* CopyConstruct(StringMapNodeAllocator* target, StringMapNodeAllocator* _Al)
 	{
 		return target;
 	}
 
-	internal static unsafe aqu* Construct(aqu* target, aqu* source)
+	internal static unsafe StringMapNodeAllocator* Construct(StringMapNodeAllocator* target, StringMapNodeAllocator* source)
 	{
 		return target;
 	}
@@ -159,7 +159,7 @@ internal partial class Module1
 	/// The tuple's first 32-bit word holds a pointer to the short key. Only that key is copied; the
 	/// CSysConfigValues at offset 8 is default-built by the one-argument Construct.
 	/// </summary>
-	internal static unsafe zw* PiecewiseConstruct(zw* target, piecewise_construct_t piecewise, aua* _Val1, es* _Val2)
+	internal static unsafe SysConfigValuesMapPair* PiecewiseConstruct(SysConfigValuesMapPair* target, piecewise_construct_t piecewise, ShortKeyTuple* _Val1, EmptyTuple* _Val2)
 	{
 		short* key = (short*)(*(int*)_Val1);
 		*(short*)target = *key;
@@ -167,20 +167,20 @@ internal partial class Module1
 		return target;
 	}
 
-	internal static unsafe amp* ConvertAllocator(amp* target, aqu* _Right)
+	internal static unsafe StringMapAllocator* ConvertAllocator(StringMapAllocator* target, StringMapNodeAllocator* _Right)
 	{
 		return target;
 	}
 
-	internal static unsafe afp* KeyComp(ty* tree, afp* node)
+	internal static unsafe NarrowStringComparer* KeyComp(StringMapTree* tree, NarrowStringComparer* node)
 	{
 		return node;
 	}
 
 	/// <summary>
-	/// Same piecewise build as PiecewiseConstruct(std.zw*, std.piecewise_construct_t, std.aua*, std.es*). The index-pack arguments only select this overload.
+	/// Same piecewise build as PiecewiseConstruct(std.SysConfigValuesMapPair*, std.piecewise_construct_t, std.ShortKeyTuple*, std.EmptyTuple*). The index-pack arguments only select this overload.
 	/// </summary>
-	internal static unsafe zw* PiecewiseConstruct(zw* target, aua* _Val1, es* _Val2, uv firstIndices, uu secondIndices)
+	internal static unsafe SysConfigValuesMapPair* PiecewiseConstruct(SysConfigValuesMapPair* target, ShortKeyTuple* _Val1, EmptyTuple* _Val2, IndexSequence0 firstIndices, IndexSequenceEmpty secondIndices)
 	{
 		short* key = (short*)(*(int*)_Val1);
 		*(short*)target = *key;
@@ -188,16 +188,16 @@ internal partial class Module1
 		return target;
 	}
 
-	internal static unsafe amp* Forward(amp* _Arg)
+	internal static unsafe StringMapAllocator* Forward(StringMapAllocator* _Arg)
 	{
 		return _Arg;
 	}
 
 	/// <summary>
-	/// Both words are zeroed before BuyHeadNode(std.afo*) runs, so BuyHeadNode(std.afo*), which receives the object itself, sees a
+	/// Both words are zeroed before BuyHeadNode(std.StringMapTreeBase*) runs, so BuyHeadNode(std.StringMapTreeBase*), which receives the object itself, sees a
 	/// zeroed object. Its result then replaces the first word.
 	/// </summary>
-	internal static unsafe afo* Construct(afo* target, afp* _Parg, amp* _Al)
+	internal static unsafe StringMapTreeBase* Construct(StringMapTreeBase* target, NarrowStringComparer* _Parg, StringMapAllocator* _Al)
 	{
 		*(int*)target = 0;
 		*(int*)((byte*)target + 4) = 0;
@@ -205,58 +205,58 @@ internal partial class Module1
 		return target;
 	}
 
-	internal static unsafe aqu* Forward(aqu* _Arg)
+	internal static unsafe StringMapNodeAllocator* Forward(StringMapNodeAllocator* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe aua* Forward(aua* _Arg)
+	internal static unsafe ShortKeyTuple* Forward(ShortKeyTuple* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe short* TupleGet(aua* _Tuple)
+	internal static unsafe short* TupleGet(ShortKeyTuple* _Tuple)
 	{
 		return (short*)(*(int*)_Tuple);
 	}
 
-	internal static unsafe aub* Forward(aub* _Arg)
+	internal static unsafe IntKeyTuple* Forward(IntKeyTuple* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe int* TupleGet(aub* _Tuple)
+	internal static unsafe int* TupleGet(IntKeyTuple* _Tuple)
 	{
 		return (int*)(*(int*)_Tuple);
 	}
 
-	internal static unsafe amn* InitializePair(amn* target, _One_then_variadic_args_t outerTag, afp* _Val1, _One_then_variadic_args_t* innerTag, amp* allocator)
+	internal static unsafe amn* InitializePair(amn* target, _One_then_variadic_args_t outerTag, NarrowStringComparer* _Val1, _One_then_variadic_args_t* innerTag, StringMapAllocator* allocator)
 	{
 		*(int*)target = 0;
 		*(int*)((byte*)target + 4) = 0;
 		return target;
 	}
 
-	internal static unsafe amo* InitializePair(amo* target, _One_then_variadic_args_t tag, amp* _Val1)
+	internal static unsafe StringMapAllocatorPair* InitializePair(StringMapAllocatorPair* target, _One_then_variadic_args_t tag, StringMapAllocator* _Val1)
 	{
 		*(int*)target = 0;
 		*(int*)((byte*)target + 4) = 0;
 		return target;
 	}
 
-	internal static unsafe amp* Construct(amp* target, amp* _Right)
+	internal static unsafe StringMapAllocator* Construct(StringMapAllocator* target, StringMapAllocator* _Right)
 	{
 		return target;
 	}
 
-	internal static unsafe amp* mea(amp* _Arg)
+	internal static unsafe StringMapAllocator* mea(StringMapAllocator* _Arg)
 	{
 		return _Arg;
 	}
 
 	internal static unsafe void ClearElements(CMatrix* matrix)
 	{
-		Clear((ui*)((byte*)matrix + 64));
+		Clear((MatrixElementMapTree*)((byte*)matrix + 64));
 	}
 
 	internal static unsafe void AddPageModifier(CWebDesigner* designer, CXAPPageModifier* PageModifier)
@@ -313,7 +313,7 @@ internal partial class Module1
 
 	internal static unsafe void ClearStrings(CGPIOCommands* commands)
 	{
-		Clear((rp*)((byte*)commands + 848));
+		Clear((StringList*)((byte*)commands + 848));
 	}
 
 	/// <summary>
@@ -444,30 +444,30 @@ internal partial class Module1
 		CopyUnitValues((CUnitValues*)((byte*)target + 1960), (CUnitValues*)((byte*)source + 1960));
 		// The entries from 3176 to 3224 are 8 bytes apart. Each one holds a container that is
 		// copied through its own routine.
-		Assign((zh*)((byte*)target + 3176), (zh*)((byte*)source + 3176));
-		Assign((ze*)((byte*)target + 3184), (ze*)((byte*)source + 3184));
-		Assign((zb*)((byte*)target + 3192), (zb*)((byte*)source + 3192));
-		Assign((yy*)((byte*)target + 3200), (yy*)((byte*)source + 3200));
-		Assign((yv*)((byte*)target + 3208), (yv*)((byte*)source + 3208));
-		Assign((ys*)((byte*)target + 3216), (ys*)((byte*)source + 3216));
-		Assign((yp*)((byte*)target + 3224), (yp*)((byte*)source + 3224));
+		Assign((EbusAudioChannelMapTree*)((byte*)target + 3176), (EbusAudioChannelMapTree*)((byte*)source + 3176));
+		Assign((EbusReferenceChannelMapTree*)((byte*)target + 3184), (EbusReferenceChannelMapTree*)((byte*)source + 3184));
+		Assign((LineInputMapTree*)((byte*)target + 3192), (LineInputMapTree*)((byte*)source + 3192));
+		Assign((MacroMapTree*)((byte*)target + 3200), (MacroMapTree*)((byte*)source + 3200));
+		Assign((PresetMapTree*)((byte*)target + 3208), (PresetMapTree*)((byte*)source + 3208));
+		Assign((TimedEventMapTree*)((byte*)target + 3216), (TimedEventMapTree*)((byte*)source + 3216));
+		Assign((VirtualReferenceMapTree*)((byte*)target + 3224), (VirtualReferenceMapTree*)((byte*)source + 3224));
 		CopyTelcoRx((CTelcoRx*)((byte*)target + 3232), (CTelcoRx*)((byte*)source + 3232));
 		CopyTelcoTx((CTelcoTx*)((byte*)target + 3616), (CTelcoTx*)((byte*)source + 3616));
-		Assign((ym*)((byte*)target + 3744), (ym*)((byte*)source + 3744));
-		Assign((yj*)((byte*)target + 3752), (yj*)((byte*)source + 3752));
-		Assign((yg*)((byte*)target + 3760), (yg*)((byte*)source + 3760));
-		Assign((yd*)((byte*)target + 3768), (yd*)((byte*)source + 3768));
-		Assign((ya*)((byte*)target + 3776), (ya*)((byte*)source + 3776));
-		Assign((xx*)((byte*)target + 3784), (xx*)((byte*)source + 3784));
-		Assign((rz*)((byte*)target + 3792), (rz*)((byte*)source + 3792));
-		Assign((xu*)((byte*)target + 3800), (xu*)((byte*)source + 3800));
-		Assign((xr*)((byte*)target + 3808), (xr*)((byte*)source + 3808));
-		Assign((xo*)((byte*)target + 3816), (xo*)((byte*)source + 3816));
+		Assign((FaderMapTree*)((byte*)target + 3744), (FaderMapTree*)((byte*)source + 3744));
+		Assign((GatingGroupMapTree*)((byte*)target + 3752), (GatingGroupMapTree*)((byte*)source + 3752));
+		Assign((MicrophoneMapTree*)((byte*)target + 3760), (MicrophoneMapTree*)((byte*)source + 3760));
+		Assign((MultiChannelMapTree*)((byte*)target + 3768), (MultiChannelMapTree*)((byte*)source + 3768));
+		Assign((OutputMapTree*)((byte*)target + 3776), (OutputMapTree*)((byte*)source + 3776));
+		Assign((PaVirtualReferenceMapTree*)((byte*)target + 3784), (PaVirtualReferenceMapTree*)((byte*)source + 3784));
+		Assign((PhonebookEntryList*)((byte*)target + 3792), (PhonebookEntryList*)((byte*)source + 3792));
+		Assign((PowerAmpMapTree*)((byte*)target + 3800), (PowerAmpMapTree*)((byte*)source + 3800));
+		Assign((ProcessingChannelMapTree*)((byte*)target + 3808), (ProcessingChannelMapTree*)((byte*)source + 3808));
+		Assign((VoipProxyMapTree*)((byte*)target + 3816), (VoipProxyMapTree*)((byte*)source + 3816));
 		CopyVoipCommon((CVoipCommon*)((byte*)target + 3824), (CVoipCommon*)((byte*)source + 3824));
 		CopyVoipRx((CVoipRx*)((byte*)target + 6088), (CVoipRx*)((byte*)source + 6088));
 		CopyVoipTx((CVoipTx*)((byte*)target + 6552), (CVoipTx*)((byte*)source + 6552));
 		CopyVoipDialPlan((CVoipDialPlan*)((byte*)target + 6680), (CVoipDialPlan*)((byte*)source + 6680));
-		Assign((xl*)((byte*)target + 7160), (xl*)((byte*)source + 7160));
+		Assign((BfMicMapTree*)((byte*)target + 7160), (BfMicMapTree*)((byte*)source + 7160));
 		CopyBeamFormingMicUnit((CBFMicUnit*)((byte*)target + 7168), (CBFMicUnit*)((byte*)source + 7168));
 		CopyCobraNetValues((CCobraNetValues*)((byte*)target + 9432), (CCobraNetValues*)((byte*)source + 9432));
 		CopyDanteValues((CDanteValues*)((byte*)target + 10288), (CDanteValues*)((byte*)source + 10288));
@@ -562,222 +562,222 @@ internal partial class Module1
 	/// These accessor pairs share one layout. The container's first 32-bit word is the address of a
 	/// block whose elements start 16 bytes in.
 	/// </summary>
-	internal static unsafe vw* Dereference(vv* container)
+	internal static unsafe UnitCt8000MapPair* Dereference(UnitCT8000MapIterator* container)
 	{
-		return (vw*)(*(int*)container + 16);
+		return (UnitCt8000MapPair*)(*(int*)container + 16);
 	}
 
 	/// <summary>
 	/// Returns the container's second 32-bit word, read as unsigned.
 	/// </summary>
-	internal static unsafe uint Count(vx* container)
+	internal static unsafe uint Count(UnitCT8000MapTree* container)
 	{
 		return (uint)(*(int*)((byte*)container + 4));
 	}
 
-	internal static unsafe vz* Dereference(vy* container)
+	internal static unsafe UnitDanteMapPair* Dereference(UnitDanteMapIterator* container)
 	{
-		return (vz*)(*(int*)container + 16);
+		return (UnitDanteMapPair*)(*(int*)container + 16);
 	}
 
-	internal static unsafe uint Count(wa* container)
+	internal static unsafe uint Count(UnitDanteMapTree* container)
 	{
 		return (uint)(*(int*)((byte*)container + 4));
 	}
 
-	internal static unsafe wc* Dereference(wb* container)
+	internal static unsafe UnitCobraNetMapPair* Dereference(UnitCobraNetMapIterator* container)
 	{
-		return (wc*)(*(int*)container + 16);
+		return (UnitCobraNetMapPair*)(*(int*)container + 16);
 	}
 
-	internal static unsafe uint Count(wd* container)
+	internal static unsafe uint Count(UnitCobraNetMapTree* container)
 	{
 		return (uint)(*(int*)((byte*)container + 4));
 	}
 
-	internal static unsafe wf* Dereference(we* container)
+	internal static unsafe UnitBeamFormerMapPair* Dereference(UnitBeamFormerMapIterator* container)
 	{
-		return (wf*)(*(int*)container + 16);
+		return (UnitBeamFormerMapPair*)(*(int*)container + 16);
 	}
 
-	internal static unsafe uint Count(wg* container)
+	internal static unsafe uint Count(UnitBeamFormerMapTree* container)
 	{
 		return (uint)(*(int*)((byte*)container + 4));
 	}
 
-	internal static unsafe wi* Dereference(wh* container)
+	internal static unsafe UnitVh20MapPair* Dereference(UnitVH20MapIterator* container)
 	{
-		return (wi*)(*(int*)container + 16);
+		return (UnitVh20MapPair*)(*(int*)container + 16);
 	}
 
-	internal static unsafe uint Count(wj* container)
+	internal static unsafe uint Count(UnitVH20MapTree* container)
 	{
 		return (uint)(*(int*)((byte*)container + 4));
 	}
 
-	internal static unsafe wl* Dereference(wk* container)
+	internal static unsafe UnitTh20MapPair* Dereference(UnitTH20MapIterator* container)
 	{
-		return (wl*)(*(int*)container + 16);
+		return (UnitTh20MapPair*)(*(int*)container + 16);
 	}
 
-	internal static unsafe uint Count(wm* container)
+	internal static unsafe uint Count(UnitTH20MapTree* container)
 	{
 		return (uint)(*(int*)((byte*)container + 4));
 	}
 
-	internal static unsafe wo* Dereference(wn* container)
+	internal static unsafe UnitSr1212AMapPair* Dereference(UnitSR1212AMapIterator* container)
 	{
-		return (wo*)(*(int*)container + 16);
+		return (UnitSr1212AMapPair*)(*(int*)container + 16);
 	}
 
-	internal static unsafe uint Count(wp* container)
+	internal static unsafe uint Count(UnitSR1212AMapTree* container)
 	{
 		return (uint)(*(int*)((byte*)container + 4));
 	}
 
-	internal static unsafe wr* Dereference(wq* container)
+	internal static unsafe UnitSr1212MapPair* Dereference(UnitSR1212MapIterator* container)
 	{
-		return (wr*)(*(int*)container + 16);
+		return (UnitSr1212MapPair*)(*(int*)container + 16);
 	}
 
-	internal static unsafe uint Count(ws* container)
+	internal static unsafe uint Count(UnitSR1212MapTree* container)
 	{
 		return (uint)(*(int*)((byte*)container + 4));
 	}
 
-	internal static unsafe wu* Dereference(wt* container)
+	internal static unsafe Unit8iMapPair* Dereference(Unit8iMapIterator* container)
 	{
-		return (wu*)(*(int*)container + 16);
+		return (Unit8iMapPair*)(*(int*)container + 16);
 	}
 
-	internal static unsafe uint Count(wv* container)
+	internal static unsafe uint Count(Unit8iMapTree* container)
 	{
 		return (uint)(*(int*)((byte*)container + 4));
 	}
 
-	internal static unsafe wx* Dereference(ww* container)
+	internal static unsafe Unit880TaMapPair* Dereference(Unit880TAMapIterator* container)
 	{
-		return (wx*)(*(int*)container + 16);
+		return (Unit880TaMapPair*)(*(int*)container + 16);
 	}
 
-	internal static unsafe uint Count(wy* container)
+	internal static unsafe uint Count(Unit880TAMapTree* container)
 	{
 		return (uint)(*(int*)((byte*)container + 4));
 	}
 
-	internal static unsafe xa* Dereference(wz* container)
+	internal static unsafe Unit880TMapPair* Dereference(Unit880TMapIterator* container)
 	{
-		return (xa*)(*(int*)container + 16);
+		return (Unit880TMapPair*)(*(int*)container + 16);
 	}
 
-	internal static unsafe uint Count(xb* container)
+	internal static unsafe uint Count(Unit880TMapTree* container)
 	{
 		return (uint)(*(int*)((byte*)container + 4));
 	}
 
-	internal static unsafe xd* Dereference(xc* container)
+	internal static unsafe Unit880MapPair* Dereference(Unit880MapIterator* container)
 	{
-		return (xd*)(*(int*)container + 16);
+		return (Unit880MapPair*)(*(int*)container + 16);
 	}
 
-	internal static unsafe uint Count(xe* container)
+	internal static unsafe uint Count(Unit880MapTree* container)
 	{
 		return (uint)(*(int*)((byte*)container + 4));
 	}
 
-	internal static unsafe xg* Dereference(xf* container)
+	internal static unsafe Unit840TMapPair* Dereference(Unit840TMapIterator* container)
 	{
-		return (xg*)(*(int*)container + 16);
+		return (Unit840TMapPair*)(*(int*)container + 16);
 	}
 
-	internal static unsafe uint Count(xh* container)
+	internal static unsafe uint Count(Unit840TMapTree* container)
 	{
 		return (uint)(*(int*)((byte*)container + 4));
 	}
 
-	internal static unsafe xk* Dereference(xj* container)
+	internal static unsafe BfMicMapPair* Dereference(BfMicMapIterator* container)
 	{
-		return (xk*)(*(int*)container + 16);
+		return (BfMicMapPair*)(*(int*)container + 16);
 	}
 
-	internal static unsafe xn* Dereference(xm* container)
+	internal static unsafe VoipProxyMapPair* Dereference(VoipProxyMapIterator* container)
 	{
-		return (xn*)(*(int*)container + 16);
+		return (VoipProxyMapPair*)(*(int*)container + 16);
 	}
 
-	internal static unsafe xq* Dereference(xp* container)
+	internal static unsafe ProcessingChannelMapPair* Dereference(ProcessingChannelMapIterator* container)
 	{
-		return (xq*)(*(int*)container + 16);
+		return (ProcessingChannelMapPair*)(*(int*)container + 16);
 	}
 
-	internal static unsafe xt* Dereference(xs* container)
+	internal static unsafe PowerAmpMapPair* Dereference(PowerAmpMapIterator* container)
 	{
-		return (xt*)(*(int*)container + 16);
+		return (PowerAmpMapPair*)(*(int*)container + 16);
 	}
 
-	internal static unsafe xw* Dereference(xv* container)
+	internal static unsafe PaVirtualReferenceMapPair* Dereference(PaVirtualReferenceMapIterator* container)
 	{
-		return (xw*)(*(int*)container + 16);
+		return (PaVirtualReferenceMapPair*)(*(int*)container + 16);
 	}
 
-	internal static unsafe xz* Dereference(xy* container)
+	internal static unsafe OutputMapPair* Dereference(OutputMapIterator* container)
 	{
-		return (xz*)(*(int*)container + 16);
+		return (OutputMapPair*)(*(int*)container + 16);
 	}
 
-	internal static unsafe yc* Dereference(yb* container)
+	internal static unsafe MultiChannelMapPair* Dereference(MultiChannelMapIterator* container)
 	{
-		return (yc*)(*(int*)container + 16);
+		return (MultiChannelMapPair*)(*(int*)container + 16);
 	}
 
-	internal static unsafe yf* Dereference(ye* container)
+	internal static unsafe MicrophoneMapPair* Dereference(MicrophoneMapIterator* container)
 	{
-		return (yf*)(*(int*)container + 16);
+		return (MicrophoneMapPair*)(*(int*)container + 16);
 	}
 
-	internal static unsafe yi* Dereference(yh* container)
+	internal static unsafe GatingGroupMapPair* Dereference(GatingGroupMapIterator* container)
 	{
-		return (yi*)(*(int*)container + 16);
+		return (GatingGroupMapPair*)(*(int*)container + 16);
 	}
 
-	internal static unsafe yl* Dereference(yk* container)
+	internal static unsafe FaderMapPair* Dereference(FaderMapIterator* container)
 	{
-		return (yl*)(*(int*)container + 16);
+		return (FaderMapPair*)(*(int*)container + 16);
 	}
 
-	internal static unsafe yo* Dereference(yn* container)
+	internal static unsafe VirtualReferenceMapPair* Dereference(VirtualReferenceMapIterator* container)
 	{
-		return (yo*)(*(int*)container + 16);
+		return (VirtualReferenceMapPair*)(*(int*)container + 16);
 	}
 
-	internal static unsafe yr* Dereference(yq* container)
+	internal static unsafe TimedEventMapPair* Dereference(TimedEventMapIterator* container)
 	{
-		return (yr*)(*(int*)container + 16);
+		return (TimedEventMapPair*)(*(int*)container + 16);
 	}
 
-	internal static unsafe yu* Dereference(yt* container)
+	internal static unsafe PresetMapPair* Dereference(PresetMapIterator* container)
 	{
-		return (yu*)(*(int*)container + 16);
+		return (PresetMapPair*)(*(int*)container + 16);
 	}
 
-	internal static unsafe yx* Dereference(yw* container)
+	internal static unsafe MacroMapPair* Dereference(MacroMapIterator* container)
 	{
-		return (yx*)(*(int*)container + 16);
+		return (MacroMapPair*)(*(int*)container + 16);
 	}
 
-	internal static unsafe za* Dereference(yz* container)
+	internal static unsafe LineInputMapPair* Dereference(LineInputMapIterator* container)
 	{
-		return (za*)(*(int*)container + 16);
+		return (LineInputMapPair*)(*(int*)container + 16);
 	}
 
-	internal static unsafe zd* Dereference(zc* container)
+	internal static unsafe EbusReferenceChannelMapPair* Dereference(EbusReferenceChannelMapIterator* container)
 	{
-		return (zd*)(*(int*)container + 16);
+		return (EbusReferenceChannelMapPair*)(*(int*)container + 16);
 	}
 
-	internal static unsafe zg* Dereference(zf* container)
+	internal static unsafe EbusAudioChannelMapPair* Dereference(EbusAudioChannelMapIterator* container)
 	{
-		return (zg*)(*(int*)container + 16);
+		return (EbusAudioChannelMapPair*)(*(int*)container + 16);
 	}
 
 	/// <summary>
@@ -785,266 +785,266 @@ internal partial class Module1
 	/// default zeroes both words, then stores the helper's result, computed from the zeroed object,
 	/// in the first word.
 	/// </summary>
-	internal static unsafe si* CopyConstruct(si* target, si* _Right)
+	internal static unsafe BfMicMap* CopyConstruct(BfMicMap* target, BfMicMap* _Right)
 	{
-		Assign((xl*)target, (xl*)_Right);
+		Assign((BfMicMapTree*)target, (BfMicMapTree*)_Right);
 		return target;
 	}
 
-	internal static unsafe si* Construct(si* target)
+	internal static unsafe BfMicMap* Construct(BfMicMap* target)
 	{
 		*(int*)target = 0;
 		*(int*)((byte*)target + 4) = 0;
-		*(int*)target = BuyHeadNode((adj*)target);
+		*(int*)target = BuyHeadNode((BfMicMapTreeBase*)target);
 		return target;
 	}
 
-	internal static unsafe sk* CopyConstruct(sk* target, sk* _Right)
+	internal static unsafe VirtualReferenceMap* CopyConstruct(VirtualReferenceMap* target, VirtualReferenceMap* _Right)
 	{
-		Assign((yp*)target, (yp*)_Right);
+		Assign((VirtualReferenceMapTree*)target, (VirtualReferenceMapTree*)_Right);
 		return target;
 	}
 
-	internal static unsafe sk* Construct(sk* target)
-	{
-		*(int*)target = 0;
-		*(int*)((byte*)target + 4) = 0;
-		*(int*)target = BuyHeadNode((aeo*)target);
-		return target;
-	}
-
-	internal static unsafe sj* CopyConstruct(sj* target, sj* _Right)
-	{
-		Assign((ys*)target, (ys*)_Right);
-		return target;
-	}
-
-	internal static unsafe sj* Construct(sj* target)
+	internal static unsafe VirtualReferenceMap* Construct(VirtualReferenceMap* target)
 	{
 		*(int*)target = 0;
 		*(int*)((byte*)target + 4) = 0;
-		*(int*)target = BuyHeadNode((aer*)target);
+		*(int*)target = BuyHeadNode((VirtualReferenceMapBase*)target);
 		return target;
 	}
 
-	internal static unsafe sl* CopyConstruct(sl* target, sl* _Right)
+	internal static unsafe TimedEventMap* CopyConstruct(TimedEventMap* target, TimedEventMap* _Right)
 	{
-		Assign((xo*)target, (xo*)_Right);
+		Assign((TimedEventMapTree*)target, (TimedEventMapTree*)_Right);
 		return target;
 	}
 
-	internal static unsafe sl* Construct(sl* target)
-	{
-		*(int*)target = 0;
-		*(int*)((byte*)target + 4) = 0;
-		*(int*)target = BuyHeadNode((adm*)target);
-		return target;
-	}
-
-	internal static unsafe sd* CopyConstruct(sd* target, sd* _Right)
-	{
-		Assign((xr*)target, (xr*)_Right);
-		return target;
-	}
-
-	internal static unsafe sd* Construct(sd* target)
+	internal static unsafe TimedEventMap* Construct(TimedEventMap* target)
 	{
 		*(int*)target = 0;
 		*(int*)((byte*)target + 4) = 0;
-		*(int*)target = BuyHeadNode((adp*)target);
+		*(int*)target = BuyHeadNode((TimedEventMapBase*)target);
 		return target;
 	}
 
-	internal static unsafe sb* CopyConstruct(sb* target, sb* _Right)
+	internal static unsafe VoipProxyMap* CopyConstruct(VoipProxyMap* target, VoipProxyMap* _Right)
 	{
-		Assign((yv*)target, (yv*)_Right);
+		Assign((VoipProxyMapTree*)target, (VoipProxyMapTree*)_Right);
 		return target;
 	}
 
-	internal static unsafe sb* Construct(sb* target)
-	{
-		*(int*)target = 0;
-		*(int*)((byte*)target + 4) = 0;
-		*(int*)target = BuyHeadNode((aeu*)target);
-		return target;
-	}
-
-	internal static unsafe sa* CopyConstruct(sa* target, sa* _Right)
-	{
-		Assign((xu*)target, (xu*)_Right);
-		return target;
-	}
-
-	internal static unsafe sa* Construct(sa* target)
+	internal static unsafe VoipProxyMap* Construct(VoipProxyMap* target)
 	{
 		*(int*)target = 0;
 		*(int*)((byte*)target + 4) = 0;
-		*(int*)target = BuyHeadNode((ads*)target);
+		*(int*)target = BuyHeadNode((VoipProxyMapTreeBase*)target);
 		return target;
 	}
 
-	internal static unsafe ry* CopyConstruct(ry* target, ry* _Right)
+	internal static unsafe ProcessingChannelMap* CopyConstruct(ProcessingChannelMap* target, ProcessingChannelMap* _Right)
 	{
-		Assign((xx*)target, (xx*)_Right);
+		Assign((ProcessingChannelMapTree*)target, (ProcessingChannelMapTree*)_Right);
 		return target;
 	}
 
-	internal static unsafe ry* Construct(ry* target)
-	{
-		*(int*)target = 0;
-		*(int*)((byte*)target + 4) = 0;
-		*(int*)target = BuyHeadNode((adw*)target);
-		return target;
-	}
-
-	internal static unsafe rx* CopyConstruct(rx* target, rx* _Right)
-	{
-		Assign((ya*)target, (ya*)_Right);
-		return target;
-	}
-
-	internal static unsafe rx* Construct(rx* target)
+	internal static unsafe ProcessingChannelMap* Construct(ProcessingChannelMap* target)
 	{
 		*(int*)target = 0;
 		*(int*)((byte*)target + 4) = 0;
-		*(int*)target = BuyHeadNode((adz*)target);
+		*(int*)target = BuyHeadNode((ProcessingChannelMapTreeBase*)target);
 		return target;
 	}
 
-	internal static unsafe rw* CopyConstruct(rw* target, rw* _Right)
+	internal static unsafe PresetMap* CopyConstruct(PresetMap* target, PresetMap* _Right)
 	{
-		Assign((yd*)target, (yd*)_Right);
+		Assign((PresetMapTree*)target, (PresetMapTree*)_Right);
 		return target;
 	}
 
-	internal static unsafe rw* Construct(rw* target)
-	{
-		*(int*)target = 0;
-		*(int*)((byte*)target + 4) = 0;
-		*(int*)target = BuyHeadNode((aec*)target);
-		return target;
-	}
-
-	internal static unsafe rv* CopyConstruct(rv* target, rv* _Right)
-	{
-		Assign((yg*)target, (yg*)_Right);
-		return target;
-	}
-
-	internal static unsafe rv* Construct(rv* target)
+	internal static unsafe PresetMap* Construct(PresetMap* target)
 	{
 		*(int*)target = 0;
 		*(int*)((byte*)target + 4) = 0;
-		*(int*)target = BuyHeadNode((aef*)target);
+		*(int*)target = BuyHeadNode((PresetMapBase*)target);
 		return target;
 	}
 
-	internal static unsafe ru* CopyConstruct(ru* target, ru* _Right)
+	internal static unsafe PowerAmpMap* CopyConstruct(PowerAmpMap* target, PowerAmpMap* _Right)
 	{
-		Assign((yy*)target, (yy*)_Right);
+		Assign((PowerAmpMapTree*)target, (PowerAmpMapTree*)_Right);
 		return target;
 	}
 
-	internal static unsafe ru* Construct(ru* target)
-	{
-		*(int*)target = 0;
-		*(int*)((byte*)target + 4) = 0;
-		*(int*)target = BuyHeadNode((aex*)target);
-		return target;
-	}
-
-	internal static unsafe rt* CopyConstruct(rt* target, rt* _Right)
-	{
-		Assign((zb*)target, (zb*)_Right);
-		return target;
-	}
-
-	internal static unsafe rt* Construct(rt* target)
+	internal static unsafe PowerAmpMap* Construct(PowerAmpMap* target)
 	{
 		*(int*)target = 0;
 		*(int*)((byte*)target + 4) = 0;
-		*(int*)target = BuyHeadNode((afa*)target);
+		*(int*)target = BuyHeadNode((PowerAmpMapTreeBase*)target);
 		return target;
 	}
 
-	internal static unsafe ro* CopyConstruct(ro* target, ro* _Right)
+	internal static unsafe PaVirtualReferenceMap* CopyConstruct(PaVirtualReferenceMap* target, PaVirtualReferenceMap* _Right)
 	{
-		Assign((yj*)target, (yj*)_Right);
+		Assign((PaVirtualReferenceMapTree*)target, (PaVirtualReferenceMapTree*)_Right);
 		return target;
 	}
 
-	internal static unsafe ro* Construct(ro* target)
-	{
-		*(int*)target = 0;
-		*(int*)((byte*)target + 4) = 0;
-		*(int*)target = BuyHeadNode((aei*)target);
-		return target;
-	}
-
-	internal static unsafe rl* CopyConstruct(rl* target, rl* _Right)
-	{
-		Assign((ym*)target, (ym*)_Right);
-		return target;
-	}
-
-	internal static unsafe rl* Construct(rl* target)
+	internal static unsafe PaVirtualReferenceMap* Construct(PaVirtualReferenceMap* target)
 	{
 		*(int*)target = 0;
 		*(int*)((byte*)target + 4) = 0;
-		*(int*)target = BuyHeadNode((ael*)target);
+		*(int*)target = BuyHeadNode((PaVirtualReferenceMapTreeBase*)target);
 		return target;
 	}
 
-	internal static unsafe rj* CopyConstruct(rj* target, rj* _Right)
+	internal static unsafe OutputMap* CopyConstruct(OutputMap* target, OutputMap* _Right)
 	{
-		Assign((ze*)target, (ze*)_Right);
+		Assign((OutputMapTree*)target, (OutputMapTree*)_Right);
 		return target;
 	}
 
-	internal static unsafe rj* Construct(rj* target)
-	{
-		*(int*)target = 0;
-		*(int*)((byte*)target + 4) = 0;
-		*(int*)target = BuyHeadNode((afd*)target);
-		return target;
-	}
-
-	internal static unsafe ri* CopyConstruct(ri* target, ri* _Right)
-	{
-		Assign((zh*)target, (zh*)_Right);
-		return target;
-	}
-
-	internal static unsafe ri* Construct(ri* target)
+	internal static unsafe OutputMap* Construct(OutputMap* target)
 	{
 		*(int*)target = 0;
 		*(int*)((byte*)target + 4) = 0;
-		*(int*)target = BuyHeadNode((afg*)target);
+		*(int*)target = BuyHeadNode((OutputMapTreeBase*)target);
 		return target;
 	}
 
-	internal static unsafe ve* CopyConstruct(ve* target, ve* _Right)
+	internal static unsafe MultiChannelMap* CopyConstruct(MultiChannelMap* target, MultiChannelMap* _Right)
 	{
-		Assign((zl*)target, (zl*)_Right);
+		Assign((MultiChannelMapTree*)target, (MultiChannelMapTree*)_Right);
 		return target;
 	}
 
-	internal static unsafe ve* Construct(ve* target)
+	internal static unsafe MultiChannelMap* Construct(MultiChannelMap* target)
 	{
 		*(int*)target = 0;
 		*(int*)((byte*)target + 4) = 0;
-		*(int*)target = BuyHeadNode((afj*)target);
+		*(int*)target = BuyHeadNode((MultiChannelMapTreeBase*)target);
+		return target;
+	}
+
+	internal static unsafe MicrophoneMap* CopyConstruct(MicrophoneMap* target, MicrophoneMap* _Right)
+	{
+		Assign((MicrophoneMapTree*)target, (MicrophoneMapTree*)_Right);
+		return target;
+	}
+
+	internal static unsafe MicrophoneMap* Construct(MicrophoneMap* target)
+	{
+		*(int*)target = 0;
+		*(int*)((byte*)target + 4) = 0;
+		*(int*)target = BuyHeadNode((MicrophoneMapTreeBase*)target);
+		return target;
+	}
+
+	internal static unsafe MacroMap* CopyConstruct(MacroMap* target, MacroMap* _Right)
+	{
+		Assign((MacroMapTree*)target, (MacroMapTree*)_Right);
+		return target;
+	}
+
+	internal static unsafe MacroMap* Construct(MacroMap* target)
+	{
+		*(int*)target = 0;
+		*(int*)((byte*)target + 4) = 0;
+		*(int*)target = BuyHeadNode((MacroMapBase*)target);
+		return target;
+	}
+
+	internal static unsafe LineInputMap* CopyConstruct(LineInputMap* target, LineInputMap* _Right)
+	{
+		Assign((LineInputMapTree*)target, (LineInputMapTree*)_Right);
+		return target;
+	}
+
+	internal static unsafe LineInputMap* Construct(LineInputMap* target)
+	{
+		*(int*)target = 0;
+		*(int*)((byte*)target + 4) = 0;
+		*(int*)target = BuyHeadNode((LineInputMapBase*)target);
+		return target;
+	}
+
+	internal static unsafe GatingGroupMap* CopyConstruct(GatingGroupMap* target, GatingGroupMap* _Right)
+	{
+		Assign((GatingGroupMapTree*)target, (GatingGroupMapTree*)_Right);
+		return target;
+	}
+
+	internal static unsafe GatingGroupMap* Construct(GatingGroupMap* target)
+	{
+		*(int*)target = 0;
+		*(int*)((byte*)target + 4) = 0;
+		*(int*)target = BuyHeadNode((GatingGroupMapBase*)target);
+		return target;
+	}
+
+	internal static unsafe FaderMap* CopyConstruct(FaderMap* target, FaderMap* _Right)
+	{
+		Assign((FaderMapTree*)target, (FaderMapTree*)_Right);
+		return target;
+	}
+
+	internal static unsafe FaderMap* Construct(FaderMap* target)
+	{
+		*(int*)target = 0;
+		*(int*)((byte*)target + 4) = 0;
+		*(int*)target = BuyHeadNode((FaderMapBase*)target);
+		return target;
+	}
+
+	internal static unsafe EbusReferenceChannelMap* CopyConstruct(EbusReferenceChannelMap* target, EbusReferenceChannelMap* _Right)
+	{
+		Assign((EbusReferenceChannelMapTree*)target, (EbusReferenceChannelMapTree*)_Right);
+		return target;
+	}
+
+	internal static unsafe EbusReferenceChannelMap* Construct(EbusReferenceChannelMap* target)
+	{
+		*(int*)target = 0;
+		*(int*)((byte*)target + 4) = 0;
+		*(int*)target = BuyHeadNode((EbusReferenceChannelMapBase*)target);
+		return target;
+	}
+
+	internal static unsafe EbusAudioChannelMap* CopyConstruct(EbusAudioChannelMap* target, EbusAudioChannelMap* _Right)
+	{
+		Assign((EbusAudioChannelMapTree*)target, (EbusAudioChannelMapTree*)_Right);
+		return target;
+	}
+
+	internal static unsafe EbusAudioChannelMap* Construct(EbusAudioChannelMap* target)
+	{
+		*(int*)target = 0;
+		*(int*)((byte*)target + 4) = 0;
+		*(int*)target = BuyHeadNode((EbusAudioChannelMapBase*)target);
+		return target;
+	}
+
+	internal static unsafe ObjectTypeSet* CopyConstruct(ObjectTypeSet* target, ObjectTypeSet* _Right)
+	{
+		Assign((ObjectTypeMap*)target, (ObjectTypeMap*)_Right);
+		return target;
+	}
+
+	internal static unsafe ObjectTypeSet* Construct(ObjectTypeSet* target)
+	{
+		*(int*)target = 0;
+		*(int*)((byte*)target + 4) = 0;
+		*(int*)target = BuyHeadNode((ObjectTypeMapBase*)target);
 		return target;
 	}
 
 	/// <summary>
-	/// Same default pattern as above, but BuyNode(std.adt*, int, int) is given two extra zero arguments.
+	/// Same default pattern as above, but BuyNode(std.PhonebookEntryListBase*, int, int) is given two extra zero arguments.
 	/// </summary>
-	internal static unsafe rz* Construct(rz* target)
+	internal static unsafe PhonebookEntryList* Construct(PhonebookEntryList* target)
 	{
 		*(int*)target = 0;
 		*(int*)((byte*)target + 4) = 0;
-		*(int*)target = BuyNode((adt*)target, 0, 0);
+		*(int*)target = BuyNode((PhonebookEntryListBase*)target, 0, 0);
 		return target;
 	}
 
@@ -1052,79 +1052,79 @@ internal partial class Module1
 	/// Indexes an array of 400-byte records with no bounds check, so _Pos must be inside the array.
 	/// For example, _Pos 3 gives byte offset 1200.
 	/// </summary>
-	internal static unsafe zn* ElementAt(vf* items, uint _Pos)
+	internal static unsafe GpioCommandArray* ElementAt(GpioCommandSlotArray* items, uint _Pos)
 	{
 		// The product is computed in uint and then cast to int, so a very large _Pos wraps instead
 		// of failing.
-		return (zn*)((byte*)items + (int)(_Pos * 400u));
+		return (GpioCommandArray*)((byte*)items + (int)(_Pos * 400u));
 	}
 
 	/// <summary>
-	/// Identical to ElementAt(std.vf*, uint).
+	/// Identical to ElementAt(std.GpioCommandSlotArray*, uint).
 	/// </summary>
-	internal static unsafe zn* ConstElementAt(vf* items, uint _Pos)
+	internal static unsafe GpioCommandArray* ConstElementAt(GpioCommandSlotArray* items, uint _Pos)
 	{
-		return (zn*)((byte*)items + (int)(_Pos * 400u));
+		return (GpioCommandArray*)((byte*)items + (int)(_Pos * 400u));
 	}
 
 	/// <summary>
 	/// Indexes 16-byte _sBinCmd1 entries, for example _Pos 5 gives offset 80. One 400-byte record
-	/// from ElementAt(std.vf*, uint) is exactly 25 of these entries.
+	/// from ElementAt(std.GpioCommandSlotArray*, uint) is exactly 25 of these entries.
 	/// </summary>
-	internal static unsafe _sBinCmd1* ElementAt(zn* items, uint _Pos)
+	internal static unsafe _sBinCmd1* ElementAt(GpioCommandArray* items, uint _Pos)
 	{
 		return (_sBinCmd1*)((byte*)items + (int)(_Pos * 16u));
 	}
 
-	internal static unsafe _sBinCmd1* ConstElementAt(zn* items, uint _Pos)
+	internal static unsafe _sBinCmd1* ConstElementAt(GpioCommandArray* items, uint _Pos)
 	{
 		return (_sBinCmd1*)((byte*)items + (int)(_Pos * 16u));
 	}
 
-	internal static unsafe zo* Dereference(tx* container)
+	internal static unsafe StringMapPair* Dereference(StringMapConstIterator* container)
 	{
-		return (zo*)(*(int*)container + 16);
+		return (StringMapPair*)(*(int*)container + 16);
 	}
 
-	internal static unsafe zp* Dereference(tz* container)
+	internal static unsafe StringKeyMapPair* Dereference(StringKeyMapConstIterator* container)
 	{
-		return (zp*)(*(int*)container + 16);
+		return (StringKeyMapPair*)(*(int*)container + 16);
 	}
 
-	internal static unsafe uint Count(ua* container)
+	internal static unsafe uint Count(StringKeyMapTree* container)
 	{
 		return (uint)(*(int*)((byte*)container + 4));
 	}
 
-	internal static unsafe vd* CopyConstruct(vd* target, vd* _Right)
+	internal static unsafe StringMap* CopyConstruct(StringMap* target, StringMap* _Right)
 	{
-		Assign((ty*)target, (ty*)_Right);
+		Assign((StringMapTree*)target, (StringMapTree*)_Right);
 		return target;
 	}
 
-	internal static unsafe vd* Construct(vd* target)
+	internal static unsafe StringMap* Construct(StringMap* target)
 	{
 		*(int*)target = 0;
 		*(int*)((byte*)target + 4) = 0;
-		*(int*)target = BuyHeadNode((afo*)target);
+		*(int*)target = BuyHeadNode((StringMapTreeBase*)target);
 		return target;
 	}
 
-	internal static unsafe aas* Dereference(aar* container)
+	internal static unsafe FilterMapPair* Dereference(FilterMapIterator* container)
 	{
-		return (aas*)(*(int*)container + 16);
+		return (FilterMapPair*)(*(int*)container + 16);
 	}
 
-	internal static unsafe aau* Dereference(uh* container)
+	internal static unsafe MatrixElementMapPair* Dereference(MatrixElementMapConstIterator* container)
 	{
-		return (aau*)(*(int*)container + 16);
+		return (MatrixElementMapPair*)(*(int*)container + 16);
 	}
 
-	internal static unsafe uz* Construct(uz* target)
+	internal static unsafe MatrixElementMap* Construct(MatrixElementMap* target)
 	{
 		*(int*)target = 0;
 		*(int*)((byte*)target + 4) = 0;
-		*(int*)target = BuyHeadNode((ahc*)target);
+		*(int*)target = BuyHeadNode((MatrixElementMapTreeBase*)target);
 		return target;
 	}
 
@@ -1137,9 +1137,9 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Forwards to InsertN(std.rs*, std.axo*, std.axk, uint, ushort*) and returns result so the call can be chained.
+	/// Forwards to InsertN(std.UShortVector*, std.UShortVectorIterator*, std.UShortVectorConstIterator, uint, ushort*) and returns result so the call can be chained.
 	/// </summary>
-	internal static unsafe axo* Insert(rs* container, axo* result, axk _Where, uint _Count, ushort* _Val)
+	internal static unsafe UShortVectorIterator* Insert(UShortVector* container, UShortVectorIterator* result, UShortVectorConstIterator _Where, uint _Count, ushort* _Val)
 	{
 		InsertN(container, result, _Where, _Count, _Val);
 		return result;
@@ -1148,16 +1148,16 @@ internal partial class Module1
 	/// <summary>
 	/// Copies only the first 32-bit word of the container into result.
 	/// </summary>
-	internal static unsafe axo* Begin(rs* source, axo* result)
+	internal static unsafe UShortVectorIterator* Begin(UShortVector* source, UShortVectorIterator* result)
 	{
 		*(int*)result = *(int*)source;
 		return result;
 	}
 
 	/// <summary>
-	/// Forwards to InsertN(std.rq*, std.axq*, std.um, uint, uint*) and returns result, like Insert(std.rs*, std.axo*, std.axk, uint, ushort*).
+	/// Forwards to InsertN(std.UIntVector*, std.UIntVectorIterator*, std.UIntVectorConstIterator, uint, uint*) and returns result, like Insert(std.UShortVector*, std.UShortVectorIterator*, std.UShortVectorConstIterator, uint, ushort*).
 	/// </summary>
-	internal static unsafe axq* Insert(rq* container, axq* result, um _Where, uint _Count, uint* _Val)
+	internal static unsafe UIntVectorIterator* Insert(UIntVector* container, UIntVectorIterator* result, UIntVectorConstIterator _Where, uint _Count, uint* _Val)
 	{
 		InsertN(container, result, _Where, _Count, _Val);
 		return result;
@@ -1170,38 +1170,38 @@ internal partial class Module1
 	internal static unsafe void Construct(CUnit* unit, ETypeId TypeId)
 	{
 		byte* u = (byte*)unit;
-		new System.Span<byte>(u, 11800).Clear();
-		Construct((rp*)(u + 912 + 848));
-		Construct((uz*)(u + 1776 + 64));
-		Construct((ri*)(u + 3176));
-		Construct((rj*)(u + 3184));
-		Construct((rt*)(u + 3192));
-		Construct((ru*)(u + 3200));
-		Construct((sb*)(u + 3208));
-		Construct((sj*)(u + 3216));
-		Construct((sk*)(u + 3224));
-		Construct((rl*)(u + 3744));
-		Construct((ro*)(u + 3752));
-		Construct((rv*)(u + 3760));
-		Construct((rw*)(u + 3768));
-		Construct((rx*)(u + 3776));
-		Construct((ry*)(u + 3784));
-		Construct((rz*)(u + 3792));
-		Construct((sa*)(u + 3800));
-		Construct((sd*)(u + 3808));
-		Construct((sl*)(u + 3816));
-		Construct((si*)(u + 7160));
+		new System.Span<byte>(u, sizeof(CUnit)).Clear();
+		Construct((StringList*)(u + 912 + 848));
+		Construct((MatrixElementMap*)(u + 1776 + 64));
+		Construct((EbusAudioChannelMap*)(u + 3176));
+		Construct((EbusReferenceChannelMap*)(u + 3184));
+		Construct((LineInputMap*)(u + 3192));
+		Construct((MacroMap*)(u + 3200));
+		Construct((PresetMap*)(u + 3208));
+		Construct((TimedEventMap*)(u + 3216));
+		Construct((VirtualReferenceMap*)(u + 3224));
+		Construct((FaderMap*)(u + 3744));
+		Construct((GatingGroupMap*)(u + 3752));
+		Construct((MicrophoneMap*)(u + 3760));
+		Construct((MultiChannelMap*)(u + 3768));
+		Construct((OutputMap*)(u + 3776));
+		Construct((PaVirtualReferenceMap*)(u + 3784));
+		Construct((PhonebookEntryList*)(u + 3792));
+		Construct((PowerAmpMap*)(u + 3800));
+		Construct((ProcessingChannelMap*)(u + 3808));
+		Construct((VoipProxyMap*)(u + 3816));
+		Construct((BfMicMap*)(u + 7160));
 		SetTypeId(unit, TypeId);
 	}
 
 	/// <summary>
 	/// The GPIO block's copy: its values and the 2 × 25 commands of its GPIO commands at 912 byte
-	/// for byte, their list of strings at 1760 through Assign(std.rp*, std.rp*).
+	/// for byte, their list of strings at 1760 through Assign(std.StringList*, std.StringList*).
 	/// </summary>
 	internal static unsafe void CopyGpio(CGPIO* target, CGPIO* source)
 	{
 		BlockCopy(target, source, 8, 1760);
-		Assign((rp*)((byte*)target + 1760), (rp*)((byte*)source + 1760));
+		Assign((StringList*)((byte*)target + 1760), (StringList*)((byte*)source + 1760));
 		BlockCopy(target, source, 1768, 1776);
 	}
 
@@ -1216,178 +1216,178 @@ internal partial class Module1
 
 	// The copies of the unit's part maps: each entry, a ulong key and its part at 8, is built
 	// through its pair copy, and the target's own entries are destroyed first.
-	internal static unsafe void Assign(xl* target, xl* _Right) => TreeAssign(target, _Right, 376u, 360u, &CopyXkEntry, &DestroyBeamFormingEntry);
+	internal static unsafe void Assign(BfMicMapTree* target, BfMicMapTree* _Right) => TreeAssign(target, _Right, 376u, 360u, &CopyBeamFormingEntry, &DestroyBeamFormingEntry);
 
-	internal static unsafe void Assign(xo* target, xo* _Right) => TreeAssign(target, _Right, 58952u, 58936u, &CopyXnEntry, &DestroyProxyEntry);
+	internal static unsafe void Assign(VoipProxyMapTree* target, VoipProxyMapTree* _Right) => TreeAssign(target, _Right, 58952u, 58936u, &CopyProxyEntry, &DestroyProxyEntry);
 
-	internal static unsafe void Assign(xr* target, xr* _Right) => TreeAssign(target, _Right, 200u, 184u, &CopyXqEntry, &DestroyProcessingEntry);
+	internal static unsafe void Assign(ProcessingChannelMapTree* target, ProcessingChannelMapTree* _Right) => TreeAssign(target, _Right, 200u, 184u, &CopyProcessingEntry, &DestroyProcessingEntry);
 
-	internal static unsafe void Assign(xu* target, xu* _Right) => TreeAssign(target, _Right, 976u, 960u, &CopyXtEntry, &DestroyPowerAmpEntry);
+	internal static unsafe void Assign(PowerAmpMapTree* target, PowerAmpMapTree* _Right) => TreeAssign(target, _Right, 976u, 960u, &CopyPowerAmpEntry, &DestroyPowerAmpEntry);
 
-	internal static unsafe void Assign(xx* target, xx* _Right) => TreeAssign(target, _Right, 128u, 112u, &CopyXwEntry, &DestroyReferenceEntry);
+	internal static unsafe void Assign(PaVirtualReferenceMapTree* target, PaVirtualReferenceMapTree* _Right) => TreeAssign(target, _Right, 128u, 112u, &CopyReferenceEntry, &DestroyReferenceEntry);
 
-	internal static unsafe void Assign(ya* target, ya* _Right) => TreeAssign(target, _Right, 576u, 560u, &CopyXzEntry, &DestroyOutputEntry);
+	internal static unsafe void Assign(OutputMapTree* target, OutputMapTree* _Right) => TreeAssign(target, _Right, 576u, 560u, &CopyOutputEntry, &DestroyOutputEntry);
 
-	internal static unsafe void Assign(yd* target, yd* _Right) => TreeAssign(target, _Right, 72u, 56u, &CopyYcEntry, null);
+	internal static unsafe void Assign(MultiChannelMapTree* target, MultiChannelMapTree* _Right) => TreeAssign(target, _Right, 72u, 56u, &CopyMultiChannelEntry, null);
 
-	internal static unsafe void Assign(yg* target, yg* _Right) => TreeAssign(target, _Right, 712u, 696u, &CopyYfEntry, &DestroyMicrophoneEntry);
+	internal static unsafe void Assign(MicrophoneMapTree* target, MicrophoneMapTree* _Right) => TreeAssign(target, _Right, 712u, 696u, &CopyMicrophoneEntry, &DestroyMicrophoneEntry);
 
-	internal static unsafe void Assign(yj* target, yj* _Right) => TreeAssign(target, _Right, 144u, 128u, &CopyYiEntry, &DestroyGatingEntry);
+	internal static unsafe void Assign(GatingGroupMapTree* target, GatingGroupMapTree* _Right) => TreeAssign(target, _Right, 144u, 128u, &CopyGatingEntry, &DestroyGatingEntry);
 
-	internal static unsafe void Assign(ym* target, ym* _Right) => TreeAssign(target, _Right, 152u, 136u, &CopyYlEntry, &DestroyFaderEntry);
+	internal static unsafe void Assign(FaderMapTree* target, FaderMapTree* _Right) => TreeAssign(target, _Right, 152u, 136u, &CopyFaderEntry, &DestroyFaderEntry);
 
-	internal static unsafe void Assign(yp* target, yp* _Right) => TreeAssign(target, _Right, 128u, 112u, &CopyYoEntry, &DestroyVirtualReferenceEntry);
+	internal static unsafe void Assign(VirtualReferenceMapTree* target, VirtualReferenceMapTree* _Right) => TreeAssign(target, _Right, 128u, 112u, &CopyVirtualReferenceEntry, &DestroyVirtualReferenceEntry);
 
-	internal static unsafe void Assign(ys* target, ys* _Right) => TreeAssign(target, _Right, 136u, 120u, &CopyYrEntry, null);
+	internal static unsafe void Assign(TimedEventMapTree* target, TimedEventMapTree* _Right) => TreeAssign(target, _Right, 136u, 120u, &CopyTimedEventEntry, null);
 
-	internal static unsafe void Assign(yv* target, yv* _Right) => TreeAssign(target, _Right, 144u, 128u, &CopyYuEntry, &DestroyPresetEntry);
+	internal static unsafe void Assign(PresetMapTree* target, PresetMapTree* _Right) => TreeAssign(target, _Right, 144u, 128u, &CopyPresetEntry, &DestroyPresetEntry);
 
-	internal static unsafe void Assign(yy* target, yy* _Right) => TreeAssign(target, _Right, 144u, 128u, &CopyYxEntry, &DestroyMacroEntry);
+	internal static unsafe void Assign(MacroMapTree* target, MacroMapTree* _Right) => TreeAssign(target, _Right, 144u, 128u, &CopyMacroEntry, &DestroyMacroEntry);
 
-	internal static unsafe void Assign(zb* target, zb* _Right) => TreeAssign(target, _Right, 592u, 576u, &CopyZaEntry, &DestroyLineInputEntry);
+	internal static unsafe void Assign(LineInputMapTree* target, LineInputMapTree* _Right) => TreeAssign(target, _Right, 592u, 576u, &CopyLineInputEntry, &DestroyLineInputEntry);
 
-	internal static unsafe void Assign(ze* target, ze* _Right) => TreeAssign(target, _Right, 136u, 120u, &CopyZdEntry, &DestroyEbusReferenceEntry);
+	internal static unsafe void Assign(EbusReferenceChannelMapTree* target, EbusReferenceChannelMapTree* _Right) => TreeAssign(target, _Right, 136u, 120u, &CopyEbusReferenceEntry, &DestroyEbusReferenceEntry);
 
-	internal static unsafe void Assign(zh* target, zh* _Right) => TreeAssign(target, _Right, 184u, 168u, &CopyZgEntry, &DestroyEbusAudioEntry);
+	internal static unsafe void Assign(EbusAudioChannelMapTree* target, EbusAudioChannelMapTree* _Right) => TreeAssign(target, _Right, 184u, 168u, &CopyEbusAudioEntry, &DestroyEbusAudioEntry);
 
 	// The pair copies as entry copies.
-	private static unsafe void CopyXkEntry(byte* target, byte* source) => Assign((xk*)target, (xk*)source);
+	private static unsafe void CopyBeamFormingEntry(byte* target, byte* source) => Assign((BfMicMapPair*)target, (BfMicMapPair*)source);
 
-	private static unsafe void CopyXnEntry(byte* target, byte* source) => Assign((xn*)target, (xn*)source);
+	private static unsafe void CopyProxyEntry(byte* target, byte* source) => Assign((VoipProxyMapPair*)target, (VoipProxyMapPair*)source);
 
-	private static unsafe void CopyXqEntry(byte* target, byte* source) => Assign((xq*)target, (xq*)source);
+	private static unsafe void CopyProcessingEntry(byte* target, byte* source) => Assign((ProcessingChannelMapPair*)target, (ProcessingChannelMapPair*)source);
 
-	private static unsafe void CopyXtEntry(byte* target, byte* source) => Assign((xt*)target, (xt*)source);
+	private static unsafe void CopyPowerAmpEntry(byte* target, byte* source) => Assign((PowerAmpMapPair*)target, (PowerAmpMapPair*)source);
 
-	private static unsafe void CopyXwEntry(byte* target, byte* source) => Assign((xw*)target, (xw*)source);
+	private static unsafe void CopyReferenceEntry(byte* target, byte* source) => Assign((PaVirtualReferenceMapPair*)target, (PaVirtualReferenceMapPair*)source);
 
-	private static unsafe void CopyXzEntry(byte* target, byte* source) => Assign((xz*)target, (xz*)source);
+	private static unsafe void CopyOutputEntry(byte* target, byte* source) => Assign((OutputMapPair*)target, (OutputMapPair*)source);
 
-	private static unsafe void CopyYcEntry(byte* target, byte* source) => Assign((yc*)target, (yc*)source);
+	private static unsafe void CopyMultiChannelEntry(byte* target, byte* source) => Assign((MultiChannelMapPair*)target, (MultiChannelMapPair*)source);
 
-	private static unsafe void CopyYfEntry(byte* target, byte* source) => Assign((yf*)target, (yf*)source);
+	private static unsafe void CopyMicrophoneEntry(byte* target, byte* source) => Assign((MicrophoneMapPair*)target, (MicrophoneMapPair*)source);
 
-	private static unsafe void CopyYiEntry(byte* target, byte* source) => Assign((yi*)target, (yi*)source);
+	private static unsafe void CopyGatingEntry(byte* target, byte* source) => Assign((GatingGroupMapPair*)target, (GatingGroupMapPair*)source);
 
-	private static unsafe void CopyYlEntry(byte* target, byte* source) => Assign((yl*)target, (yl*)source);
+	private static unsafe void CopyFaderEntry(byte* target, byte* source) => Assign((FaderMapPair*)target, (FaderMapPair*)source);
 
-	private static unsafe void CopyYoEntry(byte* target, byte* source) => Assign((yo*)target, (yo*)source);
+	private static unsafe void CopyVirtualReferenceEntry(byte* target, byte* source) => Assign((VirtualReferenceMapPair*)target, (VirtualReferenceMapPair*)source);
 
-	private static unsafe void CopyYrEntry(byte* target, byte* source) => Assign((yr*)target, (yr*)source);
+	private static unsafe void CopyTimedEventEntry(byte* target, byte* source) => Assign((TimedEventMapPair*)target, (TimedEventMapPair*)source);
 
-	private static unsafe void CopyYuEntry(byte* target, byte* source) => Assign((yu*)target, (yu*)source);
+	private static unsafe void CopyPresetEntry(byte* target, byte* source) => Assign((PresetMapPair*)target, (PresetMapPair*)source);
 
-	private static unsafe void CopyYxEntry(byte* target, byte* source) => Assign((yx*)target, (yx*)source);
+	private static unsafe void CopyMacroEntry(byte* target, byte* source) => Assign((MacroMapPair*)target, (MacroMapPair*)source);
 
-	private static unsafe void CopyZaEntry(byte* target, byte* source) => Assign((za*)target, (za*)source);
+	private static unsafe void CopyLineInputEntry(byte* target, byte* source) => Assign((LineInputMapPair*)target, (LineInputMapPair*)source);
 
-	private static unsafe void CopyZdEntry(byte* target, byte* source) => Assign((zd*)target, (zd*)source);
+	private static unsafe void CopyEbusReferenceEntry(byte* target, byte* source) => Assign((EbusReferenceChannelMapPair*)target, (EbusReferenceChannelMapPair*)source);
 
-	private static unsafe void CopyZgEntry(byte* target, byte* source) => Assign((zg*)target, (zg*)source);
+	private static unsafe void CopyEbusAudioEntry(byte* target, byte* source) => Assign((EbusAudioChannelMapPair*)target, (EbusAudioChannelMapPair*)source);
 
 	// Entries whose part holds strings or containers; the rest are plain.
-	private static unsafe void DestroyMicrophoneEntry(byte* entry) => DestroyEntry((std.apd*)null, (std.yf*)entry);
+	private static unsafe void DestroyMicrophoneEntry(byte* entry) => DestroyEntry((std.MicrophoneMapAllocator*)null, (std.MicrophoneMapPair*)entry);
 
-	private static unsafe void DestroyGatingEntry(byte* entry) => DestroyEntry((std.ape*)null, (std.yi*)entry);
+	private static unsafe void DestroyGatingEntry(byte* entry) => DestroyEntry((std.GatingGroupMapAllocator*)null, (std.GatingGroupMapPair*)entry);
 
-	private static unsafe void DestroyFaderEntry(byte* entry) => DestroyEntry((std.apf*)null, (std.yl*)entry);
+	private static unsafe void DestroyFaderEntry(byte* entry) => DestroyEntry((std.FaderMapAllocator*)null, (std.FaderMapPair*)entry);
 
-	private static unsafe void DestroyVirtualReferenceEntry(byte* entry) => DestroyEntry((std.apg*)null, (std.yo*)entry);
+	private static unsafe void DestroyVirtualReferenceEntry(byte* entry) => DestroyEntry((std.VirtualReferenceMapAllocator*)null, (std.VirtualReferenceMapPair*)entry);
 
-	private static unsafe void DestroyPresetEntry(byte* entry) => DestroyEntry((std.api*)null, (std.yu*)entry);
+	private static unsafe void DestroyPresetEntry(byte* entry) => DestroyEntry((std.PresetMapAllocator*)null, (std.PresetMapPair*)entry);
 
-	private static unsafe void DestroyMacroEntry(byte* entry) => DestroyEntry((std.apj*)null, (std.yx*)entry);
+	private static unsafe void DestroyMacroEntry(byte* entry) => DestroyEntry((std.MacroMapAllocator*)null, (std.MacroMapPair*)entry);
 
-	private static unsafe void DestroyLineInputEntry(byte* entry) => DestroyEntry((std.apk*)null, (std.za*)entry);
+	private static unsafe void DestroyLineInputEntry(byte* entry) => DestroyEntry((std.LineInputMapAllocator*)null, (std.LineInputMapPair*)entry);
 
-	private static unsafe void DestroyEbusReferenceEntry(byte* entry) => DestroyEntry((std.apl*)null, (std.zd*)entry);
+	private static unsafe void DestroyEbusReferenceEntry(byte* entry) => DestroyEntry((std.EbusReferenceChannelMapAllocator*)null, (std.EbusReferenceChannelMapPair*)entry);
 
-	private static unsafe void DestroyEbusAudioEntry(byte* entry) => DestroyEntry((std.apm*)null, (std.zg*)entry);
+	private static unsafe void DestroyEbusAudioEntry(byte* entry) => DestroyEntry((std.EbusAudioChannelMapAllocator*)null, (std.EbusAudioChannelMapPair*)entry);
 
 	/// <summary>
 	/// The object-type set: 24-byte nodes holding a 4-byte key.
 	/// </summary>
-	internal static unsafe void Assign(zl* target, zl* _Right) => TreeAssign(target, _Right, 24u, 8u, null, null);
+	internal static unsafe void Assign(ObjectTypeMap* target, ObjectTypeMap* _Right) => TreeAssign(target, _Right, 24u, 8u, null, null);
 
 	/// <summary>
 	/// The unit's phonebook: 168-byte list nodes with the entry at 8, each copied through Construct.
 	/// </summary>
-	internal static unsafe void Assign(rz* target, rz* _Right) => ListAssign(target, _Right, 168u, &CopyPhonebookEntry, &DestroyPhonebookEntry);
+	internal static unsafe void Assign(PhonebookEntryList* target, PhonebookEntryList* _Right) => ListAssign(target, _Right, 168u, &CopyPhonebookEntry, &DestroyPhonebookEntry);
 
 	private static unsafe void CopyPhonebookEntry(byte* target, byte* source) => Construct((aqd*)null, (CPhonebookEntry*)target, (CPhonebookEntry*)source);
 
 	/// <summary>
 	/// The map of named strings: 64-byte nodes holding a key string and a value string.
 	/// </summary>
-	internal static unsafe void Assign(ty* target, ty* _Right) => TreeAssign(target, _Right, 64u, 48u, &CopyNamedEntry, &DestroyNamedEntry);
+	internal static unsafe void Assign(StringMapTree* target, StringMapTree* _Right) => TreeAssign(target, _Right, 64u, 48u, &CopyNamedEntry, &DestroyNamedEntry);
 
-	private static unsafe void CopyNamedEntry(byte* target, byte* source) => Construct((aqu*)null, (zo*)target, (zo*)source);
+	private static unsafe void CopyNamedEntry(byte* target, byte* source) => Construct((StringMapNodeAllocator*)null, (StringMapPair*)target, (StringMapPair*)source);
 
-	private static unsafe void DestroyNamedEntry(byte* entry) => DestroyEntry((std.amp*)null, (std.zo*)entry);
+	private static unsafe void DestroyNamedEntry(byte* entry) => DestroyEntry((std.StringMapAllocator*)null, (std.StringMapPair*)entry);
 
 	/// <summary>
 	/// Copy-constructs a named entry into raw storage: its key string at 0 and its value at 24.
 	/// </summary>
-	internal static unsafe void CopyConstruct(zo* target, zo* source)
+	internal static unsafe void CopyConstruct(StringMapPair* target, StringMapPair* source)
 	{
 		new System.Span<byte>(target, 48).Clear();
-		AssignString((ej*)target, (ej*)source);
-		AssignString((ej*)((byte*)target + 24), (ej*)((byte*)source + 24));
+		AssignString((NarrowString*)target, (NarrowString*)source);
+		AssignString((NarrowString*)((byte*)target + 24), (NarrowString*)((byte*)source + 24));
 	}
 
 	// The head nodes of new maps, by their node sizes.
-	internal static unsafe int BuyHeadNode(adj* tree) => TreeHead(376u);
+	internal static unsafe int BuyHeadNode(BfMicMapTreeBase* tree) => TreeHead(376u);
 
-	internal static unsafe int BuyHeadNode(adm* tree) => TreeHead(58952u);
+	internal static unsafe int BuyHeadNode(VoipProxyMapTreeBase* tree) => TreeHead(58952u);
 
-	internal static unsafe int BuyHeadNode(adp* tree) => TreeHead(200u);
+	internal static unsafe int BuyHeadNode(ProcessingChannelMapTreeBase* tree) => TreeHead(200u);
 
-	internal static unsafe int BuyHeadNode(ads* tree) => TreeHead(976u);
+	internal static unsafe int BuyHeadNode(PowerAmpMapTreeBase* tree) => TreeHead(976u);
 
-	internal static unsafe int BuyHeadNode(adw* tree) => TreeHead(128u);
+	internal static unsafe int BuyHeadNode(PaVirtualReferenceMapTreeBase* tree) => TreeHead(128u);
 
-	internal static unsafe int BuyHeadNode(adz* tree) => TreeHead(576u);
+	internal static unsafe int BuyHeadNode(OutputMapTreeBase* tree) => TreeHead(576u);
 
-	internal static unsafe int BuyHeadNode(aec* tree) => TreeHead(72u);
+	internal static unsafe int BuyHeadNode(MultiChannelMapTreeBase* tree) => TreeHead(72u);
 
-	internal static unsafe int BuyHeadNode(aef* tree) => TreeHead(712u);
+	internal static unsafe int BuyHeadNode(MicrophoneMapTreeBase* tree) => TreeHead(712u);
 
-	internal static unsafe int BuyHeadNode(aei* tree) => TreeHead(144u);
+	internal static unsafe int BuyHeadNode(GatingGroupMapBase* tree) => TreeHead(144u);
 
-	internal static unsafe int BuyHeadNode(ael* tree) => TreeHead(152u);
+	internal static unsafe int BuyHeadNode(FaderMapBase* tree) => TreeHead(152u);
 
-	internal static unsafe int BuyHeadNode(aeo* tree) => TreeHead(128u);
+	internal static unsafe int BuyHeadNode(VirtualReferenceMapBase* tree) => TreeHead(128u);
 
-	internal static unsafe int BuyHeadNode(aer* tree) => TreeHead(136u);
+	internal static unsafe int BuyHeadNode(TimedEventMapBase* tree) => TreeHead(136u);
 
-	internal static unsafe int BuyHeadNode(aeu* tree) => TreeHead(144u);
+	internal static unsafe int BuyHeadNode(PresetMapBase* tree) => TreeHead(144u);
 
-	internal static unsafe int BuyHeadNode(aex* tree) => TreeHead(144u);
+	internal static unsafe int BuyHeadNode(MacroMapBase* tree) => TreeHead(144u);
 
-	internal static unsafe int BuyHeadNode(afa* tree) => TreeHead(592u);
+	internal static unsafe int BuyHeadNode(LineInputMapBase* tree) => TreeHead(592u);
 
-	internal static unsafe int BuyHeadNode(afd* tree) => TreeHead(136u);
+	internal static unsafe int BuyHeadNode(EbusReferenceChannelMapBase* tree) => TreeHead(136u);
 
-	internal static unsafe int BuyHeadNode(afg* tree) => TreeHead(184u);
+	internal static unsafe int BuyHeadNode(EbusAudioChannelMapBase* tree) => TreeHead(184u);
 
-	internal static unsafe int BuyHeadNode(afj* tree) => TreeHead(24u);
+	internal static unsafe int BuyHeadNode(ObjectTypeMapBase* tree) => TreeHead(24u);
 
-	internal static unsafe int BuyHeadNode(afo* tree) => TreeHead(64u);
+	internal static unsafe int BuyHeadNode(StringMapTreeBase* tree) => TreeHead(64u);
 
 	/// <summary>
 	/// The head of a new phonebook list (168-byte nodes).
 	/// </summary>
-	internal static unsafe int BuyNode(adt* list, int _Next, int _Prev) => ListNode(168u, _Next, _Prev);
+	internal static unsafe int BuyNode(PhonebookEntryListBase* list, int _Next, int _Prev) => ListNode(168u, _Next, _Prev);
 
 	/// <summary>
 	/// Empties the matrix element map, keeping its head.
 	/// </summary>
-	internal static unsafe void Clear(ui* map) => TreeClear(map, 40u, null);
+	internal static unsafe void Clear(MatrixElementMapTree* map) => TreeClear(map, 40u, null);
 
 	/// <summary>
 	/// Empties the list of strings, keeping its head.
 	/// </summary>
-	internal static unsafe void Clear(rp* list) => ListClear(list, 32u, &DestroyString);
+	internal static unsafe void Clear(StringList* list) => ListClear(list, 32u, &DestroyString);
 
 	/// <summary>
 	/// Adds a page modifier's address to the designer's collection.
@@ -1402,9 +1402,9 @@ internal partial class Module1
 	/// <summary>
 	/// Inserts _Count copies of *_Val before _Where; result gets the first inserted element.
 	/// </summary>
-	internal static unsafe void InsertN(rs* container, axo* result, axk _Where, uint _Count, ushort* _Val) => *(int*)result = VectorInsert(container, *(int*)&_Where, _Count, _Val, 2u);
+	internal static unsafe void InsertN(UShortVector* container, UShortVectorIterator* result, UShortVectorConstIterator _Where, uint _Count, ushort* _Val) => *(int*)result = VectorInsert(container, *(int*)&_Where, _Count, _Val, 2u);
 
-	internal static unsafe void InsertN(rq* container, axq* result, um _Where, uint _Count, uint* _Val) => *(int*)result = VectorInsert(container, *(int*)&_Where, _Count, _Val, 4u);
+	internal static unsafe void InsertN(UIntVector* container, UIntVectorIterator* result, UIntVectorConstIterator _Where, uint _Count, uint* _Val) => *(int*)result = VectorInsert(container, *(int*)&_Where, _Count, _Val, 4u);
 
 	/// <summary>
 	/// Inserts _Count elements equal to *_Val at _Where in the vector (first, last, end at 0, 4,
@@ -1439,7 +1439,7 @@ internal partial class Module1
 	// A GPIO command: 2 slots of 25 pins, from 1, in the 800 bytes at 48 of the GPIO commands. Its
 	// first word names the slot, the pin, whether the pin is active and the unit type; its checksum
 	// is the header's own.
-	private static unsafe _sBinCmd1* GpioCommand(CGPIOCommands* commands, uint gpioSlot, uint gpioPin) => ElementAt(ElementAt((vf*)((byte*)commands + 48), gpioSlot - 1u), gpioPin - 1u);
+	private static unsafe _sBinCmd1* GpioCommand(CGPIOCommands* commands, uint gpioSlot, uint gpioPin) => ElementAt(ElementAt((GpioCommandSlotArray*)((byte*)commands + 48), gpioSlot - 1u), gpioPin - 1u);
 
 	internal static unsafe void FillGpioCommand(CGPIOCommands* commands, uint gpioSlot, uint gpioPin, bool Active, uint TypeID)
 	{

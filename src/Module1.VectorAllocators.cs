@@ -1,84 +1,84 @@
 internal partial class Module1
 {
-	internal static unsafe std.acy* Allocate(std.aop* allocator, uint _Count)
+	internal static unsafe std.Unit880MapNode* Allocate(std.Unit880MapAllocator* allocator, uint _Count)
 	{
 		// Each overload passes AllocateRaw the count, a constant tied to its element type, and true. The
-		// acy and adb overloads share 11824, so changing one element type means checking the
+		// Unit880MapNode and Unit840TMapNode overloads share 11824, so changing one element type means checking the
 		// other.
-		return (std.acy*)AllocateRaw(_Count, 11824u, true);
+		return (std.Unit880MapNode*)AllocateRaw(_Count, 11824u, true);
 	}
-	internal static unsafe std.adb* Allocate(std.aoq* allocator, uint _Count)
+	internal static unsafe std.Unit840TMapNode* Allocate(std.Unit840TMapAllocator* allocator, uint _Count)
 	{
-		return (std.adb*)AllocateRaw(_Count, 11824u, true);
+		return (std.Unit840TMapNode*)AllocateRaw(_Count, 11824u, true);
 	}
 	internal static unsafe std.adg* Allocate(std.aot* allocator, uint _Count)
 	{
 		return (std.adg*)AllocateRaw(_Count, 72u, true);
 	}
-	internal static unsafe std.aqs* AsBase(std.aqr* value)
+	internal static unsafe std.ObjectTypeMapAllocatorPair* AsBase(std.ObjectTypeMapComparerPair* value)
 	{
-		return (std.aqs*)value;
+		return (std.ObjectTypeMapAllocatorPair*)value;
 	}
-	internal static unsafe std.apn* AsBase(std.aqs* value)
+	internal static unsafe std.ObjectTypeMapValue* AsBase(std.ObjectTypeMapAllocatorPair* value)
 	{
-		return (std.apn*)value;
+		return (std.ObjectTypeMapValue*)value;
 	}
-	internal static unsafe std.afm* Allocate(std.aqu* allocator, uint _Count)
+	internal static unsafe std.StringMapNode* Allocate(std.StringMapNodeAllocator* allocator, uint _Count)
 	{
-		return (std.afm*)AllocateRaw(_Count, 64u, true);
+		return (std.StringMapNode*)AllocateRaw(_Count, 64u, true);
 	}
-	internal static unsafe std.afq* Allocate(std.aqv* allocator, uint _Count)
+	internal static unsafe std.StringKeyMapNode* Allocate(std.StringKeyMapNodeAllocator* allocator, uint _Count)
 	{
-		return (std.afq*)AllocateRaw(_Count, 48u, true);
+		return (std.StringKeyMapNode*)AllocateRaw(_Count, 48u, true);
 	}
-	internal static unsafe std.afy* Allocate(std.app* allocator, uint _Count)
+	internal static unsafe std.ShortKeyMapNode* Allocate(std.app* allocator, uint _Count)
 	{
-		return (std.afy*)AllocateRaw(_Count, 44u, true);
+		return (std.ShortKeyMapNode*)AllocateRaw(_Count, 44u, true);
 	}
-	internal static unsafe std.agd* Allocate(std.apq* allocator, uint _Count)
+	internal static unsafe std.SysConfigValuesMapNode* Allocate(std.apq* allocator, uint _Count)
 	{
-		return (std.agd*)AllocateRaw(_Count, 80u, true);
+		return (std.SysConfigValuesMapNode*)AllocateRaw(_Count, 80u, true);
 	}
-	internal static unsafe std.agk* Allocate(std.apr* allocator, uint _Count)
+	internal static unsafe std.IntKeyMapNode* Allocate(std.apr* allocator, uint _Count)
 	{
-		return (std.agk*)AllocateRaw(_Count, 44u, true);
+		return (std.IntKeyMapNode*)AllocateRaw(_Count, 44u, true);
 	}
-	internal static unsafe std.agu* Allocate(std.ans* allocator, uint _Count)
+	internal static unsafe std.FilterMapNode* Allocate(std.FilterMapAllocator* allocator, uint _Count)
 	{
-		return (std.agu*)AllocateRaw(_Count, 88u, true);
+		return (std.FilterMapNode*)AllocateRaw(_Count, 88u, true);
 	}
-	internal static unsafe std.agz* Allocate(std.anw* allocator, uint _Count)
+	internal static unsafe std.MatrixElementMapNode* Allocate(std.MatrixElementMapAllocator* allocator, uint _Count)
 	{
-		return (std.agz*)AllocateRaw(_Count, 40u, true);
+		return (std.MatrixElementMapNode*)AllocateRaw(_Count, 40u, true);
 	}
-	internal static unsafe std.ahf* Allocate(std.aps* allocator, uint _Count)
+	internal static unsafe std.StringListNode* Allocate(std.aps* allocator, uint _Count)
 	{
-		return (std.ahf*)AllocateRaw(_Count, 32u, true);
+		return (std.StringListNode*)AllocateRaw(_Count, 32u, true);
 	}
-	internal static unsafe bool NotEquals(std.ej* _Left, sbyte* _Right)
+	internal static unsafe bool NotEquals(std.NarrowString* _Left, sbyte* _Right)
 	{
 		// True when Compare gives a nonzero result.
 		return Compare(_Left, _Right) != 0;
 	}
 
-	internal static unsafe std.arx* LowerBound(std.se* map, std.arx* result, short* _Keyval)
+	internal static unsafe std.arx* LowerBound(std.ShortKeyMap* map, std.arx* result, short* _Keyval)
 	{
-		// LowerBound(std.zv*, std.afx*, short*) writes into the caller's result storage, and the same pointer is returned so the
+		// LowerBound(std.ShortKeyMapTree*, std.afx*, short*) writes into the caller's result storage, and the same pointer is returned so the
 		// call can be used inline. The caller owns that storage.
-		LowerBound((std.zv*)map, (std.afx*)result, _Keyval);
+		LowerBound((std.ShortKeyMapTree*)map, (std.afx*)result, _Keyval);
 		return result;
 	}
-	internal static unsafe std.ary* LowerBound(std.sh* map, std.ary* result, short* _Keyval)
+	internal static unsafe std.ary* LowerBound(std.SysConfigValuesMap* map, std.ary* result, short* _Keyval)
 	{
-		LowerBound((std.ud*)map, (std.agc*)result, _Keyval);
+		LowerBound((std.SysConfigValuesMapTree*)map, (std.agc*)result, _Keyval);
 		return result;
 	}
-	internal static unsafe std.arz* LowerBound(std.sf* map, std.arz* result, int* _Keyval)
+	internal static unsafe std.arz* LowerBound(std.IntKeyMap* map, std.arz* result, int* _Keyval)
 	{
-		LowerBound((std.aad*)map, (std.agj*)result, _Keyval);
+		LowerBound((std.IntKeyMapTree*)map, (std.agj*)result, _Keyval);
 		return result;
 	}
-	internal static unsafe bool AllocatorsDiffer(std.ahi* _Left, std.ahi* _Right)
+	internal static unsafe bool AllocatorsDiffer(std.StringListNodeAllocator* _Left, std.StringListNodeAllocator* _Right)
 	{
 		// Always false. Storage obtained through one allocator of this type may therefore be
 		// released through another, so containers can exchange buffers without copying their
@@ -93,7 +93,7 @@ internal partial class Module1
 	{
 		return _Ptr;
 	}
-	internal static unsafe void ConstructCopy(std.agr* allocator, short* _Ptr, short* value)
+	internal static unsafe void ConstructCopy(std.ShortVectorAllocator* allocator, short* _Ptr, short* value)
 	{
 		// A null destination is skipped without any error, and the value is then stored nowhere.
 		if (_Ptr != null)
@@ -104,14 +104,14 @@ internal partial class Module1
 	/// <summary>
 	/// Move and copy do the same thing for a plain short, and the source keeps its value.
 	/// </summary>
-	internal static unsafe void ConstructMove(std.agr* allocator, short* _Ptr, short* value)
+	internal static unsafe void ConstructMove(std.ShortVectorAllocator* allocator, short* _Ptr, short* value)
 	{
 		if (_Ptr != null)
 		{
 			*_Ptr = *value;
 		}
 	}
-	internal static unsafe bool AllocatorsDiffer(std.agr* _Left, std.agr* _Right)
+	internal static unsafe bool AllocatorsDiffer(std.ShortVectorAllocator* _Left, std.ShortVectorAllocator* _Right)
 	{
 		return false;
 	}
@@ -125,7 +125,7 @@ internal partial class Module1
 		memmove((void*)_Dest, (void*)_First, _Count);
 		return (short*)((byte*)_Dest + (int)_Count);
 	}
-	internal static unsafe short* UninitializedCopy(std.rk* allocator, short* _First, short* _Last, short* _Ptr)
+	internal static unsafe short* UninitializedCopy(std.ShortVector* allocator, short* _First, short* _Last, short* _Ptr)
 	{
 		// This uses the same byte arithmetic as CopyMemmove. The destination holds no values yet,
 		// but a byte copy is all a plain short needs to be constructed. The allocator is never
@@ -138,7 +138,7 @@ internal partial class Module1
 	/// The empty state is the first three 32-bit words (12 bytes) set to zero. Bytes beyond those
 	/// 12 keep whatever they held, and the allocator argument is not read.
 	/// </summary>
-	internal static unsafe std.agt* InitializeEmpty(std.agt* container, std.agr* _Al)
+	internal static unsafe std.ShortVectorBase* InitializeEmpty(std.ShortVectorBase* container, std.ShortVectorAllocator* _Al)
 	{
 		((int*)container)[0] = 0;
 		((int*)container)[1] = 0;
@@ -153,21 +153,21 @@ internal partial class Module1
 	{
 		return _Ptr;
 	}
-	internal static unsafe void ConstructCopy(std.aft* allocator, ushort* _Ptr, ushort* value)
+	internal static unsafe void ConstructCopy(std.UShortVectorAllocator* allocator, ushort* _Ptr, ushort* value)
 	{
 		if (_Ptr != null)
 		{
 			*_Ptr = *value;
 		}
 	}
-	internal static unsafe void ConstructMove(std.aft* allocator, ushort* _Ptr, ushort* value)
+	internal static unsafe void ConstructMove(std.UShortVectorAllocator* allocator, ushort* _Ptr, ushort* value)
 	{
 		if (_Ptr != null)
 		{
 			*_Ptr = *value;
 		}
 	}
-	internal static unsafe bool AllocatorsDiffer(std.aft* _Left, std.aft* _Right)
+	internal static unsafe bool AllocatorsDiffer(std.UShortVectorAllocator* _Left, std.UShortVectorAllocator* _Right)
 	{
 		return false;
 	}
@@ -177,7 +177,7 @@ internal partial class Module1
 		memmove((void*)_Dest, (void*)_First, _Count);
 		return (ushort*)((byte*)_Dest + (int)_Count);
 	}
-	internal static unsafe ushort* UninitializedCopy(std.rs* allocator, ushort* _First, ushort* _Last, ushort* _Ptr)
+	internal static unsafe ushort* UninitializedCopy(std.UShortVector* allocator, ushort* _First, ushort* _Last, ushort* _Ptr)
 	{
 		uint _Count = (uint)(int)((byte*)_Last - (byte*)_First);
 		memmove((void*)_Ptr, (void*)_First, _Count);
@@ -191,7 +191,7 @@ internal partial class Module1
 	{
 		return _Ptr;
 	}
-	internal static unsafe void ConstructCopy(std.agg* allocator, uint* _Ptr, uint* value)
+	internal static unsafe void ConstructCopy(std.UIntVectorAllocator* allocator, uint* _Ptr, uint* value)
 	{
 		// The copy goes through int*, which reinterprets the bits instead of converting them, so
 		// every uint bit pattern survives. A null _Ptr is skipped and nothing is written.
@@ -200,14 +200,14 @@ internal partial class Module1
 			*(int*)_Ptr = *(int*)value;
 		}
 	}
-	internal static unsafe void ConstructMove(std.agg* allocator, uint* _Ptr, uint* value)
+	internal static unsafe void ConstructMove(std.UIntVectorAllocator* allocator, uint* _Ptr, uint* value)
 	{
 		if (_Ptr != null)
 		{
 			*(int*)_Ptr = *(int*)value;
 		}
 	}
-	internal static unsafe bool AllocatorsDiffer(std.agg* _Left, std.agg* _Right)
+	internal static unsafe bool AllocatorsDiffer(std.UIntVectorAllocator* _Left, std.UIntVectorAllocator* _Right)
 	{
 		return false;
 	}
@@ -217,7 +217,7 @@ internal partial class Module1
 		memmove((void*)_Dest, (void*)_First, _Count);
 		return (uint*)((byte*)_Dest + (int)_Count);
 	}
-	internal static unsafe uint* UninitializedCopy(std.rq* allocator, uint* _First, uint* _Last, uint* _Ptr)
+	internal static unsafe uint* UninitializedCopy(std.UIntVector* allocator, uint* _First, uint* _Last, uint* _Ptr)
 	{
 		uint _Count = (uint)(int)((byte*)_Last - (byte*)_First);
 		memmove((void*)_Ptr, (void*)_First, _Count);
@@ -231,21 +231,21 @@ internal partial class Module1
 	{
 		return _Ptr;
 	}
-	internal static unsafe void ConstructCopy(std.ago* allocator, int* _Ptr, int* value)
+	internal static unsafe void ConstructCopy(std.IntVectorAllocator* allocator, int* _Ptr, int* value)
 	{
 		if (_Ptr != null)
 		{
 			*_Ptr = *value;
 		}
 	}
-	internal static unsafe void ConstructMove(std.ago* allocator, int* _Ptr, int* value)
+	internal static unsafe void ConstructMove(std.IntVectorAllocator* allocator, int* _Ptr, int* value)
 	{
 		if (_Ptr != null)
 		{
 			*_Ptr = *value;
 		}
 	}
-	internal static unsafe bool AllocatorsDiffer(std.ago* _Left, std.ago* _Right)
+	internal static unsafe bool AllocatorsDiffer(std.IntVectorAllocator* _Left, std.IntVectorAllocator* _Right)
 	{
 		return false;
 	}
@@ -255,7 +255,7 @@ internal partial class Module1
 		memmove((void*)_Dest, (void*)_First, _Count);
 		return (int*)((byte*)_Dest + (int)_Count);
 	}
-	internal static unsafe int* UninitializedCopy(std.rm* allocator, int* _First, int* _Last, int* _Ptr)
+	internal static unsafe int* UninitializedCopy(std.IntVector* allocator, int* _First, int* _Last, int* _Ptr)
 	{
 		uint _Count = (uint)(int)((byte*)_Last - (byte*)_First);
 		memmove((void*)_Ptr, (void*)_First, _Count);
@@ -265,21 +265,21 @@ internal partial class Module1
 	{
 		return _Val;
 	}
-	internal static unsafe void ConstructCopy(std.hv* allocator, byte* _Ptr, byte* value)
+	internal static unsafe void ConstructCopy(std.WrappedByteAllocator* allocator, byte* _Ptr, byte* value)
 	{
 		if (_Ptr != null)
 		{
 			*_Ptr = *value;
 		}
 	}
-	internal static unsafe void ConstructMove(std.hv* allocator, byte* _Ptr, byte* value)
+	internal static unsafe void ConstructMove(std.WrappedByteAllocator* allocator, byte* _Ptr, byte* value)
 	{
 		if (_Ptr != null)
 		{
 			*_Ptr = *value;
 		}
 	}
-	internal static unsafe bool AllocatorsDiffer(std.hv* _Left, std.hv* _Right)
+	internal static unsafe bool AllocatorsDiffer(std.WrappedByteAllocator* _Left, std.WrappedByteAllocator* _Right)
 	{
 		return false;
 	}
@@ -291,7 +291,7 @@ internal partial class Module1
 		memmove((void*)_Dest, (void*)_First, _Count);
 		return _Dest + (int)_Count;
 	}
-	internal static unsafe byte* UninitializedCopy(std.rr* allocator, byte* _First, byte* _Last, byte* _Ptr)
+	internal static unsafe byte* UninitializedCopy(std.ByteVector* allocator, byte* _First, byte* _Last, byte* _Ptr)
 	{
 		uint _Count = (uint)(int)(_Last - _First);
 		memmove((void*)_Ptr, (void*)_First, _Count);
@@ -301,7 +301,7 @@ internal partial class Module1
 	{
 		return false;
 	}
-	internal static unsafe std.vw* AddressOf(std.vw* _Val)
+	internal static unsafe std.UnitCt8000MapPair* AddressOf(std.UnitCt8000MapPair* _Val)
 	{
 		return _Val;
 	}
@@ -309,14 +309,14 @@ internal partial class Module1
 	/// Releases only the unit held inside the node, handing it to Destroy(Settings.CUnit*) through its CUnit base. The
 	/// node's own storage is not released here, and the allocator is not read.
 	/// </summary>
-	internal static unsafe void DestroyUnit(std.aix* allocator, std.vw* _Ptr)
+	internal static unsafe void DestroyUnit(std.UnitCt8000MapNodeAllocator* allocator, std.UnitCt8000MapPair* _Ptr)
 	{
 		// The unit starts 8 bytes into the node. Every DestroyUnit overload relies on this same
 		// offset, so the node layouts must keep it.
 		Settings.CUnit_CT8000* unit = (Settings.CUnit_CT8000*)((byte*)_Ptr + 8);
 		Destroy((Settings.CUnit*)unit);
 	}
-	internal static unsafe std.vz* AddressOf(std.vz* _Val)
+	internal static unsafe std.UnitDanteMapPair* AddressOf(std.UnitDanteMapPair* _Val)
 	{
 		return _Val;
 	}
@@ -324,106 +324,106 @@ internal partial class Module1
 	/// This follows the same rule as the CT8000 overload: the unit sits 8 bytes in and is released
 	/// through its CUnit base.
 	/// </summary>
-	internal static unsafe void DestroyUnit(std.aja* allocator, std.vz* _Ptr)
+	internal static unsafe void DestroyUnit(std.UnitDanteMapNodeAllocator* allocator, std.UnitDanteMapPair* _Ptr)
 	{
 		Settings.CUnit_Dante* unit = (Settings.CUnit_Dante*)((byte*)_Ptr + 8);
 		Destroy((Settings.CUnit*)unit);
 	}
-	internal static unsafe std.wc* AddressOf(std.wc* _Val)
+	internal static unsafe std.UnitCobraNetMapPair* AddressOf(std.UnitCobraNetMapPair* _Val)
 	{
 		return _Val;
 	}
-	internal static unsafe void DestroyUnit(std.ajd* allocator, std.wc* _Ptr)
+	internal static unsafe void DestroyUnit(std.UnitCobraNetMapNodeAllocator* allocator, std.UnitCobraNetMapPair* _Ptr)
 	{
 		Settings.CUnit_CobraNet* unit = (Settings.CUnit_CobraNet*)((byte*)_Ptr + 8);
 		Destroy((Settings.CUnit*)unit);
 	}
-	internal static unsafe std.wf* AddressOf(std.wf* _Val)
+	internal static unsafe std.UnitBeamFormerMapPair* AddressOf(std.UnitBeamFormerMapPair* _Val)
 	{
 		return _Val;
 	}
-	internal static unsafe void DestroyUnit(std.ajg* allocator, std.wf* _Ptr)
+	internal static unsafe void DestroyUnit(std.UnitBeamFormerMapNodeAllocator* allocator, std.UnitBeamFormerMapPair* _Ptr)
 	{
 		Settings.CUnit_BeamFormer* unit = (Settings.CUnit_BeamFormer*)((byte*)_Ptr + 8);
 		Destroy((Settings.CUnit*)unit);
 	}
-	internal static unsafe std.wi* AddressOf(std.wi* _Val)
+	internal static unsafe std.UnitVh20MapPair* AddressOf(std.UnitVh20MapPair* _Val)
 	{
 		return _Val;
 	}
-	internal static unsafe void DestroyUnit(std.ajj* allocator, std.wi* _Ptr)
+	internal static unsafe void DestroyUnit(std.UnitVh20MapNodeAllocator* allocator, std.UnitVh20MapPair* _Ptr)
 	{
 		Settings.CUnit_VH20* unit = (Settings.CUnit_VH20*)((byte*)_Ptr + 8);
 		Destroy((Settings.CUnit*)unit);
 	}
-	internal static unsafe std.wl* AddressOf(std.wl* _Val)
+	internal static unsafe std.UnitTh20MapPair* AddressOf(std.UnitTh20MapPair* _Val)
 	{
 		return _Val;
 	}
-	internal static unsafe void DestroyUnit(std.ajm* allocator, std.wl* _Ptr)
+	internal static unsafe void DestroyUnit(std.UnitTh20MapNodeAllocator* allocator, std.UnitTh20MapPair* _Ptr)
 	{
 		Settings.CUnit_TH20* unit = (Settings.CUnit_TH20*)((byte*)_Ptr + 8);
 		Destroy((Settings.CUnit*)unit);
 	}
-	internal static unsafe std.wo* AddressOf(std.wo* _Val)
+	internal static unsafe std.UnitSr1212AMapPair* AddressOf(std.UnitSr1212AMapPair* _Val)
 	{
 		return _Val;
 	}
-	internal static unsafe void DestroyUnit(std.ajp* allocator, std.wo* _Ptr)
+	internal static unsafe void DestroyUnit(std.UnitSr1212AMapNodeAllocator* allocator, std.UnitSr1212AMapPair* _Ptr)
 	{
 		Settings.CUnit_SR1212A* unit = (Settings.CUnit_SR1212A*)((byte*)_Ptr + 8);
 		Destroy((Settings.CUnit*)unit);
 	}
-	internal static unsafe std.wr* AddressOf(std.wr* _Val)
+	internal static unsafe std.UnitSr1212MapPair* AddressOf(std.UnitSr1212MapPair* _Val)
 	{
 		return _Val;
 	}
-	internal static unsafe void DestroyUnit(std.ajs* allocator, std.wr* _Ptr)
+	internal static unsafe void DestroyUnit(std.UnitSr1212MapNodeAllocator* allocator, std.UnitSr1212MapPair* _Ptr)
 	{
 		Settings.CUnit_SR1212* unit = (Settings.CUnit_SR1212*)((byte*)_Ptr + 8);
 		Destroy((Settings.CUnit*)unit);
 	}
-	internal static unsafe std.wu* AddressOf(std.wu* _Val)
+	internal static unsafe std.Unit8iMapPair* AddressOf(std.Unit8iMapPair* _Val)
 	{
 		return _Val;
 	}
-	internal static unsafe void DestroyUnit(std.ajv* allocator, std.wu* _Ptr)
+	internal static unsafe void DestroyUnit(std.Unit8iMapNodeAllocator* allocator, std.Unit8iMapPair* _Ptr)
 	{
 		Settings.CUnit_8i* unit = (Settings.CUnit_8i*)((byte*)_Ptr + 8);
 		Destroy((Settings.CUnit*)unit);
 	}
-	internal static unsafe std.wx* AddressOf(std.wx* _Val)
+	internal static unsafe std.Unit880TaMapPair* AddressOf(std.Unit880TaMapPair* _Val)
 	{
 		return _Val;
 	}
-	internal static unsafe void DestroyUnit(std.ajy* allocator, std.wx* _Ptr)
+	internal static unsafe void DestroyUnit(std.Unit880TaMapNodeAllocator* allocator, std.Unit880TaMapPair* _Ptr)
 	{
 		Settings.CUnit_880TA* unit = (Settings.CUnit_880TA*)((byte*)_Ptr + 8);
 		Destroy((Settings.CUnit*)unit);
 	}
-	internal static unsafe std.xa* AddressOf(std.xa* _Val)
+	internal static unsafe std.Unit880TMapPair* AddressOf(std.Unit880TMapPair* _Val)
 	{
 		return _Val;
 	}
-	internal static unsafe void DestroyUnit(std.akb* allocator, std.xa* _Ptr)
+	internal static unsafe void DestroyUnit(std.Unit880TMapNodeAllocator* allocator, std.Unit880TMapPair* _Ptr)
 	{
 		Settings.CUnit_880T* unit = (Settings.CUnit_880T*)((byte*)_Ptr + 8);
 		Destroy((Settings.CUnit*)unit);
 	}
-	internal static unsafe std.xd* AddressOf(std.xd* _Val)
+	internal static unsafe std.Unit880MapPair* AddressOf(std.Unit880MapPair* _Val)
 	{
 		return _Val;
 	}
-	internal static unsafe void DestroyUnit(std.ake* allocator, std.xd* _Ptr)
+	internal static unsafe void DestroyUnit(std.Unit880MapNodeAllocator* allocator, std.Unit880MapPair* _Ptr)
 	{
 		Settings.CUnit_880* unit = (Settings.CUnit_880*)((byte*)_Ptr + 8);
 		Destroy((Settings.CUnit*)unit);
 	}
-	internal static unsafe std.xg* AddressOf(std.xg* _Val)
+	internal static unsafe std.Unit840TMapPair* AddressOf(std.Unit840TMapPair* _Val)
 	{
 		return _Val;
 	}
-	internal static unsafe void DestroyUnit(std.akh* allocator, std.xg* _Ptr)
+	internal static unsafe void DestroyUnit(std.Unit840TMapNodeAllocator* allocator, std.Unit840TMapPair* _Ptr)
 	{
 		Settings.CUnit_840T* unit = (Settings.CUnit_840T*)((byte*)_Ptr + 8);
 		Destroy((Settings.CUnit*)unit);
@@ -437,35 +437,35 @@ internal partial class Module1
 	/// Nothing to do on move: allocators of this type never differ, so there is no state to carry
 	/// across.
 	/// </summary>
-	internal static unsafe void PropagateOnMove(std.aft* _Left, std.aft* _Right)
+	internal static unsafe void PropagateOnMove(std.UShortVectorAllocator* _Left, std.UShortVectorAllocator* _Right)
 	{
 	}
 	/// <summary>
-	/// This zeroes the same three words as InitializeEmpty for agt. The tag only selects this
+	/// This zeroes the same three words as InitializeEmpty for ShortVectorBase. The tag only selects this
 	/// overload.
 	/// </summary>
-	internal static unsafe std.amt* InitializeEmpty(std.amt* pair, std._Zero_then_variadic_args_t _Arg2)
+	internal static unsafe std.UShortVectorAllocatorPair* InitializeEmpty(std.UShortVectorAllocatorPair* pair, std._Zero_then_variadic_args_t _Arg2)
 	{
 		((int*)pair)[0] = 0;
 		((int*)pair)[1] = 0;
 		((int*)pair)[2] = 0;
 		return pair;
 	}
-	internal static unsafe void PropagateOnMove(std.hv* _Left, std.hv* _Right)
+	internal static unsafe void PropagateOnMove(std.WrappedByteAllocator* _Left, std.WrappedByteAllocator* _Right)
 	{
 	}
-	internal static unsafe std.amv* InitializeEmpty(std.amv* pair, std._Zero_then_variadic_args_t _Arg2)
+	internal static unsafe std.ByteVectorAllocatorPair* InitializeEmpty(std.ByteVectorAllocatorPair* pair, std._Zero_then_variadic_args_t _Arg2)
 	{
 		((int*)pair)[0] = 0;
 		((int*)pair)[1] = 0;
 		((int*)pair)[2] = 0;
 		return pair;
 	}
-	internal static unsafe std.zu* AddressOf(std.zu* _Val)
+	internal static unsafe std.ShortKeyMapPair* AddressOf(std.ShortKeyMapPair* _Val)
 	{
 		return _Val;
 	}
-	internal static unsafe std.zw* AddressOf(std.zw* _Val)
+	internal static unsafe std.SysConfigValuesMapPair* AddressOf(std.SysConfigValuesMapPair* _Val)
 	{
 		return _Val;
 	}
@@ -473,71 +473,71 @@ internal partial class Module1
 	{
 		return false;
 	}
-	internal static unsafe void PropagateOnMove(std.agg* _Left, std.agg* _Right)
+	internal static unsafe void PropagateOnMove(std.UIntVectorAllocator* _Left, std.UIntVectorAllocator* _Right)
 	{
 	}
-	internal static unsafe std.ane* InitializeEmpty(std.ane* pair, std._Zero_then_variadic_args_t _Arg2)
+	internal static unsafe std.UIntVectorAllocatorPair* InitializeEmpty(std.UIntVectorAllocatorPair* pair, std._Zero_then_variadic_args_t _Arg2)
 	{
 		((int*)pair)[0] = 0;
 		((int*)pair)[1] = 0;
 		((int*)pair)[2] = 0;
 		return pair;
 	}
-	internal static unsafe std.aac* AddressOf(std.aac* _Val)
+	internal static unsafe std.IntKeyMapPair* AddressOf(std.IntKeyMapPair* _Val)
 	{
 		return _Val;
 	}
-	internal static unsafe void PropagateOnMove(std.ago* _Left, std.ago* _Right)
+	internal static unsafe void PropagateOnMove(std.IntVectorAllocator* _Left, std.IntVectorAllocator* _Right)
 	{
 	}
-	internal static unsafe std.anj* InitializeEmpty(std.anj* pair, std._Zero_then_variadic_args_t _Arg2)
-	{
-		((int*)pair)[0] = 0;
-		((int*)pair)[1] = 0;
-		((int*)pair)[2] = 0;
-		return pair;
-	}
-	internal static unsafe std.agr* ConvertAllocator(std.agr* allocator, std.ann* _Right)
-	{
-		return allocator;
-	}
-	internal static unsafe void PropagateOnMove(std.agr* _Left, std.agr* _Right)
-	{
-	}
-	internal static unsafe std.anl* InitializeEmpty(std.anl* pair, std._Zero_then_variadic_args_t _Arg2)
+	internal static unsafe std.IntVectorAllocatorPair* InitializeEmpty(std.IntVectorAllocatorPair* pair, std._Zero_then_variadic_args_t _Arg2)
 	{
 		((int*)pair)[0] = 0;
 		((int*)pair)[1] = 0;
 		((int*)pair)[2] = 0;
 		return pair;
 	}
-	internal static unsafe std.agw* ConvertAllocator(std.agw* allocator, std.ans* _Right)
+	internal static unsafe std.ShortVectorAllocator* ConvertAllocator(std.ShortVectorAllocator* allocator, std.ShortAllocator* _Right)
 	{
 		return allocator;
 	}
-	internal static unsafe std.aas* AddressOf(std.aas* _Val)
+	internal static unsafe void PropagateOnMove(std.ShortVectorAllocator* _Left, std.ShortVectorAllocator* _Right)
+	{
+	}
+	internal static unsafe std.ShortVectorAllocatorPair* InitializeEmpty(std.ShortVectorAllocatorPair* pair, std._Zero_then_variadic_args_t _Arg2)
+	{
+		((int*)pair)[0] = 0;
+		((int*)pair)[1] = 0;
+		((int*)pair)[2] = 0;
+		return pair;
+	}
+	internal static unsafe std.FilterMapNodeAllocator* ConvertAllocator(std.FilterMapNodeAllocator* allocator, std.FilterMapAllocator* _Right)
+	{
+		return allocator;
+	}
+	internal static unsafe std.FilterMapPair* AddressOf(std.FilterMapPair* _Val)
 	{
 		return _Val;
 	}
-	internal static unsafe bool AllocatorsDiffer(std.agw* _Left, std.agw* _Right)
+	internal static unsafe bool AllocatorsDiffer(std.FilterMapNodeAllocator* _Left, std.FilterMapNodeAllocator* _Right)
 	{
 		return false;
 	}
-	internal static unsafe std.ahb* ConvertAllocator(std.ahb* allocator, std.anw* _Right)
+	internal static unsafe std.MatrixElementMapNodeAllocator* ConvertAllocator(std.MatrixElementMapNodeAllocator* allocator, std.MatrixElementMapAllocator* _Right)
 	{
 		return allocator;
 	}
-	internal static unsafe std.aau* AddressOf(std.aau* _Val)
+	internal static unsafe std.MatrixElementMapPair* AddressOf(std.MatrixElementMapPair* _Val)
 	{
 		return _Val;
 	}
 	/// <summary>
 	/// This element type has nothing to tear down, and the allocator is not read.
 	/// </summary>
-	internal static unsafe void DestroyTrivial(std.ahb* allocator, std.aau* _Ptr)
+	internal static unsafe void DestroyTrivial(std.MatrixElementMapNodeAllocator* allocator, std.MatrixElementMapPair* _Ptr)
 	{
 	}
-	internal static unsafe bool AllocatorsDiffer(std.ahb* _Left, std.ahb* _Right)
+	internal static unsafe bool AllocatorsDiffer(std.MatrixElementMapNodeAllocator* _Left, std.MatrixElementMapNodeAllocator* _Right)
 	{
 		return false;
 	}
@@ -562,17 +562,17 @@ internal partial class Module1
 	internal static void IgnoreSecondTag(std.dk tag)
 	{
 	}
-	internal static unsafe void PropagateOnMove(std.ahi* _Left, std.ahi* _Right)
+	internal static unsafe void PropagateOnMove(std.StringListNodeAllocator* _Left, std.StringListNodeAllocator* _Right)
 	{
 	}
-	internal static unsafe std.ahf** AddressOf(std.ahf** _Val)
+	internal static unsafe std.StringListNode** AddressOf(std.StringListNode** _Val)
 	{
 		return _Val;
 	}
-	internal static unsafe void DestroyTrivial(std.ahi* allocator, std.ahf** _Ptr)
+	internal static unsafe void DestroyTrivial(std.StringListNodeAllocator* allocator, std.StringListNode** _Ptr)
 	{
 	}
-	internal static unsafe std.ej* AddressOf(std.ej* _Val)
+	internal static unsafe std.NarrowString* AddressOf(std.NarrowString* _Val)
 	{
 		return _Val;
 	}
@@ -581,19 +581,19 @@ internal partial class Module1
 	/// Plain values need no teardown, so destroying a range does nothing. Freeing the buffer is
 	/// left to whoever owns it.
 	/// </summary>
-	internal static unsafe void DestroyRange(short* _First, short* _Last, std.agr* _Al)
+	internal static unsafe void DestroyRange(short* _First, short* _Last, std.ShortVectorAllocator* _Al)
 	{
 	}
-	internal static unsafe void DestroyRange(ushort* _First, ushort* _Last, std.aft* _Al)
+	internal static unsafe void DestroyRange(ushort* _First, ushort* _Last, std.UShortVectorAllocator* _Al)
 	{
 	}
-	internal static unsafe void DestroyRange(uint* _First, uint* _Last, std.agg* _Al)
+	internal static unsafe void DestroyRange(uint* _First, uint* _Last, std.UIntVectorAllocator* _Al)
 	{
 	}
-	internal static unsafe void DestroyRange(int* _First, int* _Last, std.ago* _Al)
+	internal static unsafe void DestroyRange(int* _First, int* _Last, std.IntVectorAllocator* _Al)
 	{
 	}
-	internal static unsafe void DestroyRange(byte* _First, byte* _Last, std.hv* _Al)
+	internal static unsafe void DestroyRange(byte* _First, byte* _Last, std.WrappedByteAllocator* _Al)
 	{
 	}
 
@@ -620,20 +620,20 @@ internal partial class Module1
 	{
 	}
 
-	internal static unsafe std.hv* ConvertAllocator(std.hv* allocator, std.fz* _Right)
+	internal static unsafe std.WrappedByteAllocator* ConvertAllocator(std.WrappedByteAllocator* allocator, std.ByteAllocator* _Right)
 	{
 		return allocator;
 	}
 	/// <summary>
 	/// Swapping is a no-op for the same reason, since there is no allocator state to exchange.
 	/// </summary>
-	internal static unsafe void SwapAllocators(std.hv* _Left, std.hv* _Right)
+	internal static unsafe void SwapAllocators(std.WrappedByteAllocator* _Left, std.WrappedByteAllocator* _Right)
 	{
 	}
 	internal static unsafe void SwapAllocators(std.hx* _Left, std.hx* _Right)
 	{
 	}
-	internal static unsafe void SwapAllocators(std.hz* _Left, std.hz* _Right)
+	internal static unsafe void SwapAllocators(std.CharAllocator* _Left, std.CharAllocator* _Right)
 	{
 	}
 	internal static unsafe void Swap(uint* _Left, uint* _Right)
@@ -648,29 +648,29 @@ internal partial class Module1
 	{
 		return _Val;
 	}
-	internal static unsafe std.zp* AddressOf(std.zp* _Val)
+	internal static unsafe std.StringKeyMapPair* AddressOf(std.StringKeyMapPair* _Val)
 	{
 		return _Val;
 	}
-	internal static unsafe std.zo* AddressOf(std.zo* _Val)
+	internal static unsafe std.StringMapPair* AddressOf(std.StringMapPair* _Val)
 	{
 		return _Val;
 	}
-	internal static unsafe std.afi* AddressOf(std.afi* _Val)
+	internal static unsafe std.ObjectTypeMapPair* AddressOf(std.ObjectTypeMapPair* _Val)
 	{
 		return _Val;
 	}
-	internal static unsafe std.abq** AddressOf(std.abq** _Val)
+	internal static unsafe std.UnitCt8000MapNode** AddressOf(std.UnitCt8000MapNode** _Val)
 	{
 		return _Val;
 	}
-	internal static unsafe void DestroyTrivial(std.aix* allocator, std.abq** _Ptr)
+	internal static unsafe void DestroyTrivial(std.UnitCt8000MapNodeAllocator* allocator, std.UnitCt8000MapNode** _Ptr)
 	{
 	}
 	/// <summary>
 	/// Only the first two 32-bit words (8 bytes) of pair are zeroed. _1st and _Val1 are never read.
 	/// </summary>
-	internal static unsafe std.aiv* InitializePair(std.aiv* pair, std._One_then_variadic_args_t _1st, std.abt* _Val1, std._Zero_then_variadic_args_t* _Tail)
+	internal static unsafe std.UnitCt8000MapComparerPair* InitializePair(std.UnitCt8000MapComparerPair* pair, std._One_then_variadic_args_t _1st, std.ULongComparer* _Val1, std._Zero_then_variadic_args_t* _Tail)
 	{
 		// The tag is copied out and then not used again.
 		std._Zero_then_variadic_args_t _2nd = *_Tail;
@@ -678,168 +678,168 @@ internal partial class Module1
 		((int*)pair)[1] = 0;
 		return pair;
 	}
-	internal static unsafe std.abu** AddressOf(std.abu** _Val)
+	internal static unsafe std.UnitDanteMapNode** AddressOf(std.UnitDanteMapNode** _Val)
 	{
 		return _Val;
 	}
-	internal static unsafe void DestroyTrivial(std.aja* allocator, std.abu** _Ptr)
+	internal static unsafe void DestroyTrivial(std.UnitDanteMapNodeAllocator* allocator, std.UnitDanteMapNode** _Ptr)
 	{
 	}
-	internal static unsafe std.aiy* InitializePair(std.aiy* pair, std._One_then_variadic_args_t _1st, std.abt* _Val1, std._Zero_then_variadic_args_t* _Tail)
+	internal static unsafe std.UnitDanteMapComparerPair* InitializePair(std.UnitDanteMapComparerPair* pair, std._One_then_variadic_args_t _1st, std.ULongComparer* _Val1, std._Zero_then_variadic_args_t* _Tail)
 	{
 		std._Zero_then_variadic_args_t _2nd = *_Tail;
 		((int*)pair)[0] = 0;
 		((int*)pair)[1] = 0;
 		return pair;
 	}
-	internal static unsafe std.abx** AddressOf(std.abx** _Val)
+	internal static unsafe std.UnitCobraNetMapNode** AddressOf(std.UnitCobraNetMapNode** _Val)
 	{
 		return _Val;
 	}
-	internal static unsafe void DestroyTrivial(std.ajd* allocator, std.abx** _Ptr)
+	internal static unsafe void DestroyTrivial(std.UnitCobraNetMapNodeAllocator* allocator, std.UnitCobraNetMapNode** _Ptr)
 	{
 	}
-	internal static unsafe std.ajb* InitializePair(std.ajb* pair, std._One_then_variadic_args_t _1st, std.abt* _Val1, std._Zero_then_variadic_args_t* _Tail)
+	internal static unsafe std.UnitCobraNetMapComparerPair* InitializePair(std.UnitCobraNetMapComparerPair* pair, std._One_then_variadic_args_t _1st, std.ULongComparer* _Val1, std._Zero_then_variadic_args_t* _Tail)
 	{
 		std._Zero_then_variadic_args_t _2nd = *_Tail;
 		((int*)pair)[0] = 0;
 		((int*)pair)[1] = 0;
 		return pair;
 	}
-	internal static unsafe std.aca** AddressOf(std.aca** _Val)
+	internal static unsafe std.UnitBeamFormerMapNode** AddressOf(std.UnitBeamFormerMapNode** _Val)
 	{
 		return _Val;
 	}
-	internal static unsafe void DestroyTrivial(std.ajg* allocator, std.aca** _Ptr)
+	internal static unsafe void DestroyTrivial(std.UnitBeamFormerMapNodeAllocator* allocator, std.UnitBeamFormerMapNode** _Ptr)
 	{
 	}
-	internal static unsafe std.aje* InitializePair(std.aje* pair, std._One_then_variadic_args_t _1st, std.abt* _Val1, std._Zero_then_variadic_args_t* _Tail)
+	internal static unsafe std.UnitBeamFormerMapComparerPair* InitializePair(std.UnitBeamFormerMapComparerPair* pair, std._One_then_variadic_args_t _1st, std.ULongComparer* _Val1, std._Zero_then_variadic_args_t* _Tail)
 	{
 		std._Zero_then_variadic_args_t _2nd = *_Tail;
 		((int*)pair)[0] = 0;
 		((int*)pair)[1] = 0;
 		return pair;
 	}
-	internal static unsafe std.acd** AddressOf(std.acd** _Val)
+	internal static unsafe std.UnitVh20MapNode** AddressOf(std.UnitVh20MapNode** _Val)
 	{
 		return _Val;
 	}
-	internal static unsafe void DestroyTrivial(std.ajj* allocator, std.acd** _Ptr)
+	internal static unsafe void DestroyTrivial(std.UnitVh20MapNodeAllocator* allocator, std.UnitVh20MapNode** _Ptr)
 	{
 	}
-	internal static unsafe std.ajh* InitializePair(std.ajh* pair, std._One_then_variadic_args_t _1st, std.abt* _Val1, std._Zero_then_variadic_args_t* _Tail)
+	internal static unsafe std.UnitVh20MapComparerPair* InitializePair(std.UnitVh20MapComparerPair* pair, std._One_then_variadic_args_t _1st, std.ULongComparer* _Val1, std._Zero_then_variadic_args_t* _Tail)
 	{
 		std._Zero_then_variadic_args_t _2nd = *_Tail;
 		((int*)pair)[0] = 0;
 		((int*)pair)[1] = 0;
 		return pair;
 	}
-	internal static unsafe std.acg** AddressOf(std.acg** _Val)
+	internal static unsafe std.UnitTh20MapNode** AddressOf(std.UnitTh20MapNode** _Val)
 	{
 		return _Val;
 	}
-	internal static unsafe void DestroyTrivial(std.ajm* allocator, std.acg** _Ptr)
+	internal static unsafe void DestroyTrivial(std.UnitTh20MapNodeAllocator* allocator, std.UnitTh20MapNode** _Ptr)
 	{
 	}
-	internal static unsafe std.ajk* InitializePair(std.ajk* pair, std._One_then_variadic_args_t _1st, std.abt* _Val1, std._Zero_then_variadic_args_t* _Tail)
+	internal static unsafe std.UnitTh20MapComparerPair* InitializePair(std.UnitTh20MapComparerPair* pair, std._One_then_variadic_args_t _1st, std.ULongComparer* _Val1, std._Zero_then_variadic_args_t* _Tail)
 	{
 		std._Zero_then_variadic_args_t _2nd = *_Tail;
 		((int*)pair)[0] = 0;
 		((int*)pair)[1] = 0;
 		return pair;
 	}
-	internal static unsafe std.acj** AddressOf(std.acj** _Val)
+	internal static unsafe std.UnitSr1212AMapNode** AddressOf(std.UnitSr1212AMapNode** _Val)
 	{
 		return _Val;
 	}
-	internal static unsafe void DestroyTrivial(std.ajp* allocator, std.acj** _Ptr)
+	internal static unsafe void DestroyTrivial(std.UnitSr1212AMapNodeAllocator* allocator, std.UnitSr1212AMapNode** _Ptr)
 	{
 	}
-	internal static unsafe std.ajn* InitializePair(std.ajn* pair, std._One_then_variadic_args_t _1st, std.abt* _Val1, std._Zero_then_variadic_args_t* _Tail)
+	internal static unsafe std.UnitSr1212AMapComparerPair* InitializePair(std.UnitSr1212AMapComparerPair* pair, std._One_then_variadic_args_t _1st, std.ULongComparer* _Val1, std._Zero_then_variadic_args_t* _Tail)
 	{
 		std._Zero_then_variadic_args_t _2nd = *_Tail;
 		((int*)pair)[0] = 0;
 		((int*)pair)[1] = 0;
 		return pair;
 	}
-	internal static unsafe std.acm** AddressOf(std.acm** _Val)
+	internal static unsafe std.UnitSr1212MapNode** AddressOf(std.UnitSr1212MapNode** _Val)
 	{
 		return _Val;
 	}
-	internal static unsafe void DestroyTrivial(std.ajs* allocator, std.acm** _Ptr)
+	internal static unsafe void DestroyTrivial(std.UnitSr1212MapNodeAllocator* allocator, std.UnitSr1212MapNode** _Ptr)
 	{
 	}
-	internal static unsafe std.ajq* InitializePair(std.ajq* pair, std._One_then_variadic_args_t _1st, std.abt* _Val1, std._Zero_then_variadic_args_t* _Tail)
+	internal static unsafe std.UnitSr1212MapComparerPair* InitializePair(std.UnitSr1212MapComparerPair* pair, std._One_then_variadic_args_t _1st, std.ULongComparer* _Val1, std._Zero_then_variadic_args_t* _Tail)
 	{
 		std._Zero_then_variadic_args_t _2nd = *_Tail;
 		((int*)pair)[0] = 0;
 		((int*)pair)[1] = 0;
 		return pair;
 	}
-	internal static unsafe std.acp** AddressOf(std.acp** _Val)
+	internal static unsafe std.Unit8iMapNode** AddressOf(std.Unit8iMapNode** _Val)
 	{
 		return _Val;
 	}
-	internal static unsafe void DestroyTrivial(std.ajv* allocator, std.acp** _Ptr)
+	internal static unsafe void DestroyTrivial(std.Unit8iMapNodeAllocator* allocator, std.Unit8iMapNode** _Ptr)
 	{
 	}
-	internal static unsafe std.ajt* InitializePair(std.ajt* pair, std._One_then_variadic_args_t _1st, std.abt* _Val1, std._Zero_then_variadic_args_t* _Tail)
+	internal static unsafe std.Unit8iMapComparerPair* InitializePair(std.Unit8iMapComparerPair* pair, std._One_then_variadic_args_t _1st, std.ULongComparer* _Val1, std._Zero_then_variadic_args_t* _Tail)
 	{
 		std._Zero_then_variadic_args_t _2nd = *_Tail;
 		((int*)pair)[0] = 0;
 		((int*)pair)[1] = 0;
 		return pair;
 	}
-	internal static unsafe std.acs** AddressOf(std.acs** _Val)
+	internal static unsafe std.Unit880TaMapNode** AddressOf(std.Unit880TaMapNode** _Val)
 	{
 		return _Val;
 	}
-	internal static unsafe void DestroyTrivial(std.ajy* allocator, std.acs** _Ptr)
+	internal static unsafe void DestroyTrivial(std.Unit880TaMapNodeAllocator* allocator, std.Unit880TaMapNode** _Ptr)
 	{
 	}
-	internal static unsafe std.ajw* InitializePair(std.ajw* pair, std._One_then_variadic_args_t _1st, std.abt* _Val1, std._Zero_then_variadic_args_t* _Tail)
+	internal static unsafe std.Unit880TaMapComparerPair* InitializePair(std.Unit880TaMapComparerPair* pair, std._One_then_variadic_args_t _1st, std.ULongComparer* _Val1, std._Zero_then_variadic_args_t* _Tail)
 	{
 		std._Zero_then_variadic_args_t _2nd = *_Tail;
 		((int*)pair)[0] = 0;
 		((int*)pair)[1] = 0;
 		return pair;
 	}
-	internal static unsafe std.acv** AddressOf(std.acv** _Val)
+	internal static unsafe std.Unit880TMapNode** AddressOf(std.Unit880TMapNode** _Val)
 	{
 		return _Val;
 	}
-	internal static unsafe void DestroyTrivial(std.akb* allocator, std.acv** _Ptr)
+	internal static unsafe void DestroyTrivial(std.Unit880TMapNodeAllocator* allocator, std.Unit880TMapNode** _Ptr)
 	{
 	}
-	internal static unsafe std.ajz* InitializePair(std.ajz* pair, std._One_then_variadic_args_t _1st, std.abt* _Val1, std._Zero_then_variadic_args_t* _Tail)
+	internal static unsafe std.Unit880TMapComparerPair* InitializePair(std.Unit880TMapComparerPair* pair, std._One_then_variadic_args_t _1st, std.ULongComparer* _Val1, std._Zero_then_variadic_args_t* _Tail)
 	{
 		std._Zero_then_variadic_args_t _2nd = *_Tail;
 		((int*)pair)[0] = 0;
 		((int*)pair)[1] = 0;
 		return pair;
 	}
-	internal static unsafe std.acy** AddressOf(std.acy** _Val)
+	internal static unsafe std.Unit880MapNode** AddressOf(std.Unit880MapNode** _Val)
 	{
 		return _Val;
 	}
-	internal static unsafe void DestroyTrivial(std.ake* allocator, std.acy** _Ptr)
+	internal static unsafe void DestroyTrivial(std.Unit880MapNodeAllocator* allocator, std.Unit880MapNode** _Ptr)
 	{
 	}
-	internal static unsafe std.akc* InitializePair(std.akc* pair, std._One_then_variadic_args_t _1st, std.abt* _Val1, std._Zero_then_variadic_args_t* _Tail)
+	internal static unsafe std.Unit880MapComparerPair* InitializePair(std.Unit880MapComparerPair* pair, std._One_then_variadic_args_t _1st, std.ULongComparer* _Val1, std._Zero_then_variadic_args_t* _Tail)
 	{
 		std._Zero_then_variadic_args_t _2nd = *_Tail;
 		((int*)pair)[0] = 0;
 		((int*)pair)[1] = 0;
 		return pair;
 	}
-	internal static unsafe std.adb** AddressOf(std.adb** _Val)
+	internal static unsafe std.Unit840TMapNode** AddressOf(std.Unit840TMapNode** _Val)
 	{
 		return _Val;
 	}
-	internal static unsafe void DestroyTrivial(std.akh* allocator, std.adb** _Ptr)
+	internal static unsafe void DestroyTrivial(std.Unit840TMapNodeAllocator* allocator, std.Unit840TMapNode** _Ptr)
 	{
 	}
-	internal static unsafe std.akf* InitializePair(std.akf* pair, std._One_then_variadic_args_t _1st, std.abt* _Val1, std._Zero_then_variadic_args_t* _Tail)
+	internal static unsafe std.Unit840TMapComparerPair* InitializePair(std.Unit840TMapComparerPair* pair, std._One_then_variadic_args_t _1st, std.ULongComparer* _Val1, std._Zero_then_variadic_args_t* _Tail)
 	{
 		std._Zero_then_variadic_args_t _2nd = *_Tail;
 		((int*)pair)[0] = 0;
@@ -853,190 +853,190 @@ internal partial class Module1
 	internal static unsafe void DestroyTrivial(std.aki* allocator, std.adg** _Ptr)
 	{
 	}
-	internal static unsafe std.aor* InitializePair(std.aor* pair, std._One_then_variadic_args_t _1st, std.abt* _Val1, std._Zero_then_variadic_args_t* _Tail)
+	internal static unsafe std.aor* InitializePair(std.aor* pair, std._One_then_variadic_args_t _1st, std.ULongComparer* _Val1, std._Zero_then_variadic_args_t* _Tail)
 	{
 		std._Zero_then_variadic_args_t _2nd = *_Tail;
 		((int*)pair)[0] = 0;
 		((int*)pair)[1] = 0;
 		return pair;
 	}
-	internal static unsafe std.adh** AddressOf(std.adh** _Val)
+	internal static unsafe std.BfMicMapNode** AddressOf(std.BfMicMapNode** _Val)
 	{
 		return _Val;
 	}
-	internal static unsafe void DestroyTrivial(std.aou* allocator, std.adh** _Ptr)
+	internal static unsafe void DestroyTrivial(std.BfMicMapAllocator* allocator, std.BfMicMapNode** _Ptr)
 	{
 	}
-	internal static unsafe std.adk** AddressOf(std.adk** _Val)
-	{
-		return _Val;
-	}
-	internal static unsafe void DestroyTrivial(std.aov* allocator, std.adk** _Ptr)
-	{
-	}
-	internal static unsafe std.adn** AddressOf(std.adn** _Val)
+	internal static unsafe std.VoipProxyMapNode** AddressOf(std.VoipProxyMapNode** _Val)
 	{
 		return _Val;
 	}
-	internal static unsafe void DestroyTrivial(std.aow* allocator, std.adn** _Ptr)
+	internal static unsafe void DestroyTrivial(std.VoipProxyMapAllocator* allocator, std.VoipProxyMapNode** _Ptr)
 	{
 	}
-	internal static unsafe std.adq** AddressOf(std.adq** _Val)
-	{
-		return _Val;
-	}
-	internal static unsafe void DestroyTrivial(std.aox* allocator, std.adq** _Ptr)
-	{
-	}
-	internal static unsafe std.all** AddressOf(std.all** _Val)
+	internal static unsafe std.ProcessingChannelMapNode** AddressOf(std.ProcessingChannelMapNode** _Val)
 	{
 		return _Val;
 	}
-	internal static unsafe void DestroyTrivial(std.aoy* allocator, std.all** _Ptr)
+	internal static unsafe void DestroyTrivial(std.ProcessingChannelMapAllocator* allocator, std.ProcessingChannelMapNode** _Ptr)
 	{
 	}
-	internal static unsafe std.adu** AddressOf(std.adu** _Val)
-	{
-		return _Val;
-	}
-	internal static unsafe void DestroyTrivial(std.apa* allocator, std.adu** _Ptr)
-	{
-	}
-	internal static unsafe std.adx** AddressOf(std.adx** _Val)
+	internal static unsafe std.PowerAmpMapNode** AddressOf(std.PowerAmpMapNode** _Val)
 	{
 		return _Val;
 	}
-	internal static unsafe void DestroyTrivial(std.apb* allocator, std.adx** _Ptr)
+	internal static unsafe void DestroyTrivial(std.PowerAmpMapAllocator* allocator, std.PowerAmpMapNode** _Ptr)
 	{
 	}
-	internal static unsafe std.aea** AddressOf(std.aea** _Val)
-	{
-		return _Val;
-	}
-	internal static unsafe void DestroyTrivial(std.apc* allocator, std.aea** _Ptr)
-	{
-	}
-	internal static unsafe std.aed** AddressOf(std.aed** _Val)
+	internal static unsafe std.PhonebookEntryListNode** AddressOf(std.PhonebookEntryListNode** _Val)
 	{
 		return _Val;
 	}
-	internal static unsafe void DestroyTrivial(std.apd* allocator, std.aed** _Ptr)
+	internal static unsafe void DestroyTrivial(std.PhonebookEntryListAllocator* allocator, std.PhonebookEntryListNode** _Ptr)
 	{
 	}
-	internal static unsafe std.aeg** AddressOf(std.aeg** _Val)
-	{
-		return _Val;
-	}
-	internal static unsafe void DestroyTrivial(std.ape* allocator, std.aeg** _Ptr)
-	{
-	}
-	internal static unsafe std.aej** AddressOf(std.aej** _Val)
+	internal static unsafe std.PaVirtualReferenceMapNode** AddressOf(std.PaVirtualReferenceMapNode** _Val)
 	{
 		return _Val;
 	}
-	internal static unsafe void DestroyTrivial(std.apf* allocator, std.aej** _Ptr)
+	internal static unsafe void DestroyTrivial(std.PaVirtualReferenceMapAllocator* allocator, std.PaVirtualReferenceMapNode** _Ptr)
 	{
 	}
-	internal static unsafe std.aem** AddressOf(std.aem** _Val)
-	{
-		return _Val;
-	}
-	internal static unsafe void DestroyTrivial(std.apg* allocator, std.aem** _Ptr)
-	{
-	}
-	internal static unsafe std.aep** AddressOf(std.aep** _Val)
+	internal static unsafe std.OutputMapNode** AddressOf(std.OutputMapNode** _Val)
 	{
 		return _Val;
 	}
-	internal static unsafe void DestroyTrivial(std.aph* allocator, std.aep** _Ptr)
+	internal static unsafe void DestroyTrivial(std.OutputMapAllocator* allocator, std.OutputMapNode** _Ptr)
 	{
 	}
-	internal static unsafe std.aes** AddressOf(std.aes** _Val)
-	{
-		return _Val;
-	}
-	internal static unsafe void DestroyTrivial(std.api* allocator, std.aes** _Ptr)
-	{
-	}
-	internal static unsafe std.aev** AddressOf(std.aev** _Val)
+	internal static unsafe std.MultiChannelMapNode** AddressOf(std.MultiChannelMapNode** _Val)
 	{
 		return _Val;
 	}
-	internal static unsafe void DestroyTrivial(std.apj* allocator, std.aev** _Ptr)
+	internal static unsafe void DestroyTrivial(std.MultiChannelMapAllocator* allocator, std.MultiChannelMapNode** _Ptr)
 	{
 	}
-	internal static unsafe std.aey** AddressOf(std.aey** _Val)
-	{
-		return _Val;
-	}
-	internal static unsafe void DestroyTrivial(std.apk* allocator, std.aey** _Ptr)
-	{
-	}
-	internal static unsafe std.afb** AddressOf(std.afb** _Val)
+	internal static unsafe std.MicrophoneMapNode** AddressOf(std.MicrophoneMapNode** _Val)
 	{
 		return _Val;
 	}
-	internal static unsafe void DestroyTrivial(std.apl* allocator, std.afb** _Ptr)
+	internal static unsafe void DestroyTrivial(std.MicrophoneMapAllocator* allocator, std.MicrophoneMapNode** _Ptr)
 	{
 	}
-	internal static unsafe std.afe** AddressOf(std.afe** _Val)
-	{
-		return _Val;
-	}
-	internal static unsafe void DestroyTrivial(std.apm* allocator, std.afe** _Ptr)
-	{
-	}
-	internal static unsafe std.amm** AddressOf(std.amm** _Val)
+	internal static unsafe std.GatingGroupMapNode** AddressOf(std.GatingGroupMapNode** _Val)
 	{
 		return _Val;
 	}
-	internal static unsafe void DestroyTrivial(std.apo* allocator, std.amm** _Ptr)
+	internal static unsafe void DestroyTrivial(std.GatingGroupMapAllocator* allocator, std.GatingGroupMapNode** _Ptr)
 	{
 	}
-	internal static unsafe std.afm** AddressOf(std.afm** _Val)
-	{
-		return _Val;
-	}
-	internal static unsafe void DestroyTrivial(std.amp* allocator, std.afm** _Ptr)
-	{
-	}
-	internal static unsafe std.afq** AddressOf(std.afq** _Val)
+	internal static unsafe std.FaderMapNode** AddressOf(std.FaderMapNode** _Val)
 	{
 		return _Val;
 	}
-	internal static unsafe void DestroyTrivial(std.ams* allocator, std.afq** _Ptr)
+	internal static unsafe void DestroyTrivial(std.FaderMapAllocator* allocator, std.FaderMapNode** _Ptr)
+	{
+	}
+	internal static unsafe std.VirtualReferenceMapNode** AddressOf(std.VirtualReferenceMapNode** _Val)
+	{
+		return _Val;
+	}
+	internal static unsafe void DestroyTrivial(std.VirtualReferenceMapAllocator* allocator, std.VirtualReferenceMapNode** _Ptr)
+	{
+	}
+	internal static unsafe std.TimedEventMapNode** AddressOf(std.TimedEventMapNode** _Val)
+	{
+		return _Val;
+	}
+	internal static unsafe void DestroyTrivial(std.TimedEventMapAllocator* allocator, std.TimedEventMapNode** _Ptr)
+	{
+	}
+	internal static unsafe std.PresetMapNode** AddressOf(std.PresetMapNode** _Val)
+	{
+		return _Val;
+	}
+	internal static unsafe void DestroyTrivial(std.PresetMapAllocator* allocator, std.PresetMapNode** _Ptr)
+	{
+	}
+	internal static unsafe std.MacroMapNode** AddressOf(std.MacroMapNode** _Val)
+	{
+		return _Val;
+	}
+	internal static unsafe void DestroyTrivial(std.MacroMapAllocator* allocator, std.MacroMapNode** _Ptr)
+	{
+	}
+	internal static unsafe std.LineInputMapNode** AddressOf(std.LineInputMapNode** _Val)
+	{
+		return _Val;
+	}
+	internal static unsafe void DestroyTrivial(std.LineInputMapAllocator* allocator, std.LineInputMapNode** _Ptr)
+	{
+	}
+	internal static unsafe std.EbusReferenceChannelMapNode** AddressOf(std.EbusReferenceChannelMapNode** _Val)
+	{
+		return _Val;
+	}
+	internal static unsafe void DestroyTrivial(std.EbusReferenceChannelMapAllocator* allocator, std.EbusReferenceChannelMapNode** _Ptr)
+	{
+	}
+	internal static unsafe std.EbusAudioChannelMapNode** AddressOf(std.EbusAudioChannelMapNode** _Val)
+	{
+		return _Val;
+	}
+	internal static unsafe void DestroyTrivial(std.EbusAudioChannelMapAllocator* allocator, std.EbusAudioChannelMapNode** _Ptr)
+	{
+	}
+	internal static unsafe std.ObjectTypeMapNode** AddressOf(std.ObjectTypeMapNode** _Val)
+	{
+		return _Val;
+	}
+	internal static unsafe void DestroyTrivial(std.ObjectTypeMapAllocator* allocator, std.ObjectTypeMapNode** _Ptr)
+	{
+	}
+	internal static unsafe std.StringMapNode** AddressOf(std.StringMapNode** _Val)
+	{
+		return _Val;
+	}
+	internal static unsafe void DestroyTrivial(std.StringMapAllocator* allocator, std.StringMapNode** _Ptr)
+	{
+	}
+	internal static unsafe std.StringKeyMapNode** AddressOf(std.StringKeyMapNode** _Val)
+	{
+		return _Val;
+	}
+	internal static unsafe void DestroyTrivial(std.StringKeyMapAllocator* allocator, std.StringKeyMapNode** _Ptr)
 	{
 	}
 	/// <summary>
-	/// This overload zeroes the same two words as the others. The afp value passed in is not
+	/// This overload zeroes the same two words as the others. The NarrowStringComparer value passed in is not
 	/// stored.
 	/// </summary>
-	internal static unsafe std.amq* InitializePair(std.amq* pair, std._One_then_variadic_args_t _1st, std.afp* _Val1, std._Zero_then_variadic_args_t* _Tail)
+	internal static unsafe std.StringKeyMapComparerPair* InitializePair(std.StringKeyMapComparerPair* pair, std._One_then_variadic_args_t _1st, std.NarrowStringComparer* _Val1, std._Zero_then_variadic_args_t* _Tail)
 	{
 		std._Zero_then_variadic_args_t _2nd = *_Tail;
 		((int*)pair)[0] = 0;
 		((int*)pair)[1] = 0;
 		return pair;
 	}
-	internal static unsafe std.afy** AddressOf(std.afy** _Val)
+	internal static unsafe std.ShortKeyMapNode** AddressOf(std.ShortKeyMapNode** _Val)
 	{
 		return _Val;
 	}
-	internal static unsafe void DestroyTrivial(std.amz* allocator, std.afy** _Ptr)
+	internal static unsafe void DestroyTrivial(std.amz* allocator, std.ShortKeyMapNode** _Ptr)
 	{
 	}
-	internal static unsafe std.amx* InitializePair(std.amx* pair, std._One_then_variadic_args_t _1st, std.agb* _Val1, std._Zero_then_variadic_args_t* _Tail)
+	internal static unsafe std.amx* InitializePair(std.amx* pair, std._One_then_variadic_args_t _1st, std.ShortComparer* _Val1, std._Zero_then_variadic_args_t* _Tail)
 	{
 		std._Zero_then_variadic_args_t _2nd = *_Tail;
 		((int*)pair)[0] = 0;
 		((int*)pair)[1] = 0;
 		return pair;
 	}
-	internal static unsafe std.agd** AddressOf(std.agd** _Val)
+	internal static unsafe std.SysConfigValuesMapNode** AddressOf(std.SysConfigValuesMapNode** _Val)
 	{
 		return _Val;
 	}
-	internal static unsafe void DestroyTrivial(std.anc* allocator, std.agd** _Ptr)
+	internal static unsafe void DestroyTrivial(std.anc* allocator, std.SysConfigValuesMapNode** _Ptr)
 	{
 	}
 	internal static unsafe void PropagateOnMove(std.anc* _Left, std.anc* _Right)
@@ -1046,11 +1046,11 @@ internal partial class Module1
 	/// <summary>
 	/// Compares two strings as unsigned bytes, then by length: negative, zero or positive.
 	/// </summary>
-	internal static unsafe int Compare(std.ej* _Left, std.ej* _Right) => StringCompare(_Left, (sbyte*)StringChars(_Right, 1u), *(uint*)((byte*)_Right + 16));
+	internal static unsafe int Compare(std.NarrowString* _Left, std.NarrowString* _Right) => StringCompare(_Left, (sbyte*)StringChars(_Right, 1u), *(uint*)((byte*)_Right + 16));
 
-	internal static unsafe int Compare(std.ej* _Left, sbyte* _Right) => StringCompare(_Left, _Right, StringLength(_Right));
+	internal static unsafe int Compare(std.NarrowString* _Left, sbyte* _Right) => StringCompare(_Left, _Right, StringLength(_Right));
 
-	private static unsafe int StringCompare(std.ej* _Left, sbyte* _Right, uint _Count)
+	private static unsafe int StringCompare(std.NarrowString* _Left, sbyte* _Right, uint _Count)
 	{
 		uint count = *(uint*)((byte*)_Left + 16);
 		int result = Compare((sbyte*)StringChars(_Left, 1u), _Right, count < _Count ? count : _Count);

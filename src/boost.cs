@@ -32,7 +32,7 @@ namespace boost
         internal struct error_info_container { }
 
         // A counted pointer to an error_info_container: the address at 0.
-        [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct fy { }
+        [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct ErrorInfoContainerRefcountPtr { }
     }
 
     namespace numeric.ublas
@@ -46,10 +46,10 @@ namespace boost
         internal struct aaw { }
         internal struct vb { }
 
-        // A matrix of CMatrixElement: rows at 0, columns at 4, its storage aay at 8.
-        [StructLayout(LayoutKind.Sequential, Size = 20)] internal struct uy { }
+        // A matrix of CMatrixElement: rows at 0, columns at 4, its storage MatrixElementUnboundedArray at 8.
+        [StructLayout(LayoutKind.Sequential, Size = 20)] internal struct MatrixElementMatrix { }
 
         // Element storage: count at 4, data at 8.
-        [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct aay { }
+        [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct MatrixElementUnboundedArray { }
     }
 }

@@ -18,8 +18,8 @@ public unsafe class ContainerTests
     [Fact]
     public void VectorIsCopiedClearedWithItsCapacityAndDestroyed()
     {
-        var source = (std.rk*)Native.Block(12);
-        var vector = (std.rk*)Native.Block(12);
+        var source = (std.ShortVector*)Native.Block(12);
+        var vector = (std.ShortVector*)Native.Block(12);
         short* data = (short*)Module1.AllocateRaw(3, 2, true);
         data[0] = 1; data[1] = -2; data[2] = 3;
         *(int*)source = (int)data;
@@ -37,10 +37,10 @@ public unsafe class ContainerTests
     [Fact]
     public void VectorInsertGrowsAndKeepsTheOrder()
     {
-        var vector = (std.rs*)Native.Block(12);
+        var vector = (std.UShortVector*)Native.Block(12);
         ushort value = 7;
-        std.axo at;
-        std.axk where = default;
+        std.UShortVectorIterator at;
+        std.UShortVectorConstIterator where = default;
         Module1.Insert(vector, &at, where, 3, &value);
         value = 9;
         *(int*)&where = *(int*)vector + 2;
@@ -52,8 +52,8 @@ public unsafe class ContainerTests
     [Fact]
     public void BufferAssignmentCopiesTheValues()
     {
-        var a = (std.abi*)Native.Block(8);
-        var b = (std.abi*)Native.Block(8);
+        var a = (std.IntValarray*)Native.Block(8);
+        var b = (std.IntValarray*)Native.Block(8);
         Module1.Grow(b, 2, 0, 1);
         ((int*)*(int*)b)[1] = 42;
         Module1.Assign(a, b);
@@ -64,37 +64,37 @@ public unsafe class ContainerTests
     [Fact]
     public void TextsGrowPastTheInlineAreaAndMove()
     {
-        var text = (std.ej*)Native.Block(24);
+        var text = (std.NarrowString*)Native.Block(24);
         Assert.True(Module1.IsEmpty(text));
         foreach (char c in "a line longer than sixteen")
             Module1.PushBack(text, (sbyte)c);
         Assert.Equal(26u, Module1.Length(text));
         Assert.Equal("a line longer than sixteen", Encoding.ASCII.GetString((byte*)*(int*)text, 26));
-        var copy = (std.ej*)Native.Block(24);
+        var copy = (std.NarrowString*)Native.Block(24);
         Module1.CopyAssign(copy, text);
         Module1.Assign(copy, copy);
         Assert.Equal(0, Module1.Compare(copy, text));
         fixed (byte* other = "a line\0"u8)
             Assert.True(Module1.Compare(text, (sbyte*)other) > 0);
 
-        var bytes = (std.fa*)Native.Block(24);
+        var bytes = (std.ByteString*)Native.Block(24);
         Module1.PushBack(bytes, 200);
-        var moved = (std.fa*)Native.Block(24);
+        var moved = (std.ByteString*)Native.Block(24);
         Module1.MoveAssign(moved, bytes);
-        std.cw first, last;
+        std.ByteStringIterator first, last;
         Module1.Begin(moved, &first);
         Module1.End(moved, &last);
         Assert.Equal((200, 1), (*(byte*)*(int*)&first, *(int*)&last - *(int*)&first));
         Assert.True(Module1.IsEmpty(bytes));
 
-        var wide = (std.fb*)Native.Block(24);
+        var wide = (std.WideString*)Native.Block(24);
         fixed (char* hello = "Hello, \0", world = "wide world\0")
         {
             Module1.Assign(wide, hello);
             Module1.Append(wide, world);
         }
         Assert.Equal("Hello, wide world", new string((char*)*(int*)wide, 0, 17));
-        var self = (std.fb*)Native.Block(24);
+        var self = (std.WideString*)Native.Block(24);
         fixed (char* abcde = "abcde\0")
             Module1.Assign(self, abcde);
         Module1.Append(self, (char*)self);
@@ -104,15 +104,15 @@ public unsafe class ContainerTests
     [Fact]
     public void MatrixIsCopiedIndexedAndSwapped()
     {
-        var m = (boost.numeric.ublas.uy*)Native.Block(20);
+        var m = (boost.numeric.ublas.MatrixElementMatrix*)Native.Block(20);
         Module1.Resize(m, 2, 3, false);
         Module1.BuildMatrixElement(Module1.ElementAt(m, 1, 2), 1, 2, 3, 4, 1, 2);
-        var copy = (boost.numeric.ublas.uy*)Native.Block(20);
+        var copy = (boost.numeric.ublas.MatrixElementMatrix*)Native.Block(20);
         Module1.CopyConstruct(copy, m);
         Assert.Equal((2u, 3u), (Module1.RowCount(copy), Module1.ColumnCount(copy)));
         Assert.Equal(0x01020304, *(int*)((byte*)Module1.ConstElementAt(copy, 1, 2) + 16));
         Assert.NotEqual((nint)Module1.ElementAt(m, 0, 0), (nint)Module1.ElementAt(copy, 0, 0));
-        var other = (boost.numeric.ublas.uy*)Native.Block(20);
+        var other = (boost.numeric.ublas.MatrixElementMatrix*)Native.Block(20);
         Module1.Resize(other, 4, 1, false);
         Module1.Swap(copy, other);
         Assert.Equal((4u, 1u, 2u), (Module1.RowCount(copy), Module1.ColumnCount(copy), Module1.RowCount(other)));
@@ -129,7 +129,7 @@ public unsafe class ContainerTests
     [Fact]
     public void LowerBoundsFindTheFirstKeyNotBelow()
     {
-        var map = (std.se*)Native.Block(8);
+        var map = (std.ShortKeyMap*)Native.Block(8);
         Module1.Construct(map);
         byte* a = Native.Block(44), b = Native.Block(44), c = Native.Block(44);
         *(short*)(a + 16) = -5; *(short*)(b + 16) = -20; *(short*)(c + 16) = 10;
@@ -142,7 +142,7 @@ public unsafe class ContainerTests
         Module1.LowerBound(map, &found, &key);
         Assert.Equal(*(int*)map, *(int*)&found);
         // The iterator walks the keys in order and stops at the head.
-        std.ub it = default;
+        std.ShortKeyMapConstIterator it = default;
         *(int*)&it = *(int*)*(int*)map;
         Module1.Increment(&it);
         Assert.Equal((short)-5, *(short*)Module1.Dereference(&it));
@@ -167,9 +167,9 @@ public unsafe class ContainerTests
             byte* mic = node + 24;
             Module1.Construct((Settings.CMicrophone*)mic, fw.ETypeId.UnitType880, (byte)i);
             fixed (char* name = "a microphone name\0")
-                Module1.Assign((std.fb*)(mic + 260), name);
+                Module1.Assign((std.WideString*)(mic + 260), name);
             fixed (char* db = "database text\0")
-                Module1.Assign((std.fb*)(mic + 304 + 184), db);
+                Module1.Assign((std.WideString*)(mic + 304 + 184), db);
             Native.Tree(mic + 676, 88, (nint)Native.Block(88));
             nodes[i] = (nint)node;
         }
@@ -177,8 +177,8 @@ public unsafe class ContainerTests
         byte* preset = Native.Block(144);
         Module1.Construct((Settings.CPreset*)(preset + 24));
         Native.Tree(unit + 3208, 144, (nint)preset);
-        Module1.Grow((std.fa*)(unit + 10288 + 1464), 40, false);
-        Module1.DestroyUnit((std.aix*)null, (std.vw*)entry);
+        Module1.Grow((std.ByteString*)(unit + 10288 + 1464), 40, false);
+        Module1.DestroyUnit((std.UnitCt8000MapNodeAllocator*)null, (std.UnitCt8000MapPair*)entry);
         Module1.DeallocateRaw(entry, 1, 11808);
         Assert.Equal(before, LowHeap.InUse);
     }

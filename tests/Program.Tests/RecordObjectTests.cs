@@ -29,11 +29,11 @@ public unsafe class RecordObjectTests
 
         fixed (byte* text = "a program string past the inline limit\0"u8)
         {
-            Module1.Assign((std.ej*)(a + 56), (sbyte*)text);
+            Module1.Assign((std.NarrowString*)(a + 56), (sbyte*)text);
             // One entry in the list of strings at 104.
             byte* head = (byte*)*(int*)(a + 104);
             byte* node = Block(32);
-            Module1.Assign((std.ej*)(node + 8), (sbyte*)text + 2);
+            Module1.Assign((std.NarrowString*)(node + 8), (sbyte*)text + 2);
             *(int*)node = *(int*)(node + 4) = (int)head;
             *(int*)head = *(int*)(head + 4) = (int)node;
             *(int*)(a + 108) = 1;
@@ -142,8 +142,8 @@ public unsafe class RecordObjectTests
         Module1.Assign((boost.serialization.binary_object*)&to, (boost.serialization.binary_object*)&from);
         Assert.Equal(from, to);
         // Exception info pointers: none after Construct, the same container after a copy.
-        var info = (boost.exception_detail.fy*)Block(4);
-        var copy = (boost.exception_detail.fy*)Block(4);
+        var info = (boost.exception_detail.ErrorInfoContainerRefcountPtr*)Block(4);
+        var copy = (boost.exception_detail.ErrorInfoContainerRefcountPtr*)Block(4);
         Module1.Construct(info);
         Assert.True(Module1.GetPointer(info) == null);
         *(int*)info = 0x4000;

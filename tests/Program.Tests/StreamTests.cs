@@ -74,25 +74,25 @@ public unsafe class StreamTests
     [Fact]
     public void StringBufferReadsPutsBackAndRefusesAMismatch()
     {
-        var buf = (std.gu*)Module1.AllocateRaw(1, 64, true);
+        var buf = (std.StringBuffer*)Module1.AllocateRaw(1, 64, true);
         new Span<byte>(buf, 64).Clear();
         var data = (sbyte*)Module1.AllocateRaw(4, 1, true);
         data[0] = 10; data[1] = unchecked((sbyte)0xFF); data[2] = 30;
-        Module1.SetGetArea((std.gy*)buf, data, data + 1, data + 2);
+        Module1.SetGetArea((std.StreamBuffer*)buf, data, data + 1, data + 2);
         Assert.Equal(255, Module1.Underflow(buf));
         Assert.Equal(10, Module1.PutBack(buf, 10));
         Assert.Equal(-1, Module1.PutBack(buf, 99));
-        Module1.AdvanceGetNext((std.gy*)buf, 1);
+        Module1.AdvanceGetNext((std.StreamBuffer*)buf, 1);
         *(int*)((byte*)buf + 60) = 2;
         Assert.Equal(-1, Module1.PutBack(buf, 99));
         Assert.Equal(10, Module1.PutBack(buf, 10));
         // The readable end grows to the put position when reading runs out.
-        Module1.SetGetArea((std.gy*)buf, data, data + 2, data + 2);
-        Module1.SetPutArea((std.gy*)buf, data, data + 4);
-        Module1.AdvanceGetNext((std.gy*)buf, 0);
+        Module1.SetGetArea((std.StreamBuffer*)buf, data, data + 2, data + 2);
+        Module1.SetPutArea((std.StreamBuffer*)buf, data, data + 4);
+        Module1.AdvanceGetNext((std.StreamBuffer*)buf, 0);
         *(int*)((byte*)buf + 20) = (int)(data + 3);
         Assert.Equal(30, Module1.Underflow(buf));
-        Assert.Equal((nint)(data + 3), (nint)Module1.GetAreaEnd((std.gy*)buf));
+        Assert.Equal((nint)(data + 3), (nint)Module1.GetAreaEnd((std.StreamBuffer*)buf));
         *(int*)((byte*)buf + 60) = 1;
         long before = LowHeap.InUse;
         Module1.Tidy(buf);

@@ -4,16 +4,16 @@ using Xunit;
 
 public unsafe class StringTests
 {
-    private static std.ej* NewString()
+    private static std.NarrowString* NewString()
     {
-        var s = (std.ej*)Module1.AllocateRaw(1, 24, true);
-        Module1.Tidy((std.fa*)s, false, 0);
+        var s = (std.NarrowString*)Module1.AllocateRaw(1, 24, true);
+        Module1.Tidy((std.ByteString*)s, false, 0);
         return s;
     }
 
-    private static string Text(std.ej* s)
+    private static string Text(std.NarrowString* s)
     {
-        std.cx first, last;
+        std.NarrowStringConstIterator first, last;
         Module1.Begin(s, &first);
         Module1.End(s, &last);
         return Encoding.ASCII.GetString((byte*)*(int*)&first, Module1.Difference(&last, &first));
@@ -29,7 +29,7 @@ public unsafe class StringTests
             Module1.Assign(a, (sbyte*)shortText);
             Assert.Equal("short", Text(a));
             Assert.Equal(15, *(int*)((byte*)a + 20));
-            Module1.AppendRange((std.fa*)a, (sbyte*)longText, (sbyte*)longText + 7, default(std.forward_iterator_tag));
+            Module1.AppendRange((std.ByteString*)a, (sbyte*)longText, (sbyte*)longText + 7, default(std.forward_iterator_tag));
             Assert.Equal("shorta text ", Text(a));
             Module1.Assign(a, (sbyte*)longText);
             Assert.Equal(24u, Module1.Size(a));
@@ -40,14 +40,14 @@ public unsafe class StringTests
             Module1.MoveAssign(b, a);
             Assert.Equal(block, *(int*)b);
             Assert.Equal("a text well past fifteen", Text(b));
-            Assert.True(Module1.IsEmpty((std.fa*)a));
+            Assert.True(Module1.IsEmpty((std.ByteString*)a));
             Module1.Assign(a, (sbyte*)shortText);
             Module1.MoveAssign(b, a);
             Assert.Equal("short", Text(b));
             Assert.Equal(15, *(int*)((byte*)b + 20));
         }
-        Module1.Tidy((std.fa*)a, true, 0);
-        Module1.Tidy((std.fa*)b, true, 0);
+        Module1.Tidy((std.ByteString*)a, true, 0);
+        Module1.Tidy((std.ByteString*)b, true, 0);
         Module1.DeallocateRaw(a, 1, 24);
         Module1.DeallocateRaw(b, 1, 24);
     }
@@ -59,7 +59,7 @@ public unsafe class StringTests
         fixed (byte* longText = "0123456789abcdefghij\0"u8)
             Module1.Assign(a, (sbyte*)longText);
         long before = LowHeap.InUse;
-        Module1.Tidy((std.fa*)a, true, 4);
+        Module1.Tidy((std.ByteString*)a, true, 4);
         Assert.Equal("0123", Text(a));
         Assert.True(LowHeap.InUse < before);
         Module1.DeallocateRaw(a, 1, 24);
@@ -68,7 +68,7 @@ public unsafe class StringTests
     [Fact]
     public void WideFillWritesFromTheOffset()
     {
-        var w = (std.fb*)Module1.AllocateRaw(1, 24, true);
+        var w = (std.WideString*)Module1.AllocateRaw(1, 24, true);
         new Span<byte>(w, 24).Clear();
         *(int*)((byte*)w + 20) = 7;
         Module1.Fill(w, 1, 3, 'x');

@@ -11,18 +11,18 @@ public unsafe class UnitTests
     }
 
     // A piecewise key tuple: a 4-byte slot holding the address of the key.
-    private static std.atw* Key(ulong key)
+    private static std.ULongKeyTuple* Key(ulong key)
     {
         var slot = (ulong*)Native.Block(8);
         *slot = key;
         var tuple = (int*)Native.Block(4);
         *tuple = (int)slot;
-        return (std.atw*)tuple;
+        return (std.ULongKeyTuple*)tuple;
     }
 
     private static void Name(byte* text, string value)
     {
-        fixed (char* p = value + "\0") Module1.Assign((std.fb*)text, p);
+        fixed (char* p = value + "\0") Module1.Assign((std.WideString*)text, p);
     }
 
     private static string Name(byte* text) => new string(*(uint*)(text + 20) >= 8 ? (char*)*(int*)text : (char*)text, 0, *(int*)(text + 16));
@@ -62,10 +62,10 @@ public unsafe class UnitTests
     {
         long before = LowHeap.InUse;
         byte* node = (byte*)Module1.AllocateRaw(1, 11824, true);
-        std.atw* key = Key(42);
-        Module1.PiecewiseConstruct((std.xd*)(node + 16), default, key, null);
+        std.ULongKeyTuple* key = Key(42);
+        Module1.PiecewiseConstruct((std.Unit880MapPair*)(node + 16), default, key, null);
         Assert.Equal((42L, (int)fw.ETypeId.UnitType880), (*(long*)(node + 16), *(int*)(node + 24 + 11792)));
-        Module1.DestroyNode((std.xe*)null, (std.acy*)node);
+        Module1.DestroyNode((std.Unit880MapTree*)null, (std.Unit880MapNode*)node);
         Module1.DeallocateRaw((void*)*(int*)key, 1, 8);
         Module1.DeallocateRaw(key, 1, 4);
         Assert.Equal(before, LowHeap.InUse);
@@ -74,7 +74,7 @@ public unsafe class UnitTests
     [Fact]
     public void UnitCopyIsEqualToItsSourceAndIndependentOfIt()
     {
-        std.atw*[] keys = { Key(7), Key(8), Key(3) };
+        std.ULongKeyTuple*[] keys = { Key(7), Key(8), Key(3) };
         long before = LowHeap.InUse;
         byte* source = NewUnit(p => Module1.Construct((Settings.CUnit_880*)p));
         byte* target = NewUnit(p => Module1.Construct((Settings.CUnit_8i*)p));
@@ -83,13 +83,13 @@ public unsafe class UnitTests
         for (int i = 0; i < 2; i++)
         {
             byte* node = (byte*)Module1.AllocateRaw(1, 712, true);
-            Module1.PiecewiseConstruct((std.yf*)(node + 16), default, keys[i], null);
+            Module1.PiecewiseConstruct((std.MicrophoneMapPair*)(node + 16), default, keys[i], null);
             Name(node + 24 + 260, $"Microphone {i} on the lectern");
             mics[i] = (nint)node;
         }
         Native.Tree(source + 3760, 712, mics[1], mics[0]);
         byte* group = (byte*)Module1.AllocateRaw(1, 144, true);
-        Module1.PiecewiseConstruct((std.yi*)(group + 16), default, keys[2], null);
+        Module1.PiecewiseConstruct((std.GatingGroupMapPair*)(group + 16), default, keys[2], null);
         Native.Tree(source + 3752, 144, (nint)group);
         Name(source + 3232 + 172, "Telephone line");
         Name(source + 3616 + 84, "Tx");
@@ -100,9 +100,9 @@ public unsafe class UnitTests
 
         Assert.Equal((int)fw.ETypeId.UnitType880, *(int*)(target + 11792));
         Assert.Equal((2, 1), (*(int*)(target + 3764), *(int*)(target + 3756)));
-        std.ye found;
+        std.MicrophoneMapIterator found;
         ulong seven = 7;
-        Module1.LowerBound((std.yg*)(target + 3760), &found, &seven);
+        Module1.LowerBound((std.MicrophoneMapTree*)(target + 3760), &found, &seven);
         byte* copied = (byte*)*(int*)&found;
         Assert.Equal((7UL, "Microphone 0 on the lectern"), (*(ulong*)(copied + 16), Name(copied + 24 + 260)));
         Assert.NotEqual(*(int*)(mics[0] + 24 + 260), *(int*)(copied + 24 + 260));
@@ -126,13 +126,13 @@ public unsafe class UnitTests
         Module1.FillGpioCommands(commands, true, fw.ETypeId.UnitType840T);
         Assert.True(Module1.CheckGpioCommands(commands));
         Assert.True(Module1.CheckGpioCommands(commands, 2, 25));
-        var record = Module1.ElementAt(Module1.ElementAt((std.vf*)((byte*)commands + 48), 1), 24);
+        var record = Module1.ElementAt(Module1.ElementAt((std.GpioCommandSlotArray*)((byte*)commands + 48), 1), 24);
         Assert.Equal(new byte[] { 2, 25, 1, 3 }, new ReadOnlySpan<byte>(record, 4).ToArray());
         ((byte*)record)[2] = 0;
         Assert.False(Module1.CheckGpioCommands(commands, 2, 25));
         Assert.False(Module1.CheckGpioCommands(commands));
         // A mask of the 25 pins keeps only their bits.
-        var mask = (std.zm*)Native.Block(4);
+        var mask = (std.GpioPinMask*)Native.Block(4);
         Module1.StoreTrimmedWord(mask, uint.MaxValue);
         Assert.Equal(0x1FFFFFFu, *(uint*)mask);
     }
@@ -145,16 +145,16 @@ public unsafe class UnitTests
         byte* a = Native.Block(712), b = Native.Block(712), c = Native.Block(712);
         *(ulong*)(a + 16) = 5; *(ulong*)(b + 16) = 1; *(ulong*)(c + 16) = ulong.MaxValue;
         Native.Tree(map, 712, (nint)a, (nint)b, (nint)c);
-        std.ye found;
+        std.MicrophoneMapIterator found;
         ulong key = 6;
-        Module1.LowerBound((std.yg*)map, &found, &key);
+        Module1.LowerBound((std.MicrophoneMapTree*)map, &found, &key);
         Assert.Equal((nint)c, (nint)(*(int*)&found));
         key = 2;
-        Module1.LowerBound((std.yg*)map, &found, &key);
+        Module1.LowerBound((std.MicrophoneMapTree*)map, &found, &key);
         Assert.Equal((nint)a, (nint)(*(int*)&found));
         Native.Tree(map = Native.Block(8), 712, (nint)b);
         key = 4;
-        Module1.LowerBound((std.yg*)map, &found, &key);
+        Module1.LowerBound((std.MicrophoneMapTree*)map, &found, &key);
         Assert.Equal(*(int*)map, *(int*)&found);
 
         // Unsigned 32-bit keys.
@@ -162,9 +162,9 @@ public unsafe class UnitTests
         byte* small = Native.Block(40), large = Native.Block(40);
         *(uint*)(small + 16) = 1; *(uint*)(large + 16) = 4000000000;
         Native.Tree(ui, 40, (nint)large, (nint)small);
-        std.aav at;
+        std.MatrixElementMapIterator at;
         uint key32 = 2;
-        Module1.LowerBound((std.ui*)ui, &at, &key32);
+        Module1.LowerBound((std.MatrixElementMapTree*)ui, &at, &key32);
         Assert.Equal((nint)large, (nint)(*(int*)&at));
 
         // Object types: signed, so a negative one comes first.
@@ -174,7 +174,7 @@ public unsafe class UnitTests
         Native.Tree(types, 24, (nint)zero, (nint)negative);
         std.afh type;
         var objectType = (com.EObjectType)(-5);
-        Module1.LowerBound((std.zl*)types, &type, &objectType);
+        Module1.LowerBound((std.ObjectTypeMap*)types, &type, &objectType);
         Assert.Equal((nint)negative, (nint)(*(int*)&type));
 
         // String keys through Compare.
@@ -182,13 +182,13 @@ public unsafe class UnitTests
         byte* abd = Native.Block(64), abc = Native.Block(64);
         fixed (byte* t1 = "abd\0"u8, t2 = "abc\0"u8, t3 = "abcd\0"u8)
         {
-            Module1.Assign((std.ej*)(abd + 16), (sbyte*)t1);
-            Module1.Assign((std.ej*)(abc + 16), (sbyte*)t2);
-            var wanted = (std.ej*)Native.Block(24);
+            Module1.Assign((std.NarrowString*)(abd + 16), (sbyte*)t1);
+            Module1.Assign((std.NarrowString*)(abc + 16), (sbyte*)t2);
+            var wanted = (std.NarrowString*)Native.Block(24);
             Module1.Assign(wanted, (sbyte*)t3);
             Native.Tree(names, 64, (nint)abd, (nint)abc);
             std.afl name;
-            Module1.LowerBound((std.ty*)names, &name, wanted);
+            Module1.LowerBound((std.StringMapTree*)names, &name, wanted);
             Assert.Equal((nint)abd, (nint)(*(int*)&name));
         }
     }
@@ -199,26 +199,26 @@ public unsafe class UnitTests
         // pair size, name offset in the entry (or -1), builder, pair copy, destroy hook (or none)
         var kinds = new (uint size, int name, Action<nint, nint> build, Action<nint, nint> copy, Action<nint> destroy)[]
         {
-            (360, 8 + 188, (e, k) => Module1.PiecewiseConstruct((std.xk*)e, default, (std.atw*)k, null), (t, s) => Module1.Assign((std.xk*)t, (std.xk*)s), e => Module1.DestroyEntry(null, (std.xk*)e)),
-            (112, 8 + 76, (e, k) => Module1.PiecewiseConstruct((std.yo*)e, default, (std.atw*)k, null), (t, s) => Module1.Assign((std.yo*)t, (std.yo*)s), e => Module1.DestroyEntry(null, (std.yo*)e)),
-            (120, -1, (e, k) => Module1.PiecewiseConstruct((std.yr*)e, default, (std.atw*)k, null), (t, s) => Module1.Assign((std.yr*)t, (std.yr*)s), null),
-            (58936, -1, (e, k) => Module1.PiecewiseConstruct((std.xn*)e, default, (std.atw*)k, null), (t, s) => Module1.Assign((std.xn*)t, (std.xn*)s), e => Module1.DestroyEntry(null, (std.xn*)e)),
-            (184, 8 + 92, (e, k) => Module1.PiecewiseConstruct((std.xq*)e, default, (std.atw*)k, null), (t, s) => Module1.Assign((std.xq*)t, (std.xq*)s), e => Module1.DestroyEntry(null, (std.xq*)e)),
-            (128, 8 + 28, (e, k) => Module1.PiecewiseConstruct((std.yu*)e, default, (std.atw*)k, null), (t, s) => Module1.Assign((std.yu*)t, (std.yu*)s), e => Module1.DestroyEntry(null, (std.yu*)e)),
-            (960, 8 + 428, (e, k) => Module1.PiecewiseConstruct((std.xt*)e, default, (std.atw*)k, null), (t, s) => Module1.Assign((std.xt*)t, (std.xt*)s), e => Module1.DestroyEntry(null, (std.xt*)e)),
-            (112, 8 + 76, (e, k) => Module1.PiecewiseConstruct((std.xw*)e, default, (std.atw*)k, null), (t, s) => Module1.Assign((std.xw*)t, (std.xw*)s), e => Module1.DestroyEntry(null, (std.xw*)e)),
-            (560, 8 + 228, (e, k) => Module1.PiecewiseConstruct((std.xz*)e, default, (std.atw*)k, null), (t, s) => Module1.Assign((std.xz*)t, (std.xz*)s), e => Module1.DestroyEntry(null, (std.xz*)e)),
-            (56, -1, (e, k) => Module1.PiecewiseConstruct((std.yc*)e, default, (std.atw*)k, null), (t, s) => Module1.Assign((std.yc*)t, (std.yc*)s), null),
-            (696, 8 + 260, (e, k) => Module1.PiecewiseConstruct((std.yf*)e, default, (std.atw*)k, null), (t, s) => Module1.Assign((std.yf*)t, (std.yf*)s), e => Module1.DestroyEntry(null, (std.yf*)e)),
-            (128, 8 + 28, (e, k) => Module1.PiecewiseConstruct((std.yx*)e, default, (std.atw*)k, null), (t, s) => Module1.Assign((std.yx*)t, (std.yx*)s), e => Module1.DestroyEntry(null, (std.yx*)e)),
-            (576, 8 + 236, (e, k) => Module1.PiecewiseConstruct((std.za*)e, default, (std.atw*)k, null), (t, s) => Module1.Assign((std.za*)t, (std.za*)s), e => Module1.DestroyEntry(null, (std.za*)e)),
-            (128, 8 + 76, (e, k) => Module1.PiecewiseConstruct((std.yi*)e, default, (std.atw*)k, null), (t, s) => Module1.Assign((std.yi*)t, (std.yi*)s), e => Module1.DestroyEntry(null, (std.yi*)e)),
-            (136, 8 + 84, (e, k) => Module1.PiecewiseConstruct((std.yl*)e, default, (std.atw*)k, null), (t, s) => Module1.Assign((std.yl*)t, (std.yl*)s), e => Module1.DestroyEntry(null, (std.yl*)e)),
-            (120, 8 + 76, (e, k) => Module1.PiecewiseConstruct((std.zd*)e, default, (std.atw*)k, null), (t, s) => Module1.Assign((std.zd*)t, (std.zd*)s), e => Module1.DestroyEntry(null, (std.zd*)e)),
-            (168, 8 + 108, (e, k) => Module1.PiecewiseConstruct((std.zg*)e, default, (std.atw*)k, null), (t, s) => Module1.Assign((std.zg*)t, (std.zg*)s), e => Module1.DestroyEntry(null, (std.zg*)e)),
-            (72, -1, (e, k) => Module1.PiecewiseConstruct((std.aas*)e, default, (std.atw*)k, null), (t, s) => Module1.Assign((std.aas*)t, (std.aas*)s), null),
+            (360, 8 + 188, (e, k) => Module1.PiecewiseConstruct((std.BfMicMapPair*)e, default, (std.ULongKeyTuple*)k, null), (t, s) => Module1.Assign((std.BfMicMapPair*)t, (std.BfMicMapPair*)s), e => Module1.DestroyEntry(null, (std.BfMicMapPair*)e)),
+            (112, 8 + 76, (e, k) => Module1.PiecewiseConstruct((std.VirtualReferenceMapPair*)e, default, (std.ULongKeyTuple*)k, null), (t, s) => Module1.Assign((std.VirtualReferenceMapPair*)t, (std.VirtualReferenceMapPair*)s), e => Module1.DestroyEntry(null, (std.VirtualReferenceMapPair*)e)),
+            (120, -1, (e, k) => Module1.PiecewiseConstruct((std.TimedEventMapPair*)e, default, (std.ULongKeyTuple*)k, null), (t, s) => Module1.Assign((std.TimedEventMapPair*)t, (std.TimedEventMapPair*)s), null),
+            (58936, -1, (e, k) => Module1.PiecewiseConstruct((std.VoipProxyMapPair*)e, default, (std.ULongKeyTuple*)k, null), (t, s) => Module1.Assign((std.VoipProxyMapPair*)t, (std.VoipProxyMapPair*)s), e => Module1.DestroyEntry(null, (std.VoipProxyMapPair*)e)),
+            (184, 8 + 92, (e, k) => Module1.PiecewiseConstruct((std.ProcessingChannelMapPair*)e, default, (std.ULongKeyTuple*)k, null), (t, s) => Module1.Assign((std.ProcessingChannelMapPair*)t, (std.ProcessingChannelMapPair*)s), e => Module1.DestroyEntry(null, (std.ProcessingChannelMapPair*)e)),
+            (128, 8 + 28, (e, k) => Module1.PiecewiseConstruct((std.PresetMapPair*)e, default, (std.ULongKeyTuple*)k, null), (t, s) => Module1.Assign((std.PresetMapPair*)t, (std.PresetMapPair*)s), e => Module1.DestroyEntry(null, (std.PresetMapPair*)e)),
+            (960, 8 + 428, (e, k) => Module1.PiecewiseConstruct((std.PowerAmpMapPair*)e, default, (std.ULongKeyTuple*)k, null), (t, s) => Module1.Assign((std.PowerAmpMapPair*)t, (std.PowerAmpMapPair*)s), e => Module1.DestroyEntry(null, (std.PowerAmpMapPair*)e)),
+            (112, 8 + 76, (e, k) => Module1.PiecewiseConstruct((std.PaVirtualReferenceMapPair*)e, default, (std.ULongKeyTuple*)k, null), (t, s) => Module1.Assign((std.PaVirtualReferenceMapPair*)t, (std.PaVirtualReferenceMapPair*)s), e => Module1.DestroyEntry(null, (std.PaVirtualReferenceMapPair*)e)),
+            (560, 8 + 228, (e, k) => Module1.PiecewiseConstruct((std.OutputMapPair*)e, default, (std.ULongKeyTuple*)k, null), (t, s) => Module1.Assign((std.OutputMapPair*)t, (std.OutputMapPair*)s), e => Module1.DestroyEntry(null, (std.OutputMapPair*)e)),
+            (56, -1, (e, k) => Module1.PiecewiseConstruct((std.MultiChannelMapPair*)e, default, (std.ULongKeyTuple*)k, null), (t, s) => Module1.Assign((std.MultiChannelMapPair*)t, (std.MultiChannelMapPair*)s), null),
+            (696, 8 + 260, (e, k) => Module1.PiecewiseConstruct((std.MicrophoneMapPair*)e, default, (std.ULongKeyTuple*)k, null), (t, s) => Module1.Assign((std.MicrophoneMapPair*)t, (std.MicrophoneMapPair*)s), e => Module1.DestroyEntry(null, (std.MicrophoneMapPair*)e)),
+            (128, 8 + 28, (e, k) => Module1.PiecewiseConstruct((std.MacroMapPair*)e, default, (std.ULongKeyTuple*)k, null), (t, s) => Module1.Assign((std.MacroMapPair*)t, (std.MacroMapPair*)s), e => Module1.DestroyEntry(null, (std.MacroMapPair*)e)),
+            (576, 8 + 236, (e, k) => Module1.PiecewiseConstruct((std.LineInputMapPair*)e, default, (std.ULongKeyTuple*)k, null), (t, s) => Module1.Assign((std.LineInputMapPair*)t, (std.LineInputMapPair*)s), e => Module1.DestroyEntry(null, (std.LineInputMapPair*)e)),
+            (128, 8 + 76, (e, k) => Module1.PiecewiseConstruct((std.GatingGroupMapPair*)e, default, (std.ULongKeyTuple*)k, null), (t, s) => Module1.Assign((std.GatingGroupMapPair*)t, (std.GatingGroupMapPair*)s), e => Module1.DestroyEntry(null, (std.GatingGroupMapPair*)e)),
+            (136, 8 + 84, (e, k) => Module1.PiecewiseConstruct((std.FaderMapPair*)e, default, (std.ULongKeyTuple*)k, null), (t, s) => Module1.Assign((std.FaderMapPair*)t, (std.FaderMapPair*)s), e => Module1.DestroyEntry(null, (std.FaderMapPair*)e)),
+            (120, 8 + 76, (e, k) => Module1.PiecewiseConstruct((std.EbusReferenceChannelMapPair*)e, default, (std.ULongKeyTuple*)k, null), (t, s) => Module1.Assign((std.EbusReferenceChannelMapPair*)t, (std.EbusReferenceChannelMapPair*)s), e => Module1.DestroyEntry(null, (std.EbusReferenceChannelMapPair*)e)),
+            (168, 8 + 108, (e, k) => Module1.PiecewiseConstruct((std.EbusAudioChannelMapPair*)e, default, (std.ULongKeyTuple*)k, null), (t, s) => Module1.Assign((std.EbusAudioChannelMapPair*)t, (std.EbusAudioChannelMapPair*)s), e => Module1.DestroyEntry(null, (std.EbusAudioChannelMapPair*)e)),
+            (72, -1, (e, k) => Module1.PiecewiseConstruct((std.FilterMapPair*)e, default, (std.ULongKeyTuple*)k, null), (t, s) => Module1.Assign((std.FilterMapPair*)t, (std.FilterMapPair*)s), null),
         };
-        std.atw* first = Key(1), second = Key(2);
+        std.ULongKeyTuple* first = Key(1), second = Key(2);
         foreach (var kind in kinds)
         {
             long before = LowHeap.InUse;
@@ -250,18 +250,18 @@ public unsafe class UnitTests
     [Fact]
     public void NamedEntryTakesACopyOfItsKeyAndGivesItBack()
     {
-        var key = (std.ej*)Native.Block(24);
+        var key = (std.NarrowString*)Native.Block(24);
         fixed (byte* text = "a key string past the inline limit\0"u8)
             Module1.Assign(key, (sbyte*)text);
         var tuple = (int*)Native.Block(4);
         *tuple = (int)key;
         long before = LowHeap.InUse;
         byte* entry = (byte*)Module1.AllocateRaw(1, 48, true);
-        Module1.PiecewiseConstruct((std.zo*)entry, default, (std.atz*)tuple, null);
-        Assert.Equal(0, Module1.Compare((std.ej*)entry, key));
+        Module1.PiecewiseConstruct((std.StringMapPair*)entry, default, (std.StringKeyTuple*)tuple, null);
+        Assert.Equal(0, Module1.Compare((std.NarrowString*)entry, key));
         Assert.NotEqual(*(int*)key, *(int*)entry);
         Assert.Equal(0, *(int*)(entry + 24 + 16));
-        Module1.DestroyEntry(null, (std.zo*)entry);
+        Module1.DestroyEntry(null, (std.StringMapPair*)entry);
         Module1.DeallocateRaw(entry, 1, 48);
         Assert.Equal(before, LowHeap.InUse);
     }
