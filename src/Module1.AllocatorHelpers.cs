@@ -5,7 +5,7 @@ internal partial class Module1
 	/// <summary>
 	/// Reports true for any pair. Neither pointer is read, so null arguments are accepted.
 	/// </summary>
-	internal unsafe static bool AllocatorsEqual(anc* _Left, anc* _Right)
+	internal unsafe static bool AllocatorsEqual(SysConfigValuesMapNodeAllocator* _Left, SysConfigValuesMapNodeAllocator* _Right)
 	{
 		return true;
 	}
@@ -14,11 +14,11 @@ internal partial class Module1
 	/// Empty body: no element in [first, last) is touched. Empty, null or reversed ranges are
 	/// therefore accepted.
 	/// </summary>
-	internal unsafe static void SkipAllocatorPropagation(UIntVectorAllocator* first, UIntVectorAllocator* last, dk tag)
+	internal unsafe static void SkipAllocatorPropagation(UIntVectorAllocator* first, UIntVectorAllocator* last, FalseType tag)
 	{
 	}
 
-	internal unsafe static void SkipAllocatorPropagation(IntVectorAllocator* first, IntVectorAllocator* last, dk tag)
+	internal unsafe static void SkipAllocatorPropagation(IntVectorAllocator* first, IntVectorAllocator* last, FalseType tag)
 	{
 	}
 
@@ -30,7 +30,7 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal unsafe static void SkipAllocatorPropagation(ShortVectorAllocator* first, ShortVectorAllocator* last, dk tag)
+	internal unsafe static void SkipAllocatorPropagation(ShortVectorAllocator* first, ShortVectorAllocator* last, FalseType tag)
 	{
 	}
 
@@ -88,11 +88,11 @@ internal partial class Module1
 		return CopyElementsUnchecked(_First, _Last, _Dest, tag);
 	}
 
-	internal unsafe static void SkipAllocatorPropagation(StringListNodeAllocator* first, StringListNodeAllocator* last, dk tag)
+	internal unsafe static void SkipAllocatorPropagation(StringListNodeAllocator* first, StringListNodeAllocator* last, FalseType tag)
 	{
 	}
 
-	internal unsafe static void DestroyTrivial(aps* _Al, StringListNode** _Ptr)
+	internal unsafe static void DestroyTrivial(StringListAllocator* _Al, StringListNode** _Ptr)
 	{
 	}
 
@@ -133,11 +133,11 @@ internal partial class Module1
 	{
 	}
 
-	internal unsafe static void SkipAllocatorPropagation(hx* first, hx* last, dk tag)
+	internal unsafe static void SkipAllocatorPropagation(hx* first, hx* last, FalseType tag)
 	{
 	}
 
-	internal unsafe static void SkipAllocatorPropagation(CharAllocator* first, CharAllocator* last, dk tag)
+	internal unsafe static void SkipAllocatorPropagation(CharAllocator* first, CharAllocator* last, FalseType tag)
 	{
 	}
 
@@ -314,39 +314,39 @@ internal partial class Module1
 		return obj;
 	}
 
-	internal unsafe static void DestroyTrivial(apy* _Al, BfMicMapNode** _Ptr)
+	internal unsafe static void DestroyTrivial(BfMicMapNodeAllocator* _Al, BfMicMapNode** _Ptr)
 	{
 	}
 
-	internal unsafe static void DestroyTrivial(apz* _Al, VoipProxyMapNode** _Ptr)
+	internal unsafe static void DestroyTrivial(VoipProxyMapNodeAllocator* _Al, VoipProxyMapNode** _Ptr)
 	{
 	}
 
-	internal unsafe static void DestroyTrivial(aqa* _Al, ProcessingChannelMapNode** _Ptr)
+	internal unsafe static void DestroyTrivial(ProcessingChannelMapNodeAllocator* _Al, ProcessingChannelMapNode** _Ptr)
 	{
 	}
 
-	internal unsafe static void DestroyTrivial(aqb* _Al, PowerAmpMapNode** _Ptr)
+	internal unsafe static void DestroyTrivial(PowerAmpMapNodeAllocator* _Al, PowerAmpMapNode** _Ptr)
 	{
 	}
 
-	internal unsafe static void DestroyTrivial(aqd* _Al, PhonebookEntryListNode** _Ptr)
+	internal unsafe static void DestroyTrivial(PhonebookEntryListNodeAllocator* _Al, PhonebookEntryListNode** _Ptr)
 	{
 	}
 
-	internal unsafe static void DestroyTrivial(aqe* _Al, PaVirtualReferenceMapNode** _Ptr)
+	internal unsafe static void DestroyTrivial(PaVirtualReferenceMapNodeAllocator* _Al, PaVirtualReferenceMapNode** _Ptr)
 	{
 	}
 
-	internal unsafe static void DestroyTrivial(aqf* _Al, OutputMapNode** _Ptr)
+	internal unsafe static void DestroyTrivial(OutputMapNodeAllocator* _Al, OutputMapNode** _Ptr)
 	{
 	}
 
-	internal unsafe static void DestroyTrivial(aqg* _Al, MultiChannelMapNode** _Ptr)
+	internal unsafe static void DestroyTrivial(MultiChannelMapNodeAllocator* _Al, MultiChannelMapNode** _Ptr)
 	{
 	}
 
-	internal unsafe static void DestroyTrivial(aqh* _Al, MicrophoneMapNode** _Ptr)
+	internal unsafe static void DestroyTrivial(MicrophoneMapNodeAllocator* _Al, MicrophoneMapNode** _Ptr)
 	{
 	}
 
@@ -410,7 +410,7 @@ internal partial class Module1
 		return obj;
 	}
 
-	internal unsafe static void DestroyTrivial(app* _Al, ShortKeyMapNode** _Ptr)
+	internal unsafe static void DestroyTrivial(ShortKeyMapAllocator* _Al, ShortKeyMapNode** _Ptr)
 	{
 	}
 
@@ -426,11 +426,11 @@ internal partial class Module1
 		return obj;
 	}
 
-	internal unsafe static void DestroyTrivial(apq* _Al, SysConfigValuesMapNode** _Ptr)
+	internal unsafe static void DestroyTrivial(SysConfigValuesMapAllocator* _Al, SysConfigValuesMapNode** _Ptr)
 	{
 	}
 
-	internal unsafe static void SkipAllocatorPropagation(anc* first, anc* last, dk tag)
+	internal unsafe static void SkipAllocatorPropagation(SysConfigValuesMapNodeAllocator* first, SysConfigValuesMapNodeAllocator* last, FalseType tag)
 	{
 	}
 
@@ -441,11 +441,11 @@ internal partial class Module1
 		return obj;
 	}
 
-	internal unsafe static void DestroyTrivial(apr* _Al, IntKeyMapNode** _Ptr)
+	internal unsafe static void DestroyTrivial(IntKeyMapAllocator* _Al, IntKeyMapNode** _Ptr)
 	{
 	}
 
-	internal unsafe static agn* Forward(agn* _Arg)
+	internal unsafe static IntComparer* Forward(IntComparer* _Arg)
 	{
 		return _Arg;
 	}
@@ -461,11 +461,11 @@ internal partial class Module1
 	{
 	}
 
-	internal unsafe static void PropagateOnMove(FilterMapNodeAllocator* first, FilterMapNodeAllocator* last, dk tag)
+	internal unsafe static void PropagateOnMove(FilterMapNodeAllocator* first, FilterMapNodeAllocator* last, FalseType tag)
 	{
 	}
 
-	internal unsafe static anq* InitializeEmpty(anq* obj, _Zero_then_variadic_args_t tag)
+	internal unsafe static FilterMapAllocatorPair* InitializeEmpty(FilterMapAllocatorPair* obj, _Zero_then_variadic_args_t tag)
 	{
 		*(int*)obj = 0;
 		*(int*)((byte*)obj + 4) = 0;
@@ -476,7 +476,7 @@ internal partial class Module1
 	{
 	}
 
-	internal unsafe static void PropagateOnMove(MatrixElementMapNodeAllocator* first, MatrixElementMapNodeAllocator* last, dk tag)
+	internal unsafe static void PropagateOnMove(MatrixElementMapNodeAllocator* first, MatrixElementMapNodeAllocator* last, FalseType tag)
 	{
 	}
 
@@ -558,22 +558,22 @@ internal partial class Module1
 	/// The stored value starts 8 bytes into the node, so its cleanup routine gets the node address
 	/// plus 8. The allocator argument is unused.
 	/// </summary>
-	internal unsafe static void Destroy(apy* _Al, BfMicMapPair* _Ptr)
+	internal unsafe static void Destroy(BfMicMapNodeAllocator* _Al, BfMicMapPair* _Ptr)
 	{
 		Destroy((Settings.CBFMic*)((byte*)_Ptr + 8));
 	}
 
-	internal unsafe static void Destroy(apz* _Al, VoipProxyMapPair* _Ptr)
+	internal unsafe static void Destroy(VoipProxyMapNodeAllocator* _Al, VoipProxyMapPair* _Ptr)
 	{
 		Destroy((Settings.CVoipProxy*)((byte*)_Ptr + 8));
 	}
 
-	internal unsafe static void Destroy(aqa* _Al, ProcessingChannelMapPair* _Ptr)
+	internal unsafe static void Destroy(ProcessingChannelMapNodeAllocator* _Al, ProcessingChannelMapPair* _Ptr)
 	{
 		Destroy((Settings.CProcessingChannel*)((byte*)_Ptr + 8));
 	}
 
-	internal unsafe static void Destroy(aqb* _Al, PowerAmpMapPair* _Ptr)
+	internal unsafe static void Destroy(PowerAmpMapNodeAllocator* _Al, PowerAmpMapPair* _Ptr)
 	{
 		Destroy((Settings.CPowerAmp*)((byte*)_Ptr + 8));
 	}
@@ -581,17 +581,17 @@ internal partial class Module1
 	/// <summary>
 	/// Unlike the +8 helpers, this one passes the whole node along with a 0 argument.
 	/// </summary>
-	internal unsafe static void Destroy(aqe* _Al, PaVirtualReferenceMapPair* _Ptr)
+	internal unsafe static void Destroy(PaVirtualReferenceMapNodeAllocator* _Al, PaVirtualReferenceMapPair* _Ptr)
 	{
 		EntryFree(_Ptr, 0u);
 	}
 
-	internal unsafe static void Destroy(aqf* _Al, OutputMapPair* _Ptr)
+	internal unsafe static void Destroy(OutputMapNodeAllocator* _Al, OutputMapPair* _Ptr)
 	{
 		Destroy((Settings.COutput*)((byte*)_Ptr + 8));
 	}
 
-	internal unsafe static void Destroy(aqh* _Al, MicrophoneMapPair* _Ptr)
+	internal unsafe static void Destroy(MicrophoneMapNodeAllocator* _Al, MicrophoneMapPair* _Ptr)
 	{
 		Destroy((Settings.CMicrophone*)((byte*)_Ptr + 8));
 	}
@@ -873,7 +873,7 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal unsafe static void ConstructCopy(app* _Al, ShortKeyMapNode** _Ptr, ShortKeyMapNode** value)
+	internal unsafe static void ConstructCopy(ShortKeyMapAllocator* _Al, ShortKeyMapNode** _Ptr, ShortKeyMapNode** value)
 	{
 		if (_Ptr != null)
 		{
@@ -886,7 +886,7 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal unsafe static void ConstructCopy(apq* _Al, SysConfigValuesMapNode** _Ptr, SysConfigValuesMapNode** value)
+	internal unsafe static void ConstructCopy(SysConfigValuesMapAllocator* _Al, SysConfigValuesMapNode** _Ptr, SysConfigValuesMapNode** value)
 	{
 		if (_Ptr != null)
 		{
@@ -899,7 +899,7 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal unsafe static void ConstructCopy(apr* _Al, IntKeyMapNode** _Ptr, IntKeyMapNode** value)
+	internal unsafe static void ConstructCopy(IntKeyMapAllocator* _Al, IntKeyMapNode** _Ptr, IntKeyMapNode** value)
 	{
 		if (_Ptr != null)
 		{
@@ -938,7 +938,7 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal unsafe static void ConstructCopy(aps* _Al, StringListNode** _Ptr, StringListNode** value)
+	internal unsafe static void ConstructCopy(StringListAllocator* _Al, StringListNode** _Ptr, StringListNode** value)
 	{
 		if (_Ptr != null)
 		{
@@ -1135,7 +1135,7 @@ internal partial class Module1
 		return obj;
 	}
 
-	internal unsafe static afn* InitializeEmpty(afn* obj)
+	internal unsafe static StringMapValue* InitializeEmpty(StringMapValue* obj)
 	{
 		*(int*)obj = 0;
 		*(int*)((byte*)obj + 4) = 0;
@@ -1161,7 +1161,7 @@ internal partial class Module1
 		return obj;
 	}
 
-	internal unsafe static amz* Construct(amz* obj)
+	internal unsafe static ShortKeyMapNodeAllocator* Construct(ShortKeyMapNodeAllocator* obj)
 	{
 		return obj;
 	}
@@ -1187,7 +1187,7 @@ internal partial class Module1
 	/// The 32-bit result of LowerBoundNode(std.ShortKeyMapTree*, short*) is written into the caller's result slot. The same pointer is
 	/// returned so the call can be used as an expression.
 	/// </summary>
-	internal unsafe static afx* LowerBound(ShortKeyMapTree* tree, afx* result, short* _Keyval)
+	internal unsafe static ShortKeyMapTreeIterator* LowerBound(ShortKeyMapTree* tree, ShortKeyMapTreeIterator* result, short* _Keyval)
 	{
 		*(int*)result = LowerBoundNode(tree, _Keyval);
 		return result;
@@ -1209,7 +1209,7 @@ internal partial class Module1
 		return obj;
 	}
 
-	internal unsafe static anc* Construct(anc* obj)
+	internal unsafe static SysConfigValuesMapNodeAllocator* Construct(SysConfigValuesMapNodeAllocator* obj)
 	{
 		return obj;
 	}
@@ -1219,7 +1219,7 @@ internal partial class Module1
 		return (short*)((byte*)_Pnode + 16);
 	}
 
-	internal unsafe static agc* LowerBound(SysConfigValuesMapTree* tree, agc* result, short* _Keyval)
+	internal unsafe static SysConfigValuesMapTreeIterator* LowerBound(SysConfigValuesMapTree* tree, SysConfigValuesMapTreeIterator* result, short* _Keyval)
 	{
 		*(int*)result = LowerBoundNode(tree, _Keyval);
 		return result;
@@ -1232,17 +1232,17 @@ internal partial class Module1
 		return obj;
 	}
 
-	internal unsafe static ani* Construct(ani* obj)
+	internal unsafe static IntKeyMapNodeAllocator* Construct(IntKeyMapNodeAllocator* obj)
 	{
 		return obj;
 	}
 
 	/// <summary>
-	/// Same reinterpret cast from IntKeyMapBase to agn, with no address change.
+	/// Same reinterpret cast from IntKeyMapBase to IntComparer, with no address change.
 	/// </summary>
-	internal unsafe static agn* GetComparer(IntKeyMapBase* obj)
+	internal unsafe static IntComparer* GetComparer(IntKeyMapBase* obj)
 	{
-		return (agn*)obj;
+		return (IntComparer*)obj;
 	}
 
 	internal unsafe static int* Key(IntKeyMapTree* tree, IntKeyMapNode* _Pnode)
@@ -1250,7 +1250,7 @@ internal partial class Module1
 		return (int*)((byte*)_Pnode + 16);
 	}
 
-	internal unsafe static agj* LowerBound(IntKeyMapTree* tree, agj* result, int* _Keyval)
+	internal unsafe static IntKeyMapTreeIterator* LowerBound(IntKeyMapTree* tree, IntKeyMapTreeIterator* result, int* _Keyval)
 	{
 		*(int*)result = LowerBoundNode(tree, _Keyval);
 		return result;
@@ -1334,7 +1334,7 @@ internal partial class Module1
 	/// Same strict ordering for int keys. Swapping the arguments of an equal pair still yields
 	/// false.
 	/// </summary>
-	internal unsafe static bool IsLess(agn* comparer, int* _Left, int* _Right)
+	internal unsafe static bool IsLess(IntComparer* comparer, int* _Left, int* _Right)
 	{
 		return *_Left < *_Right;
 	}
@@ -1397,12 +1397,12 @@ internal partial class Module1
 		return obj;
 	}
 
-	// Lower bounds of the short- and int-keyed maps, by their comparers IsLess(std.ShortComparer*, short*, short*) and IsLess(std.agn*, int*, int*).
+	// Lower bounds of the short- and int-keyed maps, by their comparers IsLess(std.ShortComparer*, short*, short*) and IsLess(std.IntComparer*, int*, int*).
 	internal unsafe static int LowerBoundNode(ShortKeyMapTree* tree, short* _Keyval) => TreeLowerBound(tree, _Keyval, (delegate*<void*, void*, void*, bool>)(delegate*<ShortComparer*, short*, short*, bool>)&IsLess);
 
 	internal unsafe static int LowerBoundNode(SysConfigValuesMapTree* tree, short* _Keyval) => TreeLowerBound(tree, _Keyval, (delegate*<void*, void*, void*, bool>)(delegate*<ShortComparer*, short*, short*, bool>)&IsLess);
 
-	internal unsafe static int LowerBoundNode(IntKeyMapTree* tree, int* _Keyval) => TreeLowerBound(tree, _Keyval, (delegate*<void*, void*, void*, bool>)(delegate*<agn*, int*, int*, bool>)&IsLess);
+	internal unsafe static int LowerBoundNode(IntKeyMapTree* tree, int* _Keyval) => TreeLowerBound(tree, _Keyval, (delegate*<void*, void*, void*, bool>)(delegate*<IntComparer*, int*, int*, bool>)&IsLess);
 
 	/// <summary>
 	/// The serialization wrapper's base holds nothing to set up.

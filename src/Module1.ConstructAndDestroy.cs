@@ -18,13 +18,13 @@ internal partial class Module1
     {
         return _Val;
     }
-    internal static unsafe void DestroyTrivial(std.ani* a, std.IntKeyMapNode** _Ptr)
+    internal static unsafe void DestroyTrivial(std.IntKeyMapNodeAllocator* a, std.IntKeyMapNode** _Ptr)
     {
     }
     /// <summary>
     /// Same construction as InitializePair(std.ana*, std._One_then_variadic_args_t, std.ShortComparer*, std._Zero_then_variadic_args_t*): two zeroed words, and the same pointer is returned.
     /// </summary>
-    internal static unsafe std.ang* InitializePair(std.ang* a, std._One_then_variadic_args_t tag, std.agn* _Val1, std._Zero_then_variadic_args_t* b)
+    internal static unsafe std.IntKeyMapComparerPair* InitializePair(std.IntKeyMapComparerPair* a, std._One_then_variadic_args_t tag, std.IntComparer* _Val1, std._Zero_then_variadic_args_t* b)
     {
         std._Zero_then_variadic_args_t c;
         c = *b;
@@ -45,7 +45,7 @@ internal partial class Module1
     /// <summary>
     /// Same construction as InitializePair(std.ana*, std._One_then_variadic_args_t, std.ShortComparer*, std._Zero_then_variadic_args_t*): two zeroed words, and the same pointer is returned.
     /// </summary>
-    internal static unsafe std.anp* InitializePair(std.anp* a, std._One_then_variadic_args_t tag, std.ULongComparer* _Val1, std._Zero_then_variadic_args_t* b)
+    internal static unsafe std.FilterMapComparerPair* InitializePair(std.FilterMapComparerPair* a, std._One_then_variadic_args_t tag, std.ULongComparer* _Val1, std._Zero_then_variadic_args_t* b)
     {
         std._Zero_then_variadic_args_t c;
         c = *b;
@@ -445,21 +445,21 @@ internal partial class Module1
             *_Ptr = *b;
         }
     }
-    internal static unsafe void ConstructCopy(std.amz* a, std.ShortKeyMapNode** _Ptr, std.ShortKeyMapNode** b)
+    internal static unsafe void ConstructCopy(std.ShortKeyMapNodeAllocator* a, std.ShortKeyMapNode** _Ptr, std.ShortKeyMapNode** b)
     {
         if (_Ptr != null)
         {
             *_Ptr = *b;
         }
     }
-    internal static unsafe void ConstructCopy(std.anc* a, std.SysConfigValuesMapNode** _Ptr, std.SysConfigValuesMapNode** b)
+    internal static unsafe void ConstructCopy(std.SysConfigValuesMapNodeAllocator* a, std.SysConfigValuesMapNode** _Ptr, std.SysConfigValuesMapNode** b)
     {
         if (_Ptr != null)
         {
             *_Ptr = *b;
         }
     }
-    internal static unsafe void ConstructCopy(std.ani* a, std.IntKeyMapNode** _Ptr, std.IntKeyMapNode** b)
+    internal static unsafe void ConstructCopy(std.IntKeyMapNodeAllocator* a, std.IntKeyMapNode** _Ptr, std.IntKeyMapNode** b)
     {
         if (_Ptr != null)
         {
@@ -575,7 +575,7 @@ internal partial class Module1
     /// <summary>
     /// The first word of the object is returned as an element pointer.
     /// </summary>
-    internal static unsafe std.StringListNode* GetNode(std.sn* a)
+    internal static unsafe std.StringListNode* GetNode(std.StringListIteratorBase* a)
     {
         return ((std.StringListNode*)(*(void**)a));
     }
@@ -654,7 +654,7 @@ internal partial class Module1
             Module1.Swap((boost.numeric.ublas.MatrixElementUnboundedArray*)((byte*)a + 8), (boost.numeric.ublas.MatrixElementUnboundedArray*)((byte*)m + 8));
         }
     }
-    internal static unsafe std.aps* Construct(std.aps* a)
+    internal static unsafe std.StringListAllocator* Construct(std.StringListAllocator* a)
     {
         return a;
     }
@@ -684,7 +684,7 @@ internal partial class Module1
     /// <summary>
     /// Reports equality only when the first 32-bit words match.
     /// </summary>
-    internal static unsafe System.Boolean IsEqual(std.ii* a, std.ii* _Right)
+    internal static unsafe System.Boolean IsEqual(std.ByteStringConstIterator* a, std.ByteStringConstIterator* _Right)
     {
         return *((System.Int32*)a) == *((System.Int32*)_Right);
     }
@@ -692,11 +692,11 @@ internal partial class Module1
     /// Signed difference of the first words. The result is meaningful only when both hold values
     /// from the same range.
     /// </summary>
-    internal static unsafe System.Int32 Difference(std.ii* a, std.ii* _Right)
+    internal static unsafe System.Int32 Difference(std.ByteStringConstIterator* a, std.ByteStringConstIterator* _Right)
     {
         return (System.Int32)(*((System.Int32*)a) - *((System.Int32*)_Right));
     }
-    internal static unsafe System.Int32 Difference(std.ByteStringIterator* a, std.ii* _Right)
+    internal static unsafe System.Int32 Difference(std.ByteStringIterator* a, std.ByteStringConstIterator* _Right)
     {
         return (System.Int32)(*((System.Int32*)a) - *((System.Int32*)_Right));
     }
@@ -734,21 +734,21 @@ internal partial class Module1
     {
         return 134217727;
     }
-    internal static unsafe void IgnoreIterators(std.ii* a, std.ii* _Right)
+    internal static unsafe void IgnoreIterators(std.ByteStringConstIterator* a, std.ByteStringConstIterator* _Right)
     {
     }
     /// <summary>
     /// Same 32-bit read of the first word as Dereference(std.ByteStringIterator*).
     /// </summary>
-    internal static unsafe System.Byte* Dereference(std.ii* a)
+    internal static unsafe System.Byte* Dereference(std.ByteStringConstIterator* a)
     {
         return ((System.Byte*)(*((System.UInt32*)a)));
     }
-    internal static unsafe System.UInt32 AllocatorMaxSize(std.aps* _Al)
+    internal static unsafe System.UInt32 AllocatorMaxSize(std.StringListAllocator* _Al)
     {
         return 134217727;
     }
-    internal static unsafe System.UInt32 MaxSize(std.aps* a)
+    internal static unsafe System.UInt32 MaxSize(std.StringListAllocator* a)
     {
         return 134217727;
     }
@@ -1173,10 +1173,10 @@ internal partial class Module1
         a = (Settings.CUnit_840T*)((byte*)_Ptr + 8);
         Module1.Destroy((Settings.CUnit*)a);
     }
-    internal static unsafe void PropagateOnMove(std.UShortVectorAllocator* _Left, std.UShortVectorAllocator* _Right, std.dk tag)
+    internal static unsafe void PropagateOnMove(std.UShortVectorAllocator* _Left, std.UShortVectorAllocator* _Right, std.FalseType tag)
     {
     }
-    internal static unsafe void SwapAllocators(std.WrappedByteAllocator* _Left, std.WrappedByteAllocator* _Right, std.dk tag)
+    internal static unsafe void SwapAllocators(std.WrappedByteAllocator* _Left, std.WrappedByteAllocator* _Right, std.FalseType tag)
     {
     }
 

@@ -332,15 +332,15 @@ internal partial class Module1
 
     internal static unsafe std.ObjectTypeKeyTuple* Unfancy(std.ObjectTypeKeyTuple* value) { return value; }
 
-    internal static unsafe std.afh* Unfancy(std.afh* value) { return value; }
+    internal static unsafe std.ObjectTypeMapIterator* Unfancy(std.ObjectTypeMapIterator* value) { return value; }
 
-    internal static unsafe std.afh* AddressOf(std.afh* value) { return value; }
+    internal static unsafe std.ObjectTypeMapIterator* AddressOf(std.ObjectTypeMapIterator* value) { return value; }
 
     /// <summary>
     /// Copy-constructs a phonebook entry in place from source. A null target skips the copy and
     /// still counts as success, so nothing is released.
     /// </summary>
-    internal static unsafe void Construct(std.aqd* allocator, Settings.CPhonebookEntry* target, Settings.CPhonebookEntry* source)
+    internal static unsafe void Construct(std.PhonebookEntryListNodeAllocator* allocator, Settings.CPhonebookEntry* target, Settings.CPhonebookEntry* source)
     {
         Settings.CPhonebookEntry* buffer = target;
         bool constructed = false;
@@ -380,9 +380,9 @@ internal partial class Module1
 
     internal static unsafe std.StringKeyMapIterator* AddressOf(std.StringKeyMapIterator* value) { return value; }
 
-    internal static unsafe std.afl* Unfancy(std.afl* value) { return value; }
+    internal static unsafe std.StringMapIterator* Unfancy(std.StringMapIterator* value) { return value; }
 
-    internal static unsafe std.afl* AddressOf(std.afl* value) { return value; }
+    internal static unsafe std.StringMapIterator* AddressOf(std.StringMapIterator* value) { return value; }
 
     /// <summary>
     /// Wraps a pointer to a uint key, matching the 32-bit IsLess overload.
@@ -899,7 +899,7 @@ internal partial class Module1
 
     internal static unsafe std.OutputMapConstIterator* Construct(std.OutputMapConstIterator* @this)
     {
-        Construct((std.aky*)@this);
+        Construct((std.OutputMapIteratorBase*)@this);
         return @this;
     }
 
@@ -942,7 +942,7 @@ internal partial class Module1
 
     internal static unsafe void Construct(std.PaVirtualReferenceMapIteratorBase* @this) => *(int*)@this = 0;
 
-    internal static unsafe void Construct(std.aky* @this) => *(int*)@this = 0;
+    internal static unsafe void Construct(std.OutputMapIteratorBase* @this) => *(int*)@this = 0;
 
     internal static unsafe void Construct(std.PowerAmpMapIteratorBase* @this) => *(int*)@this = 0;
 

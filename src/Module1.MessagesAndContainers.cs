@@ -2,69 +2,69 @@ internal partial class Module1
 {
     /// <summary>
     /// Each settings message type keeps a 4-byte type id and a 1-byte channel at its own fixed byte
-    /// offsets. For zr these are 808 and 807. The offsets must match the native layout of that
+    /// offsets. For DanteValuesMessage these are 808 and 807. The offsets must match the native layout of that
     /// exact type, so they cannot be copied between overloads.
     /// </summary>
-    internal static unsafe void SetTypeId(Settings.zr* message, fw.ETypeId TypeId)
+    internal static unsafe void SetTypeId(Settings.DanteValuesMessage* message, fw.ETypeId TypeId)
     {
         *(int*)((byte*)message + 808) = (int)TypeId;
     }
 
-    internal static unsafe fw.ETypeId GetTypeId(Settings.zr* message)
+    internal static unsafe fw.ETypeId GetTypeId(Settings.DanteValuesMessage* message)
     {
         return (fw.ETypeId)(*(int*)((byte*)message + 808));
     }
 
-    internal static unsafe void SetChannel(Settings.zr* message, byte Channel)
+    internal static unsafe void SetChannel(Settings.DanteValuesMessage* message, byte Channel)
     {
         *((byte*)message + 807) = Channel;
     }
 
-    internal static unsafe byte GetChannel(Settings.zr* message)
+    internal static unsafe byte GetChannel(Settings.DanteValuesMessage* message)
     {
         return *((byte*)message + 807);
     }
 
     /// <summary>
-    /// For zs the channel sits at 432 and the type id at 436, so three bytes separate the two
+    /// For CobraNetValuesMessage the channel sits at 432 and the type id at 436, so three bytes separate the two
     /// fields. Writing the id as an int at 432 would overwrite the channel.
     /// </summary>
-    internal static unsafe void SetTypeId(Settings.zs* message, fw.ETypeId TypeId)
+    internal static unsafe void SetTypeId(Settings.CobraNetValuesMessage* message, fw.ETypeId TypeId)
     {
         *(int*)((byte*)message + 436) = (int)TypeId;
     }
 
-    internal static unsafe fw.ETypeId GetTypeId(Settings.zs* message)
+    internal static unsafe fw.ETypeId GetTypeId(Settings.CobraNetValuesMessage* message)
     {
         return (fw.ETypeId)(*(int*)((byte*)message + 436));
     }
 
-    internal static unsafe void SetChannel(Settings.zs* message, byte Channel)
+    internal static unsafe void SetChannel(Settings.CobraNetValuesMessage* message, byte Channel)
     {
         *((byte*)message + 432) = Channel;
     }
 
-    internal static unsafe byte GetChannel(Settings.zs* message)
+    internal static unsafe byte GetChannel(Settings.CobraNetValuesMessage* message)
     {
         return *((byte*)message + 432);
     }
 
-    internal static unsafe void SetTypeId(Settings.zt* message, fw.ETypeId TypeId)
+    internal static unsafe void SetTypeId(Settings.BfMicUnitMessage* message, fw.ETypeId TypeId)
     {
         *(int*)((byte*)message + 2084) = (int)TypeId;
     }
 
-    internal static unsafe fw.ETypeId GetTypeId(Settings.zt* message)
+    internal static unsafe fw.ETypeId GetTypeId(Settings.BfMicUnitMessage* message)
     {
         return (fw.ETypeId)(*(int*)((byte*)message + 2084));
     }
 
-    internal static unsafe void SetChannel(Settings.zt* message, byte Channel)
+    internal static unsafe void SetChannel(Settings.BfMicUnitMessage* message, byte Channel)
     {
         *((byte*)message + 2082) = Channel;
     }
 
-    internal static unsafe byte GetChannel(Settings.zt* message)
+    internal static unsafe byte GetChannel(Settings.BfMicUnitMessage* message)
     {
         return *((byte*)message + 2082);
     }
@@ -216,42 +216,42 @@ internal partial class Module1
         return *((byte*)message + 65);
     }
 
-    internal static unsafe void SetTypeId(Settings.aaa* message, fw.ETypeId TypeId)
+    internal static unsafe void SetTypeId(Settings.VoipCommonMessage* message, fw.ETypeId TypeId)
     {
         *(int*)((byte*)message + 2124) = (int)TypeId;
     }
 
-    internal static unsafe fw.ETypeId GetTypeId(Settings.aaa* message)
+    internal static unsafe fw.ETypeId GetTypeId(Settings.VoipCommonMessage* message)
     {
         return (fw.ETypeId)(*(int*)((byte*)message + 2124));
     }
 
-    internal static unsafe void SetChannel(Settings.aaa* message, byte Channel)
+    internal static unsafe void SetChannel(Settings.VoipCommonMessage* message, byte Channel)
     {
         *((byte*)message + 2122) = Channel;
     }
 
-    internal static unsafe byte GetChannel(Settings.aaa* message)
+    internal static unsafe byte GetChannel(Settings.VoipCommonMessage* message)
     {
         return *((byte*)message + 2122);
     }
 
-    internal static unsafe void SetTypeId(Settings.aab* message, fw.ETypeId TypeId)
+    internal static unsafe void SetTypeId(Settings.VoipDialPlanMessage* message, fw.ETypeId TypeId)
     {
         *(int*)((byte*)message + 220) = (int)TypeId;
     }
 
-    internal static unsafe fw.ETypeId GetTypeId(Settings.aab* message)
+    internal static unsafe fw.ETypeId GetTypeId(Settings.VoipDialPlanMessage* message)
     {
         return (fw.ETypeId)(*(int*)((byte*)message + 220));
     }
 
-    internal static unsafe void SetChannel(Settings.aab* message, byte Channel)
+    internal static unsafe void SetChannel(Settings.VoipDialPlanMessage* message, byte Channel)
     {
         *((byte*)message + 217) = Channel;
     }
 
-    internal static unsafe byte GetChannel(Settings.aab* message)
+    internal static unsafe byte GetChannel(Settings.VoipDialPlanMessage* message)
     {
         return *((byte*)message + 217);
     }
@@ -272,22 +272,22 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe void SetTypeId(Settings.aae* message, fw.ETypeId TypeId)
+    internal static unsafe void SetTypeId(Settings.VoipProxyMessage* message, fw.ETypeId TypeId)
     {
         *(int*)((byte*)message + 868) = (int)TypeId;
     }
 
-    internal static unsafe fw.ETypeId GetTypeId(Settings.aae* message)
+    internal static unsafe fw.ETypeId GetTypeId(Settings.VoipProxyMessage* message)
     {
         return (fw.ETypeId)(*(int*)((byte*)message + 868));
     }
 
-    internal static unsafe void SetChannel(Settings.aae* message, byte Channel)
+    internal static unsafe void SetChannel(Settings.VoipProxyMessage* message, byte Channel)
     {
         *((byte*)message + 867) = Channel;
     }
 
-    internal static unsafe byte GetChannel(Settings.aae* message)
+    internal static unsafe byte GetChannel(Settings.VoipProxyMessage* message)
     {
         return *((byte*)message + 867);
     }
@@ -301,25 +301,25 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// For aaf the channel is at byte 8192 and the type id at 8196, so both follow an 8192-byte
+    /// For GetTlsChunkTypeMessage the channel is at byte 8192 and the type id at 8196, so both follow an 8192-byte
     /// region at the start of the message.
     /// </summary>
-    internal static unsafe void SetTypeId(Settings.aaf* message, fw.ETypeId TypeId)
+    internal static unsafe void SetTypeId(Settings.GetTlsChunkTypeMessage* message, fw.ETypeId TypeId)
     {
         *(int*)((byte*)message + 8196) = (int)TypeId;
     }
 
-    internal static unsafe fw.ETypeId GetTypeId(Settings.aaf* message)
+    internal static unsafe fw.ETypeId GetTypeId(Settings.GetTlsChunkTypeMessage* message)
     {
         return (fw.ETypeId)(*(int*)((byte*)message + 8196));
     }
 
-    internal static unsafe void SetChannel(Settings.aaf* message, byte Channel)
+    internal static unsafe void SetChannel(Settings.GetTlsChunkTypeMessage* message, byte Channel)
     {
         *((byte*)message + 8192) = Channel;
     }
 
-    internal static unsafe byte GetChannel(Settings.aaf* message)
+    internal static unsafe byte GetChannel(Settings.GetTlsChunkTypeMessage* message)
     {
         return *((byte*)message + 8192);
     }
@@ -344,22 +344,22 @@ internal partial class Module1
         return *((byte*)message + 70);
     }
 
-    internal static unsafe void SetTypeId(Settings.aah* message, fw.ETypeId TypeId)
+    internal static unsafe void SetTypeId(Settings.VoipRxMessage* message, fw.ETypeId TypeId)
     {
         *(int*)((byte*)message + 248) = (int)TypeId;
     }
 
-    internal static unsafe fw.ETypeId GetTypeId(Settings.aah* message)
+    internal static unsafe fw.ETypeId GetTypeId(Settings.VoipRxMessage* message)
     {
         return (fw.ETypeId)(*(int*)((byte*)message + 248));
     }
 
-    internal static unsafe void SetChannel(Settings.aah* message, byte Channel)
+    internal static unsafe void SetChannel(Settings.VoipRxMessage* message, byte Channel)
     {
         *((byte*)message + 246) = Channel;
     }
 
-    internal static unsafe byte GetChannel(Settings.aah* message)
+    internal static unsafe byte GetChannel(Settings.VoipRxMessage* message)
     {
         return *((byte*)message + 246);
     }
@@ -384,102 +384,102 @@ internal partial class Module1
         return *((byte*)message + 70);
     }
 
-    internal static unsafe void SetTypeId(Settings.aaj* message, fw.ETypeId TypeId)
+    internal static unsafe void SetTypeId(Settings.TelcoRxMessage* message, fw.ETypeId TypeId)
     {
         *(int*)((byte*)message + 164) = (int)TypeId;
     }
 
-    internal static unsafe fw.ETypeId GetTypeId(Settings.aaj* message)
+    internal static unsafe fw.ETypeId GetTypeId(Settings.TelcoRxMessage* message)
     {
         return (fw.ETypeId)(*(int*)((byte*)message + 164));
     }
 
-    internal static unsafe void SetChannel(Settings.aaj* message, byte Channel)
+    internal static unsafe void SetChannel(Settings.TelcoRxMessage* message, byte Channel)
     {
         *((byte*)message + 160) = Channel;
     }
 
-    internal static unsafe byte GetChannel(Settings.aaj* message)
+    internal static unsafe byte GetChannel(Settings.TelcoRxMessage* message)
     {
         return *((byte*)message + 160);
     }
 
-    internal static unsafe void SetTypeId(Settings.aak* message, fw.ETypeId TypeId)
+    internal static unsafe void SetTypeId(Settings.SignalGeneratorMessage* message, fw.ETypeId TypeId)
     {
         *(int*)((byte*)message + 56) = (int)TypeId;
     }
 
-    internal static unsafe fw.ETypeId GetTypeId(Settings.aak* message)
+    internal static unsafe fw.ETypeId GetTypeId(Settings.SignalGeneratorMessage* message)
     {
         return (fw.ETypeId)(*(int*)((byte*)message + 56));
     }
 
-    internal static unsafe void SetChannel(Settings.aak* message, byte Channel)
+    internal static unsafe void SetChannel(Settings.SignalGeneratorMessage* message, byte Channel)
     {
         *((byte*)message + 54) = Channel;
     }
 
-    internal static unsafe byte GetChannel(Settings.aak* message)
+    internal static unsafe byte GetChannel(Settings.SignalGeneratorMessage* message)
     {
         return *((byte*)message + 54);
     }
 
-    internal static unsafe void SetTypeId(Settings.aal* message, fw.ETypeId TypeId)
+    internal static unsafe void SetTypeId(Settings.ProcessingChannelMessage* message, fw.ETypeId TypeId)
     {
         *(int*)((byte*)message + 84) = (int)TypeId;
     }
 
-    internal static unsafe fw.ETypeId GetTypeId(Settings.aal* message)
+    internal static unsafe fw.ETypeId GetTypeId(Settings.ProcessingChannelMessage* message)
     {
         return (fw.ETypeId)(*(int*)((byte*)message + 84));
     }
 
-    internal static unsafe void SetChannel(Settings.aal* message, byte Channel)
+    internal static unsafe void SetChannel(Settings.ProcessingChannelMessage* message, byte Channel)
     {
         *((byte*)message + 82) = Channel;
     }
 
-    internal static unsafe byte GetChannel(Settings.aal* message)
+    internal static unsafe byte GetChannel(Settings.ProcessingChannelMessage* message)
     {
         return *((byte*)message + 82);
     }
 
-    internal static unsafe void SetTypeId(Settings.aam* message, fw.ETypeId TypeId)
+    internal static unsafe void SetTypeId(Settings.PowerAmpMessage* message, fw.ETypeId TypeId)
     {
         *(int*)((byte*)message + 416) = (int)TypeId;
     }
 
-    internal static unsafe fw.ETypeId GetTypeId(Settings.aam* message)
+    internal static unsafe fw.ETypeId GetTypeId(Settings.PowerAmpMessage* message)
     {
         return (fw.ETypeId)(*(int*)((byte*)message + 416));
     }
 
-    internal static unsafe void SetChannel(Settings.aam* message, byte Channel)
+    internal static unsafe void SetChannel(Settings.PowerAmpMessage* message, byte Channel)
     {
         *((byte*)message + 415) = Channel;
     }
 
-    internal static unsafe byte GetChannel(Settings.aam* message)
+    internal static unsafe byte GetChannel(Settings.PowerAmpMessage* message)
     {
         return *((byte*)message + 415);
     }
 
-    internal static unsafe void SetTypeId(Settings.aan* message, fw.ETypeId TypeId)
+    internal static unsafe void SetTypeId(Settings.PhonebookEntryMessage* message, fw.ETypeId TypeId)
     {
         *(int*)((byte*)message + 108) = (int)TypeId;
     }
 
-    internal static unsafe fw.ETypeId GetTypeId(Settings.aan* message)
+    internal static unsafe fw.ETypeId GetTypeId(Settings.PhonebookEntryMessage* message)
     {
         return (fw.ETypeId)(*(int*)((byte*)message + 108));
     }
 
-    internal static unsafe void SetChannel(Settings.aan* message, byte Channel)
+    internal static unsafe void SetChannel(Settings.PhonebookEntryMessage* message, byte Channel)
     {
         *((byte*)message + 104) = Channel;
     }
 
-    internal static unsafe byte GetChannel(Settings.aan* message)
+    internal static unsafe byte GetChannel(Settings.PhonebookEntryMessage* message)
     {
         return *((byte*)message + 104);
     }
@@ -504,22 +504,22 @@ internal partial class Module1
         return *((byte*)message + 63);
     }
 
-    internal static unsafe void SetTypeId(Settings.aap* message, fw.ETypeId TypeId)
+    internal static unsafe void SetTypeId(Settings.OutputMessage* message, fw.ETypeId TypeId)
     {
         *(int*)((byte*)message + 216) = (int)TypeId;
     }
 
-    internal static unsafe fw.ETypeId GetTypeId(Settings.aap* message)
+    internal static unsafe fw.ETypeId GetTypeId(Settings.OutputMessage* message)
     {
         return (fw.ETypeId)(*(int*)((byte*)message + 216));
     }
 
-    internal static unsafe void SetChannel(Settings.aap* message, byte Channel)
+    internal static unsafe void SetChannel(Settings.OutputMessage* message, byte Channel)
     {
         *((byte*)message + 214) = Channel;
     }
 
-    internal static unsafe byte GetChannel(Settings.aap* message)
+    internal static unsafe byte GetChannel(Settings.OutputMessage* message)
     {
         return *((byte*)message + 214);
     }
@@ -555,22 +555,22 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe void SetTypeId(Settings.aat* message, fw.ETypeId TypeId)
+    internal static unsafe void SetTypeId(Settings.MicrophoneMessage* message, fw.ETypeId TypeId)
     {
         *(int*)((byte*)message + 252) = (int)TypeId;
     }
 
-    internal static unsafe fw.ETypeId GetTypeId(Settings.aat* message)
+    internal static unsafe fw.ETypeId GetTypeId(Settings.MicrophoneMessage* message)
     {
         return (fw.ETypeId)(*(int*)((byte*)message + 252));
     }
 
-    internal static unsafe void SetChannel(Settings.aat* message, byte Channel)
+    internal static unsafe void SetChannel(Settings.MicrophoneMessage* message, byte Channel)
     {
         *((byte*)message + 249) = Channel;
     }
 
-    internal static unsafe byte GetChannel(Settings.aat* message)
+    internal static unsafe byte GetChannel(Settings.MicrophoneMessage* message)
     {
         return *((byte*)message + 249);
     }
@@ -596,22 +596,22 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe void SetTypeId(Settings.aax* message, fw.ETypeId TypeId)
+    internal static unsafe void SetTypeId(Settings.MatrixMessage* message, fw.ETypeId TypeId)
     {
         *(int*)((byte*)message + 28) = (int)TypeId;
     }
 
-    internal static unsafe fw.ETypeId GetTypeId(Settings.aax* message)
+    internal static unsafe fw.ETypeId GetTypeId(Settings.MatrixMessage* message)
     {
         return (fw.ETypeId)(*(int*)((byte*)message + 28));
     }
 
-    internal static unsafe void SetChannel(Settings.aax* message, byte Channel)
+    internal static unsafe void SetChannel(Settings.MatrixMessage* message, byte Channel)
     {
         *((byte*)message + 27) = Channel;
     }
 
-    internal static unsafe byte GetChannel(Settings.aax* message)
+    internal static unsafe byte GetChannel(Settings.MatrixMessage* message)
     {
         return *((byte*)message + 27);
     }
@@ -693,42 +693,42 @@ internal partial class Module1
         return container;
     }
 
-    internal static unsafe void SetTypeId(Settings.aaz* message, fw.ETypeId TypeId)
+    internal static unsafe void SetTypeId(Settings.LineInputMessage* message, fw.ETypeId TypeId)
     {
         *(int*)((byte*)message + 224) = (int)TypeId;
     }
 
-    internal static unsafe fw.ETypeId GetTypeId(Settings.aaz* message)
+    internal static unsafe fw.ETypeId GetTypeId(Settings.LineInputMessage* message)
     {
         return (fw.ETypeId)(*(int*)((byte*)message + 224));
     }
 
-    internal static unsafe void SetChannel(Settings.aaz* message, byte Channel)
+    internal static unsafe void SetChannel(Settings.LineInputMessage* message, byte Channel)
     {
         *((byte*)message + 220) = Channel;
     }
 
-    internal static unsafe byte GetChannel(Settings.aaz* message)
+    internal static unsafe byte GetChannel(Settings.LineInputMessage* message)
     {
         return *((byte*)message + 220);
     }
 
-    internal static unsafe void SetTypeId(Settings.aba* message, fw.ETypeId TypeId)
+    internal static unsafe void SetTypeId(Settings.GatingGroupMessage* message, fw.ETypeId TypeId)
     {
         *(int*)((byte*)message + 68) = (int)TypeId;
     }
 
-    internal static unsafe fw.ETypeId GetTypeId(Settings.aba* message)
+    internal static unsafe fw.ETypeId GetTypeId(Settings.GatingGroupMessage* message)
     {
         return (fw.ETypeId)(*(int*)((byte*)message + 68));
     }
 
-    internal static unsafe void SetChannel(Settings.aba* message, byte Channel)
+    internal static unsafe void SetChannel(Settings.GatingGroupMessage* message, byte Channel)
     {
         *((byte*)message + 66) = Channel;
     }
 
-    internal static unsafe byte GetChannel(Settings.aba* message)
+    internal static unsafe byte GetChannel(Settings.GatingGroupMessage* message)
     {
         return *((byte*)message + 66);
     }
@@ -767,102 +767,102 @@ internal partial class Module1
         return *((byte*)message + 34);
     }
 
-    internal static unsafe void SetTypeId(Settings.abc* message, fw.ETypeId TypeId)
+    internal static unsafe void SetTypeId(Settings.FaderMessage* message, fw.ETypeId TypeId)
     {
         *(int*)((byte*)message + 72) = (int)TypeId;
     }
 
-    internal static unsafe fw.ETypeId GetTypeId(Settings.abc* message)
+    internal static unsafe fw.ETypeId GetTypeId(Settings.FaderMessage* message)
     {
         return (fw.ETypeId)(*(int*)((byte*)message + 72));
     }
 
-    internal static unsafe void SetChannel(Settings.abc* message, byte Channel)
+    internal static unsafe void SetChannel(Settings.FaderMessage* message, byte Channel)
     {
         *((byte*)message + 69) = Channel;
     }
 
-    internal static unsafe byte GetChannel(Settings.abc* message)
+    internal static unsafe byte GetChannel(Settings.FaderMessage* message)
     {
         return *((byte*)message + 69);
     }
 
-    internal static unsafe void SetTypeId(Settings.abd* message, fw.ETypeId TypeId)
+    internal static unsafe void SetTypeId(Settings.EnetValuesMessage* message, fw.ETypeId TypeId)
     {
         *(int*)((byte*)message + 112) = (int)TypeId;
     }
 
-    internal static unsafe fw.ETypeId GetTypeId(Settings.abd* message)
+    internal static unsafe fw.ETypeId GetTypeId(Settings.EnetValuesMessage* message)
     {
         return (fw.ETypeId)(*(int*)((byte*)message + 112));
     }
 
-    internal static unsafe void SetChannel(Settings.abd* message, byte Channel)
+    internal static unsafe void SetChannel(Settings.EnetValuesMessage* message, byte Channel)
     {
         *((byte*)message + 110) = Channel;
     }
 
-    internal static unsafe byte GetChannel(Settings.abd* message)
+    internal static unsafe byte GetChannel(Settings.EnetValuesMessage* message)
     {
         return *((byte*)message + 110);
     }
 
-    internal static unsafe void SetTypeId(Settings.abe* message, fw.ETypeId TypeId)
+    internal static unsafe void SetTypeId(Settings.EbusReferenceChannelMessage* message, fw.ETypeId TypeId)
     {
         *(int*)((byte*)message + 68) = (int)TypeId;
     }
 
-    internal static unsafe fw.ETypeId GetTypeId(Settings.abe* message)
+    internal static unsafe fw.ETypeId GetTypeId(Settings.EbusReferenceChannelMessage* message)
     {
         return (fw.ETypeId)(*(int*)((byte*)message + 68));
     }
 
-    internal static unsafe void SetChannel(Settings.abe* message, byte Channel)
+    internal static unsafe void SetChannel(Settings.EbusReferenceChannelMessage* message, byte Channel)
     {
         *((byte*)message + 64) = Channel;
     }
 
-    internal static unsafe byte GetChannel(Settings.abe* message)
+    internal static unsafe byte GetChannel(Settings.EbusReferenceChannelMessage* message)
     {
         return *((byte*)message + 64);
     }
 
-    internal static unsafe void SetTypeId(Settings.abf* message, fw.ETypeId TypeId)
+    internal static unsafe void SetTypeId(Settings.EbusAudioChannelMessage* message, fw.ETypeId TypeId)
     {
         *(int*)((byte*)message + 100) = (int)TypeId;
     }
 
-    internal static unsafe fw.ETypeId GetTypeId(Settings.abf* message)
+    internal static unsafe fw.ETypeId GetTypeId(Settings.EbusAudioChannelMessage* message)
     {
         return (fw.ETypeId)(*(int*)((byte*)message + 100));
     }
 
-    internal static unsafe void SetChannel(Settings.abf* message, byte Channel)
+    internal static unsafe void SetChannel(Settings.EbusAudioChannelMessage* message, byte Channel)
     {
         *((byte*)message + 96) = Channel;
     }
 
-    internal static unsafe byte GetChannel(Settings.abf* message)
+    internal static unsafe byte GetChannel(Settings.EbusAudioChannelMessage* message)
     {
         return *((byte*)message + 96);
     }
 
-    internal static unsafe void SetTypeId(Settings.abg* message, fw.ETypeId TypeId)
+    internal static unsafe void SetTypeId(Settings.DataBaseInfoMessage* message, fw.ETypeId TypeId)
     {
         *(int*)((byte*)message + 172) = (int)TypeId;
     }
 
-    internal static unsafe fw.ETypeId GetTypeId(Settings.abg* message)
+    internal static unsafe fw.ETypeId GetTypeId(Settings.DataBaseInfoMessage* message)
     {
         return (fw.ETypeId)(*(int*)((byte*)message + 172));
     }
 
-    internal static unsafe void SetChannel(Settings.abg* message, byte Channel)
+    internal static unsafe void SetChannel(Settings.DataBaseInfoMessage* message, byte Channel)
     {
         *((byte*)message + 168) = Channel;
     }
 
-    internal static unsafe byte GetChannel(Settings.abg* message)
+    internal static unsafe byte GetChannel(Settings.DataBaseInfoMessage* message)
     {
         return *((byte*)message + 168);
     }

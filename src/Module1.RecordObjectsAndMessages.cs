@@ -197,7 +197,7 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Same pattern. Byte 174 and int 176 match the offsets SetChannel(Settings.zj*, byte) and SetTypeId(Settings.zj*, fw.ETypeId) use on zj. The six bytes at
+	/// Same pattern. Byte 174 and int 176 match the offsets SetChannel(Settings.BfMicMessage*, byte) and SetTypeId(Settings.BfMicMessage*, fw.ETypeId) use on BfMicMessage. The six bytes at
 	/// 324 to 329 are copied one by one before the member at 340.
 	/// </summary>
 	internal static unsafe Settings.CBFMic* CopyBeamFormingMic(Settings.CBFMic* self, Settings.CBFMic* Data)
@@ -791,7 +791,7 @@ internal partial class Module1
 
 	/// <summary>
 	/// The type id is stored as an int at offset 72 and the channel as a byte at 70. zk uses the
-	/// same offsets, while zj uses 176 and 174.
+	/// same offsets, while BfMicMessage uses 176 and 174.
 	/// </summary>
 	internal static unsafe void SetTypeId(Settings.zi* self, fw.ETypeId TypeId)
 	{
@@ -813,22 +813,22 @@ internal partial class Module1
 		return *((byte*)self + 70);
 	}
 
-	internal static unsafe void SetTypeId(Settings.zj* self, fw.ETypeId TypeId)
+	internal static unsafe void SetTypeId(Settings.BfMicMessage* self, fw.ETypeId TypeId)
 	{
 		*(int*)((nint)self + 176) = (int)TypeId;
 	}
 
-	internal static unsafe fw.ETypeId GetTypeId(Settings.zj* self)
+	internal static unsafe fw.ETypeId GetTypeId(Settings.BfMicMessage* self)
 	{
 		return (fw.ETypeId)(*(int*)((nint)self + 176));
 	}
 
-	internal static unsafe void SetChannel(Settings.zj* self, byte Channel)
+	internal static unsafe void SetChannel(Settings.BfMicMessage* self, byte Channel)
 	{
 		*((byte*)self + 174) = Channel;
 	}
 
-	internal static unsafe byte GetChannel(Settings.zj* self)
+	internal static unsafe byte GetChannel(Settings.BfMicMessage* self)
 	{
 		return *((byte*)self + 174);
 	}

@@ -806,7 +806,7 @@ internal partial class Module1
     /// <summary>
     /// Like LowerBound(std.UnitCT8000MapTree*, std.UnitCT8000MapIterator*, ulong*), writes the 4-byte result of LowerBoundNode(std.ObjectTypeMap*, com.EObjectType*) into _Result and returns that same pointer.
     /// </summary>
-    internal static unsafe std.afh* LowerBound(std.ObjectTypeMap* _This, std.afh* _Result, com.EObjectType* _Keyval)
+    internal static unsafe std.ObjectTypeMapIterator* LowerBound(std.ObjectTypeMap* _This, std.ObjectTypeMapIterator* _Result, com.EObjectType* _Keyval)
     {
         *(int*)_Result = LowerBoundNode(_This, _Keyval);
         return _Result;
@@ -857,7 +857,7 @@ internal partial class Module1
     /// <summary>
     /// Writes only the first 4 bytes of the result, from LowerBoundNode(std.StringMapTree*, std.NarrowString*), and returns _Result unchanged.
     /// </summary>
-    internal static unsafe std.afl* LowerBound(std.StringMapTree* _This, std.afl* _Result, std.NarrowString* _Keyval)
+    internal static unsafe std.StringMapIterator* LowerBound(std.StringMapTree* _This, std.StringMapIterator* _Result, std.NarrowString* _Keyval)
     {
         *(int*)_Result = LowerBoundNode(_This, _Keyval);
         return _Result;
@@ -1082,7 +1082,7 @@ internal partial class Module1
         return (ulong*)_Val;
     }
 
-    internal static unsafe std.apy* Construct(std.apy* _This)
+    internal static unsafe std.BfMicMapNodeAllocator* Construct(std.BfMicMapNodeAllocator* _This)
     {
         return _This;
     }
@@ -1092,7 +1092,7 @@ internal partial class Module1
         return (ulong*)_Val;
     }
 
-    internal static unsafe std.apz* Construct(std.apz* _This)
+    internal static unsafe std.VoipProxyMapNodeAllocator* Construct(std.VoipProxyMapNodeAllocator* _This)
     {
         return _This;
     }
@@ -1102,7 +1102,7 @@ internal partial class Module1
         return (ulong*)_Val;
     }
 
-    internal static unsafe std.aqa* Construct(std.aqa* _This)
+    internal static unsafe std.ProcessingChannelMapNodeAllocator* Construct(std.ProcessingChannelMapNodeAllocator* _This)
     {
         return _This;
     }
@@ -1112,7 +1112,7 @@ internal partial class Module1
         return (ulong*)_Val;
     }
 
-    internal static unsafe std.aqb* Construct(std.aqb* _This)
+    internal static unsafe std.PowerAmpMapNodeAllocator* Construct(std.PowerAmpMapNodeAllocator* _This)
     {
         return _This;
     }
@@ -1122,7 +1122,7 @@ internal partial class Module1
         return (ulong*)_Val;
     }
 
-    internal static unsafe std.aqe* Construct(std.aqe* _This)
+    internal static unsafe std.PaVirtualReferenceMapNodeAllocator* Construct(std.PaVirtualReferenceMapNodeAllocator* _This)
     {
         return _This;
     }
@@ -1132,7 +1132,7 @@ internal partial class Module1
         return (ulong*)_Val;
     }
 
-    internal static unsafe std.aqf* Construct(std.aqf* _This)
+    internal static unsafe std.OutputMapNodeAllocator* Construct(std.OutputMapNodeAllocator* _This)
     {
         return _This;
     }
@@ -1142,7 +1142,7 @@ internal partial class Module1
         return (ulong*)_Val;
     }
 
-    internal static unsafe std.aqg* Construct(std.aqg* _This)
+    internal static unsafe std.MultiChannelMapNodeAllocator* Construct(std.MultiChannelMapNodeAllocator* _This)
     {
         return _This;
     }
@@ -1152,7 +1152,7 @@ internal partial class Module1
         return (ulong*)_Val;
     }
 
-    internal static unsafe std.aqh* Construct(std.aqh* _This)
+    internal static unsafe std.MicrophoneMapNodeAllocator* Construct(std.MicrophoneMapNodeAllocator* _This)
     {
         return _This;
     }
@@ -1330,7 +1330,7 @@ internal partial class Module1
     /// Always reports equal for any two arguments, null included, and reads neither. Code that
     /// branches on inequality never takes that branch.
     /// </summary>
-    internal static unsafe bool AllocatorsEqual(std.aqd* _Left, std.aqd* _Right)
+    internal static unsafe bool AllocatorsEqual(std.PhonebookEntryListNodeAllocator* _Left, std.PhonebookEntryListNodeAllocator* _Right)
     {
         return true;
     }
@@ -1338,42 +1338,42 @@ internal partial class Module1
     /// <summary>
     /// Likewise always true, for this and each overload that follows.
     /// </summary>
-    internal static unsafe bool AllocatorsEqual(std.apy* _Left, std.apy* _Right)
+    internal static unsafe bool AllocatorsEqual(std.BfMicMapNodeAllocator* _Left, std.BfMicMapNodeAllocator* _Right)
     {
         return true;
     }
 
-    internal static unsafe bool AllocatorsEqual(std.apz* _Left, std.apz* _Right)
+    internal static unsafe bool AllocatorsEqual(std.VoipProxyMapNodeAllocator* _Left, std.VoipProxyMapNodeAllocator* _Right)
     {
         return true;
     }
 
-    internal static unsafe bool AllocatorsEqual(std.aqa* _Left, std.aqa* _Right)
+    internal static unsafe bool AllocatorsEqual(std.ProcessingChannelMapNodeAllocator* _Left, std.ProcessingChannelMapNodeAllocator* _Right)
     {
         return true;
     }
 
-    internal static unsafe bool AllocatorsEqual(std.aqb* _Left, std.aqb* _Right)
+    internal static unsafe bool AllocatorsEqual(std.PowerAmpMapNodeAllocator* _Left, std.PowerAmpMapNodeAllocator* _Right)
     {
         return true;
     }
 
-    internal static unsafe bool AllocatorsEqual(std.aqe* _Left, std.aqe* _Right)
+    internal static unsafe bool AllocatorsEqual(std.PaVirtualReferenceMapNodeAllocator* _Left, std.PaVirtualReferenceMapNodeAllocator* _Right)
     {
         return true;
     }
 
-    internal static unsafe bool AllocatorsEqual(std.aqf* _Left, std.aqf* _Right)
+    internal static unsafe bool AllocatorsEqual(std.OutputMapNodeAllocator* _Left, std.OutputMapNodeAllocator* _Right)
     {
         return true;
     }
 
-    internal static unsafe bool AllocatorsEqual(std.aqg* _Left, std.aqg* _Right)
+    internal static unsafe bool AllocatorsEqual(std.MultiChannelMapNodeAllocator* _Left, std.MultiChannelMapNodeAllocator* _Right)
     {
         return true;
     }
 
-    internal static unsafe bool AllocatorsEqual(std.aqh* _Left, std.aqh* _Right)
+    internal static unsafe bool AllocatorsEqual(std.MicrophoneMapNodeAllocator* _Left, std.MicrophoneMapNodeAllocator* _Right)
     {
         return true;
     }

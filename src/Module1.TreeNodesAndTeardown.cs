@@ -813,9 +813,9 @@ internal partial class Module1
         return (std.StringKeyMapNode*)*(int*)self;
     }
 
-    internal static unsafe std.afn* AsBase(std.StringMapAllocatorPair* self)
+    internal static unsafe std.StringMapValue* AsBase(std.StringMapAllocatorPair* self)
     {
-        return (std.afn*)self;
+        return (std.StringMapValue*)self;
     }
 
     /// <summary>
@@ -901,7 +901,7 @@ internal partial class Module1
         return 1073741823u;
     }
 
-    internal static unsafe std.IntKeyMapNode* GetNode(std.ur* self)
+    internal static unsafe std.IntKeyMapNode* GetNode(std.IntKeyMapIteratorBase* self)
     {
         return (std.IntKeyMapNode*)*(int*)self;
     }
@@ -921,7 +921,7 @@ internal partial class Module1
         return 2147483647u;
     }
 
-    internal static unsafe std.FilterMapValue* AsBase(std.anq* self)
+    internal static unsafe std.FilterMapValue* AsBase(std.FilterMapAllocatorPair* self)
     {
         return (std.FilterMapValue*)self;
     }
@@ -936,7 +936,7 @@ internal partial class Module1
         return (std.MatrixElementMapNode*)*(int*)self;
     }
 
-    internal static unsafe std.MatrixElementMapValue* AsBase(std.anu* self)
+    internal static unsafe std.MatrixElementMapValue* AsBase(std.MatrixElementMapAllocatorPair* self)
     {
         return (std.MatrixElementMapValue*)self;
     }
@@ -1251,9 +1251,9 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// 44 bytes per node, the same size Allocate(std.ani*, uint) requests for its node type.
+    /// 44 bytes per node, the same size Allocate(std.IntKeyMapNodeAllocator*, uint) requests for its node type.
     /// </summary>
-    internal static unsafe std.ShortKeyMapNode* Allocate(std.amz* self, uint _Count)
+    internal static unsafe std.ShortKeyMapNode* Allocate(std.ShortKeyMapNodeAllocator* self, uint _Count)
     {
         return (std.ShortKeyMapNode*)AllocateRaw(_Count, 44u, true);
     }
@@ -1263,7 +1263,7 @@ internal partial class Module1
         return (sbyte*)((int)_Pnode + 12);
     }
 
-    internal static unsafe std.SysConfigValuesMapNode* Allocate(std.anc* self, uint _Count)
+    internal static unsafe std.SysConfigValuesMapNode* Allocate(std.SysConfigValuesMapNodeAllocator* self, uint _Count)
     {
         return (std.SysConfigValuesMapNode*)AllocateRaw(_Count, 80u, true);
     }
@@ -1273,7 +1273,7 @@ internal partial class Module1
         return (sbyte*)((int)_Pnode + 12);
     }
 
-    internal static unsafe std.IntKeyMapNode* Allocate(std.ani* self, uint _Count)
+    internal static unsafe std.IntKeyMapNode* Allocate(std.IntKeyMapNodeAllocator* self, uint _Count)
     {
         return (std.IntKeyMapNode*)AllocateRaw(_Count, 44u, true);
     }

@@ -78,7 +78,7 @@ internal partial class Module1
 	/// Same pattern for SysConfigValuesMapPair: the first 16-bit word is copied raw, then the CSysConfigValues at
 	/// offset 8 is copied through Construct.
 	/// </summary>
-	internal static unsafe void Construct(apq* allocator, SysConfigValuesMapPair* _Ptr, SysConfigValuesMapPair* source)
+	internal static unsafe void Construct(SysConfigValuesMapAllocator* allocator, SysConfigValuesMapPair* _Ptr, SysConfigValuesMapPair* source)
 	{
 		SysConfigValuesMapPair* original = _Ptr;
 		bool constructed = false;
@@ -123,7 +123,7 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Assignment for SysConfigValuesMapPair. It has the same layout as Construct(std.apq*, std.SysConfigValuesMapPair*, std.SysConfigValuesMapPair*) (a 16-bit key, then CSysConfigValues at
+	/// Assignment for SysConfigValuesMapPair. It has the same layout as Construct(std.SysConfigValuesMapAllocator*, std.SysConfigValuesMapPair*, std.SysConfigValuesMapPair*) (a 16-bit key, then CSysConfigValues at
 	/// offset 8) but no rollback.
 	/// </summary>
 	internal static unsafe SysConfigValuesMapPair* Assign(SysConfigValuesMapPair* target, SysConfigValuesMapPair* source)
@@ -230,7 +230,7 @@ internal partial class Module1
 		return (int*)(*(int*)_Tuple);
 	}
 
-	internal static unsafe amn* InitializePair(amn* target, _One_then_variadic_args_t outerTag, NarrowStringComparer* _Val1, _One_then_variadic_args_t* innerTag, StringMapAllocator* allocator)
+	internal static unsafe StringMapComparerPair* InitializePair(StringMapComparerPair* target, _One_then_variadic_args_t outerTag, NarrowStringComparer* _Val1, _One_then_variadic_args_t* innerTag, StringMapAllocator* allocator)
 	{
 		*(int*)target = 0;
 		*(int*)((byte*)target + 4) = 0;
@@ -1314,7 +1314,7 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe void Assign(PhonebookEntryList* target, PhonebookEntryList* _Right) => ListAssign(target, _Right, 168u, &CopyPhonebookEntry, &DestroyPhonebookEntry);
 
-	private static unsafe void CopyPhonebookEntry(byte* target, byte* source) => Construct((aqd*)null, (CPhonebookEntry*)target, (CPhonebookEntry*)source);
+	private static unsafe void CopyPhonebookEntry(byte* target, byte* source) => Construct((PhonebookEntryListNodeAllocator*)null, (CPhonebookEntry*)target, (CPhonebookEntry*)source);
 
 	/// <summary>
 	/// The map of named strings: 64-byte nodes holding a key string and a value string.

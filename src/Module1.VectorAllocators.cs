@@ -31,15 +31,15 @@ internal partial class Module1
 	{
 		return (std.StringKeyMapNode*)AllocateRaw(_Count, 48u, true);
 	}
-	internal static unsafe std.ShortKeyMapNode* Allocate(std.app* allocator, uint _Count)
+	internal static unsafe std.ShortKeyMapNode* Allocate(std.ShortKeyMapAllocator* allocator, uint _Count)
 	{
 		return (std.ShortKeyMapNode*)AllocateRaw(_Count, 44u, true);
 	}
-	internal static unsafe std.SysConfigValuesMapNode* Allocate(std.apq* allocator, uint _Count)
+	internal static unsafe std.SysConfigValuesMapNode* Allocate(std.SysConfigValuesMapAllocator* allocator, uint _Count)
 	{
 		return (std.SysConfigValuesMapNode*)AllocateRaw(_Count, 80u, true);
 	}
-	internal static unsafe std.IntKeyMapNode* Allocate(std.apr* allocator, uint _Count)
+	internal static unsafe std.IntKeyMapNode* Allocate(std.IntKeyMapAllocator* allocator, uint _Count)
 	{
 		return (std.IntKeyMapNode*)AllocateRaw(_Count, 44u, true);
 	}
@@ -51,7 +51,7 @@ internal partial class Module1
 	{
 		return (std.MatrixElementMapNode*)AllocateRaw(_Count, 40u, true);
 	}
-	internal static unsafe std.StringListNode* Allocate(std.aps* allocator, uint _Count)
+	internal static unsafe std.StringListNode* Allocate(std.StringListAllocator* allocator, uint _Count)
 	{
 		return (std.StringListNode*)AllocateRaw(_Count, 32u, true);
 	}
@@ -61,21 +61,21 @@ internal partial class Module1
 		return Compare(_Left, _Right) != 0;
 	}
 
-	internal static unsafe std.arx* LowerBound(std.ShortKeyMap* map, std.arx* result, short* _Keyval)
+	internal static unsafe std.ShortKeyMapIterator* LowerBound(std.ShortKeyMap* map, std.ShortKeyMapIterator* result, short* _Keyval)
 	{
-		// LowerBound(std.ShortKeyMapTree*, std.afx*, short*) writes into the caller's result storage, and the same pointer is returned so the
+		// LowerBound(std.ShortKeyMapTree*, std.ShortKeyMapTreeIterator*, short*) writes into the caller's result storage, and the same pointer is returned so the
 		// call can be used inline. The caller owns that storage.
-		LowerBound((std.ShortKeyMapTree*)map, (std.afx*)result, _Keyval);
+		LowerBound((std.ShortKeyMapTree*)map, (std.ShortKeyMapTreeIterator*)result, _Keyval);
 		return result;
 	}
-	internal static unsafe std.ary* LowerBound(std.SysConfigValuesMap* map, std.ary* result, short* _Keyval)
+	internal static unsafe std.SysConfigValuesMapIterator* LowerBound(std.SysConfigValuesMap* map, std.SysConfigValuesMapIterator* result, short* _Keyval)
 	{
-		LowerBound((std.SysConfigValuesMapTree*)map, (std.agc*)result, _Keyval);
+		LowerBound((std.SysConfigValuesMapTree*)map, (std.SysConfigValuesMapTreeIterator*)result, _Keyval);
 		return result;
 	}
-	internal static unsafe std.arz* LowerBound(std.IntKeyMap* map, std.arz* result, int* _Keyval)
+	internal static unsafe std.IntKeyMapIterator* LowerBound(std.IntKeyMap* map, std.IntKeyMapIterator* result, int* _Keyval)
 	{
-		LowerBound((std.IntKeyMapTree*)map, (std.agj*)result, _Keyval);
+		LowerBound((std.IntKeyMapTree*)map, (std.IntKeyMapTreeIterator*)result, _Keyval);
 		return result;
 	}
 	internal static unsafe bool AllocatorsDiffer(std.StringListNodeAllocator* _Left, std.StringListNodeAllocator* _Right)
@@ -469,7 +469,7 @@ internal partial class Module1
 	{
 		return _Val;
 	}
-	internal static unsafe bool AllocatorsDiffer(std.anc* _Left, std.anc* _Right)
+	internal static unsafe bool AllocatorsDiffer(std.SysConfigValuesMapNodeAllocator* _Left, std.SysConfigValuesMapNodeAllocator* _Right)
 	{
 		return false;
 	}
@@ -550,7 +550,7 @@ internal partial class Module1
 	/// <summary>
 	/// Takes the tag and does nothing with it.
 	/// </summary>
-	internal static void IgnoreTag(std.dk tag)
+	internal static void IgnoreTag(std.FalseType tag)
 	{
 	}
 	internal static unsafe Settings.CMatrixElement* CopyElementsUnchecked(Settings.CMatrixElement* _First, Settings.CMatrixElement* _Last, Settings.CMatrixElement* _Dest)
@@ -559,7 +559,7 @@ internal partial class Module1
 		var _Ptr_iterator_tag = new std._General_ptr_iterator_tag();
 		return CopyElementsUnchecked(_First, _Last, _Dest, _Ptr_iterator_tag);
 	}
-	internal static void IgnoreSecondTag(std.dk tag)
+	internal static void IgnoreSecondTag(std.FalseType tag)
 	{
 	}
 	internal static unsafe void PropagateOnMove(std.StringListNodeAllocator* _Left, std.StringListNodeAllocator* _Right)
@@ -1022,10 +1022,10 @@ internal partial class Module1
 	{
 		return _Val;
 	}
-	internal static unsafe void DestroyTrivial(std.amz* allocator, std.ShortKeyMapNode** _Ptr)
+	internal static unsafe void DestroyTrivial(std.ShortKeyMapNodeAllocator* allocator, std.ShortKeyMapNode** _Ptr)
 	{
 	}
-	internal static unsafe std.amx* InitializePair(std.amx* pair, std._One_then_variadic_args_t _1st, std.ShortComparer* _Val1, std._Zero_then_variadic_args_t* _Tail)
+	internal static unsafe std.ShortKeyMapComparerPair* InitializePair(std.ShortKeyMapComparerPair* pair, std._One_then_variadic_args_t _1st, std.ShortComparer* _Val1, std._Zero_then_variadic_args_t* _Tail)
 	{
 		std._Zero_then_variadic_args_t _2nd = *_Tail;
 		((int*)pair)[0] = 0;
@@ -1036,10 +1036,10 @@ internal partial class Module1
 	{
 		return _Val;
 	}
-	internal static unsafe void DestroyTrivial(std.anc* allocator, std.SysConfigValuesMapNode** _Ptr)
+	internal static unsafe void DestroyTrivial(std.SysConfigValuesMapNodeAllocator* allocator, std.SysConfigValuesMapNode** _Ptr)
 	{
 	}
-	internal static unsafe void PropagateOnMove(std.anc* _Left, std.anc* _Right)
+	internal static unsafe void PropagateOnMove(std.SysConfigValuesMapNodeAllocator* _Left, std.SysConfigValuesMapNodeAllocator* _Right)
 	{
 	}
 

@@ -49,41 +49,41 @@ namespace Settings
 
     // Messages carrying a channel and a type id.
     [StructLayout(LayoutKind.Sequential, Size = 76)] internal struct zi { }
-    [StructLayout(LayoutKind.Sequential, Size = 180)] internal struct zj { }
+    [StructLayout(LayoutKind.Sequential, Size = 180)] internal struct BfMicMessage { }
     [StructLayout(LayoutKind.Sequential, Size = 76)] internal struct zk { }
 
     // More messages: only their channel and type id offsets are read.
-    internal struct zr { }
-    internal struct zs { }
-    internal struct zt { }
+    internal struct DanteValuesMessage { }
+    internal struct CobraNetValuesMessage { }
+    internal struct BfMicUnitMessage { }
     internal struct zx { }
     internal struct zy { }
     internal struct zz { }
-    internal struct aaa { }
-    internal struct aab { }
-    internal struct aae { }
-    internal struct aaf { }
+    internal struct VoipCommonMessage { }
+    internal struct VoipDialPlanMessage { }
+    internal struct VoipProxyMessage { }
+    internal struct GetTlsChunkTypeMessage { }
     internal struct aag { }
     internal struct aai { }
-    internal struct aah { }
-    internal struct aaj { }
-    internal struct aak { }
-    internal struct aal { }
-    internal struct aam { }
-    internal struct aan { }
+    internal struct VoipRxMessage { }
+    internal struct TelcoRxMessage { }
+    internal struct SignalGeneratorMessage { }
+    internal struct ProcessingChannelMessage { }
+    internal struct PowerAmpMessage { }
+    internal struct PhonebookEntryMessage { }
     internal struct aao { }
-    internal struct aap { }
+    internal struct OutputMessage { }
     internal struct aaq { }
-    internal struct aat { }
-    internal struct aax { }
-    internal struct aaz { }
-    internal struct aba { }
+    internal struct MicrophoneMessage { }
+    internal struct MatrixMessage { }
+    internal struct LineInputMessage { }
+    internal struct GatingGroupMessage { }
     internal struct abb { }
-    internal struct abc { }
-    internal struct abd { }
-    internal struct abe { }
-    internal struct abf { }
-    internal struct abg { }
+    internal struct FaderMessage { }
+    internal struct EnetValuesMessage { }
+    internal struct EbusReferenceChannelMessage { }
+    internal struct EbusAudioChannelMessage { }
+    internal struct DataBaseInfoMessage { }
 
     // A unit: its GPIO block at 0 (the GPIO commands at 912, their list of strings at 1760), its
     // matrix at 1776, signal generator at 1848, unit values at 1960, its maps and lists of parts

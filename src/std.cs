@@ -282,7 +282,7 @@ namespace std
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct ObjectTypeMapPair { }
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct ObjectTypeMapBase { }
     [StructLayout(LayoutKind.Sequential, Size = 64)] internal struct StringMapNode { }
-    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct afn { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct StringMapValue { }
     [StructLayout(LayoutKind.Sequential, Size = 48)] internal struct StringKeyMapNode { }
     [StructLayout(LayoutKind.Sequential, Size = 44)] internal struct ShortKeyMapNode { }
     [StructLayout(LayoutKind.Sequential, Size = 80)] internal struct SysConfigValuesMapNode { }
@@ -333,12 +333,12 @@ namespace std
     internal struct StringMapAllocatorPair { }
     internal struct StringMapAllocator { }
     internal struct StringKeyMapAllocator { }
-    internal struct amz { }
-    internal struct anc { }
-    internal struct ani { }
+    internal struct ShortKeyMapNodeAllocator { }
+    internal struct SysConfigValuesMapNodeAllocator { }
+    internal struct IntKeyMapNodeAllocator { }
     internal struct ShortAllocator { }
-    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct anq { }
-    internal struct anu { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct FilterMapAllocatorPair { }
+    internal struct MatrixElementMapAllocatorPair { }
     internal struct UShortAllocator { }
     internal struct UIntAllocator { }
     internal struct IntAllocator { }
@@ -381,7 +381,7 @@ namespace std
     internal struct StringMapNodeAllocator { }
     internal struct StringKeyMapNodeAllocator { }
     [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct ObjectTypeMapConstIterator { }
-    internal struct ur { }
+    internal struct IntKeyMapIteratorBase { }
     [StructLayout(LayoutKind.Sequential, Size = 128)] internal struct GatingGroupMapPair { }
     [StructLayout(LayoutKind.Sequential, Size = 136)] internal struct FaderMapPair { }
     [StructLayout(LayoutKind.Sequential, Size = 112)] internal struct VirtualReferenceMapPair { }
@@ -424,7 +424,7 @@ namespace std
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct StringKeyMapComparerPair { }
     [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct UShortVectorAllocatorPair { }
     [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct ByteVectorAllocatorPair { }
-    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct amx { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct ShortKeyMapComparerPair { }
     [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct UIntVectorAllocatorPair { }
     [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct IntVectorAllocatorPair { }
     [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct ShortVectorAllocatorPair { }
@@ -443,14 +443,14 @@ namespace std
     internal struct OutputMapAllocator { }
     internal struct MultiChannelMapAllocator { }
     internal struct MicrophoneMapAllocator { }
-    internal struct app { }
-    internal struct apq { }
-    internal struct apr { }
-    internal struct aps { }
-    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct arx { }
-    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct ary { }
-    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct arz { }
-    internal struct dk { }
+    internal struct ShortKeyMapAllocator { }
+    internal struct SysConfigValuesMapAllocator { }
+    internal struct IntKeyMapAllocator { }
+    internal struct StringListAllocator { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct ShortKeyMapIterator { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct SysConfigValuesMapIterator { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct IntKeyMapIterator { }
+    internal struct FalseType { }
     internal struct hx { }
     [StructLayout(LayoutKind.Sequential, Size = 11808)] internal struct UnitCt8000MapPair { }
     [StructLayout(LayoutKind.Sequential, Size = 11808)] internal struct UnitDanteMapPair { }
@@ -482,13 +482,13 @@ namespace std
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct Unit880MapValue { }
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct Unit840TMapValue { }
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct afr { }
-    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct afx { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct ShortKeyMapTreeIterator { }
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct afz { }
-    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct agc { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct SysConfigValuesMapTreeIterator { }
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct age { }
-    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct agj { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct IntKeyMapTreeIterator { }
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct agl { }
-    internal struct agn { }
+    internal struct IntComparer { }
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct MatrixElementMapTreeBase { }
     internal struct MatrixElementMapComparer { }
     internal struct MatrixElementAllocator { }
@@ -513,24 +513,24 @@ namespace std
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct ana { }
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct anb { }
     [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct UIntVectorValue { }
-    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct ang { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct IntKeyMapComparerPair { }
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct anh { }
     [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct IntVectorValue { }
     [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct ShortVectorValue { }
-    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct anp { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct FilterMapComparerPair { }
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct anx { }
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct aos { }
-    internal struct apy { }
-    internal struct apz { }
-    internal struct aqa { }
-    internal struct aqb { }
-    internal struct aqd { }
-    internal struct aqe { }
-    internal struct aqf { }
-    internal struct aqg { }
-    internal struct aqh { }
-    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct ii { }
-    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct sn { }
+    internal struct BfMicMapNodeAllocator { }
+    internal struct VoipProxyMapNodeAllocator { }
+    internal struct ProcessingChannelMapNodeAllocator { }
+    internal struct PowerAmpMapNodeAllocator { }
+    internal struct PhonebookEntryListNodeAllocator { }
+    internal struct PaVirtualReferenceMapNodeAllocator { }
+    internal struct OutputMapNodeAllocator { }
+    internal struct MultiChannelMapNodeAllocator { }
+    internal struct MicrophoneMapNodeAllocator { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct ByteStringConstIterator { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct StringListIteratorBase { }
     [StructLayout(LayoutKind.Sequential, Size = 360)] internal struct BfMicMapPair { }
     [StructLayout(LayoutKind.Sequential, Size = 58936)] internal struct VoipProxyMapPair { }
     [StructLayout(LayoutKind.Sequential, Size = 184)] internal struct ProcessingChannelMapPair { }
@@ -546,11 +546,11 @@ namespace std
     internal struct OutputMapValue { }
     internal struct MultiChannelMapValue { }
     internal struct MicrophoneMapValue { }
-    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct afh { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct ObjectTypeMapIterator { }
     internal struct ObjectTypeSetComparer { }
-    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct afl { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct StringMapIterator { }
     internal struct StringMapTreeBase { }
-    internal struct amn { }
+    internal struct StringMapComparerPair { }
     internal struct piecewise_construct_t { }
     internal struct IndexSequenceEmpty { }
     internal struct IndexSequence0 { }
@@ -613,7 +613,7 @@ namespace std
     internal struct BfMicMapIteratorBase { }
     internal struct VoipProxyMapIteratorBase { }
     internal struct PaVirtualReferenceMapIteratorBase { }
-    internal struct aky { }
+    internal struct OutputMapIteratorBase { }
     internal struct PowerAmpMapIteratorBase { }
     internal struct ProcessingChannelMapIteratorBase { }
 

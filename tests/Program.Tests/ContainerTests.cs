@@ -7,7 +7,7 @@ public unsafe class ContainerTests
     [Fact]
     public void MessageTypeIdAndChannelAreWrittenAndReadBack()
     {
-        var message = (Settings.zs*)Native.Block(440);
+        var message = (Settings.CobraNetValuesMessage*)Native.Block(440);
         Module1.SetChannel(message, 7);
         Module1.SetTypeId(message, fw.ETypeId.UnitTypeUCC_CobraNet);
         Assert.Equal(7, Module1.GetChannel(message));
@@ -134,7 +134,7 @@ public unsafe class ContainerTests
         byte* a = Native.Block(44), b = Native.Block(44), c = Native.Block(44);
         *(short*)(a + 16) = -5; *(short*)(b + 16) = -20; *(short*)(c + 16) = 10;
         Native.Tree((byte*)map, 44, (nint)a, (nint)b, (nint)c);
-        std.arx found;
+        std.ShortKeyMapIterator found;
         short key = -6;
         Module1.LowerBound(map, &found, &key);
         Assert.Equal((nint)a, (nint)(*(int*)&found));

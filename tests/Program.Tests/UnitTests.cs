@@ -172,7 +172,7 @@ public unsafe class UnitTests
         byte* zero = Native.Block(24), negative = Native.Block(24);
         *(int*)(zero + 16) = 0; *(int*)(negative + 16) = -3;
         Native.Tree(types, 24, (nint)zero, (nint)negative);
-        std.afh type;
+        std.ObjectTypeMapIterator type;
         var objectType = (com.EObjectType)(-5);
         Module1.LowerBound((std.ObjectTypeMap*)types, &type, &objectType);
         Assert.Equal((nint)negative, (nint)(*(int*)&type));
@@ -187,7 +187,7 @@ public unsafe class UnitTests
             var wanted = (std.NarrowString*)Native.Block(24);
             Module1.Assign(wanted, (sbyte*)t3);
             Native.Tree(names, 64, (nint)abd, (nint)abc);
-            std.afl name;
+            std.StringMapIterator name;
             Module1.LowerBound((std.StringMapTree*)names, &name, wanted);
             Assert.Equal((nint)abd, (nint)(*(int*)&name));
         }
