@@ -67,11 +67,11 @@ internal partial class Module1
 	{
 		// The byte count is the pointer distance cut to 32 bits. An empty range (_First equal to
 		// _Last) gives 0, so nothing is copied and _Dest comes back unchanged.
-		uint num = (uint)(int)((byte*)_Last - (byte*)_First);
+		uint num = (uint)((byte*)_Last - (byte*)_First);
 		memmove(_Dest, _First, num);
 		// Returns one past the last element written, so a caller can chain further copies from
 		// here.
-		return (Settings.CMatrixElement*)((byte*)_Dest + (long)(ulong)num);
+		return (Settings.CMatrixElement*)((byte*)_Dest + num);
 	}
 
 	internal unsafe static Settings.CMatrixElement* Unchecked(Settings.CMatrixElement* _Src)
@@ -506,37 +506,37 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static short* UninitializedMove(short* _First, short* _Last, short* _Dest, ShortVectorAllocator* _Al)
 	{
-		uint num = (uint)(int)((byte*)_Last - (byte*)_First);
+		uint num = (uint)((byte*)_Last - (byte*)_First);
 		memmove(_Dest, _First, num);
-		return (short*)((byte*)_Dest + (long)(ulong)num);
+		return (short*)((byte*)_Dest + num);
 	}
 
 	internal unsafe static ushort* UninitializedMove(ushort* _First, ushort* _Last, ushort* _Dest, UShortVectorAllocator* _Al)
 	{
-		uint num = (uint)(int)((byte*)_Last - (byte*)_First);
+		uint num = (uint)((byte*)_Last - (byte*)_First);
 		memmove(_Dest, _First, num);
-		return (ushort*)((byte*)_Dest + (long)(ulong)num);
+		return (ushort*)((byte*)_Dest + num);
 	}
 
 	internal unsafe static uint* UninitializedMove(uint* _First, uint* _Last, uint* _Dest, UIntVectorAllocator* _Al)
 	{
-		uint num = (uint)(int)((byte*)_Last - (byte*)_First);
+		uint num = (uint)((byte*)_Last - (byte*)_First);
 		memmove(_Dest, _First, num);
-		return (uint*)((byte*)_Dest + (long)(ulong)num);
+		return (uint*)((byte*)_Dest + num);
 	}
 
 	internal unsafe static int* UninitializedMove(int* _First, int* _Last, int* _Dest, IntVectorAllocator* _Al)
 	{
-		uint num = (uint)(int)((byte*)_Last - (byte*)_First);
+		uint num = (uint)((byte*)_Last - (byte*)_First);
 		memmove(_Dest, _First, num);
-		return (int*)((byte*)_Dest + (long)(ulong)num);
+		return (int*)((byte*)_Dest + num);
 	}
 
 	internal unsafe static byte* UninitializedMove(byte* _First, byte* _Last, byte* _Dest, WrappedByteAllocator* _Al)
 	{
-		uint num = (uint)(int)((byte*)_Last - (byte*)_First);
+		uint num = (uint)((byte*)_Last - (byte*)_First);
 		memmove(_Dest, _First, num);
-		return (byte*)((byte*)_Dest + (long)(ulong)num);
+		return _Dest + num;
 	}
 
 	internal unsafe static sbyte* Forward(sbyte* _Arg)

@@ -203,7 +203,7 @@ internal partial class Module1
     }
     internal static unsafe void DestroyEntry(std.PaVirtualReferenceMapAllocator* a, std.PaVirtualReferenceMapPair* _Ptr)
     {
-        Module1.EntryFree(_Ptr, (System.UInt32)0);
+        Module1.EntryFree(_Ptr, 0u);
     }
     internal static unsafe std.OutputMapPair* AddressOf(std.OutputMapPair* _Val)
     {
@@ -241,7 +241,7 @@ internal partial class Module1
     }
     internal static unsafe void DestroyEntry(std.GatingGroupMapAllocator* a, std.GatingGroupMapPair* _Ptr)
     {
-        Module1.EntryFree(_Ptr, (System.UInt32)0);
+        Module1.EntryFree(_Ptr, 0u);
     }
     internal static unsafe std.FaderMapPair* AddressOf(std.FaderMapPair* _Val)
     {
@@ -249,7 +249,7 @@ internal partial class Module1
     }
     internal static unsafe void DestroyEntry(std.FaderMapAllocator* a, std.FaderMapPair* _Ptr)
     {
-        Module1.EntryFree(_Ptr, (System.UInt32)0);
+        Module1.EntryFree(_Ptr, 0u);
     }
     internal static unsafe std.VirtualReferenceMapPair* AddressOf(std.VirtualReferenceMapPair* _Val)
     {
@@ -257,7 +257,7 @@ internal partial class Module1
     }
     internal static unsafe void DestroyEntry(std.VirtualReferenceMapAllocator* a, std.VirtualReferenceMapPair* _Ptr)
     {
-        Module1.EntryFree(_Ptr, (System.UInt32)0);
+        Module1.EntryFree(_Ptr, 0u);
     }
     internal static unsafe std.TimedEventMapPair* AddressOf(std.TimedEventMapPair* _Val)
     {
@@ -308,7 +308,7 @@ internal partial class Module1
     }
     internal static unsafe void DestroyEntry(std.EbusReferenceChannelMapAllocator* a, std.EbusReferenceChannelMapPair* _Ptr)
     {
-        Module1.EntryFree(_Ptr, (System.UInt32)0);
+        Module1.EntryFree(_Ptr, 0u);
     }
     internal static unsafe std.EbusAudioChannelMapPair* AddressOf(std.EbusAudioChannelMapPair* _Val)
     {
@@ -316,14 +316,14 @@ internal partial class Module1
     }
     internal static unsafe void DestroyEntry(std.EbusAudioChannelMapAllocator* a, std.EbusAudioChannelMapPair* _Ptr)
     {
-        Module1.EntryFree(_Ptr, (System.UInt32)0);
+        Module1.EntryFree(_Ptr, 0u);
     }
     internal static unsafe void DestroyTrivial(std.ObjectTypeMapAllocator* a, std.ObjectTypeMapPair* _Ptr)
     {
     }
     internal static unsafe void DestroyEntry(std.StringMapAllocator* a, std.StringMapPair* _Ptr)
     {
-        Module1.EntryFree(_Ptr, (System.UInt32)0);
+        Module1.EntryFree(_Ptr, 0u);
     }
     internal static unsafe void DestroyEntry(std.StringKeyMapAllocator* a, std.StringKeyMapPair* _Ptr)
     {

@@ -9,7 +9,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void Construct(std.GatingGroupMapNodeAllocator* _Al, std.GatingGroupMapNode** _Ptr, std.GatingGroupMapNode** _Src)
     {
-        if ((IntPtr)_Ptr != IntPtr.Zero)
+        if (_Ptr != null)
         {
             *(int*)_Ptr = *(int*)_Src;
         }
@@ -30,7 +30,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void Construct(std.FaderMapNodeAllocator* _Al, std.FaderMapNode** _Ptr, std.FaderMapNode** _Src)
     {
-        if ((IntPtr)_Ptr != IntPtr.Zero)
+        if (_Ptr != null)
         {
             *(int*)_Ptr = *(int*)_Src;
         }
@@ -46,7 +46,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void Construct(std.VirtualReferenceMapNodeAllocator* _Al, std.VirtualReferenceMapNode** _Ptr, std.VirtualReferenceMapNode** _Src)
     {
-        if ((IntPtr)_Ptr != IntPtr.Zero)
+        if (_Ptr != null)
         {
             *(int*)_Ptr = *(int*)_Src;
         }
@@ -59,7 +59,7 @@ internal partial class Module1
 
     internal static unsafe void Construct(std.TimedEventMapNodeAllocator* _Al, std.TimedEventMapNode** _Ptr, std.TimedEventMapNode** _Src)
     {
-        if ((IntPtr)_Ptr != IntPtr.Zero)
+        if (_Ptr != null)
         {
             *(int*)_Ptr = *(int*)_Src;
         }
@@ -72,7 +72,7 @@ internal partial class Module1
 
     internal static unsafe void Construct(std.PresetMapNodeAllocator* _Al, std.PresetMapNode** _Ptr, std.PresetMapNode** _Src)
     {
-        if ((IntPtr)_Ptr != IntPtr.Zero)
+        if (_Ptr != null)
         {
             *(int*)_Ptr = *(int*)_Src;
         }
@@ -85,7 +85,7 @@ internal partial class Module1
 
     internal static unsafe void Construct(std.MacroMapNodeAllocator* _Al, std.MacroMapNode** _Ptr, std.MacroMapNode** _Src)
     {
-        if ((IntPtr)_Ptr != IntPtr.Zero)
+        if (_Ptr != null)
         {
             *(int*)_Ptr = *(int*)_Src;
         }
@@ -98,7 +98,7 @@ internal partial class Module1
 
     internal static unsafe void Construct(std.LineInputMapNodeAllocator* _Al, std.LineInputMapNode** _Ptr, std.LineInputMapNode** _Src)
     {
-        if ((IntPtr)_Ptr != IntPtr.Zero)
+        if (_Ptr != null)
         {
             *(int*)_Ptr = *(int*)_Src;
         }
@@ -111,7 +111,7 @@ internal partial class Module1
 
     internal static unsafe void Construct(std.EbusReferenceChannelMapNodeAllocator* _Al, std.EbusReferenceChannelMapNode** _Ptr, std.EbusReferenceChannelMapNode** _Src)
     {
-        if ((IntPtr)_Ptr != IntPtr.Zero)
+        if (_Ptr != null)
         {
             *(int*)_Ptr = *(int*)_Src;
         }
@@ -124,7 +124,7 @@ internal partial class Module1
 
     internal static unsafe void Construct(std.EbusAudioChannelMapNodeAllocator* _Al, std.EbusAudioChannelMapNode** _Ptr, std.EbusAudioChannelMapNode** _Src)
     {
-        if ((IntPtr)_Ptr != IntPtr.Zero)
+        if (_Ptr != null)
         {
             *(int*)_Ptr = *(int*)_Src;
         }
@@ -140,7 +140,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void Construct(std.ObjectTypeMapNodeAllocator* _Al, std.ObjectTypeMapNode** _Ptr, std.ObjectTypeMapNode** _Src)
     {
-        if ((IntPtr)_Ptr != IntPtr.Zero)
+        if (_Ptr != null)
         {
             *(int*)_Ptr = *(int*)_Src;
         }

@@ -120,7 +120,7 @@ internal partial class Module1
 		// The count is in bytes, not elements. Copying three shorts gives a count of 6, and the
 		// return value is _Dest advanced by 6 bytes, one past the last short written. An empty
 		// range copies nothing and returns _Dest. _Last must not lie before _First.
-		uint _Count = (uint)(int)((byte*)_Last - (byte*)_First);
+		uint _Count = (uint)((byte*)_Last - (byte*)_First);
 		// memmove is used so that the source and destination ranges may overlap.
 		memmove((void*)_Dest, (void*)_First, _Count);
 		return (short*)((byte*)_Dest + (int)_Count);
@@ -130,7 +130,7 @@ internal partial class Module1
 		// This uses the same byte arithmetic as CopyMemmove. The destination holds no values yet,
 		// but a byte copy is all a plain short needs to be constructed. The allocator is never
 		// consulted.
-		uint _Count = (uint)(int)((byte*)_Last - (byte*)_First);
+		uint _Count = (uint)((byte*)_Last - (byte*)_First);
 		memmove((void*)_Ptr, (void*)_First, _Count);
 		return (short*)((byte*)_Ptr + (int)_Count);
 	}
@@ -173,13 +173,13 @@ internal partial class Module1
 	}
 	internal static unsafe ushort* CopyMemmove(ushort* _First, ushort* _Last, ushort* _Dest)
 	{
-		uint _Count = (uint)(int)((byte*)_Last - (byte*)_First);
+		uint _Count = (uint)((byte*)_Last - (byte*)_First);
 		memmove((void*)_Dest, (void*)_First, _Count);
 		return (ushort*)((byte*)_Dest + (int)_Count);
 	}
 	internal static unsafe ushort* UninitializedCopy(std.UShortVector* allocator, ushort* _First, ushort* _Last, ushort* _Ptr)
 	{
-		uint _Count = (uint)(int)((byte*)_Last - (byte*)_First);
+		uint _Count = (uint)((byte*)_Last - (byte*)_First);
 		memmove((void*)_Ptr, (void*)_First, _Count);
 		return (ushort*)((byte*)_Ptr + (int)_Count);
 	}
@@ -213,13 +213,13 @@ internal partial class Module1
 	}
 	internal static unsafe uint* CopyMemmove(uint* _First, uint* _Last, uint* _Dest)
 	{
-		uint _Count = (uint)(int)((byte*)_Last - (byte*)_First);
+		uint _Count = (uint)((byte*)_Last - (byte*)_First);
 		memmove((void*)_Dest, (void*)_First, _Count);
 		return (uint*)((byte*)_Dest + (int)_Count);
 	}
 	internal static unsafe uint* UninitializedCopy(std.UIntVector* allocator, uint* _First, uint* _Last, uint* _Ptr)
 	{
-		uint _Count = (uint)(int)((byte*)_Last - (byte*)_First);
+		uint _Count = (uint)((byte*)_Last - (byte*)_First);
 		memmove((void*)_Ptr, (void*)_First, _Count);
 		return (uint*)((byte*)_Ptr + (int)_Count);
 	}
@@ -251,13 +251,13 @@ internal partial class Module1
 	}
 	internal static unsafe int* CopyMemmove(int* _First, int* _Last, int* _Dest)
 	{
-		uint _Count = (uint)(int)((byte*)_Last - (byte*)_First);
+		uint _Count = (uint)((byte*)_Last - (byte*)_First);
 		memmove((void*)_Dest, (void*)_First, _Count);
 		return (int*)((byte*)_Dest + (int)_Count);
 	}
 	internal static unsafe int* UninitializedCopy(std.IntVector* allocator, int* _First, int* _Last, int* _Ptr)
 	{
-		uint _Count = (uint)(int)((byte*)_Last - (byte*)_First);
+		uint _Count = (uint)((byte*)_Last - (byte*)_First);
 		memmove((void*)_Ptr, (void*)_First, _Count);
 		return (int*)((byte*)_Ptr + (int)_Count);
 	}
@@ -287,13 +287,13 @@ internal partial class Module1
 	{
 		// Byte pointers already differ by a count of bytes, so no cast to byte* is needed. Copying
 		// four bytes returns _Dest + 4.
-		uint _Count = (uint)(int)(_Last - _First);
+		uint _Count = (uint)(_Last - _First);
 		memmove((void*)_Dest, (void*)_First, _Count);
 		return _Dest + (int)_Count;
 	}
 	internal static unsafe byte* UninitializedCopy(std.ByteVector* allocator, byte* _First, byte* _Last, byte* _Ptr)
 	{
-		uint _Count = (uint)(int)(_Last - _First);
+		uint _Count = (uint)(_Last - _First);
 		memmove((void*)_Ptr, (void*)_First, _Count);
 		return _Ptr + (int)_Count;
 	}
