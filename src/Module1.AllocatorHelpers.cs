@@ -80,7 +80,8 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Both iterator tags are ignored, and the work goes to CopyElementsUnchecked(Settings.CMatrixElement*, Settings.CMatrixElement*, Settings.CMatrixElement*, std._General_ptr_iterator_tag) with a general pointer tag.
+	/// Both iterator tags are ignored, and the work goes to the tagged overload of
+	/// CopyElementsUnchecked with a general pointer tag.
 	/// </summary>
 	internal unsafe static Settings.CMatrixElement* CopyElements(Settings.CMatrixElement* _First, Settings.CMatrixElement* _Last, Settings.CMatrixElement* _Dest, random_access_iterator_tag sourceTag, random_access_iterator_tag destTag)
 	{
@@ -1184,8 +1185,8 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// The 32-bit result of LowerBoundNode(std.ShortKeyMapTree*, short*) is written into the caller's result slot. The same pointer is
-	/// returned so the call can be used as an expression.
+	/// The 32-bit result of LowerBoundNode for this tree is written into the caller's result slot.
+	/// The same pointer is returned so the call can be used as an expression.
 	/// </summary>
 	internal unsafe static ShortKeyMapTreeIterator* LowerBound(ShortKeyMapTree* tree, ShortKeyMapTreeIterator* result, short* _Keyval)
 	{
@@ -1397,7 +1398,8 @@ internal partial class Module1
 		return obj;
 	}
 
-	// Lower bounds of the short- and int-keyed maps, by their comparers IsLess(std.ShortComparer*, short*, short*) and IsLess(std.IntComparer*, int*, int*).
+	// Lower bounds of the short- and int-keyed maps, by their comparers, the ShortComparer and
+	// IntComparer overloads of IsLess above.
 	internal unsafe static int LowerBoundNode(ShortKeyMapTree* tree, short* _Keyval) => TreeLowerBound(tree, _Keyval, (delegate*<void*, void*, void*, bool>)(delegate*<ShortComparer*, short*, short*, bool>)&IsLess);
 
 	internal unsafe static int LowerBoundNode(SysConfigValuesMapTree* tree, short* _Keyval) => TreeLowerBound(tree, _Keyval, (delegate*<void*, void*, void*, bool>)(delegate*<ShortComparer*, short*, short*, bool>)&IsLess);

@@ -22,7 +22,8 @@ internal partial class Module1
     {
     }
     /// <summary>
-    /// Same construction as InitializePair(std.ana*, std._One_then_variadic_args_t, std.ShortComparer*, std._Zero_then_variadic_args_t*): two zeroed words, and the same pointer is returned.
+    /// Same construction as the std.ana overload of InitializePair at the top of this file: two
+    /// zeroed words, and the same pointer is returned.
     /// </summary>
     internal static unsafe std.IntKeyMapComparerPair* InitializePair(std.IntKeyMapComparerPair* a, std._One_then_variadic_args_t tag, std.IntComparer* _Val1, std._Zero_then_variadic_args_t* b)
     {
@@ -43,7 +44,8 @@ internal partial class Module1
     {
     }
     /// <summary>
-    /// Same construction as InitializePair(std.ana*, std._One_then_variadic_args_t, std.ShortComparer*, std._Zero_then_variadic_args_t*): two zeroed words, and the same pointer is returned.
+    /// Same construction as the std.ana overload of InitializePair at the top of this file: two
+    /// zeroed words, and the same pointer is returned.
     /// </summary>
     internal static unsafe std.FilterMapComparerPair* InitializePair(std.FilterMapComparerPair* a, std._One_then_variadic_args_t tag, std.ULongComparer* _Val1, std._Zero_then_variadic_args_t* b)
     {
@@ -120,7 +122,8 @@ internal partial class Module1
         return (System.Int32*)((byte*)_Ptr + c);
     }
     /// <summary>
-    /// Same copy as UninitializedMove(std.ShortVector*, short*, short*, short*) for bytes, so the byte count equals the element count.
+    /// Same copy as the ShortVector overload of UninitializedMove above, for bytes, so the byte
+    /// count equals the element count.
     /// </summary>
     internal static unsafe System.Byte* UninitializedMove(std.ByteVector* a, System.Byte* _First, System.Byte* _Last, System.Byte* _Ptr)
     {
@@ -565,7 +568,7 @@ internal partial class Module1
         return ((System.UInt32)(*((int*)a + 1)));
     }
     /// <summary>
-    /// Swaps through Swap(boost.numeric.ublas.MatrixElementMatrix*, boost.numeric.ublas.MatrixElementMatrix*) and returns a for chaining.
+    /// Swaps through the MatrixElementMatrix overload of Swap below and returns a for chaining.
     /// </summary>
     internal static unsafe boost.numeric.ublas.MatrixElementMatrix* AssignBySwap(boost.numeric.ublas.MatrixElementMatrix* a, boost.numeric.ublas.MatrixElementMatrix* m)
     {
@@ -632,8 +635,9 @@ internal partial class Module1
     }
     /// <summary>
     /// Swaps two objects of this type field by field. The first two 32-bit words are exchanged
-    /// here, and the storage block that starts at byte 8 is handed to Swap(boost.numeric.ublas.MatrixElementUnboundedArray*, boost.numeric.ublas.MatrixElementUnboundedArray*). No element is copied, so
-    /// the cost does not depend on the size.
+    /// here, and the storage block that starts at byte 8 is handed to the
+    /// MatrixElementUnboundedArray overload of Swap. No element is copied, so the cost does not
+    /// depend on the size.
     /// </summary>
     internal static unsafe void Swap(boost.numeric.ublas.MatrixElementMatrix* a, boost.numeric.ublas.MatrixElementMatrix* m)
     {
@@ -802,8 +806,8 @@ internal partial class Module1
         return _Arg;
     }
     /// <summary>
-    /// Both words are zeroed before BuyHeadNode(std.MatrixElementMapTreeBase*) runs, so the call sees a zeroed object. Its result is then
-    /// stored in word 0.
+    /// Both words are zeroed before BuyHeadNode runs on this object, so the call sees a zeroed
+    /// object. Its result is then stored in word 0.
     /// </summary>
     internal static unsafe std.MatrixElementMapTreeBase* Construct(std.MatrixElementMapTreeBase* a, std.MatrixElementMapComparer* _Parg, std.MatrixElementMapNodeAllocator* _Al)
     {
@@ -825,7 +829,8 @@ internal partial class Module1
         return _Arg;
     }
     /// <summary>
-    /// Same order as Construct(std.MatrixElementMapTreeBase*, std.MatrixElementMapComparer*, std.MatrixElementMapNodeAllocator*). Zero first, then store the result of BuyHeadNode(std.FilterMapBase*) in word 0.
+    /// Same order as the MatrixElementMapTreeBase Construct above. Zero first, then store the
+    /// result of BuyHeadNode in word 0.
     /// </summary>
     internal static unsafe std.FilterMapBase* Construct(std.FilterMapBase* a, std.ULongComparer* _Parg, std.FilterMapNodeAllocator* _Al)
     {
@@ -868,7 +873,8 @@ internal partial class Module1
         return a;
     }
     /// <summary>
-    /// Same copy as UninitializedMove(std.ShortVector*, short*, short*, short*). The tag argument only selects this overload and is never read.
+    /// Same copy as the ShortVector overload of UninitializedMove. The tag argument only selects
+    /// this overload and is never read.
     /// </summary>
     internal static unsafe System.Int16* CopyMemmove(System.Int16* _First, System.Int16* _Last, System.Int16* _Dest, std._Trivially_copyable_ptr_iterator_tag tag)
     {
@@ -878,7 +884,7 @@ internal partial class Module1
         return (System.Int16*)((byte*)_Dest + a);
     }
     /// <summary>
-    /// Same copy as CopyMemmove(short*, short*, short*, std._Trivially_copyable_ptr_iterator_tag). The allocator argument is not read.
+    /// Same copy as the tagged CopyMemmove just above. The allocator argument is not read.
     /// </summary>
     internal static unsafe System.Int16* UninitializedCopy(System.Int16* _First, System.Int16* _Last, System.Int16* _Dest, std.ShortVectorAllocator* _Al)
     {
@@ -1091,9 +1097,9 @@ internal partial class Module1
         return true;
     }
     /// <summary>
-    /// Every unit variant below is cast to CUnit and released through the same routine, Destroy(Settings.CUnit*). The
-    /// payload sits 8 bytes into the node, as in DestroyEntry(std.BfMicMapAllocator*, std.BfMicMapPair*). The cast relies on each variant being usable
-    /// as a CUnit at that address.
+    /// Every unit variant below is cast to CUnit and released through the same routine, the CUnit
+    /// overload of Destroy. The payload sits 8 bytes into the node, as in the BfMicMapPair overload
+    /// of DestroyEntry. The cast relies on each variant being usable as a CUnit at that address.
     /// </summary>
     internal static unsafe void DestroyUnit(std.UnitCt8000MapAllocator* _Al, std.UnitCt8000MapPair* _Ptr)
     {

@@ -62,9 +62,11 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Follows the same pattern as Construct(std.GatingGroupMapNodeAllocator*, std.GatingGroupMapPair*, std.GatingGroupMapPair*) for virtual-reference entries: copy the key, copy the value
-    /// at offset 8, and free the storage if that copy throws. Construct(std.FaderMapNodeAllocator*, std.FaderMapPair*, std.FaderMapPair*) and Construct(std.TimedEventMapNodeAllocator*, std.TimedEventMapPair*, std.TimedEventMapPair*) through Construct(std.EbusAudioChannelMapNodeAllocator*, std.EbusAudioChannelMapPair*, std.EbusAudioChannelMapPair*) repeat it for
-    /// faders, timed events, presets, macros, line inputs and the two network channel kinds.
+    /// Follows the same pattern as the GatingGroupMapPair Construct above, for virtual-reference
+    /// entries: copy the key, copy the value at offset 8, and free the storage if that copy throws.
+    /// The FaderMapPair Construct above and the Construct overloads below, from TimedEventMapPair
+    /// through EbusAudioChannelMapPair, repeat it for faders, timed events, presets, macros, line
+    /// inputs and the two network channel kinds.
     /// </summary>
     internal static unsafe void Construct(std.VirtualReferenceMapNodeAllocator* a, std.VirtualReferenceMapPair* _Ptr, std.VirtualReferenceMapPair* b)
     {
@@ -240,8 +242,9 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Assign(std.VoipProxyMapPair*, std.VoipProxyMapPair*) through Assign(std.EbusAudioChannelMapPair*, std.EbusAudioChannelMapPair*) follow Assign(std.BfMicMapPair*, std.BfMicMapPair*) for each remaining part type. The class cast at offset 8 must be
-    /// the value type of that entry, otherwise the wrong copy routine runs over the memory.
+    /// The Assign overloads below, from VoipProxyMapPair through EbusAudioChannelMapPair, follow
+    /// the BfMicMapPair overload above for each remaining part type. The class cast at offset 8
+    /// must be the value type of that entry, otherwise the wrong copy routine runs over the memory.
     /// </summary>
     internal static unsafe std.VoipProxyMapPair* Assign(std.VoipProxyMapPair* a, std.VoipProxyMapPair* source)
     {
@@ -377,8 +380,9 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Same as PiecewiseConstruct(std.UnitCt8000MapPair*, std.piecewise_construct_t, std.ULongKeyTuple*, std.EmptyTuple*) for network-audio units. PiecewiseConstruct(std.UnitDanteMapPair*, std.piecewise_construct_t, std.ULongKeyTuple*, std.EmptyTuple*) through PiecewiseConstruct(std.Unit840TMapPair*, std.piecewise_construct_t, std.ULongKeyTuple*, std.EmptyTuple*) differ from it only in the unit class
-    /// and the type id passed to Construct(Settings.CUnit*, fw.ETypeId).
+    /// Same as the UnitCt8000MapPair PiecewiseConstruct above, for network-audio units. This
+    /// overload and the ones below it, through the Unit840TMapPair one, differ from that one only
+    /// in the unit class and the type id passed to the CUnit overload of Construct.
     /// </summary>
     internal static unsafe std.UnitDanteMapPair* PiecewiseConstruct(std.UnitDanteMapPair* a, std.piecewise_construct_t tag, std.ULongKeyTuple* _Val1,
         std.EmptyTuple* _Val2)
@@ -634,9 +638,10 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Builds a StringMapPair entry by passing the key and value tuples on to PiecewiseConstructIndexed(std.StringMapPair*, std.StringKeyTuple*, std.EmptyTuple*, std.IndexSequence0, std.IndexSequenceEmpty) together with
-    /// default-constructed IndexSequence0 and IndexSequenceEmpty tag values. PiecewiseConstructIndexed(std.StringMapPair*, std.StringKeyTuple*, std.EmptyTuple*, std.IndexSequence0, std.IndexSequenceEmpty) does the construction; this method only
-    /// returns a.
+    /// Builds a StringMapPair entry by passing the key and value tuples on to the StringMapPair
+    /// overload of PiecewiseConstructIndexed, together with default-constructed IndexSequence0 and
+    /// IndexSequenceEmpty tag values. That overload does the construction; this method only returns
+    /// a.
     /// </summary>
     internal static unsafe std.StringMapPair* PiecewiseConstruct(std.StringMapPair* a, std.piecewise_construct_t tag, std.StringKeyTuple* _Val1, std.EmptyTuple* _Val2)
     {
@@ -656,9 +661,11 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Overload of the piecewise builders that also receives IndexSequence0 and IndexSequenceEmpty tag values. PiecewiseConstructIndexed(std.UnitCt8000MapPair*, std.ULongKeyTuple*, std.EmptyTuple*, std.IndexSequence0, std.IndexSequenceEmpty) through PiecewiseConstructIndexed(std.MultiChannelMapPair*, std.ULongKeyTuple*, std.EmptyTuple*, std.IndexSequence0, std.IndexSequenceEmpty)
-    /// build the same key and value as PiecewiseConstruct(std.UnitCt8000MapPair*, std.piecewise_construct_t, std.ULongKeyTuple*, std.EmptyTuple*) through PiecewiseConstruct(std.MultiChannelMapPair*, std.piecewise_construct_t, std.ULongKeyTuple*, std.EmptyTuple*) for the same entry type, so a change to one
-    /// builder needs the same change in its twin.
+    /// Overload of the piecewise builders that also receives IndexSequence0 and IndexSequenceEmpty
+    /// tag values. This PiecewiseConstructIndexed and the ones below it, through the
+    /// MultiChannelMapPair one, build the same key and value as the PiecewiseConstruct overloads
+    /// above, UnitCt8000MapPair through MultiChannelMapPair, for the same entry type, so a change
+    /// to one builder needs the same change in its twin.
     /// </summary>
     internal static unsafe std.UnitCt8000MapPair* PiecewiseConstructIndexed(std.UnitCt8000MapPair* a, std.ULongKeyTuple* _Val1, std.EmptyTuple* _Val2, std.IndexSequence0 _Indices1, std.IndexSequenceEmpty _Indices2)
     {
@@ -765,8 +772,9 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// PiecewiseConstructIndexed(std.BfMicMapPair*, std.ULongKeyTuple*, std.EmptyTuple*, std.IndexSequence0, std.IndexSequenceEmpty) onward mirror PiecewiseConstruct(std.BfMicMapPair*, std.piecewise_construct_t, std.ULongKeyTuple*, std.EmptyTuple*) onward: the same part classes with the same UnitTypeUnknown and 0
-    /// defaults.
+    /// This PiecewiseConstructIndexed and the ones below it mirror the BfMicMapPair
+    /// PiecewiseConstruct and the ones after it: the same part classes with the same
+    /// UnitTypeUnknown and 0 defaults.
     /// </summary>
     internal static unsafe std.BfMicMapPair* PiecewiseConstructIndexed(std.BfMicMapPair* a, std.ULongKeyTuple* _Val1, std.EmptyTuple* _Val2, std.IndexSequence0 _Indices1, std.IndexSequenceEmpty _Indices2)
     {

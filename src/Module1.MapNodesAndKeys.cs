@@ -350,8 +350,8 @@ internal partial class Module1
             {
                 CopyPhonebookEntry(target, source);
             }
-            // This flag is set only after CopyPhonebookEntry(Settings.CPhonebookEntry*, Settings.CPhonebookEntry*) returns, so it stays false only when the copy
-            // throws.
+            // This flag is set only after CopyPhonebookEntry returns, so it stays false only when
+            // the copy throws.
             constructed = true;
         }
         finally
@@ -404,8 +404,8 @@ internal partial class Module1
     internal static unsafe std.FilterMapIterator* AddressOf(std.FilterMapIterator* value) { return value; }
 
     /// <summary>
-    /// Construct(std.UnitCt8000MapIteratorBase*) prepares the storage for this collection, and the same pointer is returned so the call
-    /// can be chained.
+    /// The UnitCt8000MapIteratorBase overload of Construct prepares the storage for this
+    /// collection, and the same pointer is returned so the call can be chained.
     /// </summary>
     internal static unsafe std.UnitCT8000MapConstIterator* Construct(std.UnitCT8000MapConstIterator* @this)
     {
@@ -887,9 +887,9 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Unlike the other trees, the whole value at node + 16 is passed to EntryFree(std.PaVirtualReferenceMapPair*, uint) rather than a field 8
-    /// bytes further in. The 0 argument is passed unchanged, and the release that follows uses 128
-    /// as well.
+    /// Unlike the other trees, the whole value at node + 16 is passed to EntryFree rather than a
+    /// field 8 bytes further in. The 0 argument is passed unchanged, and the release that follows
+    /// uses 128 as well.
     /// </summary>
     internal static unsafe void DestroyNode(std.PaVirtualReferenceMapTree* allocator, std.PaVirtualReferenceMapNode* node)
     {

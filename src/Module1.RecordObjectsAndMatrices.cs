@@ -78,7 +78,8 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// One-field assignment copying four bytes. The same holds for Assign(boost.serialization.collection_size_type*, boost.serialization.collection_size_type*), Assign(boost.archive.version_type*, boost.archive.version_type*), Assign(boost.archive.object_id_type*, boost.archive.object_id_type*) and Assign(boost.serialization.item_version_type*, boost.serialization.item_version_type*).
+	/// One-field assignment copying four bytes. The same holds for the Assign overloads below for
+	/// collection_size_type, boost.archive.version_type, object_id_type and item_version_type.
 	/// </summary>
 	internal static unsafe boost.serialization.version_type* Assign(boost.serialization.version_type* self, boost.serialization.version_type* t_)
 	{
@@ -102,7 +103,8 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Copies only two bytes. Assign(boost.archive.class_id_type*, boost.archive.class_id_type*) also copies two, and Assign(boost.archive.tracking_type*, boost.archive.tracking_type*) copies one.
+	/// Copies only two bytes. The class_id_type overload of Assign also copies two, and the
+	/// tracking_type overload copies one.
 	/// </summary>
 	internal static unsafe boost.archive.library_version_type* Assign(boost.archive.library_version_type* self, boost.archive.library_version_type* t_)
 	{
@@ -151,7 +153,8 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Copies the base part with AssignString(std.ByteString*, std.ByteString*) and the member at offset 24 with AssignString(std.NarrowString*, std.NarrowString*).
+	/// Copies the base part with the ByteString overload of AssignString and the member at offset
+	/// 24 with the NarrowString overload.
 	/// </summary>
 	internal static unsafe Settings.hexbinary* CopyHexBinary(Settings.hexbinary* self, Settings.hexbinary* hb)
 	{
@@ -169,7 +172,8 @@ internal partial class Module1
 	/// <summary>
 	/// The record copies in this file share one shape. They copy the eight bytes at offset 8, then
 	/// a byte and an int at offsets that vary by record, then the body from offset 24 through its
-	/// own routine, then the members at fixed offsets through AssignString(std.WideString*, std.WideString*) or AssignString(std.NarrowString*, std.NarrowString*).
+	/// own routine, then the members at fixed offsets through the WideString or NarrowString
+	/// overload of AssignString.
 	/// </summary>
 	internal static unsafe Settings.CDataBaseInfo* CopyDataBaseInfo(Settings.CDataBaseInfo* self, Settings.CDataBaseInfo* Data)
 	{
@@ -342,7 +346,8 @@ internal partial class Module1
 		fw._SMatrixValues* CompressedValues = (fw._SMatrixValues*)AllocateBuffer(_Count);
 		PackMatrixValues(self, (uint)*(int*)((nint)self + 56), (uint)*(int*)((nint)self + 60), CompressedValues);
 		// The model code at offset 28 is narrowed to a byte here, so only its low eight bits reach
-		// CheckMatrix(fw._SMatrixValues*, byte, bool). The buffer is filled, checked and freed, and the matrix itself is not written back.
+		// the _SMatrixValues overload of CheckMatrix. The buffer is filled, checked and freed, and
+		// the matrix itself is not written back.
 		bool _Result = CheckMatrix(CompressedValues, (byte)*(int*)((nint)self + 28), false);
 		FreeBuffer((void*)CompressedValues);
 		return _Result;
@@ -355,8 +360,9 @@ internal partial class Module1
 		fw._SMatrixValues* CompressedValues = (fw._SMatrixValues*)AllocateBuffer(_Count);
 		PackMatrixValues(self, (uint)*(int*)((nint)self + 56), (uint)*(int*)((nint)self + 60), CompressedValues);
 		bool _Result = CheckMatrix(CompressedValues, (byte)*(int*)((nint)self + 28), true);
-		// Unlike CheckMatrix(Settings.CMatrix*), this passes true to CheckMatrix(fw._SMatrixValues*, byte, bool) and then writes the buffer back into the matrix
-		// through UnpackMatrixValues. That must happen before FreeBuffer frees the buffer.
+		// Unlike the CMatrix overload of CheckMatrix above, this passes true to the _SMatrixValues
+		// overload and then writes the buffer back into the matrix through UnpackMatrixValues. That
+		// must happen before FreeBuffer frees the buffer.
 		UnpackMatrixValues(self, (uint)*(int*)((nint)self + 56), (uint)*(int*)((nint)self + 60), CompressedValues);
 		FreeBuffer((void*)CompressedValues);
 		return _Result;

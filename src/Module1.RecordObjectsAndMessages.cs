@@ -7,9 +7,10 @@ internal partial class Module1
 {
 	/// <summary>
 	/// Copies a dial-plan record member by member. First come the 8-byte value at offset 8, one
-	/// byte and one int. Then the block starting at Data+24 goes through FillFromRecord(Settings.CVoipDialPlan*, fw._SVoipDialPlan*), and seven members go
-	/// through AssignString(std.NarrowString*, std.NarrowString*), each at the same offset in both objects. These offsets must stay in step with
-	/// the layout of Settings.CVoipDialPlan.
+	/// byte and one int. Then the block starting at Data+24 goes through the CVoipDialPlan overload
+	/// of FillFromRecord, and seven members go through the NarrowString overload of AssignString,
+	/// each at the same offset in both objects. These offsets must stay in step with the layout of
+	/// Settings.CVoipDialPlan.
 	/// </summary>
 	internal static unsafe Settings.CVoipDialPlan* CopyVoipDialPlan(Settings.CVoipDialPlan* self, Settings.CVoipDialPlan* Data)
 	{
@@ -28,7 +29,8 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Same pattern as CopyVoipDialPlan, with the one member at offset 76 copied through AssignString(std.WideString*, std.WideString*).
+	/// Same pattern as CopyVoipDialPlan, with the one member at offset 76 copied through the
+	/// WideString overload of AssignString.
 	/// </summary>
 	internal static unsafe Settings.CVirtualReference* CopyVirtualReference(Settings.CVirtualReference* self, Settings.CVirtualReference* Data)
 	{
@@ -67,8 +69,8 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Same pattern. Members from 700 to 796, spaced 12 bytes apart, go through Assign(std.ByteVector*, std.ByteVector*) or Assign(std.UShortVector*, std.UShortVector*) instead
-	/// of AssignString(std.NarrowString*, std.NarrowString*).
+	/// Same pattern. Members from 700 to 796, spaced 12 bytes apart, go through the ByteVector or
+	/// UShortVector overload of Assign instead of the NarrowString overload of AssignString.
 	/// </summary>
 	internal static unsafe Settings.CCobraNetValues* CopyCobraNetValues(Settings.CCobraNetValues* self, Settings.CCobraNetValues* Data)
 	{
@@ -184,7 +186,7 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Same pattern. Byte 70 and int 72 are the offsets SetChannel(Settings.zi*, byte) and SetTypeId(Settings.zi*, fw.ETypeId) use on zi.
+	/// Same pattern. Byte 70 and int 72 are the offsets SetChannel and SetTypeId use on zi.
 	/// </summary>
 	internal static unsafe Settings.CUSB_Rx* CopyUsbRx(Settings.CUSB_Rx* self, Settings.CUSB_Rx* Data)
 	{
@@ -197,8 +199,8 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Same pattern. Byte 174 and int 176 match the offsets SetChannel(Settings.BfMicMessage*, byte) and SetTypeId(Settings.BfMicMessage*, fw.ETypeId) use on BfMicMessage. The six bytes at
-	/// 324 to 329 are copied one by one before the member at 340.
+	/// Same pattern. Byte 174 and int 176 match the offsets SetChannel and SetTypeId use on
+	/// BfMicMessage. The six bytes at 324 to 329 are copied one by one before the member at 340.
 	/// </summary>
 	internal static unsafe Settings.CBFMic* CopyBeamFormingMic(Settings.CBFMic* self, Settings.CBFMic* Data)
 	{

@@ -94,8 +94,8 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// The self check matters: without it, Tidy(std.ByteString*, bool, uint) would release a's data and MoveContents(std.NarrowString*, std.NarrowString*) would then read the
-    /// released data.
+    /// The self check matters: without it, the Tidy call below would release a's data and
+    /// MoveContents would then read the released data.
     /// </summary>
     internal static unsafe std.NarrowString* MoveAssign(std.NarrowString* a, std.NarrowString* _Right)
     {
@@ -128,8 +128,9 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Same move as MoveContents(std.ByteString*, std.ByteString*) for this layout: inline contents are copied with their terminator (size + 1
-    /// bytes), and a separate block changes owner by pointer.
+    /// Same move as the ByteString overload of MoveContents, for this layout: inline contents are
+    /// copied with their terminator (size + 1 bytes), and a separate block changes owner by
+    /// pointer.
     /// </summary>
     internal static unsafe void MoveContents(std.NarrowString* a, std.NarrowString* _Right)
     {

@@ -25,8 +25,8 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Performs the same null-guarded 4-byte copy as Construct(std.GatingGroupMapNodeAllocator*, std.GatingGroupMapNode**, std.GatingGroupMapNode**). A null _Ptr means nothing is written and
-    /// _Src is not read.
+    /// Performs the same null-guarded 4-byte copy as the GatingGroupMapNode Construct above. A null
+    /// _Ptr means nothing is written and _Src is not read.
     /// </summary>
     internal static unsafe void Construct(std.FaderMapNodeAllocator* _Al, std.FaderMapNode** _Ptr, std.FaderMapNode** _Src)
     {
@@ -42,7 +42,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Same null-guarded 4-byte copy as Construct(std.GatingGroupMapNodeAllocator*, std.GatingGroupMapNode**, std.GatingGroupMapNode**).
+    /// Same null-guarded 4-byte copy as the GatingGroupMapNode Construct above.
     /// </summary>
     internal static unsafe void Construct(std.VirtualReferenceMapNodeAllocator* _Al, std.VirtualReferenceMapNode** _Ptr, std.VirtualReferenceMapNode** _Src)
     {
@@ -136,7 +136,8 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Same null-guarded 4-byte copy as Construct(std.GatingGroupMapNodeAllocator*, std.GatingGroupMapNode**, std.GatingGroupMapNode**), for the node type whose key is read by NodeKey(std.ObjectTypeMap*, std.ObjectTypeMapNode*).
+    /// Same null-guarded 4-byte copy as the GatingGroupMapNode Construct above, for the node type
+    /// whose key is read by the ObjectTypeMap overload of NodeKey.
     /// </summary>
     internal static unsafe void Construct(std.ObjectTypeMapNodeAllocator* _Al, std.ObjectTypeMapNode** _Ptr, std.ObjectTypeMapNode** _Src)
     {
@@ -147,8 +148,9 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Reinterprets the object as the std.ULongComparer comparer that IsLess(std.ULongComparer*, ulong*, ulong*) takes, with no offset added. This
-    /// holds only while the ULongComparer data begins at the object's first byte.
+    /// Reinterprets the object as the std.ULongComparer that IsLess takes in its ULongComparer
+    /// overload, with no offset added. This holds only while the ULongComparer data begins at the
+    /// object's first byte.
     /// </summary>
     internal static unsafe std.ULongComparer* GetComparer(std.UnitCt8000MapBase* _This)
     {
@@ -166,9 +168,9 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Writes the 4-byte result of LowerBoundNode(std.UnitCT8000MapTree*, ulong*) into the caller's storage and returns the same pointer, so
-    /// the call can sit inside a larger expression. Only the first 4 bytes of the result are
-    /// written; any bytes after them keep their previous contents.
+    /// Writes the 4-byte result of LowerBoundNode for this tree into the caller's storage and
+    /// returns the same pointer, so the call can sit inside a larger expression. Only the first 4
+    /// bytes of the result are written; any bytes after them keep their previous contents.
     /// </summary>
     internal static unsafe std.UnitCT8000MapIterator* LowerBound(std.UnitCT8000MapTree* _This, std.UnitCT8000MapIterator* _Result, ulong* _Keyval)
     {
@@ -182,7 +184,8 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Same 16-byte key offset as NodeKey(std.UnitCT8000MapTree*, std.UnitCt8000MapNode*). A node whose key moved would need this changed too.
+    /// Same 16-byte key offset as the UnitCT8000MapTree NodeKey above. A node whose key moved would
+    /// need this changed too.
     /// </summary>
     internal static unsafe ulong* NodeKey(std.UnitDanteMapTree* _This, std.UnitDanteMapNode* _Pnode)
     {
@@ -190,8 +193,8 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Same pattern as LowerBound(std.UnitCT8000MapTree*, std.UnitCT8000MapIterator*, ulong*): the 4-byte result of LowerBoundNode(std.UnitDanteMapTree*, ulong*) goes into _Result, and the same pointer comes
-    /// back.
+    /// Same pattern as the UnitCT8000MapTree LowerBound above: the 4-byte result of LowerBoundNode
+    /// for this tree goes into _Result, and the same pointer comes back.
     /// </summary>
     internal static unsafe std.UnitDanteMapIterator* LowerBound(std.UnitDanteMapTree* _This, std.UnitDanteMapIterator* _Result, ulong* _Keyval)
     {
@@ -804,7 +807,8 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Like LowerBound(std.UnitCT8000MapTree*, std.UnitCT8000MapIterator*, ulong*), writes the 4-byte result of LowerBoundNode(std.ObjectTypeMap*, com.EObjectType*) into _Result and returns that same pointer.
+    /// Like the UnitCT8000MapTree LowerBound, writes the 4-byte result of LowerBoundNode for this
+    /// map into _Result and returns that same pointer.
     /// </summary>
     internal static unsafe std.ObjectTypeMapIterator* LowerBound(std.ObjectTypeMap* _This, std.ObjectTypeMapIterator* _Result, com.EObjectType* _Keyval)
     {
@@ -846,8 +850,8 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// std.NarrowString keys also start 16 bytes into the node. IsLess(std.NarrowStringComparer*, std.NarrowString*, std.NarrowString*) orders them, so the address returned here
-    /// is what Compare receives.
+    /// std.NarrowString keys also start 16 bytes into the node. The NarrowStringComparer overload
+    /// of IsLess orders them, so the address returned here is what Compare receives.
     /// </summary>
     internal static unsafe std.NarrowString* NodeKey(std.StringMapTree* _This, std.StringMapNode* _Pnode)
     {
@@ -855,7 +859,8 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Writes only the first 4 bytes of the result, from LowerBoundNode(std.StringMapTree*, std.NarrowString*), and returns _Result unchanged.
+    /// Writes only the first 4 bytes of the result, from LowerBoundNode for this tree, and returns
+    /// _Result unchanged.
     /// </summary>
     internal static unsafe std.StringMapIterator* LowerBound(std.StringMapTree* _This, std.StringMapIterator* _Result, std.NarrowString* _Keyval)
     {
@@ -918,7 +923,8 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Writes the 4-byte result of LowerBoundNode(std.MatrixElementMapTree*, uint*) and returns the same pointer, as LowerBound(std.UnitCT8000MapTree*, std.UnitCT8000MapIterator*, ulong*) does.
+    /// Writes the 4-byte result of LowerBoundNode for this tree and returns the same pointer, as
+    /// the UnitCT8000MapTree LowerBound does.
     /// </summary>
     internal static unsafe std.MatrixElementMapIterator* LowerBound(std.MatrixElementMapTree* _This, std.MatrixElementMapIterator* _Result, uint* _Keyval)
     {

@@ -109,7 +109,8 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Same walk as TreeErase(std.MicrophoneMapTree*, std.MicrophoneMapNode*) for 144-byte nodes. Each payload at offset 16 goes through EntryFree(std.GatingGroupMapPair*, uint) with 0
+    /// Same walk as the MicrophoneMapTree TreeErase at the top of this file, for 144-byte nodes.
+    /// Each payload at offset 16 goes through the GatingGroupMapPair overload of EntryFree with 0
     /// before its node is released.
     /// </summary>
     internal static unsafe void TreeErase(std.GatingGroupMapTree* self, std.GatingGroupMapNode* _Rootnode)
@@ -121,8 +122,8 @@ internal partial class Module1
             {
                 TreeErase(self, (std.GatingGroupMapNode*)*(int*)((int)ind + 8));
                 ind = (std.GatingGroupMapNode*)*(int*)ind;
-                // Unlike TreeErase(std.MicrophoneMapTree*, std.MicrophoneMapNode*), the payload is passed from offset 16 itself, with no extra 8-byte
-                // shift.
+                // Unlike the MicrophoneMapTree TreeErase, the payload is passed from offset 16
+                // itself, with no extra 8-byte shift.
                 EntryFree((std.GatingGroupMapPair*)((int)_Rootnode + 16), 0u);
                 DeallocateRaw(_Rootnode, 1u, 144u);
                 _Rootnode = ind;
@@ -255,7 +256,8 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Same teardown pattern for 128-byte nodes, with EntryFree(std.VirtualReferenceMapPair*, uint) applied to the payload at offset 16.
+    /// Same teardown pattern for 128-byte nodes, with the VirtualReferenceMapPair overload of
+    /// EntryFree applied to the payload at offset 16.
     /// </summary>
     internal static unsafe void TreeErase(std.VirtualReferenceMapTree* self, std.VirtualReferenceMapNode* _Rootnode)
     {
@@ -590,7 +592,8 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Same teardown pattern for 136-byte nodes, with EntryFree(std.EbusReferenceChannelMapPair*, uint) applied to the payload at offset 16.
+    /// Same teardown pattern for 136-byte nodes, with the EbusReferenceChannelMapPair overload of
+    /// EntryFree applied to the payload at offset 16.
     /// </summary>
     internal static unsafe void TreeErase(std.EbusReferenceChannelMapTree* self, std.EbusReferenceChannelMapNode* _Rootnode)
     {
@@ -660,7 +663,8 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Same teardown pattern for 184-byte nodes, with EntryFree(std.EbusAudioChannelMapPair*, uint) applied to the payload at offset 16.
+    /// Same teardown pattern for 184-byte nodes, with the EbusAudioChannelMapPair overload of
+    /// EntryFree applied to the payload at offset 16.
     /// </summary>
     internal static unsafe void TreeErase(std.EbusAudioChannelMapTree* self, std.EbusAudioChannelMapNode* _Rootnode)
     {
@@ -695,8 +699,8 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Runs Construct(std.ObjectTypeMapIteratorBase*) on the same object viewed as ObjectTypeMapIteratorBase, then returns self unchanged so the call can be
-    /// chained.
+    /// Views the same object as ObjectTypeMapIteratorBase and runs the one-argument Construct on
+    /// it, then returns self unchanged so the call can be chained.
     /// </summary>
     internal static unsafe std.ObjectTypeMapConstIterator* Construct(std.ObjectTypeMapConstIterator* self)
     {
@@ -738,7 +742,8 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Releases _Count nodes of 24 bytes each. TreeErase(std.ObjectTypeMap*, std.ObjectTypeMapNode*) frees single nodes with the same size.
+    /// Releases _Count nodes of 24 bytes each. The ObjectTypeMap TreeErase frees single nodes with
+    /// the same size.
     /// </summary>
     internal static unsafe void Deallocate(std.ObjectTypeMapNodeAllocator* self, std.ObjectTypeMapNode* _Ptr, uint _Count)
     {
@@ -893,8 +898,8 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// A fixed bound that never reads _Al. 1073741823 is 2^30 − 1, half of the 2^31 − 1 used by AllocatorMaxSize(std.UShortAllocator*)
-    /// and AllocatorMaxSize(std.ShortAllocator*).
+    /// A fixed bound that never reads _Al. 1073741823 is 2^30 − 1, half of the 2^31 − 1 used by the
+    /// UShortAllocator and ShortAllocator overloads of AllocatorMaxSize.
     /// </summary>
     internal static unsafe uint AllocatorMaxSize(std.UIntAllocator* _Al)
     {
@@ -947,7 +952,8 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Same as Construct(std.ObjectTypeMapConstIterator*, std.ObjectTypeMapNode*, std.ObjectTypeMapValue*): only the node address is stored in the first word, and _Plist is ignored.
+    /// Same as the ObjectTypeMapConstIterator Construct that takes a node and a list: only the node
+    /// address is stored in the first word, and _Plist is ignored.
     /// </summary>
     internal static unsafe std.apw* Construct(std.apw* self, std.adg* _Pnode, std.akj* _Plist)
     {
@@ -1204,7 +1210,8 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// NodeIsNil reads offset 13 and NodeColor(std.ObjectTypeMapNode*) reads offset 12 of ObjectTypeMapNode nodes, matching IsNil(std.ObjectTypeMapNode*) and Color(std.ObjectTypeMapNode*).
+    /// NodeIsNil reads offset 13 and the NodeColor below reads offset 12 of ObjectTypeMapNode
+    /// nodes, matching the ObjectTypeMapNode overloads of IsNil and Color.
     /// </summary>
     internal static unsafe sbyte* NodeIsNil(std.ObjectTypeMapNode* _Pnode)
     {
@@ -1228,7 +1235,8 @@ internal partial class Module1
 
     /// <summary>
     /// The allocation sizes below must stay equal to the sizes their nodes are freed with: 64 here
-    /// matches Deallocate(std.StringMapNodeAllocator*, std.StringMapNode*, uint), and 48 in Allocate(std.StringKeyMapAllocator*, uint) matches Deallocate(std.StringKeyMapNodeAllocator*, std.StringKeyMapNode*, uint).
+    /// matches the StringMapNodeAllocator overload of Deallocate, and 48 in the
+    /// StringKeyMapAllocator Allocate matches the StringKeyMapNodeAllocator overload of Deallocate.
     /// </summary>
     internal static unsafe std.StringMapNode* Allocate(std.StringMapAllocator* self, uint _Count)
     {
@@ -1323,7 +1331,8 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// The same 2^30 − 1 bound as AllocatorMaxSize(std.UIntAllocator*). MaxSize(std.IntAllocator*) below matches AllocatorMaxSize(std.IntAllocator*) in the same way.
+    /// The same 2^30 − 1 bound as the UIntAllocator overload of AllocatorMaxSize. The IntAllocator
+    /// MaxSize below matches the IntAllocator AllocatorMaxSize in the same way.
     /// </summary>
     internal static unsafe uint MaxSize(std.UIntAllocator* self)
     {
@@ -1336,8 +1345,8 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Same 11824-byte request as Allocate(std.UnitCt8000MapNodeAllocator*, uint) but for an UnitCt8000MapAllocator owner. The overflow point is the same, at
-    /// _Count of 363242.
+    /// Same 11824-byte request as the UnitCt8000MapNodeAllocator overload of Allocate, but for an
+    /// UnitCt8000MapAllocator owner. The overflow point is the same, at _Count of 363242.
     /// </summary>
     internal static unsafe std.UnitCt8000MapNode* Allocate(std.UnitCt8000MapAllocator* self, uint _Count)
     {
@@ -1551,8 +1560,8 @@ internal partial class Module1
 
     /// <summary>
     /// A unit's destructor, through which every model is released: each block's strings, vectors,
-    /// maps and lists give back what they hold, at the offsets the unit copy CopyUnit(Settings.CUnit*, Settings.CUnit*) uses. The unit's
-    /// own storage stays.
+    /// maps and lists give back what they hold, at the offsets the unit copy (the CUnit overload of
+    /// CopyUnit) uses. The unit's own storage stays.
     /// </summary>
     internal static unsafe void Destroy(Settings.CUnit* unit)
     {

@@ -51,7 +51,8 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Uses the same construct-or-release pattern as Construct(std.FilterMapAllocator*, std.FilterMapPair*, std.FilterMapPair*). Here the whole StringMapPair copy is done by CopyConstruct(std.StringMapPair*, std.StringMapPair*).
+	/// Uses the same construct-or-release pattern as the FilterMapPair Construct above. Here the
+	/// whole StringMapPair copy is done by the StringMapPair overload of CopyConstruct.
 	/// </summary>
 	internal static unsafe void Construct(StringMapNodeAllocator* allocator, StringMapPair* _Ptr, StringMapPair* source)
 	{
@@ -123,8 +124,8 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Assignment for SysConfigValuesMapPair. It has the same layout as Construct(std.SysConfigValuesMapAllocator*, std.SysConfigValuesMapPair*, std.SysConfigValuesMapPair*) (a 16-bit key, then CSysConfigValues at
-	/// offset 8) but no rollback.
+	/// Assignment for SysConfigValuesMapPair. It has the same layout as the SysConfigValuesMapPair
+	/// Construct above (a 16-bit key, then CSysConfigValues at offset 8) but no rollback.
 	/// </summary>
 	internal static unsafe SysConfigValuesMapPair* Assign(SysConfigValuesMapPair* target, SysConfigValuesMapPair* source)
 	{
@@ -178,7 +179,8 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Same piecewise build as PiecewiseConstruct(std.SysConfigValuesMapPair*, std.piecewise_construct_t, std.ShortKeyTuple*, std.EmptyTuple*). The index-pack arguments only select this overload.
+	/// Same piecewise build as the SysConfigValuesMapPair PiecewiseConstruct above that takes a
+	/// piecewise_construct_t. The index-pack arguments only select this overload.
 	/// </summary>
 	internal static unsafe SysConfigValuesMapPair* PiecewiseConstruct(SysConfigValuesMapPair* target, ShortKeyTuple* _Val1, EmptyTuple* _Val2, IndexSequence0 firstIndices, IndexSequenceEmpty secondIndices)
 	{
@@ -194,8 +196,8 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Both words are zeroed before BuyHeadNode(std.StringMapTreeBase*) runs, so BuyHeadNode(std.StringMapTreeBase*), which receives the object itself, sees a
-	/// zeroed object. Its result then replaces the first word.
+	/// Both words are zeroed before BuyHeadNode runs, so BuyHeadNode, which receives the object
+	/// itself, sees a zeroed object. Its result then replaces the first word.
 	/// </summary>
 	internal static unsafe StringMapTreeBase* Construct(StringMapTreeBase* target, NarrowStringComparer* _Parg, StringMapAllocator* _Al)
 	{
@@ -317,8 +319,8 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// The same type code is written at three offsets. SetTypeId(Settings.CUnit*, fw.ETypeId) writes these same three offsets, plus
-	/// four more, on a CUnit.
+	/// The same type code is written at three offsets. The CUnit overload of SetTypeId writes these
+	/// same three offsets, plus four more, on a CUnit.
 	/// </summary>
 	internal static unsafe void SetTypeId(CGPIO* gpio, ETypeId TypeId)
 	{
@@ -328,8 +330,8 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Offset 11792 is the field that CopyUnit(Settings.CUnit*, Settings.CUnit*) copies raw at the end. After a unit copy, the target
-	/// carries the source's code there.
+	/// Offset 11792 is the field that the CUnit overload of CopyUnit copies raw at the end. After a
+	/// unit copy, the target carries the source's code there.
 	/// </summary>
 	internal static unsafe void SetTypeId(CUnit* unit, ETypeId TypeId)
 	{
@@ -424,7 +426,8 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Every model-specific copy below delegates to CopyUnit(Settings.CUnit*, Settings.CUnit*). None of them adds fields of its own.
+	/// Every model-specific copy below delegates to the CUnit overload of CopyUnit. None of them
+	/// adds fields of its own.
 	/// </summary>
 	internal static unsafe CUnit_840T* CopyUnit(CUnit_840T* target, CUnit_840T* source)
 	{
@@ -1137,7 +1140,7 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Forwards to InsertN(std.UShortVector*, std.UShortVectorIterator*, std.UShortVectorConstIterator, uint, ushort*) and returns result so the call can be chained.
+	/// Forwards to InsertN and returns result so the call can be chained.
 	/// </summary>
 	internal static unsafe UShortVectorIterator* Insert(UShortVector* container, UShortVectorIterator* result, UShortVectorConstIterator _Where, uint _Count, ushort* _Val)
 	{
@@ -1155,7 +1158,7 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Forwards to InsertN(std.UIntVector*, std.UIntVectorIterator*, std.UIntVectorConstIterator, uint, uint*) and returns result, like Insert(std.UShortVector*, std.UShortVectorIterator*, std.UShortVectorConstIterator, uint, ushort*).
+	/// Forwards to InsertN and returns result, like the UShortVector overload of Insert above.
 	/// </summary>
 	internal static unsafe UIntVectorIterator* Insert(UIntVector* container, UIntVectorIterator* result, UIntVectorConstIterator _Where, uint _Count, uint* _Val)
 	{
@@ -1164,8 +1167,9 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// A unit's constructor: every block in place and empty at the offsets CopyUnit(Settings.CUnit*, Settings.CUnit*) copies, its maps and
-	/// lists with their heads, then its type code stamped through SetTypeId(Settings.CUnit*, fw.ETypeId).
+	/// A unit's constructor: every block in place and empty at the offsets the CUnit overload of
+	/// CopyUnit copies, its maps and lists with their heads, then its type code stamped through the
+	/// CUnit overload of SetTypeId.
 	/// </summary>
 	internal static unsafe void Construct(CUnit* unit, ETypeId TypeId)
 	{

@@ -63,8 +63,9 @@ internal partial class Module1
 
 	internal static unsafe std.ShortKeyMapIterator* LowerBound(std.ShortKeyMap* map, std.ShortKeyMapIterator* result, short* _Keyval)
 	{
-		// LowerBound(std.ShortKeyMapTree*, std.ShortKeyMapTreeIterator*, short*) writes into the caller's result storage, and the same pointer is returned so the
-		// call can be used inline. The caller owns that storage.
+		// The ShortKeyMapTree overload of LowerBound writes into the caller's result storage, and
+		// the same pointer is returned so the call can be used inline. The caller owns that
+		// storage.
 		LowerBound((std.ShortKeyMapTree*)map, (std.ShortKeyMapTreeIterator*)result, _Keyval);
 		return result;
 	}
@@ -544,7 +545,7 @@ internal partial class Module1
 
 	internal static unsafe Settings.CMatrixElement* CopyElements(Settings.CMatrixElement* _First, Settings.CMatrixElement* _Last, Settings.CMatrixElement* _Dest)
 	{
-		// Returns whatever CopyMemmove(Settings.CMatrixElement*, Settings.CMatrixElement*, Settings.CMatrixElement*) returns, without changing it.
+		// Returns whatever CopyMemmove returns, without changing it.
 		return CopyMemmove(_First, _Last, _Dest);
 	}
 	/// <summary>
@@ -555,7 +556,8 @@ internal partial class Module1
 	}
 	internal static unsafe Settings.CMatrixElement* CopyElementsUnchecked(Settings.CMatrixElement* _First, Settings.CMatrixElement* _Last, Settings.CMatrixElement* _Dest)
 	{
-		// The tag is an empty marker whose only job is to choose which CopyElementsUnchecked(Settings.CMatrixElement*, Settings.CMatrixElement*, Settings.CMatrixElement*, std._General_ptr_iterator_tag) overload runs.
+		// The tag is an empty marker whose only job is to choose which CopyElementsUnchecked
+		// overload runs.
 		var _Ptr_iterator_tag = new std._General_ptr_iterator_tag();
 		return CopyElementsUnchecked(_First, _Last, _Dest, _Ptr_iterator_tag);
 	}

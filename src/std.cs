@@ -192,8 +192,9 @@ namespace std
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct adf { }
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct StringKeyMapBase { }
 
-    // Trees of the settings messages' maps: short keys (ShortKeyMap, ShortKeyMapTree, SysConfigValuesMap, SysConfigValuesMapTree), int keys (IntKeyMap, IntKeyMapTree), ulong
-    // keys to filters (FilterMap), uint keys to matrix elements (MatrixElementMap).
+    // Trees of the settings messages' maps: short keys (ShortKeyMap, ShortKeyMapTree,
+    // SysConfigValuesMap, SysConfigValuesMapTree), int keys (IntKeyMap, IntKeyMapTree), ulong keys
+    // to filters (FilterMap), uint keys to matrix elements (MatrixElementMap).
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct ShortKeyMap { }
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct ShortKeyMapTree { }
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct SysConfigValuesMap { }
@@ -204,8 +205,8 @@ namespace std
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct MatrixElementMap { }
     [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct UIntVector { }
 
-    // Map entries: a short key and 24 bytes (ShortKeyMapPair), a short key and the system values at 8 (SysConfigValuesMapPair), an
-    // int key and 24 bytes (IntKeyMapPair).
+    // Map entries: a short key and 24 bytes (ShortKeyMapPair), a short key and the system values
+    // at 8 (SysConfigValuesMapPair), an int key and 24 bytes (IntKeyMapPair).
     [StructLayout(LayoutKind.Sequential, Size = 28)] internal struct ShortKeyMapPair { }
     [StructLayout(LayoutKind.Sequential, Size = 64)] internal struct SysConfigValuesMapPair { }
     [StructLayout(LayoutKind.Sequential, Size = 28)] internal struct IntKeyMapPair { }
