@@ -650,7 +650,8 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// The whole node goes to EntryFree(std.StringKeyMapPair*) with no offset, unlike the helpers that step 8 bytes in.
+	/// The whole node goes to the StringKeyMapPair overload of EntryFree with no offset, unlike the
+	/// helpers that step 8 bytes in.
 	/// </summary>
 	internal unsafe static void Destroy(StringKeyMapNodeAllocator* _Al, StringKeyMapPair* _Ptr)
 	{
@@ -959,8 +960,8 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Runs Construct(boost.att*) on the same address viewed as boost.att, then returns the original pointer so the
-	/// call can be chained.
+	/// Views the same address as boost.att and runs the boost.att Construct below on it, then
+	/// returns the original pointer so the call can be chained.
 	/// </summary>
 	internal unsafe static boost.ats* Construct(boost.ats* obj)
 	{

@@ -92,7 +92,8 @@ internal partial class Module1
         return (System.Int16*)((byte*)_Ptr + c);
     }
     /// <summary>
-    /// Same copy as UninitializedMove(std.ShortVector*, short*, short*, short*) for UInt16. 3 elements move 6 bytes.
+    /// Same copy as the ShortVector overload of UninitializedMove above, for UInt16. 3 elements
+    /// move 6 bytes.
     /// </summary>
     internal static unsafe System.UInt16* UninitializedMove(std.UShortVector* a, System.UInt16* _First, System.UInt16* _Last, System.UInt16* _Ptr)
     {
@@ -102,7 +103,8 @@ internal partial class Module1
         return (System.UInt16*)((byte*)_Ptr + c);
     }
     /// <summary>
-    /// Same copy as UninitializedMove(std.ShortVector*, short*, short*, short*) for UInt32. 3 elements move 12 bytes.
+    /// Same copy as the ShortVector overload of UninitializedMove above, for UInt32. 3 elements
+    /// move 12 bytes.
     /// </summary>
     internal static unsafe System.UInt32* UninitializedMove(std.UIntVector* a, System.UInt32* _First, System.UInt32* _Last, System.UInt32* _Ptr)
     {
@@ -112,7 +114,8 @@ internal partial class Module1
         return (System.UInt32*)((byte*)_Ptr + c);
     }
     /// <summary>
-    /// Same copy as UninitializedMove(std.ShortVector*, short*, short*, short*) for Int32. 3 elements move 12 bytes.
+    /// Same copy as the ShortVector overload of UninitializedMove above, for Int32. 3 elements move
+    /// 12 bytes.
     /// </summary>
     internal static unsafe System.Int32* UninitializedMove(std.IntVector* a, System.Int32* _First, System.Int32* _Last, System.Int32* _Ptr)
     {
@@ -162,7 +165,8 @@ internal partial class Module1
         return _Val;
     }
     /// <summary>
-    /// Same pattern as DestroyEntry(std.BfMicMapAllocator*, std.BfMicMapPair*) for a CVoipProxy payload at byte 8.
+    /// Same pattern as the BfMicMapPair overload of DestroyEntry above, for a CVoipProxy payload at
+    /// byte 8.
     /// </summary>
     internal static unsafe void DestroyEntry(std.VoipProxyMapAllocator* a, std.VoipProxyMapPair* _Ptr)
     {
@@ -175,7 +179,8 @@ internal partial class Module1
         return _Val;
     }
     /// <summary>
-    /// Same pattern as DestroyEntry(std.BfMicMapAllocator*, std.BfMicMapPair*) for a CProcessingChannel payload at byte 8.
+    /// Same pattern as the BfMicMapPair overload of DestroyEntry above, for a CProcessingChannel
+    /// payload at byte 8.
     /// </summary>
     internal static unsafe void DestroyEntry(std.ProcessingChannelMapAllocator* a, std.ProcessingChannelMapPair* _Ptr)
     {
@@ -188,7 +193,8 @@ internal partial class Module1
         return _Val;
     }
     /// <summary>
-    /// Same pattern as DestroyEntry(std.BfMicMapAllocator*, std.BfMicMapPair*) for a CPowerAmp payload at byte 8.
+    /// Same pattern as the BfMicMapPair overload of DestroyEntry above, for a CPowerAmp payload at
+    /// byte 8.
     /// </summary>
     internal static unsafe void DestroyEntry(std.PowerAmpMapAllocator* a, std.PowerAmpMapPair* _Ptr)
     {
@@ -213,7 +219,8 @@ internal partial class Module1
         return _Val;
     }
     /// <summary>
-    /// Same pattern as DestroyEntry(std.BfMicMapAllocator*, std.BfMicMapPair*) for a COutput payload at byte 8.
+    /// Same pattern as the BfMicMapPair overload of DestroyEntry above, for a COutput payload at
+    /// byte 8.
     /// </summary>
     internal static unsafe void DestroyEntry(std.OutputMapAllocator* a, std.OutputMapPair* _Ptr)
     {
@@ -230,7 +237,8 @@ internal partial class Module1
         return _Val;
     }
     /// <summary>
-    /// Same pattern as DestroyEntry(std.BfMicMapAllocator*, std.BfMicMapPair*) for a CMicrophone payload at byte 8.
+    /// Same pattern as the BfMicMapPair overload of DestroyEntry above, for a CMicrophone payload
+    /// at byte 8.
     /// </summary>
     internal static unsafe void DestroyEntry(std.MicrophoneMapAllocator* a, std.MicrophoneMapPair* _Ptr)
     {
@@ -271,7 +279,8 @@ internal partial class Module1
         return _Val;
     }
     /// <summary>
-    /// Same pattern as DestroyEntry(std.BfMicMapAllocator*, std.BfMicMapPair*) for a CPreset payload at byte 8.
+    /// Same pattern as the BfMicMapPair overload of DestroyEntry above, for a CPreset payload at
+    /// byte 8.
     /// </summary>
     internal static unsafe void DestroyEntry(std.PresetMapAllocator* a, std.PresetMapPair* _Ptr)
     {
@@ -284,7 +293,8 @@ internal partial class Module1
         return _Val;
     }
     /// <summary>
-    /// Same pattern as DestroyEntry(std.BfMicMapAllocator*, std.BfMicMapPair*) for a CMacro payload at byte 8.
+    /// Same pattern as the BfMicMapPair overload of DestroyEntry above, for a CMacro payload at
+    /// byte 8.
     /// </summary>
     internal static unsafe void DestroyEntry(std.MacroMapAllocator* a, std.MacroMapPair* _Ptr)
     {
@@ -297,7 +307,8 @@ internal partial class Module1
         return _Val;
     }
     /// <summary>
-    /// Same pattern as DestroyEntry(std.BfMicMapAllocator*, std.BfMicMapPair*) for a CLineInput payload at byte 8.
+    /// Same pattern as the BfMicMapPair overload of DestroyEntry above, for a CLineInput payload at
+    /// byte 8.
     /// </summary>
     internal static unsafe void DestroyEntry(std.LineInputMapAllocator* a, std.LineInputMapPair* _Ptr)
     {
@@ -732,7 +743,7 @@ internal partial class Module1
         }
     }
     /// <summary>
-    /// Same fixed cap as MaxSize(std.StringList*), regardless of the arguments.
+    /// Same fixed cap as the StringList overload of MaxSize above, regardless of the arguments.
     /// </summary>
     internal static unsafe System.UInt32 MaxSize(std.StringListNodeAllocator* a, std._Nil tag)
     {
@@ -742,7 +753,7 @@ internal partial class Module1
     {
     }
     /// <summary>
-    /// Same 32-bit read of the first word as Dereference(std.ByteStringIterator*).
+    /// Same 32-bit read of the first word as the ByteStringIterator overload of Dereference above.
     /// </summary>
     internal static unsafe System.Byte* Dereference(std.ByteStringConstIterator* a)
     {
@@ -777,8 +788,8 @@ internal partial class Module1
         }
     }
     /// <summary>
-    /// Same reversal as Reverse(sbyte*, sbyte*), for unsigned bytes. Each pair goes through the signed swap, which
-    /// moves the bit pattern unchanged.
+    /// Same reversal as the sbyte overload of Reverse just above, for unsigned bytes. Each pair
+    /// goes through the signed swap, which moves the bit pattern unchanged.
     /// </summary>
     internal static unsafe void Reverse(System.Byte* _First, System.Byte* _Last)
     {
@@ -935,7 +946,8 @@ internal partial class Module1
         return a;
     }
     /// <summary>
-    /// Same copy as UninitializedMove(std.UShortVector*, ushort*, ushort*, ushort*). The tag argument only selects this overload.
+    /// Same copy as the UShortVector overload of UninitializedMove above. The tag argument only
+    /// selects this overload.
     /// </summary>
     internal static unsafe System.UInt16* CopyMemmove(System.UInt16* _First, System.UInt16* _Last, System.UInt16* _Dest, std._Trivially_copyable_ptr_iterator_tag tag)
     {
@@ -982,7 +994,8 @@ internal partial class Module1
         return a;
     }
     /// <summary>
-    /// Same copy as UninitializedMove(std.UIntVector*, uint*, uint*, uint*). The tag argument only selects this overload.
+    /// Same copy as the UIntVector overload of UninitializedMove above. The tag argument only
+    /// selects this overload.
     /// </summary>
     internal static unsafe System.UInt32* CopyMemmove(System.UInt32* _First, System.UInt32* _Last, System.UInt32* _Dest, std._Trivially_copyable_ptr_iterator_tag tag)
     {
@@ -1029,7 +1042,8 @@ internal partial class Module1
         return a;
     }
     /// <summary>
-    /// Same copy as UninitializedMove(std.IntVector*, int*, int*, int*). The tag argument only selects this overload.
+    /// Same copy as the IntVector overload of UninitializedMove above. The tag argument only
+    /// selects this overload.
     /// </summary>
     internal static unsafe System.Int32* CopyMemmove(System.Int32* _First, System.Int32* _Last, System.Int32* _Dest, std._Trivially_copyable_ptr_iterator_tag tag)
     {
@@ -1076,7 +1090,8 @@ internal partial class Module1
         return a;
     }
     /// <summary>
-    /// Same copy as UninitializedMove(std.ByteVector*, byte*, byte*, byte*). The tag argument only selects this overload.
+    /// Same copy as the ByteVector overload of UninitializedMove above. The tag argument only
+    /// selects this overload.
     /// </summary>
     internal static unsafe System.Byte* CopyMemmove(System.Byte* _First, System.Byte* _Last, System.Byte* _Dest, std._Trivially_copyable_ptr_iterator_tag tag)
     {

@@ -371,10 +371,10 @@ internal partial class Module1
         // The unit value starts 8 bytes in, directly after the 8-byte key; every entry type in
         // this file uses the same split.
         var unit = (Settings.CUnit_CT8000*)((IntPtr)a + 8);
-        // Construct(Settings.CUnit*, fw.ETypeId) receives the unit through its CUnit base together with the id that matches the class
-        // cast on the line above. Every unit builder pairs exactly one class with one ETypeId, so
-        // adding a unit family means changing both together. A mismatched pair would tag the
-        // record with another family's id.
+        // The CUnit overload of Construct receives the unit through its CUnit base together with
+        // the id that matches the class cast on the line above. Every unit builder pairs exactly
+        // one class with one ETypeId, so adding a unit family means changing both together. A
+        // mismatched pair would tag the record with another family's id.
         Construct((Settings.CUnit*)unit, fw.ETypeId.UnitTypeUCC_CT8000);
         return a;
     }

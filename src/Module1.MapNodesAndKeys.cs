@@ -443,8 +443,9 @@ internal partial class Module1
         // The cast to CUnit below assumes the CUnit part starts at offset zero of the derived
         // unit, so the same address serves both.
         Settings.CUnit_CT8000* unit = (Settings.CUnit_CT8000*)((byte*)value + 8);
-        // Destroy(Settings.CUnit*) runs on the embedded unit before the node is released. Reversing these two calls
-        // would make Destroy(Settings.CUnit*) read memory that DeallocateRaw has already given back.
+        // The CUnit overload of Destroy runs on the embedded unit before the node is released.
+        // Reversing these two calls would make Destroy read memory that DeallocateRaw has already
+        // given back.
         Destroy((Settings.CUnit*)unit);
         // This must use the same 11824 as FreeNode. Every unit node type in this file uses that
         // size, so a unit type whose node grows beyond it needs its own figure in both places.
@@ -775,7 +776,8 @@ internal partial class Module1
     internal static unsafe void DestroyNode(std.BfMicMapTree* allocator, std.BfMicMapNode* node)
     {
         std.BfMicMapPair* value = (std.BfMicMapPair*)((byte*)node + 16);
-        // Destroy(Settings.CBFMic*) runs on the CBFMic at node + 24 before the 376 bytes are released.
+        // The CBFMic overload of Destroy runs on the CBFMic at node + 24 before the 376 bytes are
+        // released.
         Destroy((Settings.CBFMic*)((byte*)value + 8));
         DeallocateRaw((void*)node, 1u, 376u);
     }
@@ -804,8 +806,9 @@ internal partial class Module1
     internal static unsafe void DestroyNode(std.VoipProxyMapTree* allocator, std.VoipProxyMapNode* node)
     {
         std.VoipProxyMapPair* value = (std.VoipProxyMapPair*)((byte*)node + 16);
-        // Destroy(Settings.CVoipProxy*) runs on the CVoipProxy before the node is released. It follows the same layout as
-        // the other trees, with the value at node + 16 and the proxy 8 bytes further on.
+        // The CVoipProxy overload of Destroy runs on the CVoipProxy before the node is released. It
+        // follows the same layout as the other trees, with the value at node + 16 and the proxy 8
+        // bytes further on.
         Destroy((Settings.CVoipProxy*)((byte*)value + 8));
         DeallocateRaw((void*)node, 1u, 58952u);
     }
@@ -833,7 +836,8 @@ internal partial class Module1
     internal static unsafe void DestroyNode(std.ProcessingChannelMapTree* allocator, std.ProcessingChannelMapNode* node)
     {
         std.ProcessingChannelMapPair* value = (std.ProcessingChannelMapPair*)((byte*)node + 16);
-        // Destroy(Settings.CProcessingChannel*) runs on the CProcessingChannel at node + 24 before the 200 bytes are released.
+        // The CProcessingChannel overload of Destroy runs on the CProcessingChannel at node + 24
+        // before the 200 bytes are released.
         Destroy((Settings.CProcessingChannel*)((byte*)value + 8));
         DeallocateRaw((void*)node, 1u, 200u);
     }
@@ -861,7 +865,8 @@ internal partial class Module1
     internal static unsafe void DestroyNode(std.PowerAmpMapTree* allocator, std.PowerAmpMapNode* node)
     {
         std.PowerAmpMapPair* value = (std.PowerAmpMapPair*)((byte*)node + 16);
-        // Destroy(Settings.CPowerAmp*) runs on the CPowerAmp at node + 24 before the 976 bytes are released.
+        // The CPowerAmp overload of Destroy runs on the CPowerAmp at node + 24 before the 976 bytes
+        // are released.
         Destroy((Settings.CPowerAmp*)((byte*)value + 8));
         DeallocateRaw((void*)node, 1u, 976u);
     }

@@ -165,7 +165,7 @@ internal partial class Module1
 
 	internal static unsafe bool CheckBinCmd(Settings.CBinCmd1* self)
 	{
-		// The result comes from CheckBinCmd(fw._sBinCmd1*) on the body at offset 24.
+		// The result comes from the _sBinCmd1 overload of CheckBinCmd on the body at offset 24.
 		return CheckBinCmd((fw._sBinCmd1*)((nint)self + 24));
 	}
 
@@ -321,8 +321,8 @@ internal partial class Module1
 		*(byte*)((nint)self + 27) = *(byte*)((nint)o + 27);
 		*(int*)((nint)self + 28) = *(int*)((nint)o + 28);
 		{
-			// Copies the two ints at the start of the matrix at offset 32, then its storage
-			// through Assign(boost.numeric.ublas.MatrixElementUnboundedArray*, boost.numeric.ublas.MatrixElementUnboundedArray*).
+			// Copies the two ints at the start of the matrix at offset 32, then its storage through
+			// the MatrixElementUnboundedArray overload of Assign.
 			boost.numeric.ublas.MatrixElementMatrix* rhs = (boost.numeric.ublas.MatrixElementMatrix*)((nint)o + 32);
 			boost.numeric.ublas.MatrixElementMatrix* T = (boost.numeric.ublas.MatrixElementMatrix*)((nint)self + 32);
 			*(int*)T = *(int*)rhs;
@@ -866,7 +866,8 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// The scratch buffer of _Count bytes that CheckMatrix(Settings.CMatrix*) and CheckAndRepairMatrix fill, and its release.
+	/// The scratch buffer of _Count bytes that the CMatrix overload of CheckMatrix and
+	/// CheckAndRepairMatrix fill, and its release.
 	/// </summary>
 	internal static unsafe void* AllocateBuffer(uint _Count) => AllocateRaw(_Count, 1U, true);
 

@@ -52,7 +52,7 @@ internal partial class Module1
 
 	/// <summary>
 	/// Same pattern. The directly copied byte and int sit at 2082 and 2084, after the block at 24
-	/// that FillFromRecord(Settings.CBFMicUnit*, fw._SBFMicUnitValues*) handles.
+	/// that the CBFMicUnit overload of FillFromRecord handles.
 	/// </summary>
 	internal static unsafe Settings.CBFMicUnit* CopyBeamFormingMicUnit(Settings.CBFMicUnit* self, Settings.CBFMicUnit* Data)
 	{
@@ -161,8 +161,8 @@ internal partial class Module1
 
 
 	/// <summary>
-	/// Only the page-module collection at offset 32 is passed to Tidy(fw.CXAPPageModCollection*); nothing else in the designer
-	/// is touched.
+	/// Only the page-module collection at offset 32 is passed to the CXAPPageModCollection overload
+	/// of Tidy; nothing else in the designer is touched.
 	/// </summary>
 	internal static unsafe void FreePageModifiers(Settings.CWebDesigner* self)
 	{
@@ -488,9 +488,9 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Both ints are zeroed before BuyHeadNode(std.UnitCt8000MapBase*) runs, so the call sees a zeroed object. Its return becomes
-	/// the first int, and the second stays zero unless BuyHeadNode(std.UnitCt8000MapBase*) changes it. The matching helpers below
-	/// follow the same order.
+	/// Both ints are zeroed before the UnitCt8000MapBase overload of BuyHeadNode runs, so the call
+	/// sees a zeroed object. Its return becomes the first int, and the second stays zero unless
+	/// BuyHeadNode changes it. The matching helpers below follow the same order.
 	/// </summary>
 	internal static unsafe UnitCT8000Map* Construct(UnitCT8000Map* self)
 	{
@@ -861,7 +861,8 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Updates self in place through Increment(std.StringMapIteratorBase*) and returns the same pointer.
+	/// Updates self in place through the StringMapIteratorBase overload of Increment and returns
+	/// the same pointer.
 	/// </summary>
 	internal static unsafe StringMapConstIterator* Increment(StringMapConstIterator* self)
 	{

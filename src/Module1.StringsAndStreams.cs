@@ -1063,7 +1063,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// The string buffer's teardown: its block goes back through Tidy(std.StringBuffer*).
+    /// The string buffer's teardown: its block goes back through the StringBuffer overload of Tidy.
     /// </summary>
     internal static unsafe void Destroy(std.ez* a) => Module1.Tidy((std.StringBuffer*)a);
 

@@ -403,7 +403,8 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Delegates to LowerBoundNode(std.BfMicMapTree*, ulong*) and keeps only its 4-byte result in the first word of _Result.
+    /// Delegates to LowerBoundNode for this tree and keeps only its 4-byte result in the first word
+    /// of _Result.
     /// </summary>
     internal static unsafe std.BfMicMapIterator* LowerBound(std.BfMicMapTree* _This, std.BfMicMapIterator* _Result, ulong* _Keyval)
     {
@@ -412,7 +413,8 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Zeroes both words, as InitializeEmpty(std.BfMicMapValue*) does. A second reset leaves the same all-zero state.
+    /// Zeroes both words, as the BfMicMapValue overload of InitializeEmpty above does. A second
+    /// reset leaves the same all-zero state.
     /// </summary>
     internal static unsafe std.VoipProxyMapValue* InitializeEmpty(std.VoipProxyMapValue* _This)
     {
@@ -783,7 +785,8 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Zeroes both 4-byte words and returns _This, as InitializeEmpty(std.BfMicMapValue*) does.
+    /// Zeroes both 4-byte words and returns _This, as the BfMicMapValue overload of InitializeEmpty
+    /// does.
     /// </summary>
     internal static unsafe std.ObjectTypeMapValue* InitializeEmpty(std.ObjectTypeMapValue* _This)
     {
@@ -900,7 +903,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Writes the 4-byte result of LowerBoundNode(std.FilterMapTree*, ulong*) and returns _Result.
+    /// Writes the 4-byte result of LowerBoundNode for this tree and returns _Result.
     /// </summary>
     internal static unsafe std.FilterMapIterator* LowerBound(std.FilterMapTree* _This, std.FilterMapIterator* _Result, ulong* _Keyval)
     {
@@ -1287,8 +1290,8 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// The std.NarrowString key is the first field of the stored value. Moving it would break every lookup
-    /// that goes through IsLess(std.NarrowStringComparer*, std.NarrowString*, std.NarrowString*).
+    /// The std.NarrowString key is the first field of the stored value. Moving it would break every
+    /// lookup that goes through the NarrowStringComparer overload of IsLess.
     /// </summary>
     internal static unsafe std.NarrowString* KeyOf(std.StringMapTree* _This, std.StringMapPair* _Val)
     {
@@ -1325,7 +1328,8 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// The tag is never read. The effect matches TrimUnusedBits(std.GpioPinMask*) exactly: the word keeps only its low 25 bits.
+    /// The tag is never read. The effect matches the untagged TrimUnusedBits above exactly: the
+    /// word keeps only its low 25 bits.
     /// </summary>
     internal static unsafe void TrimUnusedBits(std.GpioPinMask* _This, std.TrueType _Tag)
     {

@@ -101,7 +101,8 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Same as Root(std.GatingGroupMapTree*), but it addresses the field at offset 8 of the node pointed to by self.
+    /// Same as the GatingGroupMapTree Root above, but it addresses the field at offset 8 of the
+    /// node pointed to by self.
     /// </summary>
     internal static unsafe std.GatingGroupMapNode** Rmost(std.GatingGroupMapTree* self)
     {
@@ -148,7 +149,8 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Releases _Count nodes of 152 bytes each, the size TreeErase(std.FaderMapTree*, std.FaderMapNode*) also frees with.
+    /// Releases _Count nodes of 152 bytes each, the size the FaderMapTree TreeErase below also
+    /// frees with.
     /// </summary>
     internal static unsafe void Deallocate(std.FaderMapNodeAllocator* self, std.FaderMapNode* _Ptr, uint _Count)
     {
@@ -186,7 +188,8 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Same teardown pattern for 152-byte nodes, with EntryFree(std.FaderMapPair*, uint) applied to the payload at offset 16.
+    /// Same teardown pattern for 152-byte nodes, with the FaderMapPair overload of EntryFree
+    /// applied to the payload at offset 16.
     /// </summary>
     internal static unsafe void TreeErase(std.FaderMapTree* self, std.FaderMapNode* _Rootnode)
     {
@@ -377,8 +380,8 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Same teardown pattern for 144-byte nodes. The CPreset sits at offset 24 and goes through Destroy(Settings.CPreset*)
-    /// before its node is freed.
+    /// Same teardown pattern for 144-byte nodes. The CPreset sits at offset 24 and goes through the
+    /// CPreset overload of Destroy before its node is freed.
     /// </summary>
     internal static unsafe void TreeErase(std.PresetMapTree* self, std.PresetMapNode* _Rootnode)
     {
@@ -448,7 +451,8 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Same teardown pattern for 144-byte nodes. The CMacro at offset 24 goes through Destroy(Settings.CMacro*) first.
+    /// Same teardown pattern for 144-byte nodes. The CMacro at offset 24 goes through the CMacro
+    /// overload of Destroy first.
     /// </summary>
     internal static unsafe void TreeErase(std.MacroMapTree* self, std.MacroMapNode* _Rootnode)
     {
@@ -483,7 +487,8 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// 592 bytes per node, matching what TreeErase(std.LineInputMapTree*, std.LineInputMapNode*) frees for each line-input node.
+    /// 592 bytes per node, matching what the LineInputMapTree TreeErase below frees for each
+    /// line-input node.
     /// </summary>
     internal static unsafe void Deallocate(std.LineInputMapNodeAllocator* self, std.LineInputMapNode* _Ptr, uint _Count)
     {
@@ -521,8 +526,8 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Same teardown pattern for 592-byte nodes. The CLineInput at offset 24 goes through Destroy(Settings.CLineInput*)
-    /// first.
+    /// Same teardown pattern for 592-byte nodes. The CLineInput at offset 24 goes through the
+    /// CLineInput overload of Destroy first.
     /// </summary>
     internal static unsafe void TreeErase(std.LineInputMapTree* self, std.LineInputMapNode* _Rootnode)
     {
@@ -824,7 +829,8 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// The 64-byte size must match Allocate(std.StringMapAllocator*, uint), which allocates these nodes.
+    /// The 64-byte size must match the StringMapAllocator overload of Allocate, which allocates
+    /// these nodes.
     /// </summary>
     internal static unsafe void Deallocate(std.StringMapNodeAllocator* self, std.StringMapNode* _Ptr, uint _Count)
     {
@@ -847,7 +853,8 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// The 48-byte size must match Allocate(std.StringKeyMapAllocator*, uint), which allocates these nodes.
+    /// The 48-byte size must match the StringKeyMapAllocator overload of Allocate, which allocates
+    /// these nodes.
     /// </summary>
     internal static unsafe void Deallocate(std.StringKeyMapNodeAllocator* self, std.StringKeyMapNode* _Ptr, uint _Count)
     {
@@ -1259,7 +1266,8 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// 44 bytes per node, the same size Allocate(std.IntKeyMapNodeAllocator*, uint) requests for its node type.
+    /// 44 bytes per node, the same size the IntKeyMapNodeAllocator overload of Allocate requests
+    /// for its node type.
     /// </summary>
     internal static unsafe std.ShortKeyMapNode* Allocate(std.ShortKeyMapNodeAllocator* self, uint _Count)
     {
@@ -1318,7 +1326,8 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Returns the same constant as AllocatorMaxSize(std.ShortAllocator*) for the same argument type, and never reads self.
+    /// Returns the same constant as the ShortAllocator overload of AllocatorMaxSize, which takes
+    /// the same argument type, and never reads self.
     /// </summary>
     internal static unsafe uint MaxSize(std.ShortAllocator* self)
     {

@@ -345,7 +345,8 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Each of these wrappers passes its class's fixed type code to Construct(Settings.CUnit*, fw.ETypeId).
+	/// Each of these wrappers passes its class's fixed type code to the CUnit overload of
+	/// Construct.
 	/// </summary>
 	internal static unsafe CUnit_840T* Construct(CUnit_840T* unit)
 	{
@@ -1041,7 +1042,8 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Same default pattern as above, but BuyNode(std.PhonebookEntryListBase*, int, int) is given two extra zero arguments.
+	/// Same default pattern as above, but the PhonebookEntryListBase overload of BuyNode is given
+	/// two extra zero arguments.
 	/// </summary>
 	internal static unsafe PhonebookEntryList* Construct(PhonebookEntryList* target)
 	{
@@ -1063,7 +1065,7 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Identical to ElementAt(std.GpioCommandSlotArray*, uint).
+	/// Identical to the GpioCommandSlotArray overload of ElementAt above.
 	/// </summary>
 	internal static unsafe GpioCommandArray* ConstElementAt(GpioCommandSlotArray* items, uint _Pos)
 	{
@@ -1072,7 +1074,7 @@ internal partial class Module1
 
 	/// <summary>
 	/// Indexes 16-byte _sBinCmd1 entries, for example _Pos 5 gives offset 80. One 400-byte record
-	/// from ElementAt(std.GpioCommandSlotArray*, uint) is exactly 25 of these entries.
+	/// from the GpioCommandSlotArray overload of ElementAt is exactly 25 of these entries.
 	/// </summary>
 	internal static unsafe _sBinCmd1* ElementAt(GpioCommandArray* items, uint _Pos)
 	{
@@ -1200,7 +1202,7 @@ internal partial class Module1
 
 	/// <summary>
 	/// The GPIO block's copy: its values and the 2 × 25 commands of its GPIO commands at 912 byte
-	/// for byte, their list of strings at 1760 through Assign(std.StringList*, std.StringList*).
+	/// for byte, their list of strings at 1760 through the StringList overload of Assign.
 	/// </summary>
 	internal static unsafe void CopyGpio(CGPIO* target, CGPIO* source)
 	{

@@ -307,8 +307,9 @@ internal partial class Module1
 		return _Val;
 	}
 	/// <summary>
-	/// Releases only the unit held inside the node, handing it to Destroy(Settings.CUnit*) through its CUnit base. The
-	/// node's own storage is not released here, and the allocator is not read.
+	/// Releases only the unit held inside the node, handing it through its CUnit base to the CUnit
+	/// overload of Destroy. The node's own storage is not released here, and the allocator is not
+	/// read.
 	/// </summary>
 	internal static unsafe void DestroyUnit(std.UnitCt8000MapNodeAllocator* allocator, std.UnitCt8000MapPair* _Ptr)
 	{
